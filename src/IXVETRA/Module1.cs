@@ -1,0 +1,1235 @@
+using System;
+
+using static IXVETRA.Module1;
+using static IXVETRA.Module6;
+using static IXVETRA.Module10;
+using static IXVETRA.Module11;
+using static IXVETRA.Module13;
+using static IXVETRA.Module18;
+using static IXVETRA.Module20;
+using static IXVETRA.Module24;
+using static IXVETRA.Module34;
+using static IXVETRA.Module39;
+using static IXVETRA.Module40;
+using static IXVETRA.Module43;
+using static IXVETRA.Module48;
+using static IXVETRA.Module51;
+using static IXVETRA.Module55;
+using static IXVETRA.Module59;
+using static IXVETRA.Module61;
+using static IXVETRA.Module62;
+using static IXVETRA.Module63;
+using static IXVETRA.Module64;
+using static IXVETRA.Module65;
+using static IXVETRA.Module66;
+using static IXVETRA.Module69;
+using static IXVETRA.Module71;
+using static IXVETRA.Module72;
+using static IXVETRA.Module76;
+using static IXVETRA.Module77;
+using static IXVETRA.Module80;
+using static IXVETRA.Module81;
+using static IXVETRA.Module83;
+using static IXVETRA.Module85;
+using static IXVETRA.Module86;
+using static IXVETRA.Module88;
+using static IXVETRA.Module89;
+using static IXVETRA.Module90;
+using static IXVETRA.Module96;
+using static IXVETRA.Module99;
+using static IXVETRA.Module3;
+using static IXVETRA.Module23;
+
+namespace IXVETRA
+{
+	internal partial class Module1
+	{
+		
+		internal static unsafe int kok(CCompanyDoc* b, sbyte* lpszPathName)
+		{
+			sbyte* pathName = ust((ATL.au*)((sbyte*)b + 280));
+			int result;
+			if (uur((CDocument*)b, pathName) != 0)
+			{
+				result = 1;
+			}
+			else
+			{
+				result = 0;
+			}
+			return result;
+		}
+		
+		internal unsafe static int kol(CCompanyDoc* b, sbyte* lpszPathName)
+		{
+			sbyte* pathName = ust((ATL.au*)((sbyte*)b + 280));
+			return uuq((CDocument*)b, pathName);
+		}
+		
+		/// <summary>
+		/// If the constructor throws, constructed stays false and the finally block frees the raw
+		/// allocation. If the allocation returns null, the result is null.
+		/// </summary>
+		internal unsafe static CObject* kom()
+		{
+			CCustomerObject* customer = (CCustomerObject*)Module19.@new(20u);
+			bool constructed = false;
+			CCustomerObject* result;
+			try
+			{
+				if (customer != null)
+				{
+					result = Module2.kor(customer);
+					constructed = true;
+				}
+				else
+				{
+					result = null;
+					constructed = true;
+				}
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					Module22.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module50.kgj), (void*)customer);
+				}
+			}
+			return (CObject*)result;
+		}
+		
+		internal unsafe static CRuntimeClass* kon()
+		{
+			return uup();
+		}
+		
+		internal unsafe static void koq()
+		{
+			Module52.AfxClassInit(koo());
+		}
+		
+		internal unsafe static CArchive* knm(CArchive* ar, CCustomerObject** pOb)
+		{
+			*(int*)pOb = uuj(ar, koo());
+			return ar;
+		}
+		
+		/// <summary>
+		/// Bit 0 of the archive mode means loading. Both branches must keep the field order 8, 4,
+		/// 16, 12, or existing files will read back into the wrong fields.
+		/// </summary>
+		internal unsafe static void kou(CCustomerObject* b, CArchive* ar)
+		{
+			if ((*(int*)((sbyte*)ar + 24) & 1) == 0)
+			{
+				kow(ar, (ATL.ao*)((sbyte*)b + 8));
+				kow(ar, (ATL.ao*)((sbyte*)b + 4));
+				kow(ar, (ATL.ao*)((sbyte*)b + 16));
+				kow(ar, (ATL.ao*)((sbyte*)b + 12));
+			}
+			else
+			{
+				kox(ar, (ATL.ao*)((sbyte*)b + 8));
+				kox(ar, (ATL.ao*)((sbyte*)b + 4));
+				kox(ar, (ATL.ao*)((sbyte*)b + 16));
+				kox(ar, (ATL.ao*)((sbyte*)b + 12));
+			}
+		}
+		
+		internal unsafe static void kov(CCompanyDoc* b)
+		{
+			uuo((CDocument*)b);
+		}
+		
+		/// <summary>
+		/// Writes the length prefix, marked as not Unicode, and then the raw bytes. The reader must
+		/// expect single-byte characters.
+		/// </summary>
+		internal unsafe static CArchive* kow(CArchive* b, ATL.ao* str)
+		{
+			Module52.AfxWriteStringLength(b, (uint)usn((ATL.au*)str), (ushort)0);
+			uun(b, (void*)ust((ATL.au*)str), (uint)usn((ATL.au*)str));
+			return b;
+		}
+		
+		/// <summary>
+		/// Small-buffer allocator. A request of up to 128 bytes uses the inline storage at b + 4,
+		/// and a larger one is allocated with malloc. The pointer is zeroed first so that it is
+		/// never left undefined if the size check throws.
+		/// </summary>
+		internal unsafe static ATL.el* koy(ATL.el* b, uint nElements)
+		{
+			*(int*)b = 0;
+			// Two bytes per element. 70 elements is 140 bytes, which goes to the heap.
+			uint size = kqi(nElements, 2u);
+			if (size > 128u)
+			{
+				kqf(b, size);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return b;
+		}
+		
+		internal unsafe static ATL.em* koz(ATL.em* b, uint nElements)
+		{
+			*(int*)b = 0;
+			uint size = kqi(nElements, 1u);
+			if (size > 128u)
+			{
+				kqb(b, size);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return b;
+		}
+		
+		internal unsafe static void kpa(CDocument* b)
+		{
+		}
+		
+		internal unsafe static void kpb(CDocument* b)
+		{
+		}
+		
+		internal unsafe static void kpc(CDocument* b)
+		{
+		}
+		
+		internal unsafe static void kpd(CDocument* b)
+		{
+		}
+		
+		internal unsafe static void kpe(CDocument* b)
+		{
+		}
+		
+		/// <summary>
+		/// The modified flag lives at offset 72, and kpg reads it back.
+		/// </summary>
+		internal unsafe static void kpf(CDocument* b, int bModified)
+		{
+			*(int*)((sbyte*)b + 72) = bModified;
+		}
+		
+		internal unsafe static int kpg(CDocument* b)
+		{
+			return *(int*)((sbyte*)b + 72);
+		}
+		
+		internal unsafe static void kpo(CDocument* b)
+		{
+		}
+		
+		internal unsafe static void* kpx(CDocument.CDocumentAdapter* b)
+		{
+			int result = *(int*)((sbyte*)b + 8);
+			return (void*)((IntPtr)result);
+		}
+		
+		/// <summary>
+		/// On allocation failure kqv throws, so a null pointer is never stored.
+		/// </summary>
+		internal unsafe static void kqb(ATL.em* b, uint nBytes)
+		{
+			sbyte* buffer = (sbyte*)Module32.malloc(nBytes);
+			if (buffer == null)
+			{
+				kqv(-2147024882);
+			}
+			*(int*)b = (int)buffer;
+		}
+		
+		internal unsafe static sbyte* kqc(ATL.em* b, uint nBytes)
+		{
+			if (nBytes > 128u)
+			{
+				kqb(b, nBytes);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return (sbyte*)(*(int*)b);
+		}
+		
+		internal unsafe static sbyte* kqd(ATL.em* b, uint nElements)
+		{
+			uint size = kqi(nElements, 1u);
+			if (size > 128u)
+			{
+				kqb(b, size);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return (sbyte*)(*(int*)b);
+		}
+		
+		internal unsafe static void* kqe(uint nBytes)
+		{
+			return (void*)Module32.malloc(nBytes);
+		}
+		
+		internal unsafe static void kqf(ATL.el* b, uint nBytes)
+		{
+			char* buffer = (char*)Module32.malloc(nBytes);
+			if (buffer == null)
+			{
+				kqv(-2147024882);
+			}
+			*(int*)b = (int)buffer;
+		}
+		
+		internal unsafe static char* kqg(ATL.el* b, uint nBytes)
+		{
+			if (nBytes > 128u)
+			{
+				kqf(b, nBytes);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return (char*)(*(int*)b);
+		}
+		
+		/// <summary>
+		/// Values that are zero or negative as int pass through unchanged. Any other value keeps
+		/// its low 16 bits under 0x80070000, so 5 becomes 0x80070005.
+		/// </summary>
+		internal unsafe static int HRESULT_FROM_WIN32(uint x)
+		{
+			uint result;
+			if ((int)x <= 0)
+			{
+				result = x;
+			}
+			else
+			{
+				result = ((x & 65535u) | 2147942400u);
+			}
+			return (int)result;
+		}
+		
+		/// <summary>
+		/// The non-throwing form returns an error code instead. On overflow *piResult is left
+		/// untouched.
+		/// </summary>
+		internal unsafe static int kqh(uint* piResult, uint iLeft, uint iRight)
+		{
+			ulong product = (ulong)iLeft * (ulong)iRight;
+			int result;
+			if (product > 4294967295UL)
+			{
+				result = -2147024362;
+			}
+			else
+			{
+				*(int*)piResult = (int)((uint)product);
+				result = 0;
+			}
+			return result;
+		}
+		
+		/// <summary>
+		/// Multiplies in 64 bits. A product above 32 bits goes to kqv, which throws, so the 0
+		/// default is never used as a size.
+		/// </summary>
+		internal unsafe static uint kqi(uint tLeft, uint tRight)
+		{
+			ulong product = (ulong)tLeft * (ulong)tRight;
+			uint result = 0u;
+			if (product <= 4294967295UL)
+			{
+				result = (uint)product;
+			}
+			else
+			{
+				kqv(-2147024362);
+			}
+			return result;
+		}
+		
+		internal unsafe static char* kqj(ATL.el* b, uint nElements)
+		{
+			uint size = kqi(nElements, 2u);
+			if (size > 128u)
+			{
+				kqf(b, size);
+			}
+			else
+			{
+				*(int*)b = (int)((sbyte*)b + 4);
+			}
+			return (char*)(*(int*)b);
+		}
+		
+		internal unsafe static char* kqk(ATL.el* b)
+		{
+			return (char*)(*(int*)b);
+		}
+		
+		internal unsafe static void kql(ATL.el* b)
+		{
+			Module32.free((void*)(*(int*)b));
+		}
+		
+		/// <summary>
+		/// Frees only when the pointer is not the inline buffer at b + 4. Inline storage must never
+		/// reach free.
+		/// </summary>
+		internal unsafe static void kqm(ATL.el* b)
+		{
+			if (!(*(int*)b == (int)((sbyte*)b + 4)))
+			{
+				kql(b);
+			}
+		}
+		
+		internal unsafe static sbyte* kqn(ATL.em* b)
+		{
+			return (sbyte*)(*(int*)b);
+		}
+		
+		internal unsafe static void kqo(void* p)
+		{
+			Module32.free(p);
+		}
+		
+		internal unsafe static void kqp(ATL.em* b)
+		{
+			Module32.free((void*)(*(int*)b));
+		}
+		
+		internal unsafe static void kqq(ATL.em* b)
+		{
+			if (!(*(int*)b == (int)((sbyte*)b + 4)))
+			{
+				kqp(b);
+			}
+		}
+		
+		internal unsafe static int kqr(CArchive* b)
+		{
+			return *(int*)((sbyte*)b + 24) & 1;
+		}
+		
+		internal unsafe static int kqu(CArchive* b)
+		{
+			return ~*(int*)((sbyte*)b + 24) & 1;
+		}
+		
+		/// <summary>
+		/// The code raised by kqb and kqf on allocation failure becomes a memory exception. Every
+		/// other code becomes an OLE exception.
+		/// </summary>
+		internal static void kqv(int hr)
+		{
+			if (hr == -2147024882)
+			{
+				Module52.AfxThrowMemoryException();
+			}
+			Module18.AfxThrowOleException(hr);
+		}
+		
+		internal unsafe static void kqz(CCompanyInfoDlg* b, CDataExchange* pDX)
+		{
+			Module23.DDX_Text(pDX, 1063, (ATL.ao*)((sbyte*)b + 168));
+			Module23.DDX_Text(pDX, 1065, (ATL.ao*)((sbyte*)b + 172));
+			Module23.DDX_Text(pDX, 1481, (ATL.ao*)((sbyte*)b + 176));
+			Module23.DDX_Text(pDX, 1444, (ATL.ao*)((sbyte*)b + 180));
+			Module23.DDX_Text(pDX, 1443, (ATL.ao*)((sbyte*)b + 184));
+		}
+		
+		internal unsafe static AFX_MSGMAP* kra(CCompanyInfoDlg* b)
+		{
+			return krb();
+		}
+		
+		internal unsafe static int krc(CCompanyInfoDlg* b)
+		{
+			usm((CDialog*)b);
+			return 1;
+		}
+		
+		internal unsafe static void krd(CCompanyInfoDlg* b)
+		{
+			uru((CDialog*)b);
+		}
+		
+		internal unsafe static void krh(CCreateDesignDlg* b, CDataExchange* pDX)
+		{
+			DDX_CBString(pDX, 1006, (ATL.ao*)((sbyte*)b + 172));
+			DDX_Radio(pDX, 1255, (int*)((sbyte*)b + 176));
+		}
+		
+		internal unsafe static AFX_MSGMAP* kri(CCreateDesignDlg* b)
+		{
+			return krj();
+		}
+		
+		internal unsafe static void krl(CCreateDesignDlg* b)
+		{
+			uru((CDialog*)b);
+		}
+		
+		/// <summary>
+		/// Lays out the first grid preview. The scale is the larger design dimension divided by the
+		/// drawing extent at offset 300. For 3000 x 2000 over 300, the scale is 10 and the frame is
+		/// 300 x 200. The inner height leaves out the value at offset 312, which fills the band
+		/// below the grid.
+		/// </summary>
+		internal unsafe static void krn(CCreateDesignDlg* b)
+		{
+			int width = *(int*)((sbyte*)b + 328);
+			int height = *(int*)((sbyte*)b + 324);
+			double* scale = (double*)((sbyte*)b + 352);
+			if (width > height)
+			{
+				*scale = (double)width / (double)(*(int*)((sbyte*)b + 300));
+			}
+			else
+			{
+				*scale = (double)height / (double)(*(int*)((sbyte*)b + 300));
+			}
+			double factor = *scale;
+			int frameWidth = (int)(width / factor);
+			int frameHeight = (int)(height / factor);
+			int innerHeight = (int)((height - *(int*)((sbyte*)b + 312)) / factor);
+			*(int*)((sbyte*)b + 336) = frameWidth;
+			*(int*)((sbyte*)b + 340) = frameHeight;
+			*(int*)((sbyte*)b + 344) = innerHeight;
+			int margin = *(int*)((sbyte*)b + 332);
+			// Centres the frame on the midpoint of the area plus its origin. Integer division
+			// drops half pixels.
+			int left = (*(int*)((sbyte*)b + 308) + margin) / 2 + *(int*)((sbyte*)b + 184) - frameWidth / 2;
+			*(int*)((sbyte*)b + 216) = left;
+			int top = (*(int*)((sbyte*)b + 304) + margin) / 2 + *(int*)((sbyte*)b + 188) - frameHeight / 2;
+			*(int*)((sbyte*)b + 220) = top;
+			*(int*)((sbyte*)b + 224) = frameWidth + left;
+			*(int*)((sbyte*)b + 228) = innerHeight + top;
+			*(int*)((sbyte*)b + 232) = left - 6;
+			*(int*)((sbyte*)b + 236) = innerHeight + top;
+			*(int*)((sbyte*)b + 240) = frameWidth + left + 6;
+			*(int*)((sbyte*)b + 244) = top + frameHeight;
+			*(int*)((sbyte*)b + 296) = frameWidth / (*(int*)((sbyte*)b + 320) + 1);
+			int rowCount = *(int*)((sbyte*)b + 316) + 1;
+			*(int*)((sbyte*)b + 292) = innerHeight / rowCount;
+			int segment = 0;
+			int row = 0;
+			if (0 < rowCount)
+			{
+				do
+				{
+					if (0 < *(int*)((sbyte*)b + 320))
+					{
+						int column = 1;
+						// Vertical segments are 20 bytes each: an enabled flag, then x1, y1, x2,
+						// y2. The flag is reset to 0 here, so a new layout disables every segment.
+						sbyte* entry = (sbyte*)b + segment * 20 + 18392;
+						do
+						{
+							*(int*)(entry - 4) = 0;
+							*(int*)entry = column * *(int*)((sbyte*)b + 296) + *(int*)((sbyte*)b + 216);
+							*(int*)(entry + 4) = *(int*)((sbyte*)b + 292) * row + *(int*)((sbyte*)b + 220);
+							*(int*)(entry + 8) = column * *(int*)((sbyte*)b + 296) + *(int*)((sbyte*)b + 216);
+							*(int*)(entry + 12) = (row + 1) * *(int*)((sbyte*)b + 292) + *(int*)((sbyte*)b + 220);
+							segment++;
+							entry += 20;
+							column++;
+						}
+						while (column - 1 < *(int*)((sbyte*)b + 320));
+					}
+					row++;
+				}
+				while (row < *(int*)((sbyte*)b + 316) + 1);
+			}
+			int horizontal = 0;
+			if (0 < *(int*)((sbyte*)b + 316))
+			{
+				int line = 1;
+				do
+				{
+					int column = 0;
+					if (0 < *(int*)((sbyte*)b + 320) + 1)
+					{
+						// Horizontal segments have the same 20-byte layout. There are (rows) lines
+						// of columns + 1 segments each, and every flag is reset to 0.
+						sbyte* entry = (sbyte*)b + horizontal * 20 + 392;
+						do
+						{
+							*(int*)(entry - 4) = 0;
+							*(int*)entry = column * *(int*)((sbyte*)b + 296) + *(int*)((sbyte*)b + 216);
+							*(int*)(entry + 4) = line * *(int*)((sbyte*)b + 292) + *(int*)((sbyte*)b + 220);
+							int nextColumn = column + 1;
+							*(int*)(entry + 8) = nextColumn * *(int*)((sbyte*)b + 296) + *(int*)((sbyte*)b + 216);
+							*(int*)(entry + 12) = line * *(int*)((sbyte*)b + 292) + *(int*)((sbyte*)b + 220);
+							horizontal++;
+							entry += 20;
+							column = nextColumn;
+						}
+						while (column < *(int*)((sbyte*)b + 320) + 1);
+					}
+					line++;
+				}
+				while (line - 1 < *(int*)((sbyte*)b + 316));
+			}
+		}
+		
+		/// <summary>
+		/// Returns 1 as soon as any opening record has its first field equal to 1, and 0 when there
+		/// are none.
+		/// </summary>
+		internal unsafe static int krw(CCreateDesignDlg* b)
+		{
+			int result = 0;
+			int index = 0;
+			int count = *(int*)((sbyte*)b + 288);
+			if (0 < count)
+			{
+				sbyte* entry = (sbyte*)b + 72388;
+				do
+				{
+					if (*(int*)entry == 1)
+					{
+						result = 1;
+						break;
+					}
+					index++;
+					entry += 204;
+				}
+				while (index < count);
+			}
+			return result;
+		}
+		
+		/// <summary>
+		/// Builds one opening record per cell whose top-left corner is bounded by the frame or by
+		/// enabled segments. Each record is 204 bytes from offset 72388, and the count is kept at
+		/// offset 288. The right and bottom edges come from the first enabled segment found
+		/// scanning right along the row and down the same column, or from the frame edge.
+		/// </summary>
+		internal unsafe static void krx(CCreateDesignDlg* b)
+		{
+			int rightColumn = 0;
+			int bottomRow = 0;
+			int rightX = 0;
+			int bottomY = 0;
+			*(int*)((sbyte*)b + 288) = 0;
+			for (int row = 0; row < *(int*)((sbyte*)b + 316) + 1; row++)
+			{
+				for (int column = 0; column < *(int*)((sbyte*)b + 320) + 1; column++)
+				{
+					int leftColumn;
+					int leftX;
+					if (column == 0)
+					{
+						leftColumn = 0;
+						leftX = *(int*)((sbyte*)b + 216);
+					}
+					else
+					{
+						// Vertical segments are stored row by row, with the given column count per
+						// row. This index picks the segment on the left of this cell. For 3
+						// columns, row 1, column 2 it is 2 + 3 - 1 = 4.
+						int index = column + *(int*)((sbyte*)b + 320) * row - 1;
+						sbyte* entry = (sbyte*)b + index * 20;
+						if (*(int*)(entry + 18388) != 1)
+						{
+							continue;
+						}
+						leftColumn = column;
+						leftX = *(int*)(entry + 18392);
+					}
+					int topRow;
+					int topY;
+					if (row == 0)
+					{
+						topRow = 0;
+						topY = *(int*)((sbyte*)b + 220);
+					}
+					else
+					{
+						// Horizontal lines hold columns + 1 segments each. This picks the segment
+						// above this cell, on line row.
+						int index = (*(int*)((sbyte*)b + 320) + 1) * (row - 1) + column;
+						sbyte* entry = (sbyte*)b + index * 20;
+						if (*(int*)(entry + 388) != 1)
+						{
+							continue;
+						}
+						topRow = row;
+						topY = *(int*)(entry + 396);
+					}
+					int columns = *(int*)((sbyte*)b + 320);
+					// The loop always ends by reaching columns + 1 at the latest, so rightColumn
+					// and rightX are always set before use.
+					for (int next = column + 1; next <= columns + 1; next++)
+					{
+						if (next == columns + 1)
+						{
+							rightColumn = next;
+							rightX = *(int*)((sbyte*)b + 224);
+							break;
+						}
+						int index = next + columns * row - 1;
+						if (*(int*)((sbyte*)b + index * 20 + 18388) == 1)
+						{
+							rightColumn = next;
+							rightX = *(int*)((sbyte*)b + index * 20 + 18392);
+							break;
+						}
+					}
+					int rows = *(int*)((sbyte*)b + 316) + 1;
+					// This equals (columns + 1) * row + column, the horizontal segment directly
+					// below the cell, on line row + 1. The loop steps it one line down each pass.
+					int segment = column + ((columns + 1) * (row + 1) - columns) - 1;
+					// row + 1 never exceeds rows, so the loop always sets bottomRow and bottomY.
+					for (int next = row + 1; next <= rows; next++)
+					{
+						if (next == rows)
+						{
+							bottomRow = next;
+							bottomY = *(int*)((sbyte*)b + 228);
+							break;
+						}
+						if (*(int*)((sbyte*)b + segment * 20 + 388) == 1)
+						{
+							bottomRow = next;
+							bottomY = *(int*)((sbyte*)b + segment * 20 + 396);
+							break;
+						}
+						segment += columns + 1;
+					}
+					sbyte* record = (sbyte*)b + *(int*)((sbyte*)b + 288) * 204;
+					*(int*)(record + 72388) = 0;
+					*(int*)(record + 72392) = leftColumn;
+					*(int*)(record + 72396) = rightColumn;
+					*(int*)(record + 72400) = topRow;
+					*(int*)(record + 72404) = bottomRow;
+					*(int*)(record + 72408) = leftX;
+					*(int*)(record + 72412) = topY;
+					*(int*)(record + 72416) = rightX;
+					*(int*)(record + 72420) = bottomY;
+					*(int*)(record + 72424) = 0;
+					*(int*)((sbyte*)b + 288) = *(int*)((sbyte*)b + 288) + 1;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Lays out the second preview from its own dimensions at offsets 372 and 368. It uses the
+		/// same row and column counts, so segment indices match the first layout.
+		/// </summary>
+		internal unsafe static void ksi(CCreateDesignDlg* b)
+		{
+			int width = *(int*)((sbyte*)b + 372);
+			int height = *(int*)((sbyte*)b + 368);
+			double* scale = (double*)((sbyte*)b + 360);
+			if (width > height)
+			{
+				*scale = (double)width / (double)(*(int*)((sbyte*)b + 300));
+			}
+			else
+			{
+				*scale = (double)height / (double)(*(int*)((sbyte*)b + 300));
+			}
+			double factor = *scale;
+			int frameWidth = (int)(width / factor);
+			int frameHeight = (int)(height / factor);
+			int innerHeight = (int)((height - *(int*)((sbyte*)b + 376)) / factor);
+			*(int*)((sbyte*)b + 248) = (*(int*)((sbyte*)b + 308) + *(int*)((sbyte*)b + 332)) / 2 + *(int*)((sbyte*)b + 184) - frameWidth / 2;
+			*(int*)((sbyte*)b + 252) = (*(int*)((sbyte*)b + 304) + *(int*)((sbyte*)b + 332)) / 2 + *(int*)((sbyte*)b + 188) - frameHeight / 2;
+			int left = *(int*)((sbyte*)b + 248);
+			*(int*)((sbyte*)b + 256) = left + frameWidth;
+			*(int*)((sbyte*)b + 260) = *(int*)((sbyte*)b + 252) + innerHeight;
+			*(int*)((sbyte*)b + 264) = left - 6;
+			*(int*)((sbyte*)b + 268) = *(int*)((sbyte*)b + 260);
+			*(int*)((sbyte*)b + 272) = *(int*)((sbyte*)b + 256) + 6;
+			*(int*)((sbyte*)b + 276) = *(int*)((sbyte*)b + 252) + frameHeight;
+			*(int*)((sbyte*)b + 284) = frameWidth / (*(int*)((sbyte*)b + 320) + 1);
+			int rowCount = *(int*)((sbyte*)b + 316) + 1;
+			*(int*)((sbyte*)b + 280) = innerHeight / rowCount;
+			int segment = 0;
+			int row = 0;
+			if (0 < rowCount)
+			{
+				do
+				{
+					if (0 < *(int*)((sbyte*)b + 320))
+					{
+						int column = 1;
+						sbyte* entry = (sbyte*)b + segment * 20 + 54388;
+						do
+						{
+							*(int*)entry = *(int*)(entry - 36000);
+							*(int*)(entry + 4) = column * *(int*)((sbyte*)b + 284) + *(int*)((sbyte*)b + 248);
+							*(int*)(entry + 8) = *(int*)((sbyte*)b + 280) * row + *(int*)((sbyte*)b + 252);
+							*(int*)(entry + 12) = column * *(int*)((sbyte*)b + 284) + *(int*)((sbyte*)b + 248);
+							*(int*)(entry + 16) = (row + 1) * *(int*)((sbyte*)b + 280) + *(int*)((sbyte*)b + 252);
+							segment++;
+							entry += 20;
+							column++;
+						}
+						while (column - 1 < *(int*)((sbyte*)b + 320));
+					}
+					row++;
+				}
+				while (row < *(int*)((sbyte*)b + 316) + 1);
+			}
+			int horizontal = 0;
+			if (0 < *(int*)((sbyte*)b + 316))
+			{
+				int line = 1;
+				do
+				{
+					int column = 0;
+					if (0 < *(int*)((sbyte*)b + 320) + 1)
+					{
+						sbyte* entry = (sbyte*)b + horizontal * 20 + 36388;
+						do
+						{
+							*(int*)entry = *(int*)(entry - 36000);
+							*(int*)(entry + 4) = *(int*)((sbyte*)b + 284) * column + *(int*)((sbyte*)b + 248);
+							*(int*)(entry + 8) = line * *(int*)((sbyte*)b + 280) + *(int*)((sbyte*)b + 252);
+							int nextColumn = column + 1;
+							*(int*)(entry + 12) = nextColumn * *(int*)((sbyte*)b + 284) + *(int*)((sbyte*)b + 248);
+							*(int*)(entry + 16) = line * *(int*)((sbyte*)b + 280) + *(int*)((sbyte*)b + 252);
+							horizontal++;
+							entry += 20;
+							column = nextColumn;
+						}
+						while (column < *(int*)((sbyte*)b + 320) + 1);
+					}
+					line++;
+				}
+				while (line - 1 < *(int*)((sbyte*)b + 316));
+			}
+		}
+		
+		internal unsafe static CPalette* ksk(HPALETTE__* hPalette)
+		{
+			IntPtr handle = (IntPtr)hPalette;
+			return (CPalette*)uvb((void*)handle);
+		}
+		
+		internal unsafe static CPalette* ksl(CDC* b)
+		{
+			void* palette = (void*)Module37.GetCurrentObject(*(int*)((sbyte*)b + 8), 5u);
+			return (CPalette*)uvb(palette);
+		}
+		
+		internal unsafe static int ksm(CBitmap* b, CDC* pDC, int nWidth, int nHeight)
+		{
+			IntPtr x = (IntPtr)Module61.CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight);
+			return usg((CGdiObject*)b, (void*)x);
+		}
+		
+		internal static int abs(int _X)
+		{
+			return Math.Abs(_X);
+		}
+		
+		internal unsafe static void ksn(CWnd* b, uint nFlags, CPoint point)
+		{
+			urx(b);
+		}
+		
+		internal unsafe static int kso(CRect* b, tagPOINT point)
+		{
+			return PtInRect((tagRECT*)b, point);
+		}
+		
+		internal unsafe static CRect* ksp(CRect* c, int l, int t, int r, int b)
+		{
+			*(int*)c = l;
+			*(int*)((sbyte*)c + 4) = t;
+			*(int*)((sbyte*)c + 8) = r;
+			*(int*)((sbyte*)c + 12) = b;
+			return c;
+		}
+		
+		/// <summary>
+		/// A null brush or region is passed on as a null handle.
+		/// </summary>
+		internal unsafe static int ksq(CDC* b, CRgn* pRgn, CBrush* pBrush)
+		{
+			void* brush;
+			if (pBrush == null)
+			{
+				brush = null;
+			}
+			else
+			{
+				int handle = *(int*)((sbyte*)pBrush + 4);
+				brush = (void*)((IntPtr)handle);
+			}
+			void* region;
+			if (pRgn == null)
+			{
+				region = null;
+			}
+			else
+			{
+				int handle2 = *(int*)((sbyte*)pRgn + 4);
+				region = (void*)((IntPtr)handle2);
+			}
+			int hdc = *(int*)((sbyte*)b + 4);
+			IntPtr regionHandle = (IntPtr)region;
+			IntPtr brushHandle = (IntPtr)brush;
+			return FillRgn(hdc, regionHandle, brushHandle);
+		}
+		
+		/// <summary>
+		/// A null region pointer becomes a null handle.
+		/// </summary>
+		internal unsafe static int ksr(CRgn* b, CRgn* pRgn1, CRgn* pRgn2, int nCombineMode)
+		{
+			void* second;
+			if (pRgn2 == null)
+			{
+				second = null;
+			}
+			else
+			{
+				int handle = *(int*)((sbyte*)pRgn2 + 4);
+				second = (void*)((IntPtr)handle);
+			}
+			void* first;
+			if (pRgn1 == null)
+			{
+				first = null;
+			}
+			else
+			{
+				int handle2 = *(int*)((sbyte*)pRgn1 + 4);
+				first = (void*)((IntPtr)handle2);
+			}
+			int destination = *(int*)((sbyte*)b + 4);
+			IntPtr firstHandle = (IntPtr)first;
+			IntPtr secondHandle = (IntPtr)second;
+			return CombineRgn(destination, firstHandle, secondHandle, nCombineMode);
+		}
+		
+		/// <summary>
+		/// Shrinks the rectangle on both sides. A 0,0,100,50 rectangle with 5,5 becomes 5,5,95,45.
+		/// </summary>
+		internal unsafe static void kss(CRect* b, int x, int y)
+		{
+			InflateRect((tagRECT*)b, -x, -y);
+		}
+		
+		internal unsafe static int kst(CRgn* b, int x1, int y1, int x2, int y2)
+		{
+			IntPtr x3 = (IntPtr)CreateRectRgn(x1, y1, x2, y2);
+			return usg((CGdiObject*)b, (void*)x3);
+		}
+		
+		internal unsafe static int ksx(CDC* b, tagRECT* lpRect)
+		{
+			int hdc = *(int*)((sbyte*)b + 4);
+			return Rectangle(hdc, *(int*)lpRect, *(int*)((sbyte*)lpRect + 4), *(int*)((sbyte*)lpRect + 8), *(int*)((sbyte*)lpRect + 12));
+		}
+		
+		internal unsafe static tagRECT* ksy(CRect* b)
+		{
+			return (tagRECT*)b;
+		}
+		
+		internal unsafe static void ksz(CWnd* b, tagRECT* lpRect)
+		{
+			GetClientRect(*(int*)((sbyte*)b + 32), lpRect);
+		}
+		
+		internal unsafe static void kta(CRect* b, int x1, int y1, int x2, int y2)
+		{
+			SetRect((tagRECT*)b, x1, y1, x2, y2);
+		}
+		
+		internal unsafe static CRect* ksp(CRect* b)
+		{
+			*(int*)b = 0;
+			*(int*)((sbyte*)b + 4) = 0;
+			*(int*)((sbyte*)b + 8) = 0;
+			*(int*)((sbyte*)b + 12) = 0;
+			return b;
+		}
+		
+		internal unsafe static void kte(CCustDBDlg* b, CDataExchange* pDX)
+		{
+			DDX_Text(pDX, 1442, (ATL.ao*)((sbyte*)b + 172));
+			DDX_Text(pDX, 1446, (ATL.ao*)((sbyte*)b + 176));
+			DDX_Text(pDX, 1069, (ATL.ao*)((sbyte*)b + 180));
+			DDX_Text(pDX, 1072, (ATL.ao*)((sbyte*)b + 184));
+			DDX_Text(pDX, 1445, (ATL.ao*)((sbyte*)b + 188));
+		}
+		
+		internal unsafe static AFX_MSGMAP* ktf(CCustDBDlg* b)
+		{
+			return ktg();
+		}
+		
+		internal unsafe static int kth(CCustDBDlg* b)
+		{
+			usm((CDialog*)b);
+			if (*(int*)((sbyte*)b + 168) != 0)
+			{
+				utk(utl((CWnd*)b, 1446), 0);
+				utk(utl((CWnd*)b, 1442), 0);
+				utk(utl((CWnd*)b, 1445), 0);
+				utk(utl((CWnd*)b, 1069), 0);
+			}
+			return 1;
+		}
+		
+		internal unsafe static CRuntimeClass* ktj()
+		{
+			return utr();
+		}
+		
+		internal unsafe static void ktp(CCustTypeReportParamDlg* b, CDataExchange* pDX)
+		{
+			CCustTypeReportParamDlg* field = (CCustTypeReportParamDlg*)((sbyte*)b + 168);
+			Module50.DDX_Control(pDX, 1398, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 296);
+			Module23.DDX_Text(pDX, 1497, (ATL.ao*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 320);
+			Module50.DDX_Control(pDX, 1381, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 448);
+			Module50.DDX_Control(pDX, 1399, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 576);
+			Module50.DDX_Control(pDX, 1385, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 704);
+			Module50.DDX_Control(pDX, 1567, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 832);
+			Module50.DDX_Control(pDX, 1568, (CWnd*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 300);
+			Module11.DDX_CBString(pDX, 1381, (ATL.ao*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 304);
+			Module11.DDX_CBString(pDX, 1399, (ATL.ao*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 308);
+			Module11.DDX_CBString(pDX, 1385, (ATL.ao*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 312);
+			Module11.DDX_CBString(pDX, 1567, (ATL.ao*)field);
+			field = (CCustTypeReportParamDlg*)((sbyte*)b + 316);
+			Module11.DDX_CBString(pDX, 1568, (ATL.ao*)field);
+		}
+		
+		internal unsafe static AFX_MSGMAP* ktq(CCustTypeReportParamDlg* b)
+		{
+			return ktr();
+		}
+		
+		internal unsafe static CIXVETRADoc* kuc(CCuttingOrderView* b)
+		{
+			int result = *(int*)((sbyte*)b + 128);
+			return (CIXVETRADoc*)((IntPtr)result);
+		}
+		
+		/// <summary>
+		/// Follows the same construct-or-free pattern as kom. The view is a single large
+		/// allocation.
+		/// </summary>
+		internal unsafe static CObject* kud()
+		{
+			CCuttingOrderView* view = (CCuttingOrderView*)Module19.@new(40351224u);
+			bool constructed = false;
+			CCuttingOrderView* result;
+			try
+			{
+				if (view != null)
+				{
+					result = Module63.kuj(view);
+					constructed = true;
+				}
+				else
+				{
+					result = null;
+					constructed = true;
+				}
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					Module22.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module50.kgj), (void*)view);
+				}
+			}
+			return (CObject*)result;
+		}
+		
+		internal unsafe static CRuntimeClass* kue()
+		{
+			return uwf();
+		}
+		
+		internal unsafe static AFX_MSGMAP* kuh(CCuttingOrderView* b)
+		{
+			return kui();
+		}
+		
+		internal unsafe static int kun(CCuttingOrderView* b, tagCREATESTRUCTA* cs)
+		{
+			return uwb((CRichEditView*)b, cs);
+		}
+		
+		/// <summary>
+		/// Copies the rounding flag, a second short and the bar length from the cutting object into
+		/// the view, then replaces the view's bitmap with one loaded from the path held in the
+		/// object.
+		/// </summary>
+		internal unsafe static void kvg(CCuttingOrderView* b, CCuttingObject* pCOb)
+		{
+			*(short*)((sbyte*)b + 4620) = *(short*)((sbyte*)pCOb + 200102);
+			*(short*)((sbyte*)b + 4622) = *(short*)((sbyte*)pCOb + 200100);
+			*(int*)((sbyte*)b + 4624) = *(int*)((sbyte*)pCOb + 200096);
+			usc((ATL.ao*)((sbyte*)b + 4628), (ATL.ao*)((sbyte*)pCOb + 200028));
+			CCuttingOrderView* bitmap = (CCuttingOrderView*)((sbyte*)b + 4564);
+			// The type and flags load a bitmap from the path as a file, as a DIB section at its
+			// default size.
+			HBITMAP__* hBitmap = (HBITMAP__*)Module37.LoadImageA(IntPtr.Zero, (IntPtr)ust((ATL.au*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
+			ush((CGdiObject*)bitmap);
+			IntPtr x = (IntPtr)hBitmap;
+			usg((CGdiObject*)bitmap, (void*)x);
+		}
+		
+		/// <summary>
+		/// Charges the bar an offcut was cut from, in quarter bars. When the flag copied in kvg is
+		/// 1, a whole bar is always charged. Otherwise the larger the offcut, the smaller the
+		/// charge. For a 6000 bar length: offcut 5000 adds 0.25, 3500 adds 0.5, 2000 adds 0.75 and
+		/// 1000 adds 1.0. The comparisons are strict, so an offcut of exactly 4500 is charged 0.5,
+		/// not 0.25.
+		/// </summary>
+		internal unsafe static double kvm(CCuttingOrderView* b, double lOffCut, double fnBars)
+		{
+			double result;
+			if (*(short*)((sbyte*)b + 4620) == 1)
+			{
+				result = fnBars + 1.0;
+			}
+			else
+			{
+				// This is the bar length copied from the cutting object in kvg, so kvg must run
+				// before this method is used.
+				double barLength = (double)(*(int*)((sbyte*)b + 4624));
+				if (lOffCut > barLength * 0.75)
+				{
+					fnBars += 0.25;
+				}
+				else if (lOffCut > barLength * 0.5)
+				{
+					fnBars += 0.5;
+				}
+				else if (lOffCut > barLength * 0.25)
+				{
+					fnBars += 0.75;
+				}
+				else
+				{
+					fnBars += 1.0;
+				}
+				result = fnBars;
+			}
+			return result;
+		}
+		
+		internal unsafe static void kxk(CPoint* b, int X, int Y)
+		{
+			*(int*)b = X;
+			*(int*)((sbyte*)b + 4) = Y;
+		}
+		
+		internal unsafe static int kxl(CWnd* b)
+		{
+			int hWndNewOwner = *(int*)((sbyte*)b + 32);
+			return OpenClipboard(hWndNewOwner);
+		}
+		
+		/// <summary>
+		/// Appends at the current size and returns the index of the new element, which is the size
+		/// before the append.
+		/// </summary>
+		internal unsafe static int kxm(CDWordArray* b, uint newElement)
+		{
+			int index = *(int*)((sbyte*)b + 8);
+			uvm(b, index, newElement);
+			return index;
+		}
+		
+		internal unsafe static int kxn(CRichEditCtrl* b)
+		{
+			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
+		}
+		
+		internal unsafe static int kxo(CRichEditView* b)
+		{
+			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
+		}
+		
+		internal unsafe static int GetTextMetrics(HDC__* hdc, tagTEXTMETRICA* lptm)
+		{
+			return GetTextMetricsA(hdc, lptm);
+		}
+		
+		internal unsafe static int kxq(CDC* b, tagTEXTMETRICA* lpMetrics)
+		{
+			return GetTextMetricsA(*(int*)((sbyte*)b + 8), lpMetrics);
+		}
+		
+		internal unsafe static int kxr(CDC* b, tagTEXTMETRICA* lpMetrics)
+		{
+			return GetTextMetricsA(*(int*)((sbyte*)b + 8), lpMetrics);
+		}
+		
+		internal unsafe static ATL.CTime* kxt(ATL.CTime* b, long time)
+		{
+			*(long*)b = time;
+			return b;
+		}
+		
+		internal unsafe static ATL.CTime* kxu(ATL.CTime* b)
+		{
+			*(long*)b = Module37.@_time64(null);
+			return b;
+		}
+		
+		internal unsafe static CPoint* kxv(CRichEditCtrl* b, CPoint* c, int lChar)
+		{
+			*(int*)c = 0;
+			*(int*)((sbyte*)c + 4) = 0;
+			SendMessageA(*(int*)((sbyte*)b + 32), 214u, (IntPtr)((void*)c), lChar);
+			return c;
+		}
+		
+		internal unsafe static int kxw(CDC* b, int nIndex)
+		{
+			return GetDeviceCaps(*(int*)((sbyte*)b + 8), nIndex);
+		}
+		
+		internal unsafe static int kxx(CRichEditCtrl* b)
+		{
+			return SendMessageA(*(int*)((sbyte*)b + 32), 186u, (IntPtr)0, 0);
+		}
+		
+		internal unsafe static void kxy(CWnd* b, CFont* pFont, int bRedraw)
+		{
+			void* font;
+			if (pFont == null)
+			{
+				font = null;
+			}
+			else
+			{
+				int handle = *(int*)((sbyte*)pFont + 4);
+				font = (void*)((IntPtr)handle);
+			}
+			SendMessageA(*(int*)((sbyte*)b + 32), 48u, (IntPtr)font, bRedraw);
+		}
+	}
+}

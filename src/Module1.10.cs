@@ -1,0 +1,1219 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+	internal unsafe static void qvj(CSecGlzSysRailPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1320, (CWnd*)((nint)b + 192));
+		DDX_Control(pDX, 1322, (CWnd*)((nint)b + 320));
+		DDX_Control(pDX, 1323, (CWnd*)((nint)b + 448));
+		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 576));
+		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 704));
+		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 832));
+		DDX_Text(pDX, 1321, (int*)((nint)b + 836));
+		DDX_Text(pDX, 1324, (int*)((nint)b + 840));
+		DDX_Text(pDX, 1325, (int*)((nint)b + 844));
+		DDX_Text(pDX, 1425, (double*)((nint)b + 848));
+		DDX_Text(pDX, 1427, (double*)((nint)b + 856));
+	}
+
+	internal unsafe static AFX_MSGMAP* qvk(CSecGlzSysRailPage* b)
+	{
+		return qvl();
+	}
+
+	/// <summary>
+	/// Timer 50 is used as a one-shot deferred initialisation. It is killed after the work runs so
+	/// the handlers do not repeat every tick. Other timer IDs go to urx.
+	/// </summary>
+	internal unsafe static void qvx(CSecGlzSysRailPage* b, uint nIDEvent)
+	{
+		if (nIDEvent == 50)
+		{
+			qvs(b);
+			qvv(b);
+			qwa(b);
+			qwj(b);
+			KillTimer(*(int*)((nint)b + 32), 50u);
+		}
+		else
+		{
+			urx((CWnd*)b);
+		}
+	}
+
+	internal unsafe static void qwi(CSecGlzSysRailPage* b)
+	{
+		urz((CImageList*)((nint)b + 876));
+		SendMessageA(*(int*)((nint)b + 736), 4105u, 0u, 0);
+		nwm(*(int*)((nint)b + 864), (yo*)((nint)b + 884));
+		uxs((CWnd*)b);
+	}
+
+	/// <summary>
+	/// The constructor result is marked only after it returns. If it throws, the finally block
+	/// frees the raw allocation through the unwind deleter instead of leaking it. A failed
+	/// allocation yields null without calling the constructor.
+	/// </summary>
+	internal unsafe static CObject* qwl()
+	{
+		CSecGlzSysReportPage* ptr = (CSecGlzSysReportPage*)@new(416u);
+		bool constructed = false;
+		CSecGlzSysReportPage* result;
+		try
+		{
+			result = (ptr != null) ? qwp(ptr) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CObject*)result;
+	}
+
+	internal unsafe static CRuntimeClass* qwm()
+	{
+		return uws();
+	}
+
+	internal unsafe static void qws(CSecGlzSysReportPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1227, (CWnd*)((nint)b + 264));
+		DDX_Check(pDX, 1369, (int*)((nint)b + 392));
+		DDX_Check(pDX, 1549, (int*)((nint)b + 396));
+		DDX_Check(pDX, 1575, (int*)((nint)b + 400));
+	}
+
+	internal unsafe static AFX_MSGMAP* qwt(CSecGlzSysReportPage* b)
+	{
+		return qwu();
+	}
+
+	internal unsafe static CRuntimeClass* qxg()
+	{
+		return uws();
+	}
+
+	internal unsafe static void qxm(CSecGlzSysRLenPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 192));
+		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 328));
+		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 456));
+		DDX_Text(pDX, 1485, (double*)((nint)b + 536));
+		DDX_Text(pDX, 1100, (double*)((nint)b + 544));
+		DDX_Text(pDX, 1111, (double*)((nint)b + 552));
+		DDX_Text(pDX, 1103, (double*)((nint)b + 560));
+		DDX_Text(pDX, 1107, (double*)((nint)b + 568));
+		DDX_Text(pDX, 1520, (double*)((nint)b + 576));
+		DDX_Text(pDX, 1121, (int*)((nint)b + 584));
+		DDX_Text(pDX, 1476, (int*)((nint)b + 588));
+		DDX_Control(pDX, 1434, (CWnd*)((nint)b + 592));
+		DDX_Control(pDX, 1438, (CWnd*)((nint)b + 720));
+	}
+
+	internal unsafe static AFX_MSGMAP* qxn(CSecGlzSysRLenPage* b)
+	{
+		return qxo();
+	}
+
+	/// <summary>
+	/// Same one-shot pattern as the rail page, with its own set of steps before KillTimer.
+	/// </summary>
+	internal unsafe static void qxs(CSecGlzSysRLenPage* b, uint nIDEvent)
+	{
+		if (nIDEvent == 50)
+		{
+			qxy(b);
+			qxv(b);
+			qyg(b);
+			KillTimer(*(int*)((nint)b + 32), 50u);
+		}
+		else
+		{
+			urx((CWnd*)b);
+		}
+	}
+
+	internal unsafe static void qyf(CSecGlzSysRLenPage* b)
+	{
+		urz((CImageList*)((nint)b + 496));
+		SendMessageA(*(int*)((nint)b + 224), 4105u, 0u, 0);
+		nwm(*(int*)((nint)b + 320), (yo*)((nint)b + 460));
+		uxs((CWnd*)b);
+	}
+
+	internal unsafe static CRuntimeClass* qyj()
+	{
+		return uxb();
+	}
+
+	internal unsafe static AFX_MSGMAP* qyp(CSecGlzSysSheet* b)
+	{
+		return qyq();
+	}
+
+	/// <summary>
+	/// Command 392 with notification code 0 runs uxf first. It is still routed to uxc afterwards,
+	/// so other handlers also see it.
+	/// </summary>
+	internal unsafe static int qys(CSecGlzSysSheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+	{
+		if (nID == 392 && nCode == 0)
+		{
+			uxf((CPropertySheet*)b);
+		}
+
+		return uxc((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
+	}
+
+	internal unsafe static CObject* qyt()
+	{
+		CSecGlzSysStyleRulesPage* ptr = (CSecGlzSysStyleRulesPage*)@new(1080u);
+		bool constructed = false;
+		CSecGlzSysStyleRulesPage* result;
+		try
+		{
+			result = (ptr != null) ? qyx(ptr) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CObject*)result;
+	}
+
+	internal unsafe static CRuntimeClass* qyu()
+	{
+		return uws();
+	}
+
+	internal unsafe static void qza(CSecGlzSysStyleRulesPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1429, (CWnd*)((nint)b + 232));
+		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 360));
+		DDX_Control(pDX, 1052, (CWnd*)((nint)b + 488));
+		DDX_Control(pDX, 1433, (CWnd*)((nint)b + 616));
+		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 744));
+		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 872));
+		DDX_Text(pDX, 1118, (int*)((nint)b + 876));
+		DDX_Text(pDX, 1121, (int*)((nint)b + 936));
+		DDX_Control(pDX, 1689, (CWnd*)((nint)b + 944));
+		DDX_CBString(pDX, 1689, (ATL.ao*)((nint)b + 1072));
+	}
+
+	internal unsafe static AFX_MSGMAP* qzb(CSecGlzSysStyleRulesPage* b)
+	{
+		return qzc();
+	}
+
+	internal unsafe static void qzk(CSecGlzSysStyleRulesPage* b)
+	{
+	}
+
+	internal unsafe static void qzn(CSecGlzSysStyleRulesPage* b)
+	{
+	}
+
+	/// <summary>
+	/// One-shot on timer 50, as on the other pages.
+	/// </summary>
+	internal unsafe static void qzt(CSecGlzSysStyleRulesPage* b, uint nIDEvent)
+	{
+		if (nIDEvent == 50)
+		{
+			qzg(b);
+			KillTimer(*(int*)((nint)b + 32), 50u);
+		}
+		else
+		{
+			urx((CWnd*)b);
+		}
+	}
+
+	internal unsafe static void qzz(CSecGlzSysStyleRulesPage* b)
+	{
+		uwo((CPropertyPage*)b);
+	}
+
+	internal unsafe static void rad(CSecGlzSysStyleRulesPage* b)
+	{
+		urz((CImageList*)((nint)b + 888));
+		SendMessageA(*(int*)((nint)b + 776), 4105u, 0u, 0);
+		nwm(*(int*)((nint)b + 200), (yo*)((nint)b + 204));
+		uxs((CWnd*)b);
+	}
+
+	internal unsafe static CObject* raf()
+	{
+		CSecGlzSysVORulesPage* ptr = (CSecGlzSysVORulesPage*)@new(744u);
+		bool constructed = false;
+		CSecGlzSysVORulesPage* result;
+		try
+		{
+			result = (ptr != null) ? raj(ptr) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CObject*)result;
+	}
+
+	internal unsafe static CRuntimeClass* rag()
+	{
+		return uws();
+	}
+
+	internal unsafe static void ram(CSecGlzSysVORulesPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1310, (CWnd*)((nint)b + 208));
+		DDX_Control(pDX, 1298, (CWnd*)((nint)b + 336));
+		DDX_Control(pDX, 1293, (CWnd*)((nint)b + 464));
+		DDX_Control(pDX, 1292, (CWnd*)((nint)b + 592));
+		DDX_Radio(pDX, 1290, (int*)((nint)b + 720));
+		DDX_Text(pDX, 1294, (ATL.ao*)((nint)b + 724));
+		DDX_Text(pDX, 1299, (ATL.ao*)((nint)b + 728));
+		DDX_CBString(pDX, 1310, (ATL.ao*)((nint)b + 732));
+	}
+
+	internal unsafe static AFX_MSGMAP* ran(CSecGlzSysVORulesPage* b)
+	{
+		return rao();
+	}
+
+	internal unsafe static void raw(CSecGlzSysVORulesPage* b)
+	{
+		usd((CWnd*)b, 1);
+		rat(b);
+		usd((CWnd*)b, 0);
+	}
+
+	internal unsafe static void rax(CSecGlzSysVORulesPage* b)
+	{
+		usd((CWnd*)b, 1);
+		rat(b);
+		usd((CWnd*)b, 0);
+	}
+
+	internal unsafe static CRuntimeClass* rbl()
+	{
+		return uws();
+	}
+
+	internal unsafe static void rbr(CSecGlzSysWOPicPage* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1689, (CWnd*)((nint)b + 208));
+		DDX_CBString(pDX, 1689, (ATL.ao*)((nint)b + 336));
+		DDX_Control(pDX, 1096, (CWnd*)((nint)b + 352));
+		DDX_CBString(pDX, 1731, (ATL.ao*)((nint)b + 344));
+	}
+
+	internal unsafe static AFX_MSGMAP* rbs(CSecGlzSysWOPicPage* b)
+	{
+		return rbt();
+	}
+
+	internal unsafe static void rbx(CSecGlzSysWOPicPage* b)
+	{
+		usd((CWnd*)b, 1);
+		sbyte* text = (sbyte*)ust((ATL.au*)((nint)b + 344));
+		sbyte* text2 = (sbyte*)ust((ATL.au*)((nint)b + 336));
+		usc(utn(*(int*)((nint)b + 192) + 1480, text2), text);
+		usd((CWnd*)b, 0);
+	}
+
+	internal unsafe static AFX_MSGMAP* rby(CIXVETRAApp* b)
+	{
+		return rbz();
+	}
+
+	internal unsafe static void rcc(COleTemplateServer* b)
+	{
+		vah((COleObjectFactory*)b);
+	}
+
+	internal unsafe static void rcm(CAboutDlg* b, CDataExchange* pDX)
+	{
+		DDX_Text(pDX, 1719, (ATL.ao*)((nint)b + 168));
+	}
+
+	internal unsafe static AFX_MSGMAP* rcn(CAboutDlg* b)
+	{
+		return rco();
+	}
+
+	/// <summary>
+	/// Compares two timestamps field by field from year down to second. It returns 1 when the
+	/// second time is later, -1 when it is earlier and 0 when equal. No field is range-checked, so
+	/// a month of 13 simply counts as later than 12.
+	/// </summary>
+	internal unsafe static short rcs(CIXVETRAApp* b, short iYr1, short iMnth1, short iDy1, short iHr1, short iMin1, short iSec1, short iYr2, short iMnth2, short iDy2, short iHr2, short iMin2, short iSec2)
+	{
+		if (iYr2 > iYr1)
+		{
+			return 1;
+		}
+		if (iYr2 < iYr1)
+		{
+			return -1;
+		}
+		if (iMnth2 > iMnth1)
+		{
+			return 1;
+		}
+		if (iMnth2 < iMnth1)
+		{
+			return -1;
+		}
+		if (iDy2 > iDy1)
+		{
+			return 1;
+		}
+		if (iDy2 < iDy1)
+		{
+			return -1;
+		}
+		if (iHr2 > iHr1)
+		{
+			return 1;
+		}
+		if (iHr2 < iHr1)
+		{
+			return -1;
+		}
+		if (iMin2 > iMin1)
+		{
+			return 1;
+		}
+		if (iMin2 < iMin1)
+		{
+			return -1;
+		}
+		if (iSec2 > iSec1)
+		{
+			return 1;
+		}
+		// By this point iSec2 > iSec1 has been ruled out. So iSec2 >= iSec1 means the seconds are
+		// equal, and ~(-1) turns the result into 0. Otherwise the result stays -1. Example:
+		// 10:00:05 against 10:00:05 gives 0, and against 10:00:04 gives -1.
+		int result = -1;
+		if (iSec2 >= iSec1)
+		{
+			result = ~result;
+		}
+		return (short)result;
+	}
+
+	/// <summary>
+	/// The destination size is fixed at 6 bytes including the terminator. A copy that does not fit
+	/// is reported as an error rather than silently truncated.
+	/// </summary>
+	internal unsafe static int rdq(a.ajl* _Destination, sbyte* _Source, uint _Count)
+	{
+		return strncpy_s((sbyte*)_Destination, 6u, _Source, _Count);
+	}
+
+	/// <summary>
+	/// Same rule with a 20-byte destination.
+	/// </summary>
+	internal unsafe static int rdr(a.ajm* _Destination, sbyte* _Source, uint _Count)
+	{
+		return strncpy_s((sbyte*)_Destination, 20u, _Source, _Count);
+	}
+
+	/// <summary>
+	/// The 40-byte destination must hold the whole source plus its terminator.
+	/// </summary>
+	internal unsafe static int rds(a.fw* _Destination, sbyte* _Source)
+	{
+		return strcpy_s((sbyte*)_Destination, 40u, _Source);
+	}
+
+	/// <summary>
+	/// The existing text, the appended text and the terminator must all fit in 40 bytes.
+	/// </summary>
+	internal unsafe static int rdt(a.fw* _Destination, sbyte* _Source)
+	{
+		return strcat_s((sbyte*)_Destination, 40u, _Source);
+	}
+
+	internal static void rdu()
+	{
+	}
+
+	internal unsafe static uint rdv(CWinApp* b)
+	{
+		return 5000u;
+	}
+
+	internal unsafe static void* rdw(CWinApp* b)
+	{
+		return null;
+	}
+
+	internal unsafe static uint rdx(CWinApp* b)
+	{
+		return 0u;
+	}
+
+	/// <summary>
+	/// These return the masked bit, not 0 or 1. This one yields 32 or 0, so callers must test for
+	/// nonzero rather than compare with 1.
+	/// </summary>
+	internal unsafe static int rdy(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 0x20;
+	}
+
+	internal unsafe static int rdz(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 0x10;
+	}
+
+	internal unsafe static int rea(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 8;
+	}
+
+	internal unsafe static int reb(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 4;
+	}
+
+	internal unsafe static int rec(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 2;
+	}
+
+	internal unsafe static int red(CWinApp* b)
+	{
+		return *(int*)((nint)b + 172) & 1;
+	}
+
+	internal unsafe static sbyte* strstr(sbyte* _String, sbyte* _SubString)
+	{
+		return vby(_String, _SubString);
+	}
+
+	internal unsafe static long ree(long* _Time)
+	{
+		return _time64(_Time);
+	}
+
+	/// <summary>
+	/// Clears the handle only after closing it, so a second call does nothing and returns 0. The
+	/// field at offset 4 is cleared even when no key was open.
+	/// </summary>
+	internal unsafe static int rej(ATL.CRegKey* b)
+	{
+		int result = 0;
+		uint handle = (uint)(*(int*)b);
+		if (handle != 0)
+		{
+			result = RegCloseKey(handle);
+			*(int*)b = 0;
+		}
+		*(int*)((nint)b + 4) = 0;
+		return result;
+	}
+
+	/// <summary>
+	/// Same as the close above, but the RegCloseKey result is dropped.
+	/// </summary>
+	internal unsafe static void rek(ATL.CRegKey* b)
+	{
+		uint handle = (uint)(*(int*)b);
+		if (handle != 0)
+		{
+			RegCloseKey(handle);
+			*(int*)b = 0;
+		}
+		*(int*)((nint)b + 4) = 0;
+	}
+
+	/// <summary>
+	/// Starts with no key and no flags, keeping only the transaction manager.
+	/// </summary>
+	internal unsafe static ATL.CRegKey* rel(ATL.CRegKey* b, ATL.CAtlTransactionManager* pTM)
+	{
+		*(int*)b = 0;
+		*(int*)((nint)b + 4) = 0;
+		*(int*)((nint)b + 8) = (int)pTM;
+		return b;
+	}
+
+	internal unsafe static void rer(CWnd* b, uint nFlags, CPoint point)
+	{
+		urx(b);
+	}
+
+	internal unsafe static void res(CWnd* b)
+	{
+		UpdateWindow(*(int*)((nint)b + 32));
+	}
+
+	internal unsafe static CObject* ret()
+	{
+		CIXVETRADoc* ptr = (CIXVETRADoc*)@new(416u);
+		bool constructed = false;
+		CIXVETRADoc* result;
+		try
+		{
+			result = (ptr != null) ? rfe(ptr) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CObject*)result;
+	}
+
+	internal unsafe static CRuntimeClass* reu()
+	{
+		return vaq();
+	}
+
+	internal unsafe static AFX_MSGMAP* rex(CIXVETRADoc* b)
+	{
+		return rey();
+	}
+
+	internal unsafe static int rfh(CIXVETRADoc* b)
+	{
+		int result;
+		if (vam((COleLinkingDoc*)b) != 0)
+		{
+			result = 1;
+		}
+		else
+		{
+			result = 0;
+		}
+		return result;
+	}
+
+	internal unsafe static CRichEditCntrItem* rfi(CIXVETRADoc* b, _reobject* preo)
+	{
+		CIXVETRACntrItem* ptr = (CIXVETRACntrItem*)@new(144u);
+		bool constructed = false;
+		CIXVETRACntrItem* result;
+		try
+		{
+			result = (ptr != null) ? knn(ptr, preo, b) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CRichEditCntrItem*)result;
+	}
+
+	internal unsafe static void rfj(CIXVETRADoc* b, CArchive* ar)
+	{
+	}
+
+	internal unsafe static void rfk(CIXVETRADoc* b)
+	{
+		val((COleServerDoc*)b);
+	}
+
+	internal unsafe static void rfl(CRichEditDoc* b)
+	{
+		vao((COleServerDoc*)b);
+	}
+
+	internal unsafe static CIXVETRADoc* rfm(CIXVETRAView* b)
+	{
+		return (CIXVETRADoc*)(*(int*)((nint)b + 128));
+	}
+
+	internal unsafe static CObject* rfn()
+	{
+		CIXVETRAView* ptr = (CIXVETRAView*)@new(136u);
+		bool constructed = false;
+		CIXVETRAView* result;
+		try
+		{
+			result = (ptr != null) ? rft(ptr) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+			}
+		}
+		return (CObject*)result;
+	}
+
+	internal unsafe static CRuntimeClass* rfo()
+	{
+		return vav();
+	}
+
+	internal unsafe static AFX_MSGMAP* rfr(CIXVETRAView* b)
+	{
+		return rfs();
+	}
+
+	internal unsafe static int rfw(CIXVETRAView* b, tagCREATESTRUCTA* cs)
+	{
+		return vas((CView*)b, cs);
+	}
+
+	internal unsafe static void rfx(CIXVETRAView* b, CDC* pDC)
+	{
+	}
+
+	internal unsafe static int rfy(CIXVETRAView* b, CPrintInfo* pInfo)
+	{
+		return uwa((CView*)b, pInfo);
+	}
+
+	internal unsafe static void rfz(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
+	{
+	}
+
+	internal unsafe static void rga(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
+	{
+	}
+
+	internal unsafe static void rge(CShopFrontMaterialDlg* b, CDataExchange* pDX)
+	{
+		DDX_Control(pDX, 1271, (CWnd*)((nint)b + 28984));
+		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 29112));
+		DDX_Control(pDX, 1433, (CWnd*)((nint)b + 29240));
+		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 29368));
+		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 29496));
+		DDX_Text(pDX, 1041, (int*)((nint)b + 29500));
+	}
+
+	internal unsafe static AFX_MSGMAP* rgf(CShopFrontMaterialDlg* b)
+	{
+		return rgg();
+	}
+
+	/// <summary>
+	/// The integer bound to control 1041 is reset to 0 between the two usd calls, and rgs runs only
+	/// after both.
+	/// </summary>
+	internal unsafe static void rgo(CShopFrontMaterialDlg* b)
+	{
+		usd((CWnd*)b, 1);
+		SendMessageA(*(int*)((nint)b + 29272), 4105u, 0u, 0);
+		*(int*)((nint)b + 29500) = 0;
+		usd((CWnd*)b, 0);
+		rgs(b);
+	}
+
+	internal unsafe static void rgr(CShopFrontMaterialDlg* b)
+	{
+		uru((CDialog*)b);
+	}
+
+	internal unsafe static void rgv(CShopFrontMaterialDlg* b)
+	{
+		SendMessageA(*(int*)((nint)b + 29272), 4105u, 0u, 0);
+	}
+
+	internal unsafe static AFX_MSGMAP* rhd(CSplashWnd* b)
+	{
+		return rhe();
+	}
+
+	internal static void rhf(int bEnable)
+	{
+		hcw = bEnable;
+	}
+
+	internal unsafe static int rhh(tagMSG* pMsg)
+	{
+		return 0;
+	}
+
+	internal unsafe static int rhl(CSplashWnd* b, tagCREATESTRUCTA* lpCreateStruct)
+	{
+		if (urx((CWnd*)b) == -1)
+		{
+			return -1;
+		}
+		vax((CWnd*)b, 0);
+		return 0;
+	}
+
+	internal unsafe static void rho(int bEnable)
+	{
+		if (bEnable != 0)
+		{
+			utw((CWnd*)hcv, 0u, 268435456u, 0u);
+		}
+		else
+		{
+			usk((CWnd*)hcv, 0);
+		}
+		RedrawWindow(*(int*)((nint)hcv + 32), null, null, 261u);
+	}
+
+	/// <summary>
+	/// Timer 50 fires after 3000 ms. The receiving window's handler decides what happens then.
+	/// </summary>
+	internal unsafe static void rhp()
+	{
+		SetTimer(*(int*)((nint)hcv + 32), 50u, 3000u, null);
+	}
+
+	internal unsafe static int rhq(CListBox* b)
+	{
+		return SendMessageA(*(int*)((nint)b + 32), 395u, 0u, 0);
+	}
+
+	internal unsafe static int rhr(CListBox* b, uint attr, sbyte* lpszWildCard)
+	{
+		return SendMessageA(*(int*)((nint)b + 32), 397u, attr, lpszWildCard);
+	}
+
+	internal unsafe static int rhs(CWnd* b, tagCREATESTRUCTA* lpCreateStruct)
+	{
+		return urx(b);
+	}
+
+	internal unsafe static HICON__* rht(CWinApp* b, sbyte* lpszCursorName)
+	{
+		return LoadCursorA(null, lpszCursorName);
+	}
+
+	/// <summary>
+	/// A null window gives a null HWND instead of reading through a null pointer.
+	/// </summary>
+	internal unsafe static HWND__* rhu(CWnd* b)
+	{
+		int result;
+		if (b == null)
+		{
+			result = 0;
+		}
+		else
+		{
+			result = *(int*)((nint)b + 32);
+		}
+		return (HWND__*)result;
+	}
+
+	/// <summary>
+	/// Multiplies in 64 bits so overflow can be detected. Example: 65536 * 65536 = 4294967296,
+	/// which exceeds uint.MaxValue, so the negative code is returned and *piResult is left
+	/// unwritten.
+	/// </summary>
+	internal unsafe static int rhv(uint* piResult, uint iLeft, uint iRight)
+	{
+		ulong product = (ulong)iLeft * (ulong)iRight;
+		if (product > uint.MaxValue)
+		{
+			return -2147024362;
+		}
+		*piResult = (uint)product;
+		return 0;
+	}
+
+	internal unsafe static void rhw(uint dwExceptionCode, uint dwExceptionFlags)
+	{
+		RaiseException(dwExceptionCode, dwExceptionFlags, 0u, null);
+	}
+
+	internal unsafe static void rhy(ATL.CComCriticalSection* b)
+	{
+	}
+
+	/// <summary>
+	/// Returns 0 on success. On failure, GetLastError is turned into an HRESULT. A value of zero or
+	/// one with the top bit set passes through unchanged. Any other value keeps its low 16 bits
+	/// under 0x80070000, so error 5 becomes 0x80070005.
+	/// </summary>
+	internal unsafe static int rhz(ATL.CComCriticalSection* b)
+	{
+		int hr = 0;
+		if (vay((_RTL_CRITICAL_SECTION*)b, 0u, 0u) == 0)
+		{
+			uint error = GetLastError();
+			int code;
+			if ((int)error <= 0)
+			{
+				code = (int)error;
+			}
+			else
+			{
+				uint lowBits = error & 0xFFFFu;
+				code = (int)(lowBits | 0x80070000u);
+			}
+			hr = code;
+		}
+		return hr;
+	}
+
+	internal unsafe static int ria(ATL.CComCriticalSection* b)
+	{
+		DeleteCriticalSection((_RTL_CRITICAL_SECTION*)b);
+		return 0;
+	}
+
+	internal unsafe static HINSTANCE__* rib(ATL.CAtlBaseModule* b)
+	{
+		return (HINSTANCE__*)(*(int*)((nint)b + 4));
+	}
+
+	internal unsafe static void* rie(ATL.CWin32Heap* b, uint nBytes)
+	{
+		return HeapAlloc(*(int*)((nint)b + 4), 0u, nBytes);
+	}
+
+	/// <summary>
+	/// A null pointer is skipped so freeing nothing is harmless.
+	/// </summary>
+	internal unsafe static void rif(ATL.CWin32Heap* b, void* p)
+	{
+		if (p != null)
+		{
+			HeapFree(*(int*)((nint)b + 4), 0u, p);
+		}
+	}
+
+	internal unsafe static uint rih(ATL.CWin32Heap* b, void* p)
+	{
+		return HeapSize(*(int*)((nint)b + 4), 0u, p);
+	}
+
+	/// <summary>
+	/// A null source gives a null copy and is not an error. kqv is reached only when the source was
+	/// set but the copy came back null.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static ATL.CComBSTR* rim(ATL.CComBSTR* b, ATL.CComBSTR* src)
+	{
+		char* ptr = rin(src);
+		*(int*)b = (int)ptr;
+		int sourceSet = ((*(int*)src != 0) ? 1 : 0);
+		int copyFailed = ((ptr == null) ? 1 : 0);
+		if (sourceSet != 0 && copyFailed != 0)
+		{
+			kqv(-2147024882);
+		}
+		return b;
+	}
+
+	/// <summary>
+	/// The copy uses the byte length, so embedded nulls and odd byte counts survive.
+	/// </summary>
+	internal unsafe static char* rin(ATL.CComBSTR* b)
+	{
+		uint handle = (uint)(*(int*)b);
+		if (handle == 0)
+		{
+			return null;
+		}
+		if (handle != 0)
+		{
+			return SysAllocStringByteLen(*(int*)b, SysStringByteLen(handle));
+		}
+		return SysAllocStringByteLen(null, 0u);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool rio(ATL.CComBSTR* b)
+	{
+		return *(int*)b == 0;
+	}
+
+	/// <summary>
+	/// vt is set to 0 before VariantCopy because VariantCopy clears the destination first.
+	/// Uninitialised bytes must not be taken as a live value. On failure the variant holds type 10
+	/// with the HRESULT as its scode before kqv is called.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static ATL.CComVariant* rjv(ATL.CComVariant* b, ATL.CComVariant* varSrc)
+	{
+		*(short*)b = 0;
+		int hr = VariantCopy((tagVARIANT*)b, (tagVARIANT*)varSrc);
+		if (hr < 0)
+		{
+			*(short*)b = 10;
+			*(int*)((nint)b + 8) = hr;
+			kqv(hr);
+		}
+		return b;
+	}
+
+	internal unsafe static int rjw(ATL.CComVariant* b, tagVARIANT* pSrc)
+	{
+		return VariantCopy((tagVARIANT*)b, pSrc);
+	}
+
+	/// <summary>
+	/// No reset here: b already holds a valid variant, which VariantCopy releases before copying.
+	/// </summary>
+	internal unsafe static void rjx(ATL.CComVariant* b, tagVARIANT* pSrc)
+	{
+		int hr = VariantCopy((tagVARIANT*)b, pSrc);
+		if (hr < 0)
+		{
+			*(short*)b = 10;
+			*(int*)((nint)b + 8) = hr;
+			kqv(hr);
+		}
+	}
+
+	internal unsafe static ATL.CNilStringData* rjz(ATL.CNilStringData* b)
+	{
+		*(int*)b = 0;
+		*(int*)((nint)b + 12) = 2;
+		*(int*)((nint)b + 4) = 0;
+		*(int*)((nint)b + 8) = 0;
+		*(short*)((nint)b + 16) = 0;
+		*(short*)((nint)b + 18) = 0;
+		return b;
+	}
+
+	internal unsafe static void rka(ATL.CNilStringData* b, ATL.IAtlStringMgr* pMgr)
+	{
+		*(int*)b = (int)pMgr;
+	}
+
+	/// <summary>
+	/// Copies the whole 64-bit span in one write.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static ATL.CFileTimeSpan* rkb(ATL.CFileTimeSpan* b, ATL.CFileTimeSpan* span)
+	{
+		*(long*)b = *(long*)span;
+		return b;
+	}
+
+	internal static int _AfxInitManaged()
+	{
+		return 0;
+	}
+
+	[SpecialName]
+	internal unsafe static CArchive* rkc(CArchive* b, CArchive* arSrc)
+	{
+		usi((ATL.ao*)((nint)b + 20));
+		return b;
+	}
+
+	[SpecialName]
+	internal unsafe static CDumpContext* rkd(CDumpContext* b, CDumpContext* dcSrc)
+	{
+		return b;
+	}
+
+	/// <summary>
+	/// Takes ownership from h and zeroes it, so the handle is never held twice.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static ATL.CHandle* rke(ATL.CHandle* b, ATL.CHandle* h)
+	{
+		void* ptr = (void*)(*(int*)h);
+		*(int*)h = 0;
+		*(int*)b = (int)ptr;
+		return b;
+	}
+
+	internal unsafe static void rkf(ATL.CHandle* b, void* h)
+	{
+		*(int*)b = (int)h;
+	}
+
+	/// <summary>
+	/// Detaches: the caller becomes responsible for closing the returned handle.
+	/// </summary>
+	internal unsafe static void* rkg(ATL.CHandle* b)
+	{
+		int result = *(int*)b;
+		*(int*)b = 0;
+		return (void*)result;
+	}
+
+	internal unsafe static ATL.CAtlReleaseManagedClassFactories* rkq(ATL.CAtlReleaseManagedClassFactories* b)
+	{
+		return b;
+	}
+
+	internal unsafe static void rks()
+	{
+		_atexit_m((delegate*<void>)(&rkt));
+	}
+
+	/// <summary>
+	/// Moves the key, its WOW64 flags and its transaction manager, then zeroes all three in the
+	/// source. Only one object then closes the handle.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static ATL.CRegKey* rel(ATL.CRegKey* b, ATL.CRegKey* key)
+	{
+		HKEY__* ptr = (HKEY__*)(*(int*)key);
+		uint samWOW64 = (uint)(*(int*)((nint)key + 4));
+		ATL.CAtlTransactionManager* ptr2 = (ATL.CAtlTransactionManager*)(*(int*)((nint)key + 8));
+		*(int*)key = 0;
+		*(int*)((nint)key + 4) = 0;
+		*(int*)((nint)key + 8) = 0;
+		*(int*)b = (int)ptr;
+		*(int*)((nint)b + 4) = (int)samWOW64;
+		*(int*)((nint)b + 8) = (int)ptr2;
+		return b;
+	}
+
+	/// <summary>
+	/// Detaches without closing; the caller now owns the returned handle.
+	/// </summary>
+	internal unsafe static HKEY__* rku(ATL.CRegKey* b)
+	{
+		int result = *(int*)b;
+		*(int*)b = 0;
+		*(int*)((nint)b + 4) = 0;
+		*(int*)((nint)b + 8) = 0;
+		return (HKEY__*)result;
+	}
+
+	/// <summary>
+	/// Overwrites any handle already held without closing it.
+	/// </summary>
+	internal unsafe static void rkv(ATL.CRegKey* b, HKEY__* hKey)
+	{
+		*(int*)b = (int)hKey;
+		*(int*)((nint)b + 4) = 0;
+		*(int*)((nint)b + 8) = 0;
+	}
+
+	/// <summary>
+	/// The structure must be non-null and report a size of 44. Otherwise the same negative code is
+	/// returned and nothing is touched.
+	/// </summary>
+	internal unsafe static int rkx(ATL._ATL_WIN_MODULE70* pWinModule)
+	{
+		if (pWinModule == null)
+		{
+			return -2147024809;
+		}
+		sbyte* ptr = (sbyte*)pWinModule;
+		if (*(int*)ptr != 44)
+		{
+			return -2147024809;
+		}
+		*(int*)((nint)ptr + 28) = 0;
+		return rhz((ATL.CComCriticalSection*)((nint)ptr + 4));
+	}
+
+	internal unsafe static ATL.IAtlStringMgr* rle(ATL.CAtlStringMgr* b)
+	{
+		return (ATL.IAtlStringMgr*)b;
+	}
+
+	internal static void rlf()
+	{
+	}
+
+	internal unsafe static void rli(ATL.CAtlStringMgr* b)
+	{
+	}
+
+	internal unsafe static ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* rlj(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* b)
+	{
+		rkz();
+		return b;
+	}
+
+	internal unsafe static void rlk()
+	{
+		rkz();
+	}
+
+	[SpecialName]
+	internal unsafe static Gdiplus.SizeF* rln(Gdiplus.SizeF* b, Gdiplus.SizeF* size)
+	{
+		*(float*)b = *(float*)size;
+		*(float*)((nint)b + 4) = *(float*)((nint)size + 4);
+		return b;
+	}
+
+	[SpecialName]
+	internal unsafe static Gdiplus.Size* rlo(Gdiplus.Size* b, Gdiplus.Size* size)
+	{
+		*(int*)b = *(int*)size;
+		*(int*)((nint)b + 4) = *(int*)((nint)size + 4);
+		return b;
+	}
+
+	[SpecialName]
+	internal unsafe static Gdiplus.PointF* rlp(Gdiplus.PointF* b, Gdiplus.PointF* point)
+	{
+		*(float*)b = *(float*)point;
+		*(float*)((nint)b + 4) = *(float*)((nint)point + 4);
+		return b;
+	}
+
+	[SpecialName]
+	internal unsafe static Gdiplus.Point* rlq(Gdiplus.Point* b, Gdiplus.Point* point)
+	{
+		*(int*)b = *(int*)point;
+		*(int*)((nint)b + 4) = *(int*)((nint)point + 4);
+		return b;
+	}
+
+	/// <summary>
+	/// The native pointer is zeroed first so a failed clone leaves null rather than a stale
+	/// pointer. The clone status is stored at offset 4.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static Gdiplus.StringFormat* rlr(Gdiplus.StringFormat* b, Gdiplus.StringFormat* source)
+	{
+		*(int*)b = 0;
+		*(int*)((nint)b + 4) = (int)GdipCloneStringFormat(*(int*)source, (Gdiplus.GpStringFormat**)b);
+		return b;
+	}
+
+	internal unsafe static void rlt(Gdiplus.GraphicsPath* b, Gdiplus.GpPath* nativePath)
+	{
+		*(int*)b = (int)nativePath;
+	}
+
+	/// <summary>
+	/// Only a nonzero status is recorded, so a later success never hides an earlier error.
+	/// </summary>
+	internal unsafe static Gdiplus.Status rlu(Gdiplus.GraphicsPath* b, Gdiplus.Status status)
+	{
+		if ((int)status != 0)
+		{
+			*(int*)((nint)b + 4) = (int)status;
+			return status;
+		}
+		return (Gdiplus.Status)0;
+	}
+
+	internal unsafe static ATL.ATLImplementationDetails.CImageStaticInitializer* rlz(ATL.ATLImplementationDetails.CImageStaticInitializer* b)
+	{
+		rlv();
+		rlw();
+		return b;
+	}
+}

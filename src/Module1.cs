@@ -1,0 +1,841 @@
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    internal static void kdv(CAddAdditionalMaterialDlg* b, CDataExchange* pDX)
+    {
+        DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 192)));
+        DDX_Control(pDX, 1433, (CWnd*)(checked(unchecked((nint)b) + 320)));
+        DDX_Control(pDX, 1052, (CWnd*)(checked(unchecked((nint)b) + 448)));
+        DDX_Control(pDX, 1428, (CWnd*)(checked(unchecked((nint)b) + 576)));
+        DDX_Text(pDX, 1118, (int*)(checked(unchecked((nint)b) + 704)));
+        DDX_Text(pDX, 1519, (int*)(checked(unchecked((nint)b) + 708)));
+        DDX_CBString(pDX, 1142, (ATL.ao*)(checked(unchecked((nint)b) + 712)));
+        DDX_Text(pDX, 1475, (int*)(checked(unchecked((nint)b) + 716)));
+        DDX_Control(pDX, 1666, (CWnd*)(checked(unchecked((nint)b) + 776)));
+        DDX_Check(pDX, 1666, (int*)(checked(unchecked((nint)b) + 904)));
+    }
+
+    internal static AFX_MSGMAP* kdw(CAddAdditionalMaterialDlg* b) { return kdx(); }
+
+    internal static void kem(CAddAdditionalMaterialDlg* b, uint nIDEvent)
+    {
+        // The timer is killed only after keb returns, so event 50 runs once per start. Other IDs
+        // go to urx, not ID 50.
+        if (nIDEvent == 50)
+        {
+            keb(b);
+            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+        }
+        else
+            urx((CWnd*)b);
+    }
+
+    internal static void kep(CAddAdditionalMaterialDlg* b)
+    {
+        usd((CWnd*)b, 1);
+        // The byte at offset 168 chooses between ken and keo. Either way, uru runs afterwards.
+        if (*(byte*)(checked(unchecked((nint)b) + 168)) == 0)
+            ken(b);
+        else
+            keo(b);
+        uru((CDialog*)b);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool keu(ATL.ao* str1, sbyte* psz2)
+    {
+        int num;
+        // keu is true when usa returns non-zero, while kfe is true when it returns zero, so the
+        // two give opposite answers for the same arguments.
+        if (usa(str1, psz2) == 0)
+           num = 0;
+        else
+            num = 1;
+        return num != 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool keu(ATL.ao* str1, ATL.ao* str2)
+    {
+        int num;
+        if (usa(str1, ust((ATL.au*)str2)) == 0)
+            num = 0;
+        else
+            num = 1;
+        return num != 0;
+    }
+
+    internal static int kev(CDialog* b, uint nIDTemplate, CWnd* pParentWnd)
+    {
+        // The template ID is narrowed to 16 bits, so IDs above 65535 wrap. For example, 65537
+        // becomes 1.
+        return kev(b, (ushort)nIDTemplate, pParentWnd);
+    }
+
+    internal static int kew(CListCtrl* b, tagLVFINDINFOA* pFindInfo, int nStart)
+    {
+        // Every CWnd-based helper here reads the window handle as a 32-bit int at offset 32. The
+        // helpers depend on that layout.
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4109, (uint)nStart, (int)pFindInfo);
+    }
+
+    internal static void kex(CMapStringToOb* b, sbyte* key, CObject* newValue)
+    {
+        *(int*)urv(b, key) = (int)newValue;
+    }
+
+    internal static void* kez(uint nSize) { return @new(nSize); }
+
+    internal static int kfa(CListCtrl* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4100, 0, 0); }
+
+    internal static void kfb(CWnd* b, uint nIDEvent) { urx(b); }
+
+    internal static int kfc(CWnd* b, uint nIDEvent)
+    {
+        return KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), nIDEvent);
+    }
+
+    internal static int kfd(CListCtrl* b, int nItem)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4104, (uint)nItem, 0);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool kfe(ATL.ao* str1, ATL.ao* str2)
+    {
+        // Exactly the inverse of keu for the same pair of strings.
+        return (byte)(usa(str1, ust((ATL.au*)str2)) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool kfe(ATL.ao* str1, sbyte* psz2)
+    {
+        return (byte)(usa(str1, psz2) == 0 ? 1 : 0) != 0;
+    }
+
+    internal static int kff(CListCtrl* b, __POSITION** pos)
+    {
+        // pos holds an item index plus one, so pos 4 returns item 3 and the search continues after
+        // it. A result of -1 stores 0, giving a null position that ends the walk.
+        var num1 = (uint)(*(int*)pos - 1);
+        var hwnd = (HWND__*)*(int*)(checked(unchecked((nint)b) + 32));
+        var num2 = SendMessageA(hwnd, 4108, num1, 2) + 1;
+        *(int*)pos = num2;
+        return (int)num1;
+    }
+
+    internal static int kfg(CListCtrl* b, int nItem, int nFlags)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, (uint)nItem, (ushort)nFlags);
+    }
+
+    internal static __POSITION* kfh(CListCtrl* b)
+    {
+        // Uses the same index-plus-one encoding as kff. Starting from all ones and finding nothing
+        // yields a null position.
+        return (__POSITION*)(SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, uint.MaxValue, 2) + 1);
+    }
+
+    internal static int kfi(CComboBox* b, int nIndexStart, sbyte* lpszFind)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 344, (uint)nIndexStart, (int)lpszFind);
+    }
+
+    internal static _IMAGELIST* kfj(CImageList* b)
+    {
+        // GDI and image-list wrappers keep their handle as a 32-bit int at offset 4. A null
+        // wrapper gives a null handle rather than a read.
+        return b == null ? null : (_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4));
+    }
+
+    internal static CImageList* kfk(CListCtrl* b, CImageList* pImageList, int nImageList)
+    {
+        _IMAGELIST* hwnd;
+        // A null image list sends a null handle. The result is built from the handle the control
+        // returns.
+        if (pImageList == null)
+            hwnd = null;
+        else
+            hwnd = (_IMAGELIST*)*(int*)(checked(unchecked((nint)pImageList) + 4));
+        return usf((_IMAGELIST*)(void*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4099, (uint)nImageList, (int)hwnd));
+    }
+
+    internal static void* kfl(CGdiObject* b)
+    {
+        return b == null ? null : (void*)*(int*)(checked(unchecked((nint)b) + 4));
+    }
+
+    internal static int kfm(CImageList* b, CBitmap* pbmImage, uint crMask)
+    {
+        void* hbitmap;
+        // A null bitmap adds a null HBITMAP; the image list's own handle is read unconditionally.
+        if (pbmImage == null)
+            hbitmap = null;
+        else
+            hbitmap = (void*)*(int*)(checked(unchecked((nint)pbmImage) + 4));
+        return ImageList_AddMasked((_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4)), (HBITMAP__*)hbitmap, crMask);
+    }
+
+    internal static __POSITION* kfn(CMapStringToOb* b)
+    {
+        var num = 0;
+        // An empty map (count at offset 12 is zero) gives a null position. Any other count gives
+        // the all-ones marker, never a real element.
+        if (*(int*)(checked(unchecked((nint)b) + 12)) != 0)
+            num = ~num;
+        return (__POSITION*)num;
+    }
+
+    internal static int kfo(CListCtrl* b)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4105, 0, 0);
+    }
+
+    internal static int kfp(CComboBox* b, sbyte* lpszString)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 323, 0, (int)lpszString);
+    }
+
+    internal static void kfq(CComboBox* b) { SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 331, 0, 0); }
+
+    internal static int kfr(CMapStringToOb* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+
+    internal static int kfs(CListCtrl* b, tagLVITEMA* pItem)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4102, 0, (int)pItem);
+    }
+
+    internal static int kft(CListCtrl* b, tagLVITEMA* pItem)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4103, 0, (int)pItem);
+    }
+
+    internal static int kfu(CListCtrl* b, int nCol, tagLVCOLUMNA* pColumn)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4123, (uint)nCol, (int)pColumn);
+    }
+
+    internal static int SendMessage(HWND__* hWnd, uint Msg, uint wParam, int lParam)
+    {
+        return SendMessageA(hWnd, Msg, wParam, lParam);
+    }
+
+    internal static uint kfw(CListCtrl* b, uint dwNewStyle)
+    {
+        return (uint)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4150, 0, (int)dwNewStyle);
+    }
+
+    internal static CWinApp* AfxGetApp()
+    {
+        return (CWinApp*)*(int*)(checked(unchecked((nint)AfxGetModuleState()) + 4));
+    }
+
+    internal static CObject* kfz(CObject* b)
+    {
+        return b;
+    }
+
+    internal static void kgc(CObject* b)
+    {
+    }
+
+    internal static void kgj(void* p) { delete(p); }
+
+    internal static void kgl(CObject* b, CArchive* ar)
+    {
+    }
+
+    internal static void kgm(CObject* b)
+    {
+    }
+
+    internal static void kgn(CObject* b, CDumpContext* dc)
+    {
+    }
+
+    internal static void kgo(CWnd* b, CDataExchange* pDX)
+    {
+    }
+
+    internal static void kgp(CWnd* b)
+    {
+        EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 0);
+    }
+
+    internal static void kgq(CWnd* b)
+    {
+        EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 1);
+    }
+
+    internal static void kgv(CAddFromLibraryDlg2* b, CDataExchange* pDX)
+    {
+        DDX_Control(pDX, 1260, (CWnd*)(checked(unchecked((nint)b) + 288)));
+        DDX_Control(pDX, 1169, (CWnd*)(checked(unchecked((nint)b) + 416)));
+        DDX_Control(pDX, 1156, (CWnd*)(checked(unchecked((nint)b) + 544)));
+        DDX_Control(pDX, 1155, (CWnd*)(checked(unchecked((nint)b) + 672)));
+        DDX_Control(pDX, 1154, (CWnd*)(checked(unchecked((nint)b) + 800)));
+        DDX_Control(pDX, 1153, (CWnd*)(checked(unchecked((nint)b) + 928)));
+        DDX_Control(pDX, 1152, (CWnd*)(checked(unchecked((nint)b) + 1056)));
+        DDX_Control(pDX, 1151, (CWnd*)(checked(unchecked((nint)b) + 1184)));
+        DDX_Control(pDX, 1150, (CWnd*)(checked(unchecked((nint)b) + 1312)));
+        DDX_Control(pDX, 1149, (CWnd*)(checked(unchecked((nint)b) + 1440)));
+        DDX_Control(pDX, 1148, (CWnd*)(checked(unchecked((nint)b) + 1568)));
+        DDX_Control(pDX, 1147, (CWnd*)(checked(unchecked((nint)b) + 1696)));
+        DDX_Control(pDX, 1146, (CWnd*)(checked(unchecked((nint)b) + 1824)));
+        DDX_Control(pDX, 1145, (CWnd*)(checked(unchecked((nint)b) + 1952)));
+        DDX_Text(pDX, 1157, (ATL.ao*)(checked(unchecked((nint)b) + 2080)));
+        DDX_Text(pDX, 1158, (ATL.ao*)(checked(unchecked((nint)b) + 2084)));
+        DDX_Text(pDX, 1159, (ATL.ao*)(checked(unchecked((nint)b) + 2088)));
+        DDX_Text(pDX, 1160, (ATL.ao*)(checked(unchecked((nint)b) + 2092)));
+        DDX_Text(pDX, 1161, (ATL.ao*)(checked(unchecked((nint)b) + 2096)));
+        DDX_Text(pDX, 1162, (ATL.ao*)(checked(unchecked((nint)b) + 2100)));
+        DDX_Text(pDX, 1163, (ATL.ao*)(checked(unchecked((nint)b) + 2104)));
+        DDX_Text(pDX, 1164, (ATL.ao*)(checked(unchecked((nint)b) + 2108)));
+        DDX_Text(pDX, 1165, (ATL.ao*)(checked(unchecked((nint)b) + 2112)));
+        DDX_Text(pDX, 1166, (ATL.ao*)(checked(unchecked((nint)b) + 2116)));
+        DDX_Text(pDX, 1167, (ATL.ao*)(checked(unchecked((nint)b) + 2120)));
+        DDX_Text(pDX, 1168, (ATL.ao*)(checked(unchecked((nint)b) + 2124)));
+        DDX_CBString(pDX, 1169, (ATL.ao*)(checked(unchecked((nint)b) + 2128)));
+        DDX_CBString(pDX, 1260, (ATL.ao*)(checked(unchecked((nint)b) + 2132)));
+    }
+
+    internal static AFX_MSGMAP* kgw(CAddFromLibraryDlg2* b) { return kgx(); }
+
+    internal static void kho(CAddFromLibraryDlg2* b)
+    {
+        usd((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 180)) = atoi(ust((ATL.au*)(checked(unchecked((nint)b) + 2128))));
+        khl(b);
+        usd((CWnd*)b, 0);
+    }
+
+    internal static void khp(CAddFromLibraryDlg2* b, uint nIDEvent)
+    {
+        // Same pattern as kem: khl runs first, then timer 50 is killed. Any other ID goes to urx.
+        if (nIDEvent == 50)
+        {
+            khl(b);
+            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+        }
+        else
+            urx((CWnd*)b);
+    }
+
+    internal static HBITMAP__* khr(CBitmap* b)
+    {
+        return b == null ? null : (HBITMAP__*)*(int*)(checked(unchecked((nint)b) + 4));
+    }
+
+    internal static int khs(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc,
+        int ySrc, int nSrcWidth, int nSrcHeight, uint dwRop)
+    {
+        HDC__* hdc;
+        // A null source DC passes a null HDC to StretchBlt rather than dereferencing it.
+        if (pSrcDC == null)
+            hdc = null;
+        else
+            hdc = (HDC__*)*(int*)(checked(unchecked((nint)pSrcDC) + 4));
+        return StretchBlt((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), x, y, nWidth, nHeight, hdc, xSrc, ySrc,
+            nSrcWidth, nSrcHeight, dwRop);
+    }
+
+    internal static CBitmap* kht(CDC* b, CBitmap* pBitmap)
+    {
+        void* hgdiobj;
+        // A null bitmap passes a null handle to ute.
+        if (pBitmap == null)
+            hgdiobj = null;
+        else
+            hgdiobj = (void*)*(int*)(checked(unchecked((nint)pBitmap) + 4));
+        return (CBitmap*)ute((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), hgdiobj);
+    }
+
+    internal static int GetObject(void* h, int c, void* pv) { return GetObjectA(h, c, pv); }
+
+    internal static int khu(CBitmap* b, tagBITMAP* pBitMap)
+    {
+        // The 24 passed as the byte count must not exceed the buffer pBitMap points to, or
+        // GetObjectA writes past it.
+        return GetObjectA((void*)*(int*)(checked(unchecked((nint)b) + 4)), 24, (void*)pBitMap);
+    }
+
+    internal static HDC__* khv(CDC* b) { return b == null ? null : (HDC__*)*(int*)(checked(unchecked((nint)b) + 4)); }
+
+    internal static int khw(CDC* b, CDC* pDC)
+    {
+        HDC__* hdc;
+        // With a null pDC, CreateCompatibleDC gets a null HDC.
+        if (pDC == null)
+            hdc = null;
+        else
+            hdc = (HDC__*)*(int*)(checked(unchecked((nint)pDC) + 4));
+        return utf(b, CreateCompatibleDC(hdc));
+    }
+
+    internal static HBITMAP__* khx(CButton* b, HBITMAP__* hBitmap)
+    {
+        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 247, 0, (int)hBitmap);
+    }
+
+    internal static CRuntimeClass* khy() { return utr(); }
+
+    internal static void kie(CAddNotesDlg* b, CDataExchange* pDX)
+    {
+        DDX_Text(pDX, 1574, (ATL.ao*)(checked(unchecked((nint)b) + 172)));
+        DDX_Control(pDX, 1648, (CWnd*)(checked(unchecked((nint)b) + 176)));
+    }
+
+    internal static AFX_MSGMAP* kif(CAddNotesDlg* b) { return kig(); }
+
+    internal static void kip(CAddNotesDlg* b, tagNMHDR* pNMHDR, int* pResult) { *pResult = 0; }
+
+    internal static void kir(CMapStringToString* b, sbyte* key, sbyte* newValue)
+    {
+        usc(utn(b, key), newValue);
+    }
+
+    internal static __POSITION* kis(CMapStringToString* b)
+    {
+        var num = 0;
+        // Same rule as kfn: a zero count at offset 12 yields null, anything else the all-ones
+        // marker.
+        if (*(int*)(checked(unchecked((nint)b) + 12)) != 0)
+            num = ~num;
+        return (__POSITION*)num;
+    }
+
+    internal static int kit(CMapStringToString* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+
+    internal static CRuntimeClass* kiu() { return utr(); }
+
+    internal static void kja(CBalanceRuleDlg* b, CDataExchange* pDX)
+    {
+        DDX_Control(pDX, 1735, (CWnd*)(checked(unchecked((nint)b) + 168)));
+        DDX_Control(pDX, 1730, (CWnd*)(checked(unchecked((nint)b) + 304)));
+        DDX_CBString(pDX, 1730, (ATL.ao*)(checked(unchecked((nint)b) + 564)));
+        DDX_Text(pDX, 1625, (double*)(checked(unchecked((nint)b) + 568)));
+        DDX_Text(pDX, 1628, (double*)(checked(unchecked((nint)b) + 576)));
+        DDX_Text(pDX, 1630, (double*)(checked(unchecked((nint)b) + 584)));
+        DDX_Text(pDX, 1131, (double*)(checked(unchecked((nint)b) + 592)));
+        DDX_Control(pDX, 1732, (CWnd*)(checked(unchecked((nint)b) + 432)));
+        DDX_CBString(pDX, 1732, (ATL.ao*)(checked(unchecked((nint)b) + 560)));
+    }
+
+    internal static AFX_MSGMAP* kjb(CBalanceRuleDlg* b) { return kjc(); }
+
+    internal static int kjn(CComboBox* b, int nSelect)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 334, (uint)nSelect, 0);
+    }
+
+    internal static void kjr(CBasicParamDlg* b, CDataExchange* pDX)
+    {
+        DDX_Control(pDX, 1365, (CWnd*)(checked(unchecked((nint)b) + 168)));
+        DDX_Control(pDX, 1362, (CWnd*)(checked(unchecked((nint)b) + 328)));
+        DDX_Control(pDX, 1364, (CWnd*)(checked(unchecked((nint)b) + 488)));
+        DDX_Control(pDX, 1361, (CWnd*)(checked(unchecked((nint)b) + 648)));
+        DDX_Control(pDX, 1363, (CWnd*)(checked(unchecked((nint)b) + 808)));
+        DDX_Control(pDX, 1360, (CWnd*)(checked(unchecked((nint)b) + 968)));
+        DDX_Control(pDX, 1532, (CWnd*)(checked(unchecked((nint)b) + 1128)));
+        DDX_Control(pDX, 1276, (CWnd*)(checked(unchecked((nint)b) + 1256)));
+        DDX_Control(pDX, 1275, (CWnd*)(checked(unchecked((nint)b) + 1384)));
+        DDX_CBString(pDX, 1275, (ATL.ao*)(checked(unchecked((nint)b) + 2400)));
+        DDX_Text(pDX, 1004, (int*)(checked(unchecked((nint)b) + 2280)));
+        DDX_Text(pDX, 1477, (double*)(checked(unchecked((nint)b) + 2368)));
+        DDX_Text(pDX, 1012, (int*)(checked(unchecked((nint)b) + 2284)));
+        DDX_Text(pDX, 1010, (int*)(checked(unchecked((nint)b) + 2288)));
+        DDX_Check(pDX, 1221, (int*)(checked(unchecked((nint)b) + 2324)));
+        DDX_Check(pDX, 1223, (int*)(checked(unchecked((nint)b) + 2328)));
+        DDX_Check(pDX, 1222, (int*)(checked(unchecked((nint)b) + 2332)));
+        DDX_Text(pDX, 1524, (double*)(checked(unchecked((nint)b) + 2376)));
+        DDX_CBString(pDX, 1276, (ATL.ao*)(checked(unchecked((nint)b) + 2404)));
+        DDX_CBString(pDX, 1532, (ATL.ao*)(checked(unchecked((nint)b) + 2408)));
+        DDX_Check(pDX, 1556, (int*)(checked(unchecked((nint)b) + 2336)));
+        DDX_Text(pDX, 1504, (int*)(checked(unchecked((nint)b) + 2296)));
+        DDX_Text(pDX, 1507, (int*)(checked(unchecked((nint)b) + 2300)));
+        DDX_Text(pDX, 1508, (int*)(checked(unchecked((nint)b) + 2304)));
+        DDX_Text(pDX, 1509, (int*)(checked(unchecked((nint)b) + 2308)));
+        DDX_Text(pDX, 1181, (int*)(checked(unchecked((nint)b) + 2312)));
+        DDX_Text(pDX, 1402, (int*)(checked(unchecked((nint)b) + 2316)));
+        DDX_Text(pDX, 1183, (ATL.ao*)(checked(unchecked((nint)b) + 2416)));
+        // Despite its type, limitedValue points at the int field at offset 2320. It is exchanged
+        // with control 1118 and range-checked to 1..100 further down.
+        CBasicParamDlg* limitedValue = (CBasicParamDlg*)(checked(unchecked((nint)b) + 2320));
+        DDX_Text(pDX, 1118, (int*)limitedValue);
+        DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 1512)));
+        DDX_CBString(pDX, 1142, (ATL.ao*)(checked(unchecked((nint)b) + 2420)));
+        DDX_CBString(pDX, 1019, (ATL.ao*)(checked(unchecked((nint)b) + 2424)));
+        DDX_Text(pDX, 1620, (ATL.ao*)(checked(unchecked((nint)b) + 2428)));
+        DDX_Control(pDX, 1096, (CWnd*)(checked(unchecked((nint)b) + 2528)));
+        DDX_Control(pDX, 1650, (CWnd*)(checked(unchecked((nint)b) + 1640)));
+        DDX_CBString(pDX, 1650, (ATL.ao*)(checked(unchecked((nint)b) + 2432)));
+        DDX_Control(pDX, 1651, (CWnd*)(checked(unchecked((nint)b) + 1768)));
+        DDX_CBString(pDX, 1651, (ATL.ao*)(checked(unchecked((nint)b) + 2436)));
+        DDX_Control(pDX, 1654, (CWnd*)(checked(unchecked((nint)b) + 1896)));
+        DDX_CBString(pDX, 1654, (ATL.ao*)(checked(unchecked((nint)b) + 2440)));
+        DDX_Control(pDX, 1655, (CWnd*)(checked(unchecked((nint)b) + 2024)));
+        DDX_CBString(pDX, 1655, (ATL.ao*)(checked(unchecked((nint)b) + 2444)));
+        DDX_Control(pDX, 1662, (CWnd*)(checked(unchecked((nint)b) + 2656)));
+        DDX_Control(pDX, 1663, (CWnd*)(checked(unchecked((nint)b) + 2784)));
+        DDX_Control(pDX, 1642, (CWnd*)(checked(unchecked((nint)b) + 2912)));
+        DDX_Control(pDX, 1641, (CWnd*)(checked(unchecked((nint)b) + 3040)));
+        DDX_Text(pDX, 1631, (ATL.ao*)(checked(unchecked((nint)b) + 2448)));
+        DDX_Control(pDX, 1019, (CWnd*)(checked(unchecked((nint)b) + 2152)));
+        // Reads the field at offset 2320 after exchange, so the bound applies to the value just
+        // taken from control 1118.
+        DDV_MinMaxLong(pDX, *(int*)limitedValue, 1, 100);
+        DDX_Control(pDX, 1665, (CWnd*)(checked(unchecked((nint)b) + 3168)));
+        DDX_Control(pDX, 1667, (CWnd*)(checked(unchecked((nint)b) + 3296)));
+        DDX_Check(pDX, 1668, (int*)(checked(unchecked((nint)b) + 2340)));
+        DDX_Check(pDX, 1670, (int*)(checked(unchecked((nint)b) + 2344)));
+        DDX_Check(pDX, 1671, (int*)(checked(unchecked((nint)b) + 2360)));
+        DDX_Check(pDX, 1672, (int*)(checked(unchecked((nint)b) + 2364)));
+        DDX_Check(pDX, 1582, (int*)(checked(unchecked((nint)b) + 2356)));
+        DDX_CBString(pDX, 1020, (ATL.ao*)(checked(unchecked((nint)b) + 3424)));
+        DDX_CBString(pDX, 1021, (ATL.ao*)(checked(unchecked((nint)b) + 3428)));
+        DDX_Control(pDX, 1020, (CWnd*)(checked(unchecked((nint)b) + 3432)));
+        DDX_Control(pDX, 1021, (CWnd*)(checked(unchecked((nint)b) + 3560)));
+    }
+
+    internal static AFX_MSGMAP* kjs(CBasicParamDlg* b) { return kjt(); }
+
+    internal static void kkk(CBasicParamDlg* b)
+    {
+        usd((CWnd*)b, 1);
+        CEdit* cedit;
+        // Offset 2336 is the check kjr binds to 1556. The same style bit is removed from these
+        // five controls when it is set and added when it is clear. Edit 1402 receives the opposite
+        // flag.
+        if (*(int*)(checked(unchecked((nint)b) + 2336)) != 0)
+        {
+            utw(utl((CWnd*)b, 1504), 0, 268435456, 0);
+            utw(utl((CWnd*)b, 1507), 0, 268435456, 0);
+            utw(utl((CWnd*)b, 1508), 0, 268435456, 0);
+            utw(utl((CWnd*)b, 1509), 0, 268435456, 0);
+            utw(utl((CWnd*)b, 1181), 0, 268435456, 0);
+            cedit = (CEdit*)utl((CWnd*)b, 1402);
+            SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 0, 0);
+        }
+        else
+        {
+            utw(utl((CWnd*)b, 1504), 268435456, 0, 0);
+            utw(utl((CWnd*)b, 1507), 268435456, 0, 0);
+            utw(utl((CWnd*)b, 1508), 268435456, 0, 0);
+            utw(utl((CWnd*)b, 1509), 268435456, 0, 0);
+            utw(utl((CWnd*)b, 1181), 268435456, 0, 0);
+            cedit = (CEdit*)utl((CWnd*)b, 1402);
+            SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 1, 0);
+            *(int*)(checked(unchecked((nint)b) + 2316)) = 0;
+        }
+
+        usd((CWnd*)b, 0);
+        RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), null, null, 261);
+    }
+
+    internal static void kku(CBasicParamDlg* b)
+    {
+        // The four handlers kku, kkv, kkw and kkx each clear the other three of offsets 2340,
+        // 2344, 2360 and 2364, bound to checks 1668, 1670, 1671 and 1672. This leaves at most one
+        // of them set. Check 1582 at 2356 is not part of the group.
+        usd((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        usd((CWnd*)b, 0);
+    }
+
+    internal static void kkv(CBasicParamDlg* b)
+    {
+        usd((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        usd((CWnd*)b, 0);
+    }
+
+    internal static void kkw(CBasicParamDlg* b)
+    {
+        usd((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        usd((CWnd*)b, 0);
+    }
+
+    internal static void kkx(CBasicParamDlg* b)
+    {
+        usd((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
+        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
+        usd((CWnd*)b, 0);
+    }
+
+    internal static HBITMAP__* kky(CStatic* b, HBITMAP__* hBitmap)
+    {
+        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 370, 0, (int)hBitmap);
+    }
+
+    internal static int kkz(CBitmap* b, uint nIDResource)
+    {
+        // Only the low 16 bits of the ID survive. For example, 65537 becomes 1, and the same ID is
+        // used for both the lookup and the load.
+        var num = (ushort)nIDResource;
+        var hinstance = AfxFindResourceHandle(num, 2);
+        var num1 = LoadBitmapW(hinstance, num);
+        return usg((CGdiObject*)b, (void*)num1);
+    }
+
+    internal static int kla(CWnd* b, tagRECT* lpRectUpdate, CRgn* prgnUpdate, uint flags)
+    {
+        void* hwnd;
+        // A null region passes a null HRGN to RedrawWindow.
+        if (prgnUpdate == null)
+            hwnd = null;
+        else
+            hwnd = (void*)*(int*)(checked(unchecked((nint)prgnUpdate) + 4));
+        return RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), lpRectUpdate, (HRGN__*)hwnd, flags);
+    }
+
+    internal static int klb(CBitmapButton* b, uint nIDBitmapResource, uint nIDBitmapResourceSel,
+        uint nIDBitmapResourceFocus, uint nIDBitmapResourceDisabled)
+    {
+        // All four resource IDs are narrowed to 16 bits, as in kev.
+        return klb(b, (ushort)nIDBitmapResource, (ushort)nIDBitmapResourceSel,
+            (ushort)nIDBitmapResourceFocus, (ushort)nIDBitmapResourceDisabled);
+    }
+
+    internal static int klc(CEdit* b, int bReadOnly)
+    {
+        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 207, (uint)bReadOnly, 0);
+    }
+
+    internal static int kld(CComboBox* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 326, 0, 0); }
+
+    internal static CRuntimeClass* klj() { return utr(); }
+
+    internal static void klp(CBrickWorkWidthDlg* b, CDataExchange* pDX)
+    {
+        DDX_Text(pDX, 1622, (int*)(checked(unchecked((nint)b) + 168)));
+    }
+
+    internal static AFX_MSGMAP* klq(CBrickWorkWidthDlg* b) { return klr(); }
+
+    internal static void klv(CCashmentCheckDlg* b, CDataExchange* pDX)
+    {
+        DDX_Radio(pDX, 1203, (int*)(checked(unchecked((nint)b) + 244)));
+    }
+
+    internal static AFX_MSGMAP* klw(CCashmentCheckDlg* b) { return klx(); }
+
+    internal static void klz(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+
+    internal static void kma(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+
+    internal static void kmb(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+
+    internal static void kmg(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+
+    internal static void kmh(CCashmentCheckDlg* b, uint nIDEvent)
+    {
+        // Unlike kem and khp, every timer ID falls through to urx, including 50 and 90. Here the
+        // timer is killed before kmf runs, not after.
+        if (nIDEvent == 50)
+        {
+            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+            kmf(b);
+        }
+        else if (nIDEvent == 90)
+        {
+            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 90);
+            *(int*)(checked(unchecked((nint)b) + 244)) = 3;
+            usd((CWnd*)b, 0);
+            kmd(b);
+        }
+
+        urx((CWnd*)b);
+    }
+
+    internal static void kmi(CCashmentCheckDlg* b)
+    {
+    }
+
+    internal static void kmn(CCashmentGrid* b)
+    {
+        uta((CDialog*)b);
+    }
+
+    internal static void kmo(CCashmentGrid* b, CDataExchange* pDX)
+    {
+        CCashmentGrid* cashmentGrid;
+        var cashmentGrid1 = (CCashmentGrid*)(checked(unchecked((nint)b) + 172));
+        DDX_Text(pDX, 1026, (int*)cashmentGrid1);
+        // Both values share the same range: 0 up to whatever the int at offset 220 holds when
+        // validation runs.
+        DDV_MinMaxLong(pDX, *(int*)cashmentGrid1, 0, *(int*)(checked(unchecked((nint)b) + 220)));
+        cashmentGrid = (CCashmentGrid*)(checked(unchecked((nint)b) + 176));
+        DDX_Text(pDX, 1409, (int*)cashmentGrid);
+        DDV_MinMaxLong(pDX, *(int*)cashmentGrid, 0, *(int*)(checked(unchecked((nint)b) + 220)));
+    }
+
+    internal static AFX_MSGMAP* kmp(CCashmentGrid* b) { return kmq(); }
+
+    internal static void kms(CCashmentGrid* b)
+    {
+        usd((CWnd*)b, 1);
+        uru((CDialog*)b);
+    }
+
+    internal static CObject* kmt()
+    {
+        var childFrame = (CChildFrame*)@new(296);
+        var flag = false;
+        CChildFrame* childFrame1;
+        // The flag is set only once kmz has returned. If it throws, the finally block frees the
+        // raw block through kgj. A null allocation yields a null result without calling kmz.
+        try
+        {
+            if (childFrame == null)
+            {
+                childFrame1 = null;
+                flag = true;
+            }
+            else
+            {
+                childFrame1 = kmz(childFrame);
+                flag = true;
+            }
+        }
+        finally
+        {
+            if (!flag)
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)childFrame);
+        }
+        return (CObject*)childFrame1;
+    }
+
+    internal static CRuntimeClass* kmu() { return uug(); }
+
+    internal static AFX_MSGMAP* kmx(CChildFrame* b) { return kmy(); }
+
+    internal static void knb(CMDIChildWnd* b) { uue((CFrameWnd*)b); }
+
+    internal static int knd(CChildFrame* b, tagCREATESTRUCTA* cs)
+    {
+        // Any non-zero result from uud is normalised to exactly 1.
+        return uud((CMDIChildWnd*)b, cs) == 0 ? 0 : 1;
+    }
+
+    internal static int kne(CChildFrame* b, tagCREATESTRUCTA* lpCreateStruct)
+    {
+        // The -1 failure from the base create is passed straight on, and usk is skipped in that
+        // case.
+        if (uuc((CMDIChildWnd*)b, lpCreateStruct) == -1)
+            return -1;
+        usk((CWnd*)b, 3);
+        return 0;
+    }
+
+    internal static void knf(CChildFrame* b)
+    {
+        uub((CFrameWnd*)b);
+    }
+
+    internal static int kng(CMDIChildWnd* b) { return 0; }
+
+    internal static CObject* knh()
+    {
+        var cntrItem = (CIXVETRACntrItem*)@new(144);
+        var flag = false;
+        CIXVETRACntrItem* cntrItem1;
+        // As in kmt: memory is freed through kgj only if knn throws. A null allocation returns
+        // null.
+        try
+        {
+            if (cntrItem == null)
+            {
+                cntrItem1 = null;
+                flag = true;
+            }
+            else
+            {
+                cntrItem1 = knn(cntrItem, 0, 0);
+                flag = true;
+            }
+        }
+        finally
+        {
+            if (!flag)
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)cntrItem);
+        }
+        return (CObject*)cntrItem1;
+    }
+
+    internal static CRuntimeClass* kni() { return uuk(); }
+
+    internal static void knl()
+    {
+        AfxClassInit(knj());
+    }
+
+    internal static CArchive* knm(CArchive* ar, CIXVETRACntrItem** pOb)
+    {
+        *(int*)pOb = (int)uuj(ar, knj());
+        return ar;
+    }
+
+    internal static AFX_CLASSINIT* knq(AFX_CLASSINIT* b, CRuntimeClass* pNewClass)
+    {
+        AfxClassInit(pNewClass);
+        return b;
+    }
+
+    internal static void knu(CColourSurchargeDlg* b, CDataExchange* pDX)
+    {
+        var surcharge = (CColourSurchargeDlg*)(checked(unchecked((nint)b) + 168));
+        DDX_Text(pDX, 1483, (int*)surcharge);
+        // -1 is accepted as the lowest value. The upper bound is read from offset 180 at
+        // validation time.
+        DDV_MinMaxLong(pDX, *(int*)surcharge, -1, *(int*)(checked(unchecked((nint)b) + 180)));
+    }
+
+    internal static AFX_MSGMAP* knv(CColourSurchargeDlg* b) { return knw(); }
+
+    internal static CObject* knz()
+    {
+        var companyDoc = (CCompanyDoc*)@new(284);
+        var flag = false;
+        CCompanyDoc* companyDoc1;
+        // As in kmt: memory is freed through kgj only if kod throws. A null allocation returns
+        // null.
+        try
+        {
+            if (companyDoc == null)
+            {
+                companyDoc1 = null;
+                flag = true;
+            }
+            else
+            {
+                companyDoc1 = kod(companyDoc);
+                flag = true;
+            }
+        }
+        finally
+        {
+            if (!flag)
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)companyDoc);
+        }
+        return (CObject*)companyDoc1;
+    }
+
+    internal static CRuntimeClass* koa() { return uuz(); }
+
+    /// <summary>
+    /// Any non-zero result from uuu is normalised to exactly 1.
+    /// </summary>
+    internal static int kof(CCompanyDoc* b) { return uuu((CDocument*)b) == 0 ? 0 : 1; }
+
+    internal static AFX_MSGMAP* koh(CCompanyDoc* b) { return koi(); }
+}
