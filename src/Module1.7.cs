@@ -244,13 +244,13 @@ internal partial class Module1
         // nodes, so no bitmap is leaked.
         if (*(int*)((nint)pBitmapHandleList + 12) > 0)
         {
-            __POSITION* position = *(__POSITION**)((nint)pBitmapHandleList + 4);
+            __POSITION* position = (__POSITION*)*(int*)((nint)pBitmapHandleList + 4);
             while (position != null)
             {
                 __POSITION* node = position;
                 // Moves to the next node before deleting the handle. The next pointer sits at
                 // offset 0 and the handle at +8.
-                position = *(__POSITION**)position;
+                position = (__POSITION*)*(int*)position;
                 DeleteObject(*(int*)((nint)node + 8));
             }
             mbj(pBitmapHandleList);
@@ -471,7 +471,7 @@ internal partial class Module1
         bool splitInTwo = *(int*)((nint)pCOb + 200108) != 0;
         if (lReplBarSize < 1)
         {
-            for (int index = 0; index < *count - 1; index++)
+            for (int index = 0; index <= *count - 1; index++)
             {
                 if (lengths[index] > lBarSize)
                 {
@@ -619,13 +619,13 @@ internal partial class Module1
 
     internal static unsafe __POSITION* BitmapList_GetHeadPosition(yo* b)
     {
-        return *(__POSITION**)((nint)b + 4);
+        return (__POSITION*)*(int*)((nint)b + 4);
     }
 
     internal static unsafe HBITMAP__** BitmapList_GetNext(yo* b, __POSITION** rPosition)
     {
         yo.CNode* node = (yo.CNode*)*rPosition;
-        *rPosition = *(__POSITION**)node;
+        *rPosition = (__POSITION*)*(int*)node;
         return (HBITMAP__**)((nint)node + 8);
     }
 
@@ -653,7 +653,7 @@ internal partial class Module1
 
     internal static unsafe __POSITION* FileDialog_GetStartPosition(CFileDialog* b)
     {
-        return *(__POSITION**)((nint)uyo(b) + 28);
+        return (__POSITION*)*(int*)((nint)uyo(b) + 28);
     }
 
     internal static unsafe int Wnd_ReleaseDC(CWnd* b, CDC* pDC)

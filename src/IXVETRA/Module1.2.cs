@@ -1,5 +1,3 @@
-namespace IXVETRA
-{
 	internal partial class Module1
 	{
 		/// <summary>
@@ -894,4 +892,3 @@ namespace IXVETRA
 			Module1.uxs((CWnd*)page);
 		}
 	}
-}

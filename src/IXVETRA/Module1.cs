@@ -1,47 +1,6 @@
 using System;
 
-using static IXVETRA.Module1;
-using static IXVETRA.Module6;
-using static IXVETRA.Module10;
-using static IXVETRA.Module11;
-using static IXVETRA.Module13;
-using static IXVETRA.Module18;
-using static IXVETRA.Module20;
-using static IXVETRA.Module24;
-using static IXVETRA.Module34;
-using static IXVETRA.Module39;
-using static IXVETRA.Module40;
-using static IXVETRA.Module43;
-using static IXVETRA.Module48;
-using static IXVETRA.Module51;
-using static IXVETRA.Module55;
-using static IXVETRA.Module59;
-using static IXVETRA.Module61;
-using static IXVETRA.Module62;
-using static IXVETRA.Module63;
-using static IXVETRA.Module64;
-using static IXVETRA.Module65;
-using static IXVETRA.Module66;
-using static IXVETRA.Module69;
-using static IXVETRA.Module71;
-using static IXVETRA.Module72;
-using static IXVETRA.Module76;
-using static IXVETRA.Module77;
-using static IXVETRA.Module80;
-using static IXVETRA.Module81;
-using static IXVETRA.Module83;
-using static IXVETRA.Module85;
-using static IXVETRA.Module86;
-using static IXVETRA.Module88;
-using static IXVETRA.Module89;
-using static IXVETRA.Module90;
-using static IXVETRA.Module96;
-using static IXVETRA.Module99;
-using static IXVETRA.Module3;
-using static IXVETRA.Module23;
 
-namespace IXVETRA
-{
 	internal partial class Module1
 	{
 		
@@ -72,14 +31,14 @@ namespace IXVETRA
 		/// </summary>
 		internal unsafe static CObject* kom()
 		{
-			CCustomerObject* customer = (CCustomerObject*)Module19.@new(20u);
+			CCustomerObject* customer = (CCustomerObject*)@new(20u);
 			bool constructed = false;
 			CCustomerObject* result;
 			try
 			{
 				if (customer != null)
 				{
-					result = Module2.kor(customer);
+					result = kor(customer);
 					constructed = true;
 				}
 				else
@@ -92,7 +51,7 @@ namespace IXVETRA
 			{
 				if (!constructed)
 				{
-					Module22.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module50.kgj), (void*)customer);
+					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)customer);
 				}
 			}
 			return (CObject*)result;
@@ -105,7 +64,7 @@ namespace IXVETRA
 		
 		internal unsafe static void koq()
 		{
-			Module52.AfxClassInit(koo());
+			AfxClassInit(koo());
 		}
 		
 		internal unsafe static CArchive* knm(CArchive* ar, CCustomerObject** pOb)
@@ -147,7 +106,7 @@ namespace IXVETRA
 		/// </summary>
 		internal unsafe static CArchive* kow(CArchive* b, ATL.ao* str)
 		{
-			Module52.AfxWriteStringLength(b, (uint)usn((ATL.au*)str), (ushort)0);
+			AfxWriteStringLength(b, (uint)usn((ATL.au*)str), (ushort)0);
 			uun(b, (void*)ust((ATL.au*)str), (uint)usn((ATL.au*)str));
 			return b;
 		}
@@ -236,7 +195,7 @@ namespace IXVETRA
 		/// </summary>
 		internal unsafe static void kqb(ATL.em* b, uint nBytes)
 		{
-			sbyte* buffer = (sbyte*)Module32.malloc(nBytes);
+			sbyte* buffer = (sbyte*)malloc(nBytes);
 			if (buffer == null)
 			{
 				kqv(-2147024882);
@@ -273,12 +232,12 @@ namespace IXVETRA
 		
 		internal unsafe static void* kqe(uint nBytes)
 		{
-			return (void*)Module32.malloc(nBytes);
+			return (void*)malloc(nBytes);
 		}
 		
 		internal unsafe static void kqf(ATL.el* b, uint nBytes)
 		{
-			char* buffer = (char*)Module32.malloc(nBytes);
+			char* buffer = (char*)malloc(nBytes);
 			if (buffer == null)
 			{
 				kqv(-2147024882);
@@ -377,7 +336,7 @@ namespace IXVETRA
 		
 		internal unsafe static void kql(ATL.el* b)
 		{
-			Module32.free((void*)(*(int*)b));
+			free((void*)(*(int*)b));
 		}
 		
 		/// <summary>
@@ -399,12 +358,12 @@ namespace IXVETRA
 		
 		internal unsafe static void kqo(void* p)
 		{
-			Module32.free(p);
+			free(p);
 		}
 		
 		internal unsafe static void kqp(ATL.em* b)
 		{
-			Module32.free((void*)(*(int*)b));
+			free((void*)(*(int*)b));
 		}
 		
 		internal unsafe static void kqq(ATL.em* b)
@@ -433,18 +392,18 @@ namespace IXVETRA
 		{
 			if (hr == -2147024882)
 			{
-				Module52.AfxThrowMemoryException();
+				AfxThrowMemoryException();
 			}
-			Module18.AfxThrowOleException(hr);
+			AfxThrowOleException(hr);
 		}
 		
 		internal unsafe static void kqz(CCompanyInfoDlg* b, CDataExchange* pDX)
 		{
-			Module23.DDX_Text(pDX, 1063, (ATL.ao*)((sbyte*)b + 168));
-			Module23.DDX_Text(pDX, 1065, (ATL.ao*)((sbyte*)b + 172));
-			Module23.DDX_Text(pDX, 1481, (ATL.ao*)((sbyte*)b + 176));
-			Module23.DDX_Text(pDX, 1444, (ATL.ao*)((sbyte*)b + 180));
-			Module23.DDX_Text(pDX, 1443, (ATL.ao*)((sbyte*)b + 184));
+			DDX_Text(pDX, 1063, (ATL.ao*)((sbyte*)b + 168));
+			DDX_Text(pDX, 1065, (ATL.ao*)((sbyte*)b + 172));
+			DDX_Text(pDX, 1481, (ATL.ao*)((sbyte*)b + 176));
+			DDX_Text(pDX, 1444, (ATL.ao*)((sbyte*)b + 180));
+			DDX_Text(pDX, 1443, (ATL.ao*)((sbyte*)b + 184));
 		}
 		
 		internal unsafe static AFX_MSGMAP* kra(CCompanyInfoDlg* b)
@@ -821,13 +780,13 @@ namespace IXVETRA
 		
 		internal unsafe static CPalette* ksl(CDC* b)
 		{
-			void* palette = (void*)Module37.GetCurrentObject(*(int*)((sbyte*)b + 8), 5u);
+			void* palette = (void*)GetCurrentObject(*(int*)((sbyte*)b + 8), 5u);
 			return (CPalette*)uvb(palette);
 		}
 		
 		internal unsafe static int ksm(CBitmap* b, CDC* pDC, int nWidth, int nHeight)
 		{
-			IntPtr x = (IntPtr)Module61.CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight);
+			IntPtr x = (IntPtr)CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight);
 			return usg((CGdiObject*)b, (void*)x);
 		}
 		
@@ -996,29 +955,29 @@ namespace IXVETRA
 		internal unsafe static void ktp(CCustTypeReportParamDlg* b, CDataExchange* pDX)
 		{
 			CCustTypeReportParamDlg* field = (CCustTypeReportParamDlg*)((sbyte*)b + 168);
-			Module50.DDX_Control(pDX, 1398, (CWnd*)field);
+			DDX_Control(pDX, 1398, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 296);
-			Module23.DDX_Text(pDX, 1497, (ATL.ao*)field);
+			DDX_Text(pDX, 1497, (ATL.ao*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 320);
-			Module50.DDX_Control(pDX, 1381, (CWnd*)field);
+			DDX_Control(pDX, 1381, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 448);
-			Module50.DDX_Control(pDX, 1399, (CWnd*)field);
+			DDX_Control(pDX, 1399, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 576);
-			Module50.DDX_Control(pDX, 1385, (CWnd*)field);
+			DDX_Control(pDX, 1385, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 704);
-			Module50.DDX_Control(pDX, 1567, (CWnd*)field);
+			DDX_Control(pDX, 1567, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 832);
-			Module50.DDX_Control(pDX, 1568, (CWnd*)field);
+			DDX_Control(pDX, 1568, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 300);
-			Module11.DDX_CBString(pDX, 1381, (ATL.ao*)field);
+			DDX_CBString(pDX, 1381, (ATL.ao*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 304);
-			Module11.DDX_CBString(pDX, 1399, (ATL.ao*)field);
+			DDX_CBString(pDX, 1399, (ATL.ao*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 308);
-			Module11.DDX_CBString(pDX, 1385, (ATL.ao*)field);
+			DDX_CBString(pDX, 1385, (ATL.ao*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 312);
-			Module11.DDX_CBString(pDX, 1567, (ATL.ao*)field);
+			DDX_CBString(pDX, 1567, (ATL.ao*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 316);
-			Module11.DDX_CBString(pDX, 1568, (ATL.ao*)field);
+			DDX_CBString(pDX, 1568, (ATL.ao*)field);
 		}
 		
 		internal unsafe static AFX_MSGMAP* ktq(CCustTypeReportParamDlg* b)
@@ -1038,14 +997,14 @@ namespace IXVETRA
 		/// </summary>
 		internal unsafe static CObject* kud()
 		{
-			CCuttingOrderView* view = (CCuttingOrderView*)Module19.@new(40351224u);
+			CCuttingOrderView* view = (CCuttingOrderView*)@new(40351224u);
 			bool constructed = false;
 			CCuttingOrderView* result;
 			try
 			{
 				if (view != null)
 				{
-					result = Module63.kuj(view);
+					result = kuj(view);
 					constructed = true;
 				}
 				else
@@ -1058,7 +1017,7 @@ namespace IXVETRA
 			{
 				if (!constructed)
 				{
-					Module22.___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Module50.kgj), (void*)view);
+					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)view);
 				}
 			}
 			return (CObject*)result;
@@ -1093,7 +1052,7 @@ namespace IXVETRA
 			CCuttingOrderView* bitmap = (CCuttingOrderView*)((sbyte*)b + 4564);
 			// The type and flags load a bitmap from the path as a file, as a DIB section at its
 			// default size.
-			HBITMAP__* hBitmap = (HBITMAP__*)Module37.LoadImageA(IntPtr.Zero, (IntPtr)ust((ATL.au*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
+			HBITMAP__* hBitmap = (HBITMAP__*)LoadImageA(IntPtr.Zero, (IntPtr)ust((ATL.au*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
 			ush((CGdiObject*)bitmap);
 			IntPtr x = (IntPtr)hBitmap;
 			usg((CGdiObject*)bitmap, (void*)x);
@@ -1195,7 +1154,7 @@ namespace IXVETRA
 		
 		internal unsafe static ATL.CTime* kxu(ATL.CTime* b)
 		{
-			*(long*)b = Module37.@_time64(null);
+			*(long*)b = @_time64(null);
 			return b;
 		}
 		
@@ -1232,4 +1191,3 @@ namespace IXVETRA
 			SendMessageA(*(int*)((sbyte*)b + 32), 48u, (IntPtr)font, bRedraw);
 		}
 	}
-}

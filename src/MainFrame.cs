@@ -1,0 +1,101 @@
+// CMainFrame: its constructor, vtable, runtime class and message map, the handlers the map needs
+// that no piece holds, and the menu commands that open the dialogs and documents no piece opens.
+using System.Collections.Generic;
+
+internal unsafe partial class Module1
+{
+    internal const int SizeofMainFrame = 512, MainFrameToolBar = 256;
+
+    static int mainFrameVtbl;
+    static CRuntimeClass* mainFrameClass;
+    static AFX_MSGMAP* mainFrameMap;
+
+    static CRuntimeClass* MainFrame_GetThisClass() => mainFrameClass != null ? mainFrameClass
+        : mainFrameClass = Mfc.Class("CMainFrame", SizeofMainFrame, 0xFFFF, null, &MainFrame_GetBaseClass);
+
+    /// <summary>CMainFrame::CMainFrame: the CMDIFrameWnd part, the vptr and the toolbar member.</summary>
+    internal static CMainFrame* MainFrame_Construct(CMainFrame* b)
+    {
+        mainFrameVtbl = mainFrameVtbl != 0 ? mainFrameVtbl : Mfc.Vtbl(Mfc.MDIFrameVtbl,
+            (Slot.Destructor, (nint)(delegate*<CMDIFrameWnd*, void>)&MdiFrame_CallFrameBase),
+            (Slot.RuntimeClass, (nint)MainFrame_GetThisClass()),
+            (Slot.GetMessageMap, (nint)(delegate*<CMainFrame*, AFX_MSGMAP*>)&MainFrame_GetMessageMap),
+            (Slot.PreCreateWindow, (nint)(delegate*<CMainFrame*, tagCREATESTRUCTA*, int>)&MainFrame_PreCreateWindow),
+            (Slot.DestroyWindow, (nint)(delegate*<CMainFrame*, int>)&MainFrame_CallWindowBase));
+        Mfc.ConstructWnd(b, mainFrameVtbl);
+        Mfc.Members(b, new int[0], MainFrameToolBar);
+        return b;
+    }
+
+    internal static AFX_MSGMAP* nsy() => mainFrameMap != null ? mainFrameMap : mainFrameMap = Mfc.Map(&Mfc.MDIFrameMap,
+        Mfc.On(Win.WM_CREATE, Sig.Create, (nint)(delegate*<CMainFrame*, tagCREATESTRUCTA*, int>)&MainFrame_OnCreate),
+        Mfc.On(Win.WM_TIMER, Sig.vw, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnTimer),
+        Mfc.On(Win.WM_CLOSE, Sig.vv, (nint)(delegate*<CMainFrame*, void>)&MainFrame_CallFrameBase),
+        Mfc.CommandRange(ID_LENGTHADJ_CATEGORY, ID_MATERIAL_DB, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnDialog),
+        Mfc.CommandRange(ID_MATERIAL_DOC_OPEN, ID_MATERIAL_CUST_DOC_SAVE, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnDocument));
+
+    /// <summary>CMainFrame::OnCreate: the frame, then its toolbar.</summary>
+    static int MainFrame_OnCreate(CMainFrame* b, tagCREATESTRUCTA* cs)
+    {
+        return ToolBar_LoadToolBar((CToolBar*)((nint)b + MainFrameToolBar), IDR_MAINFRAME) != 0 ? 0 : -1;
+    }
+
+    /// <summary>The deferred-work timers 57, 59, 61, 63 and 67 end here. The pieces hold no trace of
+    /// the work each one does, so each is only stopped, as one-shot timers are.</summary>
+    static void MainFrame_OnTimer(CMainFrame* b, uint nIDEvent)
+    {
+        KillTimer(*(int*)((nint)b + 32), nIDEvent);
+    }
+
+    /// <summary>nwm is CMainFrame::DeleteBitmapList, called with the frame kept as an int.</summary>
+    internal static void nwm(int frame, yo* list) => MainFrame_DeleteBitmapList((CMainFrame*)frame, list);
+
+    /// <summary>mbj is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
+    internal static void mbj(yo* list) => HandleList_RemoveAll(list);
+
+    /// <summary>Dialogs opened from the menu: their size and constructor.</summary>
+    static readonly Dictionary<uint, (uint size, nint ctor)> DialogCommands = new()
+    {
+        [ID_LENGTHADJ_CATEGORY] = (840, (nint)(delegate*<CLengthAdjOnLenRuleCategoryDlg*, CLengthAdjOnLenRuleCategoryDlg*>)&LengthAdjOnLenRuleCategoryDlg_Construct),
+        [ID_LENGTH_CATEGORY] = (840, (nint)(delegate*<CLengthRuleCategoryDlg*, CLengthRuleCategoryDlg*>)&LengthRuleCategoryDlg_Construct),
+        [ID_LOAD] = (300, (nint)(delegate*<CLoadDlg*, CLoadDlg*>)&LoadDlg_Construct),
+        [ID_LOAD_ORDER] = (464, (nint)(delegate*<CLoadOrderDlg*, CLoadOrderDlg*>)&LoadOrderDlg_Construct),
+        [ID_LOGON_ID] = (172, (nint)(delegate*<CLogonIdDlg*, CLogonIdDlg*>)&LogonIdDlg_Construct),
+        [ID_MAT_COLOUR] = (328, (nint)(delegate*<CMatColourDlg*, CMatColourDlg*>)&MatColourDlg_Construct),
+        [ID_MATERIAL_DB] = (488, (nint)(delegate*<CMaterialDBDlg*, CMaterialDBDlg*>)&MaterialDBDlg_Construct),
+    };
+
+    /// <summary>Opens the command's dialog as MFC does: construct, DoModal, destroy.</summary>
+    static void MainFrame_OnDialog(CMainFrame* b, uint nID)
+    {
+        var (size, ctor) = DialogCommands[nID];
+        void* dlg = @new(size);
+        ((delegate*<void*, void*>)ctor)(dlg);
+        Mfc.DoModal(dlg);
+        ((delegate*<void*, void>)Mfc.Fn(dlg, Slot.Destructor))(dlg);
+        delete(dlg);
+    }
+
+    /// <summary>The documents the file commands work on, one kept per class.</summary>
+    static readonly Dictionary<nint, nint> OpenDocuments = new();
+
+    /// <summary>Open or save a document of the command's class on a file the user names. The document is
+    /// created through its runtime class; CMaterialDoc reads and writes the path it keeps at +256.</summary>
+    static void MainFrame_OnDocument(CMainFrame* b, uint nID)
+    {
+        bool material = nID <= ID_MATERIAL_DOC_SAVE, open = nID == ID_MATERIAL_DOC_OPEN || nID == ID_MATERIAL_CUST_DOC_OPEN;
+        CRuntimeClass* cls = material ? MaterialDoc_GetThisClass() : MaterialCustDoc_GetThisClass();
+        if (!OpenDocuments.TryGetValue((nint)cls, out nint doc))
+        {
+            doc = (nint)cls->m_pfnCreateObject();
+            ((delegate*<void*, int>)Mfc.Fn((void*)doc, Slot.OnNewDocument))((void*)doc);
+            OpenDocuments[(nint)cls] = doc;
+        }
+        string name = Mfc.AskFileName();
+        if (name == null) return;
+        sbyte* path = Arena.Str(name);
+        if (material) CStr.Set((void*)(doc + 256), name);
+        ((delegate*<void*, sbyte*, int>)Mfc.Fn((void*)doc, open ? Slot.OnOpenDocument : Slot.OnSaveDocument))((void*)doc, path);
+        delete(path);
+    }
+}

@@ -1,0 +1,42 @@
+// The start: the app object through its constructor, the stand-in's WinMain part (InitInstance,
+// then the message pump over the console screen).
+internal unsafe partial class Module1
+{
+    internal const int SizeofApp = 512;
+
+    static int appVtbl;
+
+    /// <summary>CIXVETRAApp::CIXVETRAApp: the CWinApp part and the vptr; the app is the module's.</summary>
+    internal static CIXVETRAApp* App_Construct(CIXVETRAApp* b)
+    {
+        appVtbl = appVtbl != 0 ? appVtbl : Mfc.Vtbl(Mfc.AppVtbl,
+            (Slot.InitInstance, (nint)(delegate*<CIXVETRAApp*, int>)&App_InitInstance));
+        *(int*)b = appVtbl;
+        Mfc.App = (int)(nint)b;
+        return b;
+    }
+
+    /// <summary>CIXVETRAApp::InitInstance, shortest form: the main frame with its menu, shown.</summary>
+    internal static int App_InitInstance(CIXVETRAApp* b)
+    {
+        var frame = MainFrame_Construct((CMainFrame*)@new(SizeofMainFrame));
+        if (Mfc.LoadFrame(frame, IDR_MAINFRAME, "Fabrication") == 0) return 0;
+        *(int*)((nint)b + 32) = (int)(nint)frame;
+        Win.Get(*(int*)((nint)frame + 32)).Visible = true;
+        return 1;
+    }
+
+    /// <summary>Creates the app and runs its InitInstance; false if it refused to start.</summary>
+    internal static bool Start()
+    {
+        var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
+        return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
+    }
+
+    internal static int Main()
+    {
+        if (!Start()) return 1;
+        Mfc.Run();
+        return 0;
+    }
+}

@@ -1,0 +1,124 @@
+// Stand-in for the MFC library members the pieces call by their three-letter names: CWnd, CDialog,
+// frame, document, DC and toolbar members. See stubs/Mfc.cs for the object model they work on.
+using System;
+using System.IO;
+
+internal unsafe partial class Module1
+{
+    /// <summary>CWnd::UpdateData.</summary>
+    internal static int usd(CWnd* b, int bSaveAndValidate) => Mfc.UpdateData(b, bSaveAndValidate);
+
+    /// <summary>CDialog::OnInitDialog: the members go to the controls.</summary>
+    internal static int usm(CDialog* b)
+    {
+        Mfc.UpdateData(b, 0);
+        return 1;
+    }
+
+    /// <summary>CDialog::OnOK: the controls go to the members; the dialog ends only if they pass.</summary>
+    internal static void uyg(CDialog* b)
+    {
+        if (Mfc.UpdateData(b, 1) != 0) Mfc.EndDialog(b, (int)Mfc.IDOK);
+    }
+
+    /// <summary>CDialog::OnCancel.</summary>
+    internal static void uru(CDialog* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
+
+    /// <summary>CWnd::Default.</summary>
+    internal static int urx(CWnd* b) => Mfc.Default(b);
+
+    internal static CRuntimeClass* utr() => Mfc.DialogClass();
+    internal static CRuntimeClass* uzp() => Mfc.MDIFrameClass();
+    internal static CRuntimeClass* uuz() => Mfc.DocumentClass();
+
+    /// <summary>CWnd::DestroyWindow.</summary>
+    internal static int uzd(CWnd* b)
+    {
+        int h = *(int*)((nint)b + 32);
+        if (Win.Get(h) == null) return 0;
+        Win.Destroy(h);
+        return 1;
+    }
+
+    /// <summary>CFrameWnd::~CFrameWnd: the window goes if it is still there; the memory stays.</summary>
+    internal static void uue(CFrameWnd* b) => uzd((CWnd*)b);
+
+    /// <summary>CMDIFrameWnd::PreCreateWindow: the MDI frame window class when none is given.</summary>
+    internal static int uze(CMDIFrameWnd* b, tagCREATESTRUCTA* cs)
+    {
+        if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("AfxMDIFrame");
+        return 1;
+    }
+
+    /// <summary>CFrameWnd::OnClose: the frame goes; closing the main frame ends the program.</summary>
+    internal static void uub(CFrameWnd* b)
+    {
+        if ((int)(nint)b == Mfc.MainWnd) Win.Quitting = true;
+        ((delegate*<void*, int>)Mfc.Fn(b, Slot.DestroyWindow))(b);
+    }
+
+    /// <summary>CDocument::OnNewDocument.</summary>
+    internal static int uuu(CDocument* b)
+    {
+        ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+        CStr.Set((ATL.ao*)((nint)b + 36), "");
+        *(int*)((nint)b + 72) = 0;
+        return 1;
+    }
+
+    /// <summary>CDocument::OnOpenDocument: the file is read through the document's Serialize.</summary>
+    internal static int uur(CDocument* b, sbyte* lpszPathName)
+    {
+        string path = Arena.Read(lpszPathName);
+        CArchive* ar;
+        try { ar = Archive.Open(path, true, b); }
+        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+        {
+            Mfc.MessageBox($"Failed to open document {path}.", 0x30);
+            return 0;
+        }
+        ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+        try { ((delegate*<void*, CArchive*, void>)Mfc.Fn(b, Slot.Serialize))(b, ar); }
+        catch (Exception e) when (e is IOException || e is EndOfStreamException)
+        {
+            Mfc.MessageBox($"Unexpected file format in {path}.", 0x30);
+            return 0;
+        }
+        finally { Archive.Close(ar); }
+        *(int*)((nint)b + 72) = 0;
+        return 1;
+    }
+
+    /// <summary>CDocument::OnSaveDocument: the file is written through the document's Serialize.</summary>
+    internal static int uuq(CDocument* b, sbyte* lpszPathName)
+    {
+        string path = Arena.Read(lpszPathName);
+        CArchive* ar;
+        try { ar = Archive.Open(path, false, b); }
+        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+        {
+            Mfc.MessageBox($"Failed to save document {path}.", 0x30);
+            return 0;
+        }
+        try { ((delegate*<void*, CArchive*, void>)Mfc.Fn(b, Slot.Serialize))(b, ar); }
+        finally { Archive.Close(ar); }
+        *(int*)((nint)b + 72) = 0;
+        return 1;
+    }
+
+    /// <summary>CDC::FromHandle: a temporary CDC with m_hDC +4 and m_hAttribDC +8.</summary>
+    internal static CDC* uys(int hDC)
+    {
+        if (hDC == 0) return null;
+        var dc = (CDC*)(nint)Arena.Alloc(16);
+        *(int*)((nint)dc + 4) = hDC;
+        *(int*)((nint)dc + 8) = hDC;
+        return dc;
+    }
+
+    /// <summary>CFileDialog::GetOFN: the OPENFILENAMEA the dialog keeps at +176.</summary>
+    internal static void* uyo(CFileDialog* b) => (void*)((nint)b + 176);
+
+    /// <summary>CToolBar::LoadToolBar: there are no toolbar bitmaps to load; the bar stays blank.</summary>
+    internal static int oaw(CToolBar* b, ushort nIDResource) => 1;
+}

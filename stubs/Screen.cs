@@ -1,0 +1,105 @@
+// Stand-in for the display, mouse and keyboard: the console screen. Before each typed line it prints
+// the active window (kind, class, caption) with its controls or menu; the typed lines act on it:
+//   menu ID | click ID | check ID | set ID TEXT | pick ID ITEM | ok | cancel | show | quit
+// End of input ends the program. Tests drive it by setting In and Out.
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+internal static unsafe class Screen
+{
+    public static TextReader In = Console.In;
+    public static TextWriter Out = Console.Out;
+
+    public static void Message(string text) => Out.WriteLine($"!! {text}");
+
+    static string ClassName(int obj)
+    {
+        if (obj == 0 || *(int*)(nint)obj == 0) return "";
+        var c = (CRuntimeClass*)Mfc.Fn((void*)(nint)obj, Slot.RuntimeClass);
+        return c == null ? "" : new string((sbyte*)(nint)c->m_lpszClassName);
+    }
+
+    public static void Show()
+    {
+        var w = Win.Active();
+        if (w == null) return;
+        Out.WriteLine($"== {w.Kind} {ClassName(w.Obj)} \"{w.Text}\"");
+        if (w.Kind == "frame" && Module1.Menus.TryGetValue(w.Template, out var menu))
+            foreach (var (id, text) in menu) Out.WriteLine($"  menu {id} {text}");
+        foreach (var c in w.Children.Select(Win.Get).Where(c => c != null && c.Visible))
+        {
+            var line = new StringBuilder($"  {c.Id} {c.Kind}");
+            if (c.Kind is "check" or "radio") line.Append(c.Check != 0 ? " [x]" : " [ ]");
+            if (c.Text.Length > 0 || c.Kind is "edit" or "combo") line.Append($" \"{c.Text}\"");
+            if (c.Items.Count > 0) line.Append(" {" + string.Join("|", c.Items) + "}");
+            if (c.Sel >= 0) line.Append($" sel {c.Sel}");
+            if (!c.Enabled) line.Append(" disabled");
+            if (c.ReadOnly) line.Append(" read-only");
+            Out.WriteLine(line);
+        }
+    }
+
+    /// <summary>Shows the screen, reads one line and acts on it. False at the end of input or on quit.</summary>
+    public static bool Step()
+    {
+        Show();
+        string line = In.ReadLine();
+        if (line == null || line.Trim() == "quit") { Win.Quitting = true; return false; }
+        Act(line.Trim());
+        return true;
+    }
+
+    static void Act(string line)
+    {
+        var parts = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        var w = Win.Active();
+        if (parts.Length == 0 || w == null) return;
+        uint id = parts.Length > 1 && uint.TryParse(parts[1], out var n) ? n : 0;
+        var c = Win.Child(w.Handle, (int)id);
+        string arg = parts.Length > 2 ? parts[2] : "";
+        switch (parts[0])
+        {
+            case "menu": Win.Post(w.Handle, Win.WM_COMMAND, id, 0); return;
+            case "ok": Win.Post(w.Handle, Win.WM_COMMAND, Mfc.IDOK, 0); return;
+            case "cancel": Win.Post(w.Handle, Win.WM_COMMAND, Mfc.IDCANCEL, 0); return;
+            case "show": return;
+        }
+        if (c == null || !c.Enabled) { Message($"no enabled control {parts.ElementAtOrDefault(1)} here"); return; }
+        switch (parts[0])
+        {
+            case "click":
+            case "check":
+                if (c.Kind == "check") c.Check = c.Check == 0 ? 1 : 0;
+                if (c.Kind == "radio") Radio(w, c);
+                Win.Post(w.Handle, Win.WM_COMMAND, id, c.Handle);
+                break;
+            case "set":
+                if (c.ReadOnly) { Message($"{id} is read-only"); return; }
+                c.Text = (parts.Length > 1 ? line.Split(' ', 3).ElementAtOrDefault(2) : null) ?? "";
+                Win.Post(w.Handle, Win.WM_COMMAND, id | (c.Kind == "combo" ? 5u : 0x300u) << 16, c.Handle);
+                break;
+            case "pick":
+                int i = c.Items.IndexOf(arg);
+                if (i < 0 && !int.TryParse(arg, out i) || i < 0 || i >= c.Items.Count) { Message($"no item {arg} in {id}"); return; }
+                c.Sel = i;
+                if (c.Kind == "combo") c.Text = c.Items[i];
+                Win.Post(w.Handle, Win.WM_COMMAND, id | 1u << 16, c.Handle);
+                break;
+            default: Message($"unknown action {parts[0]}"); break;
+        }
+    }
+
+    static void Radio(Wnd w, Wnd c)
+    {
+        int at = w.Children.IndexOf(c.Handle), start = at;
+        while (start > 0 && !Win.Get(w.Children[start]).Group) start--;
+        for (int k = start; k < w.Children.Count; k++)
+        {
+            var r = Win.Get(w.Children[k]);
+            if (k > start && r.Group) break;
+            if (r.Kind == "radio") r.Check = k == at ? 1 : 0;
+        }
+    }
+}
