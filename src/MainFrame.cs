@@ -6,33 +6,20 @@ internal unsafe partial class Module1
 {
     internal const int SizeofMainFrame = 512, MainFrameToolBar = 256;
 
-    static int mainFrameVtbl;
-    static CRuntimeClass* mainFrameClass;
-    static AFX_MSGMAP* mainFrameMap;
-
-    static CRuntimeClass* MainFrame_GetThisClass() => mainFrameClass != null ? mainFrameClass
-        : mainFrameClass = Mfc.Class("CMainFrame", SizeofMainFrame, 0xFFFF, null, &MainFrame_GetBaseClass);
-
     /// <summary>CMainFrame::CMainFrame: the CMDIFrameWnd part, the vptr and the toolbar member.</summary>
-    internal static CMainFrame* MainFrame_Construct(CMainFrame* b)
-    {
-        mainFrameVtbl = mainFrameVtbl != 0 ? mainFrameVtbl : Mfc.Vtbl(Mfc.MDIFrameVtbl,
-            (Slot.Destructor, (nint)(delegate*<CMDIFrameWnd*, void>)&MdiFrame_CallFrameBase),
-            (Slot.RuntimeClass, (nint)MainFrame_GetThisClass()),
-            (Slot.GetMessageMap, (nint)(delegate*<CMainFrame*, AFX_MSGMAP*>)&MainFrame_GetMessageMap),
-            (Slot.PreCreateWindow, (nint)(delegate*<CMainFrame*, tagCREATESTRUCTA*, int>)&MainFrame_PreCreateWindow),
-            (Slot.DestroyWindow, (nint)(delegate*<CMainFrame*, int>)&MainFrame_CallWindowBase));
-        Mfc.ConstructWnd(b, mainFrameVtbl);
-        Mfc.Members(b, new int[0], MainFrameToolBar);
-        return b;
-    }
+    internal static CMainFrame* MainFrame_Construct(CMainFrame* b) =>
+        (CMainFrame*)Mfc.New(b, Mfc.Vtbl("CMainFrame", Mfc.MDIFrameVtbl, "c" + MainFrameToolBar,
+            (Slot.Destructor, nameof(MdiFrame_CallFrameBase)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CMainFrame", SizeofMainFrame, 0xFFFF, null, &MainFrame_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(MainFrame_GetMessageMap)), (Slot.PreCreateWindow, nameof(MainFrame_PreCreateWindow)),
+            (Slot.DestroyWindow, nameof(MainFrame_CallWindowBase))));
 
-    internal static AFX_MSGMAP* nsy() => mainFrameMap != null ? mainFrameMap : mainFrameMap = Mfc.Map(&Mfc.MDIFrameMap,
-        Mfc.On(Win.WM_CREATE, Sig.Create, (nint)(delegate*<CMainFrame*, tagCREATESTRUCTA*, int>)&MainFrame_OnCreate),
-        Mfc.On(Win.WM_TIMER, Sig.vw, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnTimer),
-        Mfc.On(Win.WM_CLOSE, Sig.vv, (nint)(delegate*<CMainFrame*, void>)&MainFrame_CallFrameBase),
-        Mfc.CommandRange(ID_LENGTHADJ_CATEGORY, ID_MATERIAL_DB, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnDialog),
-        Mfc.CommandRange(ID_MATERIAL_DOC_OPEN, ID_MATERIAL_CUST_DOC_SAVE, (nint)(delegate*<CMainFrame*, uint, void>)&MainFrame_OnDocument));
+    internal static AFX_MSGMAP* nsy() => Mfc.Map(nameof(nsy), &Mfc.MDIFrameMap,
+        Mfc.On(Win.WM_CREATE, Sig.Create, nameof(MainFrame_OnCreate)),
+        Mfc.On(Win.WM_TIMER, Sig.vw, nameof(MainFrame_OnTimer)),
+        Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_CallFrameBase)),
+        Mfc.CommandRange(ID_LENGTHADJ_CATEGORY, ID_MATERIAL_DB, nameof(MainFrame_OnDialog)),
+        Mfc.CommandRange(ID_MATERIAL_DOC_OPEN, ID_MATERIAL_CUST_DOC_SAVE, nameof(MainFrame_OnDocument)));
 
     /// <summary>CMainFrame::OnCreate: the frame, then its toolbar.</summary>
     static int MainFrame_OnCreate(CMainFrame* b, tagCREATESTRUCTA* cs)
@@ -72,8 +59,7 @@ internal unsafe partial class Module1
         void* dlg = @new(size);
         ((delegate*<void*, void*>)ctor)(dlg);
         Mfc.DoModal(dlg);
-        ((delegate*<void*, void>)Mfc.Fn(dlg, Slot.Destructor))(dlg);
-        delete(dlg);
+        Mfc.Delete(dlg);
     }
 
     /// <summary>The documents the file commands work on, one kept per class.</summary>

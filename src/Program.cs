@@ -4,14 +4,10 @@ internal unsafe partial class Module1
 {
     internal const int SizeofApp = 512;
 
-    static int appVtbl;
-
     /// <summary>CIXVETRAApp::CIXVETRAApp: the CWinApp part and the vptr; the app is the module's.</summary>
     internal static CIXVETRAApp* App_Construct(CIXVETRAApp* b)
     {
-        appVtbl = appVtbl != 0 ? appVtbl : Mfc.Vtbl(Mfc.AppVtbl,
-            (Slot.InitInstance, (nint)(delegate*<CIXVETRAApp*, int>)&App_InitInstance));
-        *(int*)b = appVtbl;
+        Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance))));
         Mfc.App = (int)(nint)b;
         return b;
     }

@@ -29,7 +29,7 @@ internal unsafe partial class Module1
     {
         if (*(int*)((nint)rControl + 32) != 0) return;
         var c = PrepareCtrl(pDX, nIDC, false);
-        if (*(int*)rControl == 0) *(int*)rControl = Mfc.WndVtbl;
+        if (*(int*)rControl == 0) Mfc.New(rControl, Mfc.WndVtbl);
         *(int*)((nint)rControl + 32) = c.Handle;
         c.Obj = (int)(nint)rControl;
     }

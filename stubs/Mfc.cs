@@ -4,6 +4,7 @@
 // CDialog members from +168, CView m_pDocument +128, CDocument m_bModified +72, app m_pMainWnd +32.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 /// <summary>Fixed vtable slots. Slot 1 holds the class's CRuntimeClass*, the others function pointers
 /// taking the object first.</summary>
@@ -24,35 +25,95 @@ internal sealed class CUserException : Exception { }
 internal static unsafe class Mfc
 {
     public const uint IDOK = 1, IDCANCEL = 2;
+    const BindingFlags All = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-    // ---- vtables ----
-    public static int Vtbl(int baseVtbl, params (int slot, nint fn)[] own)
+    /// <summary>Vtables, maps and runtime classes, each made once, by key.</summary>
+    static readonly Dictionary<string, nint> made = new();
+
+    /// <summary>A function of the program or the stand-in by name, or a pointer given as nint.</summary>
+    public static nint Fp(object f) => f is string name
+        ? (typeof(Module1).GetMethod(name, All) ?? typeof(Mfc).GetMethod(name, All)).MethodHandle.GetFunctionPointer()
+        : (nint)f;
+
+    // ---- classes: vtables and member layouts ----
+    /// <summary>Members an object constructs in place: CStrings empty (s), control objects (c), ints
+    /// set to 0 (z) or to -1 as ClassWizard does for radio groups (r).</summary>
+    sealed class Layout
     {
+        public readonly List<int> Strings = new(), Controls = new(), Zero = new(), Minus1 = new();
+        public Layout With(string spec)
+        {
+            var l = new Layout();
+            l.Strings.AddRange(Strings); l.Controls.AddRange(Controls); l.Zero.AddRange(Zero); l.Minus1.AddRange(Minus1);
+            foreach (var m in spec.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+                (m[0] switch { 's' => l.Strings, 'c' => l.Controls, 'z' => l.Zero, _ => l.Minus1 }).Add(int.Parse(m[1..]));
+            return l;
+        }
+    }
+
+    static readonly Dictionary<int, Layout> layouts = new() { [0] = new Layout() };
+
+    /// <summary>A class's vtable: its base's with its own overrides, and its members' layout.</summary>
+    public static int Vtbl(string key, int baseVtbl, string members, params (int slot, object fn)[] own)
+    {
+        if (made.TryGetValue(key, out var made1)) return (int)made1;
         int v = Arena.Alloc(Slot.Count * 8);
         if (baseVtbl != 0) Buffer.MemoryCopy((void*)(nint)baseVtbl, (void*)(nint)v, Slot.Count * 8, Slot.Count * 8);
-        foreach (var (slot, fn) in own) ((nint*)(nint)v)[slot] = fn;
+        foreach (var (slot, fn) in own) ((nint*)(nint)v)[slot] = Fp(fn);
+        layouts[v] = layouts[baseVtbl].With(members);
+        made[key] = v;
         return v;
     }
 
     public static nint Fn(void* obj, int slot) => ((nint*)(nint)(*(int*)obj))[slot];
 
+    /// <summary>A constructor: the vptr, the members of the class and its bases, the dialog template at +128.</summary>
+    public static void* New(void* b, int vtbl, int templateId = 0)
+    {
+        *(int*)b = vtbl;
+        var l = layouts[vtbl];
+        foreach (int at in l.Strings) CStr.Init((void*)((nint)b + at));
+        foreach (int at in l.Controls) New((void*)((nint)b + at), WndVtbl);
+        foreach (int at in l.Zero) *(int*)((nint)b + at) = 0;
+        foreach (int at in l.Minus1) *(int*)((nint)b + at) = -1;
+        if (templateId != 0) *(int*)((nint)b + 128) = templateId;
+        return b;
+    }
+
+    /// <summary>The destructor every class shares: its CStrings freed, its window destroyed; the memory stays.</summary>
+    static void Destruct(void* b)
+    {
+        var l = layouts[*(int*)b];
+        foreach (int at in l.Strings) CStr.Free((void*)((nint)b + at));
+        if (l.Zero.Contains(32) && Win.Get(*(int*)((nint)b + 32)) != null) Win.Destroy(*(int*)((nint)b + 32));
+    }
+
+    public static void Delete(void* b)
+    {
+        ((delegate*<void*, void>)Fn(b, Slot.Destructor))(b);
+        Arena.Free((int)(nint)b);
+    }
+
     // ---- runtime classes ----
-    static readonly Dictionary<string, nint> classes = new();
+    static readonly Dictionary<string, nint> registered = new();
 
     public static CRuntimeClass* Class(string name, int size, uint schema, delegate*<CObject*> create, delegate*<CRuntimeClass*> baseClass)
     {
+        if (made.TryGetValue("class " + name, out var c0)) return (CRuntimeClass*)c0;
         var c = (CRuntimeClass*)(nint)Arena.Alloc(sizeof(CRuntimeClass));
         c->m_lpszClassName = (int)(nint)Arena.Str(name);
         c->m_nObjectSize = size;
         c->m_wSchema = schema;
         c->m_pfnCreateObject = create;
         c->m_pfnGetBaseClass = baseClass;
+        made["class " + name] = (nint)c;
         return c;
     }
 
-    public static void Register(CRuntimeClass* c) => classes[new string((sbyte*)(nint)c->m_lpszClassName)] = (nint)c;
+    /// <summary>AfxClassInit: the class can be created by name when an archive is read.</summary>
+    public static void Register(CRuntimeClass* c) => registered[new string((sbyte*)(nint)c->m_lpszClassName)] = (nint)c;
 
-    public static CRuntimeClass* Find(string name) => classes.TryGetValue(name, out var c) ? (CRuntimeClass*)c : null;
+    public static CRuntimeClass* Find(string name) => registered.TryGetValue(name, out var c) ? (CRuntimeClass*)c : null;
 
     public static bool IsDerivedFrom(CRuntimeClass* c, CRuntimeClass* of)
     {
@@ -62,23 +123,25 @@ internal static unsafe class Mfc
     }
 
     // ---- message maps ----
-    public static AFX_MSGMAP* Map(delegate*<AFX_MSGMAP*> baseMap, params AFX_MSGMAP_ENTRY[] entries)
+    public static AFX_MSGMAP* Map(string key, delegate*<AFX_MSGMAP*> baseMap, params AFX_MSGMAP_ENTRY[] entries)
     {
+        if (made.TryGetValue("map " + key, out var m0)) return (AFX_MSGMAP*)m0;
         var m = (AFX_MSGMAP*)(nint)Arena.Alloc(sizeof(AFX_MSGMAP));
         m->pfnGetBaseMap = baseMap;
         m->lpEntries = (AFX_MSGMAP_ENTRY*)(nint)Arena.Alloc((entries.Length + 1) * sizeof(AFX_MSGMAP_ENTRY));
         for (int i = 0; i < entries.Length; i++) m->lpEntries[i] = entries[i];
+        made["map " + key] = (nint)m;
         return m;
     }
 
-    public static AFX_MSGMAP_ENTRY On(uint msg, Sig sig, nint fn) => new() { nMessage = msg, nSig = (nint)sig, pfn = fn };
-    public static AFX_MSGMAP_ENTRY Command(uint id, nint fn) => Control(0, id, fn);
-    public static AFX_MSGMAP_ENTRY Control(uint code, uint id, nint fn) =>
-        new() { nMessage = Win.WM_COMMAND, nCode = code, nID = id, nLastID = id, nSig = (nint)Sig.vv, pfn = fn };
-    public static AFX_MSGMAP_ENTRY CommandRange(uint first, uint last, nint fn) =>
-        new() { nMessage = Win.WM_COMMAND, nID = first, nLastID = last, nSig = (nint)Sig.vw, pfn = fn };
-    public static AFX_MSGMAP_ENTRY Notify(uint code, uint id, nint fn) =>
-        new() { nMessage = Win.WM_NOTIFY, nCode = code, nID = id, nLastID = id, nSig = (nint)Sig.Notify, pfn = fn };
+    public static AFX_MSGMAP_ENTRY On(uint msg, Sig sig, object fn) => new() { nMessage = msg, nSig = (nint)sig, pfn = Fp(fn) };
+    public static AFX_MSGMAP_ENTRY Command(uint id, object fn) => Control(0, id, fn);
+    public static AFX_MSGMAP_ENTRY Control(uint code, uint id, object fn) =>
+        new() { nMessage = Win.WM_COMMAND, nCode = code, nID = id, nLastID = id, nSig = (nint)Sig.vv, pfn = Fp(fn) };
+    public static AFX_MSGMAP_ENTRY CommandRange(uint first, uint last, object fn) =>
+        new() { nMessage = Win.WM_COMMAND, nID = first, nLastID = last, nSig = (nint)Sig.vw, pfn = Fp(fn) };
+    public static AFX_MSGMAP_ENTRY Notify(uint code, uint id, object fn) =>
+        new() { nMessage = Win.WM_NOTIFY, nCode = code, nID = id, nLastID = id, nSig = (nint)Sig.Notify, pfn = Fp(fn) };
 
     static AFX_MSGMAP_ENTRY* Lookup(void* obj, uint msg, uint code, uint id)
     {
@@ -167,17 +230,15 @@ internal static unsafe class Mfc
     public static int MainWnd => App == 0 ? 0 : *(int*)(nint)(App + 32);
 
     // ---- base classes ----
-    static AFX_MSGMAP* cmdTargetMap, wndMap, dialogMap, frameMap, mdiFrameMap, docMap, appMap;
-    public static AFX_MSGMAP* CmdTargetMap() => cmdTargetMap != null ? cmdTargetMap : cmdTargetMap = Map(null);
-    public static AFX_MSGMAP* WndMap() => wndMap != null ? wndMap : wndMap = Map(&CmdTargetMap);
-    public static AFX_MSGMAP* DialogMap() => dialogMap != null ? dialogMap : dialogMap = Map(&WndMap,
-        Command(IDOK, (nint)(delegate*<void*, void>)&VirtualOnOK), Command(IDCANCEL, (nint)(delegate*<void*, void>)&VirtualOnCancel));
-    public static AFX_MSGMAP* FrameMap() => frameMap != null ? frameMap : frameMap = Map(&WndMap,
-        On(Win.WM_CLOSE, Sig.vv, (nint)(delegate*<CFrameWnd*, void>)&Module1.uub));
-    public static AFX_MSGMAP* MDIFrameMap() => mdiFrameMap != null ? mdiFrameMap : mdiFrameMap = Map(&FrameMap);
-    public static AFX_MSGMAP* DocumentMap() => docMap != null ? docMap : docMap = Map(&CmdTargetMap);
-    public static AFX_MSGMAP* AppMap() => appMap != null ? appMap : appMap = Map(&CmdTargetMap,
-        Command(0xE141, (nint)(delegate*<void*, void>)&OnAppExit));
+    public static AFX_MSGMAP* CmdTargetMap() => Map("CCmdTarget", null);
+    public static AFX_MSGMAP* WndMap() => Map("CWnd", &CmdTargetMap);
+    public static AFX_MSGMAP* DialogMap() => Map("CDialog", &WndMap, Command(IDOK, nameof(VirtualOnOK)), Command(IDCANCEL, nameof(VirtualOnCancel)));
+    public static AFX_MSGMAP* PageMap() => Map("CPropertyPage", &WndMap);
+    public static AFX_MSGMAP* SheetMap() => Map("CPropertySheet", &WndMap, Command(IDOK, nameof(SheetOnOK)), Command(IDCANCEL, nameof(SheetOnCancel)));
+    public static AFX_MSGMAP* FrameMap() => Map("CFrameWnd", &WndMap, On(Win.WM_CLOSE, Sig.vv, nameof(Module1.uub)));
+    public static AFX_MSGMAP* MDIFrameMap() => Map("CMDIFrameWnd", &FrameMap);
+    public static AFX_MSGMAP* DocumentMap() => Map("CDocument", &CmdTargetMap);
+    public static AFX_MSGMAP* AppMap() => Map("CWinApp", &CmdTargetMap, Command(0xE141, nameof(OnAppExit)));
 
     /// <summary>CWinApp::OnAppExit: the main window is asked to close.</summary>
     static void OnAppExit(void* app) => Win.Send(*(int*)(nint)(MainWnd + 32), Win.WM_CLOSE, 0, 0);
@@ -185,160 +246,64 @@ internal static unsafe class Mfc
     static void VirtualOnOK(void* b) => ((delegate*<void*, void>)Fn(b, Slot.OnOK))(b);
     static void VirtualOnCancel(void* b) => ((delegate*<void*, void>)Fn(b, Slot.OnCancel))(b);
 
-    static CRuntimeClass* objectClass, cmdTargetClass, wndClass, dialogClass, frameClass, mdiFrameClass, docClass, appClass;
-    public static CRuntimeClass* ObjectClass() => objectClass != null ? objectClass : objectClass = Class("CObject", 4, 0xFFFF, null, null);
-    public static CRuntimeClass* CmdTargetClass() => cmdTargetClass != null ? cmdTargetClass : cmdTargetClass = Class("CCmdTarget", 32, 0xFFFF, null, &ObjectClass);
-    public static CRuntimeClass* WndClass() => wndClass != null ? wndClass : wndClass = Class("CWnd", 128, 0xFFFF, null, &CmdTargetClass);
-    public static CRuntimeClass* DialogClass() => dialogClass != null ? dialogClass : dialogClass = Class("CDialog", 168, 0xFFFF, null, &WndClass);
-    public static CRuntimeClass* FrameClass() => frameClass != null ? frameClass : frameClass = Class("CFrameWnd", 224, 0xFFFF, null, &WndClass);
-    public static CRuntimeClass* MDIFrameClass() => mdiFrameClass != null ? mdiFrameClass : mdiFrameClass = Class("CMDIFrameWnd", 232, 0xFFFF, null, &FrameClass);
-    public static CRuntimeClass* DocumentClass() => docClass != null ? docClass : docClass = Class("CDocument", 252, 0xFFFF, null, &CmdTargetClass);
-    public static CRuntimeClass* AppClass() => appClass != null ? appClass : appClass = Class("CWinApp", 256, 0xFFFF, null, &CmdTargetClass);
+    public static CRuntimeClass* ObjectClass() => Class("CObject", 4, 0xFFFF, null, null);
+    public static CRuntimeClass* CmdTargetClass() => Class("CCmdTarget", 32, 0xFFFF, null, &ObjectClass);
+    public static CRuntimeClass* WndClass() => Class("CWnd", 128, 0xFFFF, null, &CmdTargetClass);
+    public static CRuntimeClass* DialogClass() => Class("CDialog", 168, 0xFFFF, null, &WndClass);
+    public static CRuntimeClass* PageClass() => Class("CPropertyPage", 192, 0xFFFF, null, &DialogClass);
+    public static CRuntimeClass* SheetClass() => Class("CPropertySheet", 168, 0xFFFF, null, &WndClass);
+    public static CRuntimeClass* FrameClass() => Class("CFrameWnd", 224, 0xFFFF, null, &WndClass);
+    public static CRuntimeClass* MDIFrameClass() => Class("CMDIFrameWnd", 232, 0xFFFF, null, &FrameClass);
+    public static CRuntimeClass* DocumentClass() => Class("CDocument", 252, 0xFFFF, null, &CmdTargetClass);
+    public static CRuntimeClass* AppClass() => Class("CWinApp", 256, 0xFFFF, null, &CmdTargetClass);
 
     static void Nothing(void* b) { }
     static int True(void* b) => 1;
-    static AFX_MSGMAP* NoMap(void* b) => CmdTargetMap();
-    static void NoSerialize(void* b, CArchive* ar) { }
-
-    static int cmdTargetVtbl, wndVtbl, dialogVtbl, frameVtbl, mdiFrameVtbl, docVtbl, appVtbl;
-    public static int CmdTargetVtbl => cmdTargetVtbl != 0 ? cmdTargetVtbl : cmdTargetVtbl = Vtbl(0,
-        (Slot.Destructor, (nint)(delegate*<void*, void>)&Nothing),
-        (Slot.RuntimeClass, (nint)CmdTargetClass()),
-        (Slot.Serialize, (nint)(delegate*<void*, CArchive*, void>)&NoSerialize),
-        (Slot.OnCmdMsg, (nint)(delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)&OnCmdMsg),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&NoMap));
-    public static int WndVtbl => wndVtbl != 0 ? wndVtbl : wndVtbl = Vtbl(CmdTargetVtbl,
-        (Slot.Destructor, (nint)(delegate*<void*, void>)&WndDestructor),
-        (Slot.RuntimeClass, (nint)WndClass()),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&WndMapOf),
-        (Slot.PreCreateWindow, (nint)(delegate*<void*, tagCREATESTRUCTA*, int>)&PreCreate),
-        (Slot.DoDataExchange, (nint)(delegate*<void*, CDataExchange*, void>)&NoExchange),
-        (Slot.DestroyWindow, (nint)(delegate*<CWnd*, int>)&Module1.uzd));
-    public static int DialogVtbl => dialogVtbl != 0 ? dialogVtbl : dialogVtbl = Vtbl(WndVtbl,
-        (Slot.RuntimeClass, (nint)DialogClass()),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&DialogMapOf),
-        (Slot.OnInitDialog, (nint)(delegate*<CDialog*, int>)&Module1.usm),
-        (Slot.OnOK, (nint)(delegate*<CDialog*, void>)&Module1.uyg),
-        (Slot.OnCancel, (nint)(delegate*<CDialog*, void>)&Module1.uru));
-    public static int FrameVtbl => frameVtbl != 0 ? frameVtbl : frameVtbl = Vtbl(WndVtbl,
-        (Slot.Destructor, (nint)(delegate*<CFrameWnd*, void>)&Module1.uue),
-        (Slot.RuntimeClass, (nint)FrameClass()),
-        (Slot.OnCmdMsg, (nint)(delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)&FrameOnCmdMsg),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&FrameMapOf));
-    public static int MDIFrameVtbl => mdiFrameVtbl != 0 ? mdiFrameVtbl : mdiFrameVtbl = Vtbl(FrameVtbl,
-        (Slot.RuntimeClass, (nint)MDIFrameClass()),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&MDIFrameMapOf),
-        (Slot.PreCreateWindow, (nint)(delegate*<CMDIFrameWnd*, tagCREATESTRUCTA*, int>)&Module1.uze));
-    public static int DocumentVtbl => docVtbl != 0 ? docVtbl : docVtbl = Vtbl(CmdTargetVtbl,
-        (Slot.RuntimeClass, (nint)DocumentClass()),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&DocMapOf),
-        (Slot.OnNewDocument, (nint)(delegate*<CDocument*, int>)&Module1.uuu),
-        (Slot.OnOpenDocument, (nint)(delegate*<CDocument*, sbyte*, int>)&Module1.uur),
-        (Slot.OnSaveDocument, (nint)(delegate*<CDocument*, sbyte*, int>)&Module1.uuq),
-        (Slot.DeleteContents, (nint)(delegate*<void*, void>)&Nothing));
-    public static int AppVtbl => appVtbl != 0 ? appVtbl : appVtbl = Vtbl(CmdTargetVtbl,
-        (Slot.RuntimeClass, (nint)AppClass()),
-        (Slot.GetMessageMap, (nint)(delegate*<void*, AFX_MSGMAP*>)&AppMapOf),
-        (Slot.InitInstance, (nint)(delegate*<void*, int>)&True));
-
+    static AFX_MSGMAP* CmdTargetMapOf(void* b) => CmdTargetMap();
     static AFX_MSGMAP* WndMapOf(void* b) => WndMap();
     static AFX_MSGMAP* DialogMapOf(void* b) => DialogMap();
+    static AFX_MSGMAP* PageMapOf(void* b) => PageMap();
+    static AFX_MSGMAP* SheetMapOf(void* b) => SheetMap();
     static AFX_MSGMAP* FrameMapOf(void* b) => FrameMap();
     static AFX_MSGMAP* MDIFrameMapOf(void* b) => MDIFrameMap();
     static AFX_MSGMAP* DocMapOf(void* b) => DocumentMap();
     static AFX_MSGMAP* AppMapOf(void* b) => AppMap();
+    static void NoSerialize(void* b, CArchive* ar) { }
     static int PreCreate(void* b, tagCREATESTRUCTA* cs) => 1;
     static void NoExchange(void* b, CDataExchange* pDX) { }
-    static void WndDestructor(void* b) { if (*(int*)((nint)b + 32) != 0) Win.Destroy(*(int*)((nint)b + 32)); }
+    static int PageKillActive(void* b) => UpdateData(b, 1);
 
-    /// <summary>Base constructors: the vptr, and m_hWnd 0 for windows.</summary>
-    public static void* ConstructWnd(void* b, int vtbl)
+    public static int CmdTargetVtbl => Vtbl("CCmdTarget", 0, "", (Slot.Destructor, nameof(Destruct)), (Slot.RuntimeClass, (nint)CmdTargetClass()),
+        (Slot.Serialize, nameof(NoSerialize)), (Slot.OnCmdMsg, nameof(OnCmdMsg)), (Slot.GetMessageMap, nameof(CmdTargetMapOf)));
+    public static int WndVtbl => Vtbl("CWnd", CmdTargetVtbl, "z32", (Slot.RuntimeClass, (nint)WndClass()),
+        (Slot.GetMessageMap, nameof(WndMapOf)), (Slot.PreCreateWindow, nameof(PreCreate)),
+        (Slot.DoDataExchange, nameof(NoExchange)), (Slot.DestroyWindow, nameof(Module1.uzd)));
+    public static int DialogVtbl => Vtbl("CDialog", WndVtbl, "", (Slot.RuntimeClass, (nint)DialogClass()),
+        (Slot.GetMessageMap, nameof(DialogMapOf)), (Slot.OnInitDialog, nameof(Module1.usm)),
+        (Slot.OnOK, nameof(Module1.uyg)), (Slot.OnCancel, nameof(Module1.uru)));
+    public static int PageVtbl => Vtbl("CPropertyPage", DialogVtbl, "", (Slot.RuntimeClass, (nint)PageClass()),
+        (Slot.GetMessageMap, nameof(PageMapOf)), (Slot.OnOK, nameof(Nothing)), (Slot.OnCancel, nameof(Nothing)),
+        (Slot.OnSetActive, nameof(True)), (Slot.OnKillActive, nameof(PageKillActive)));
+    public static int SheetVtbl => Vtbl("CPropertySheet", WndVtbl, "", (Slot.RuntimeClass, (nint)SheetClass()),
+        (Slot.GetMessageMap, nameof(SheetMapOf)), (Slot.OnInitDialog, nameof(Module1.uwx)), (Slot.OnCmdMsg, nameof(Module1.uxc)));
+    public static int FrameVtbl => Vtbl("CFrameWnd", WndVtbl, "", (Slot.RuntimeClass, (nint)FrameClass()),
+        (Slot.OnCmdMsg, nameof(FrameOnCmdMsg)), (Slot.GetMessageMap, nameof(FrameMapOf)));
+    public static int MDIFrameVtbl => Vtbl("CMDIFrameWnd", FrameVtbl, "", (Slot.RuntimeClass, (nint)MDIFrameClass()),
+        (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.uze)));
+    public static int DocumentVtbl => Vtbl("CDocument", CmdTargetVtbl, "s32 s36 z72", (Slot.RuntimeClass, (nint)DocumentClass()),
+        (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.uuu)),
+        (Slot.OnOpenDocument, nameof(Module1.uur)), (Slot.OnSaveDocument, nameof(Module1.uuq)), (Slot.DeleteContents, nameof(Nothing)));
+    public static int AppVtbl => Vtbl("CWinApp", CmdTargetVtbl, "z32", (Slot.RuntimeClass, (nint)AppClass()),
+        (Slot.GetMessageMap, nameof(AppMapOf)), (Slot.InitInstance, nameof(True)));
+
+    // ---- windows of objects ----
+    /// <summary>CWnd::FromHandle: the object attached to the window, else a lasting wrapper holding the handle.</summary>
+    public static void* FromHandle(int h)
     {
-        *(int*)b = vtbl;
-        *(int*)((nint)b + 32) = 0;
-        return b;
-    }
-
-    /// <summary>Members constructed in place: CStrings empty, control objects with m_hWnd 0.</summary>
-    public static void Members(void* b, int[] strings, params int[] controls)
-    {
-        foreach (int at in strings) CStr.Init((void*)((nint)b + at));
-        foreach (int at in controls) ConstructWnd((void*)((nint)b + at), WndVtbl);
-    }
-
-    /// <summary>The destructor's part for the members: the CStrings are freed, the window goes.</summary>
-    public static void FreeMembers(void* b, int[] strings)
-    {
-        foreach (int at in strings) CStr.Free((void*)((nint)b + at));
-        WndDestructor(b);
-    }
-
-    /// <summary>CFrameWnd::LoadFrame: the window with the menu resource, PreCreateWindow and WM_CREATE.</summary>
-    public static int LoadFrame(void* frame, int resourceId, string title)
-    {
-        var cs = (tagCREATESTRUCTA*)(nint)Arena.Alloc(sizeof(tagCREATESTRUCTA));
-        try
-        {
-            if (((delegate*<void*, tagCREATESTRUCTA*, int>)Fn(frame, Slot.PreCreateWindow))(frame, cs) == 0) return 0;
-            var w = Win.Create("frame", 0, 0, title);
-            w.Template = resourceId;
-            w.Obj = (int)(nint)frame;
-            *(int*)((nint)frame + 32) = w.Handle;
-            if (Win.Send(w.Handle, Win.WM_CREATE, 0, (int)(nint)cs) == -1) { Win.Destroy(w.Handle); return 0; }
-            return 1;
-        }
-        finally { Arena.Free((int)(nint)cs); }
-    }
-
-    /// <summary>The stand-in's file dialog: the name typed into edit 1152, or null when cancelled. The
-    /// name goes to OPENFILENAMEA.lpstrFile (+28) of the OFN the dialog keeps at +176.</summary>
-    public static string AskFileName()
-    {
-        var dlg = (CFileDialog*)(nint)Arena.Alloc(264);
-        fileDialogVtbl = fileDialogVtbl != 0 ? fileDialogVtbl : Vtbl(DialogVtbl,
-            (Slot.DoDataExchange, (nint)(delegate*<void*, CDataExchange*, void>)&FileDialogExchange));
-        ConstructDialog(dlg, fileDialogVtbl, Module1.IDD_FILE_NAME);
-        int file = Arena.Alloc(260);
-        *(int*)((nint)Module1.uyo(dlg) + 28) = file;
-        string name = DoModal(dlg) == IDOK ? new string((sbyte*)(nint)file) : null;
-        Arena.Free(file);
-        Arena.Free((int)(nint)dlg);
-        return string.IsNullOrWhiteSpace(name) ? null : name;
-    }
-
-    static int fileDialogVtbl;
-
-    static void FileDialogExchange(void* b, CDataExchange* pDX)
-    {
-        var edit = Win.Child(*(int*)((nint)b + 32), 1152);
-        if (*(int*)pDX == 0) return;
-        var name = Arena.Str(edit.Text.Length < 260 ? edit.Text : edit.Text[..259]);
-        Module1.strcpy_s((sbyte*)(nint)(*(int*)((nint)Module1.uyo((CFileDialog*)b) + 28)), 260, name);
-        Arena.Free((int)(nint)name);
-    }
-
-    /// <summary>CWinApp::Run: the message pump until the program ends.</summary>
-    public static void Run()
-    {
-        while (!Win.Quitting && Win.PumpOne()) { }
-    }
-
-    /// <summary>CDialog(nIDTemplate): the template id is kept at +128.</summary>
-    public static void* ConstructDialog(void* b, int vtbl, int templateId)
-    {
-        ConstructWnd(b, vtbl);
-        *(int*)((nint)b + 128) = templateId;
-        return b;
-    }
-
-    /// <summary>CDocument(): title and path empty, not modified.</summary>
-    public static void* ConstructDocument(void* b, int vtbl)
-    {
-        *(int*)b = vtbl;
-        CStr.Init((ATL.ao*)((nint)b + 32));
-        CStr.Init((ATL.ao*)((nint)b + 36));
-        *(int*)((nint)b + 72) = 0;
-        return b;
+        var w = Win.Get(h);
+        if (w == null) return null;
+        if (w.Obj == 0) { w.Obj = (int)(nint)New((void*)(nint)Arena.Alloc(128), WndVtbl); *(int*)(nint)(w.Obj + 32) = h; }
+        return (void*)(nint)w.Obj;
     }
 
     /// <summary>Makes the window record of obj, its controls from the dialog template, and attaches obj.</summary>
@@ -361,18 +326,27 @@ internal static unsafe class Mfc
         return w;
     }
 
-    /// <summary>CDialog::DoModal: the dialog from its template, WM_INITDIALOG, then the modal loop.</summary>
-    public static int DoModal(void* dlg)
+    /// <summary>The modal loop: messages, timers and typed lines until the window ends.</summary>
+    static int RunModal(Wnd w)
     {
-        var w = Attach(dlg, "dialog", *(int*)((nint)dlg + 128), MainWnd == 0 ? 0 : *(int*)(nint)(MainWnd + 32));
         w.Modal = true;
         w.Visible = true;
-        Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
         while (w.Modal && Win.Get(w.Handle) != null)
             if (!Win.PumpOne()) { Win.Quitting = true; w.ModalResult = (int)IDCANCEL; break; }
         int result = w.ModalResult;
         Win.Destroy(w.Handle);
         return result;
+    }
+
+    static int ParentOfModal => MainWnd == 0 ? 0 : *(int*)(nint)(MainWnd + 32);
+
+    /// <summary>CDialog::DoModal: the dialog from its template, WM_INITDIALOG, then the modal loop.</summary>
+    public static int DoModal(void* dlg)
+    {
+        var w = Attach(dlg, "dialog", *(int*)((nint)dlg + 128), ParentOfModal);
+        w.Visible = true;
+        Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
+        return RunModal(w);
     }
 
     public static void EndDialog(void* dlg, int result)
@@ -396,6 +370,131 @@ internal static unsafe class Mfc
         }
         catch (CUserException) { return 0; }
         finally { Arena.Free((int)(nint)pDX); }
+    }
+
+    // ---- property sheets ----
+    public sealed class Sheet { public string Caption = ""; public readonly List<int> Pages = new(); public int Active = -1; }
+    static readonly Dictionary<int, Sheet> sheets = new();
+
+    public static Sheet SheetOf(void* sheet) => sheets.TryGetValue((int)(nint)sheet, out var s) ? s : sheets[(int)(nint)sheet] = new Sheet();
+
+    /// <summary>CPropertySheet::AddPage.</summary>
+    public static void AddPage(void* sheet, void* page) => SheetOf(sheet).Pages.Add((int)(nint)page);
+
+    /// <summary>CPropertySheet::DoModal: the sheet with OK and Cancel, its first page active.</summary>
+    public static int SheetDoModal(void* sheet)
+    {
+        var s = SheetOf(sheet);
+        var w = Attach(sheet, "sheet", 0, ParentOfModal);
+        w.Text = s.Caption;
+        w.Visible = true;
+        foreach (var (id, text) in new[] { (1, "OK"), (2, "Cancel") }) Win.Create("button", id, w.Handle, text).Visible = true;
+        Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
+        s.Active = -1;
+        if (s.Pages.Count > 0) SetActivePage(sheet, 0);
+        int result = RunModal(w);
+        foreach (int p in s.Pages) *(int*)(nint)(p + 32) = 0;
+        return result;
+    }
+
+    /// <summary>The active page, or null.</summary>
+    public static Wnd ActivePage(Wnd sheet)
+    {
+        var s = SheetOf((void*)(nint)sheet.Obj);
+        return s.Active < 0 ? null : Win.Get(*(int*)(nint)(s.Pages[s.Active] + 32));
+    }
+
+    /// <summary>CPropertySheet::SetActivePage: the current page must let go (OnKillActive); the new one is
+    /// made on first use (WM_INITDIALOG) and told (OnSetActive).</summary>
+    public static bool SetActivePage(void* sheet, int index)
+    {
+        var s = SheetOf(sheet);
+        if (index < 0 || index >= s.Pages.Count) return false;
+        if (s.Active >= 0)
+        {
+            void* cur = (void*)(nint)s.Pages[s.Active];
+            if (((delegate*<void*, int>)Fn(cur, Slot.OnKillActive))(cur) == 0) return false;
+            Win.Get(*(int*)((nint)cur + 32)).Visible = false;
+        }
+        void* page = (void*)(nint)s.Pages[index];
+        var pw = Win.Get(*(int*)((nint)page + 32));
+        if (pw == null)
+        {
+            pw = Attach(page, "page", *(int*)((nint)page + 128), *(int*)((nint)sheet + 32));
+            Win.Send(pw.Handle, Win.WM_INITDIALOG, 0, 0);
+        }
+        pw.Visible = true;
+        s.Active = index;
+        ((delegate*<void*, int>)Fn(page, Slot.OnSetActive))(page);
+        return true;
+    }
+
+    /// <summary>The sheet's OK: the active page must let go, then every page made gets OnOK.</summary>
+    static void SheetOnOK(void* sheet)
+    {
+        var s = SheetOf(sheet);
+        if (s.Active >= 0)
+        {
+            void* cur = (void*)(nint)s.Pages[s.Active];
+            if (((delegate*<void*, int>)Fn(cur, Slot.OnKillActive))(cur) == 0) return;
+        }
+        foreach (int p in s.Pages)
+            if (Win.Get(*(int*)(nint)(p + 32)) != null) ((delegate*<void*, void>)Fn((void*)(nint)p, Slot.OnOK))((void*)(nint)p);
+        EndDialog(sheet, (int)IDOK);
+    }
+
+    static void SheetOnCancel(void* sheet)
+    {
+        foreach (int p in SheetOf(sheet).Pages)
+            if (Win.Get(*(int*)(nint)(p + 32)) != null) ((delegate*<void*, void>)Fn((void*)(nint)p, Slot.OnCancel))((void*)(nint)p);
+        EndDialog(sheet, (int)IDCANCEL);
+    }
+
+    // ---- frames, the app, files ----
+    /// <summary>CFrameWnd::LoadFrame: the window with the menu resource, PreCreateWindow and WM_CREATE.</summary>
+    public static int LoadFrame(void* frame, int resourceId, string title)
+    {
+        var cs = (tagCREATESTRUCTA*)(nint)Arena.Alloc(sizeof(tagCREATESTRUCTA));
+        try
+        {
+            if (((delegate*<void*, tagCREATESTRUCTA*, int>)Fn(frame, Slot.PreCreateWindow))(frame, cs) == 0) return 0;
+            var w = Win.Create("frame", 0, 0, title);
+            w.Template = resourceId;
+            w.Obj = (int)(nint)frame;
+            *(int*)((nint)frame + 32) = w.Handle;
+            if (Win.Send(w.Handle, Win.WM_CREATE, 0, (int)(nint)cs) == -1) { Win.Destroy(w.Handle); return 0; }
+            return 1;
+        }
+        finally { Arena.Free((int)(nint)cs); }
+    }
+
+    /// <summary>The stand-in's file dialog: the name typed into edit 1152, or null when cancelled. The
+    /// name goes to OPENFILENAMEA.lpstrFile (+28) of the OFN the dialog keeps at +176.</summary>
+    public static string AskFileName()
+    {
+        var dlg = (CFileDialog*)(nint)Arena.Alloc(264);
+        New(dlg, Vtbl("CFileDialog", DialogVtbl, "", (Slot.DoDataExchange, nameof(FileDialogExchange))), Module1.IDD_FILE_NAME);
+        int file = Arena.Alloc(260);
+        *(int*)((nint)Module1.uyo(dlg) + 28) = file;
+        string name = DoModal(dlg) == IDOK ? new string((sbyte*)(nint)file) : null;
+        Arena.Free(file);
+        Delete(dlg);
+        return string.IsNullOrWhiteSpace(name) ? null : name;
+    }
+
+    static void FileDialogExchange(void* b, CDataExchange* pDX)
+    {
+        var edit = Win.Child(*(int*)((nint)b + 32), 1152);
+        if (*(int*)pDX == 0) return;
+        var name = Arena.Str(edit.Text.Length < 260 ? edit.Text : edit.Text[..259]);
+        Module1.strcpy_s((sbyte*)(nint)(*(int*)((nint)Module1.uyo((CFileDialog*)b) + 28)), 260, name);
+        Arena.Free((int)(nint)name);
+    }
+
+    /// <summary>CWinApp::Run: the message pump until the program ends.</summary>
+    public static void Run()
+    {
+        while (!Win.Quitting && Win.PumpOne()) { }
     }
 
     /// <summary>AfxMessageBox: the text is shown on the console screen; the first button answers.</summary>

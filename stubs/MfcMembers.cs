@@ -122,3 +122,31 @@ internal unsafe partial class Module1
     /// <summary>CToolBar::LoadToolBar: there are no toolbar bitmaps to load; the bar stays blank.</summary>
     internal static int oaw(CToolBar* b, ushort nIDResource) => 1;
 }
+
+internal unsafe partial class Module1
+{
+    internal static CRuntimeClass* uws() => Mfc.PageClass();
+    internal static CRuntimeClass* uxb() => Mfc.SheetClass();
+
+    /// <summary>CPropertyPage::OnOK: nothing to do.</summary>
+    internal static void uwo(CPropertyPage* b) { }
+
+    /// <summary>CPropertySheet::OnInitDialog.</summary>
+    internal static int uwx(CPropertySheet* b) => 1;
+
+    /// <summary>CPropertySheet::OnCmdMsg: the active page first, then the sheet's own map.</summary>
+    internal static int uxc(CPropertySheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+    {
+        var page = Mfc.ActivePage(Win.Get(*(int*)((nint)b + 32)));
+        if (page != null && Mfc.OnCmdMsg((void*)(nint)page.Obj, nID, nCode, pExtra, pHandlerInfo) != 0) return 1;
+        return Mfc.OnCmdMsg(b, nID, nCode, pExtra, pHandlerInfo);
+    }
+
+    /// <summary>CWnd::FromHandle.</summary>
+    internal static CWnd* uwp(HWND__* hWnd) => (CWnd*)Mfc.FromHandle((int)(nint)hWnd);
+
+    /// <summary>CWnd::GetDlgItem.</summary>
+    internal static CWnd* utl(CWnd* b, int nID) => (CWnd*)Mfc.FromHandle(Win.Child(*(int*)((nint)b + 32), nID)?.Handle ?? 0);
+
+    internal static HWND__* GetParent(int hWnd) => (HWND__*)(nint)(Win.Get(hWnd)?.Parent ?? 0);
+}

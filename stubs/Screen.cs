@@ -1,6 +1,6 @@
 // Stand-in for the display, mouse and keyboard: the console screen. Before each typed line it prints
 // the active window (kind, class, caption) with its controls or menu; the typed lines act on it:
-//   menu ID | click ID | check ID | set ID TEXT | pick ID ITEM | ok | cancel | show | quit
+//   menu ID | click ID | check ID | set ID TEXT | pick ID ITEM | tab N | ok | cancel | show | quit
 // End of input ends the program. Tests drive it by setting In and Out.
 using System;
 using System.IO;
@@ -28,7 +28,18 @@ internal static unsafe class Screen
         Out.WriteLine($"== {w.Kind} {ClassName(w.Obj)} \"{w.Text}\"");
         if (w.Kind == "frame" && Module1.Menus.TryGetValue(w.Template, out var menu))
             foreach (var (id, text) in menu) Out.WriteLine($"  menu {id} {text}");
-        foreach (var c in w.Children.Select(Win.Get).Where(c => c != null && c.Visible))
+        var page = w.Kind == "sheet" ? Mfc.ActivePage(w) : null;
+        if (page != null)
+        {
+            var sheet = Mfc.SheetOf((void*)(nint)w.Obj);
+            for (int i = 0; i < sheet.Pages.Count; i++)
+            {
+                int t = *(int*)(nint)(sheet.Pages[i] + 128);
+                string caption = Module1.Dialogs.TryGetValue(t, out var d) ? d.Item1 : "";
+                Out.WriteLine($"  tab {i} {caption}{(i == sheet.Active ? " *" : "")} {ClassName(sheet.Pages[i])}");
+            }
+        }
+        foreach (var c in (page?.Children ?? Enumerable.Empty<int>()).Concat(w.Children).Select(Win.Get).Where(c => c != null && c.Visible && c.Kind != "page"))
         {
             var line = new StringBuilder($"  {c.Id} {c.Kind}");
             if (c.Kind is "check" or "radio") line.Append(c.Check != 0 ? " [x]" : " [ ]");
@@ -57,7 +68,8 @@ internal static unsafe class Screen
         var w = Win.Active();
         if (parts.Length == 0 || w == null) return;
         uint id = parts.Length > 1 && uint.TryParse(parts[1], out var n) ? n : 0;
-        var c = Win.Child(w.Handle, (int)id);
+        var page = w.Kind == "sheet" ? Mfc.ActivePage(w) : null;
+        var c = (page == null ? null : Win.Child(page.Handle, (int)id)) ?? Win.Child(w.Handle, (int)id);
         string arg = parts.Length > 2 ? parts[2] : "";
         switch (parts[0])
         {
@@ -65,6 +77,9 @@ internal static unsafe class Screen
             case "ok": Win.Post(w.Handle, Win.WM_COMMAND, Mfc.IDOK, 0); return;
             case "cancel": Win.Post(w.Handle, Win.WM_COMMAND, Mfc.IDCANCEL, 0); return;
             case "show": return;
+            case "tab":
+                if (w.Kind != "sheet" || !Mfc.SetActivePage((void*)(nint)w.Obj, (int)id)) Message($"no tab {id} to go to");
+                return;
         }
         if (c == null || !c.Enabled) { Message($"no enabled control {parts.ElementAtOrDefault(1)} here"); return; }
         switch (parts[0])
@@ -72,27 +87,28 @@ internal static unsafe class Screen
             case "click":
             case "check":
                 if (c.Kind == "check") c.Check = c.Check == 0 ? 1 : 0;
-                if (c.Kind == "radio") Radio(w, c);
-                Win.Post(w.Handle, Win.WM_COMMAND, id, c.Handle);
+                if (c.Kind == "radio") Radio(c);
+                Win.Post(c.Parent, Win.WM_COMMAND, id, c.Handle);
                 break;
             case "set":
                 if (c.ReadOnly) { Message($"{id} is read-only"); return; }
                 c.Text = (parts.Length > 1 ? line.Split(' ', 3).ElementAtOrDefault(2) : null) ?? "";
-                Win.Post(w.Handle, Win.WM_COMMAND, id | (c.Kind == "combo" ? 5u : 0x300u) << 16, c.Handle);
+                Win.Post(c.Parent, Win.WM_COMMAND, id | (c.Kind == "combo" ? 5u : 0x300u) << 16, c.Handle);
                 break;
             case "pick":
                 int i = c.Items.IndexOf(arg);
                 if (i < 0 && !int.TryParse(arg, out i) || i < 0 || i >= c.Items.Count) { Message($"no item {arg} in {id}"); return; }
                 c.Sel = i;
                 if (c.Kind == "combo") c.Text = c.Items[i];
-                Win.Post(w.Handle, Win.WM_COMMAND, id | 1u << 16, c.Handle);
+                Win.Post(c.Parent, Win.WM_COMMAND, id | 1u << 16, c.Handle);
                 break;
             default: Message($"unknown action {parts[0]}"); break;
         }
     }
 
-    static void Radio(Wnd w, Wnd c)
+    static void Radio(Wnd c)
     {
+        var w = Win.Get(c.Parent);
         int at = w.Children.IndexOf(c.Handle), start = at;
         while (start > 0 && !Win.Get(w.Children[start]).Group) start--;
         for (int k = start; k < w.Children.Count; k++)

@@ -177,7 +177,7 @@ internal static unsafe class Win
 
     /// <summary>Windows of the given kinds, most recently made last: the screen shows the last one.</summary>
     public static Wnd Active() =>
-        table.Values.Where(w => w.Visible && (w.Kind == "dialog" || w.Kind == "frame" || w.Kind == "message")).LastOrDefault();
+        table.Values.Where(w => w.Visible && (w.Kind == "dialog" || w.Kind == "frame" || w.Kind == "sheet")).LastOrDefault();
 }
 
 internal unsafe partial class Module1
