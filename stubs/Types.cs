@@ -13,7 +13,7 @@ internal struct CFrameWnd { }
 internal struct CMDIFrameWnd { }
 internal struct CMDIChildWnd { }
 internal struct CView { }
-internal struct CDocument { }
+internal struct CDocument { internal struct CDocumentAdapter { } }
 internal struct CWinApp { }
 internal struct CArchive { }
 internal struct CDataExchange { }
@@ -52,7 +52,6 @@ internal struct CRichEditDoc { }
 internal struct CRichEditView { }
 internal struct AFX_CLASSINIT { }
 internal struct AFX_CMDHANDLERINFO { }
-internal struct MfcClrHelper { }
 
 /// <summary>CRuntimeClass in the arena: name, size, schema, factory, base getter, next class.</summary>
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -91,7 +90,7 @@ internal struct IDispatch { }
 internal struct _IMAGELIST { }
 internal struct _TREEITEM { }
 internal struct __POSITION { }
-internal struct _bstr_t { }
+internal struct _bstr_t { internal struct Data_t { } }
 internal struct _variant_t { }
 internal struct tagVARIANT { }
 internal struct _charrange { }
@@ -167,7 +166,7 @@ namespace ATL
     internal struct CAtlReleaseManagedClassFactories { }
     internal struct CAtlTransactionManager { }
     internal struct _ATL_WIN_MODULE70 { }
-    internal struct _ATL_SAFE_ALLOCA_IMPL { internal struct acg { } }
+    internal struct _ATL_SAFE_ALLOCA_IMPL { internal struct acg { internal struct CAtlSafeAllocBufferNode { } } }
     internal struct ATLImplementationDetails { internal struct CAtlStringMgrStaticInitializer { } internal struct CImageStaticInitializer { } }
     internal struct el { }
     internal struct em { }
@@ -202,3 +201,5 @@ namespace Excel
     internal struct _Worksheet { }
     internal struct Range { }
 }
+
+namespace MfcClrHelper { }

@@ -174,6 +174,13 @@ public unsafe class MainFrameTests
         Assert.Equal(1, Module1.Wnd_ReleaseDC((CWnd*)F, dc));
         Assert.Equal(1, Module1.ToolBar_LoadToolBar((CToolBar*)((byte*)F + 256), 128));
 
+        var list = Win.Create("listview", 1428, 0);
+        list.Items.Add("a");
+        var ctl = (CListCtrl*)Driver.Alloc(128);
+        *(int*)((byte*)ctl + 32) = list.Handle;
+        Assert.Equal(1, Module1.ListCtrl_EnsureVisible(ctl, 0, 0));
+        Assert.Equal(0, Module1.ListCtrl_EnsureVisible(ctl, 3, 0));
+
         sbyte* buf = (sbyte*)Driver.Alloc(512);
         Assert.Equal(0, Module1.CopyBufferString((a.cg*)buf, Arena.Str("abcdef"), 3));
         Assert.Equal("abc", new string(buf));
