@@ -18,8 +18,7 @@ internal unsafe partial class Module1
         Mfc.On(Win.WM_CREATE, Sig.Create, nameof(MainFrame_OnCreate)),
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(MainFrame_OnTimer)),
         Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_CallFrameBase)),
-        Mfc.CommandRange(ID_LENGTHADJ_CATEGORY, ID_MATERIAL_DB, nameof(MainFrame_OnDialog)),
-        Mfc.CommandRange(ID_MATERIAL_DOC_OPEN, ID_MATERIAL_CUST_DOC_SAVE, nameof(MainFrame_OnDocument)));
+        Mfc.CommandRange(ID_FIRST_COMMAND, ID_LAST_COMMAND, nameof(MainFrame_OnCommand)));
 
     /// <summary>CMainFrame::OnCreate: the frame, then its toolbar.</summary>
     static int MainFrame_OnCreate(CMainFrame* b, tagCREATESTRUCTA* cs)
@@ -40,24 +39,18 @@ internal unsafe partial class Module1
     /// <summary>mbj is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
     internal static void mbj(yo* list) => HandleList_RemoveAll(list);
 
-    /// <summary>Dialogs opened from the menu: their size and constructor.</summary>
-    static readonly Dictionary<uint, (uint size, nint ctor)> DialogCommands = new()
+    /// <summary>A menu command: its dialog or sheet opened as MFC does (construct, DoModal, destroy),
+    /// or its handler.</summary>
+    static void MainFrame_OnCommand(CMainFrame* b, uint nID)
     {
-        [ID_LENGTHADJ_CATEGORY] = (840, (nint)(delegate*<CLengthAdjOnLenRuleCategoryDlg*, CLengthAdjOnLenRuleCategoryDlg*>)&LengthAdjOnLenRuleCategoryDlg_Construct),
-        [ID_LENGTH_CATEGORY] = (840, (nint)(delegate*<CLengthRuleCategoryDlg*, CLengthRuleCategoryDlg*>)&LengthRuleCategoryDlg_Construct),
-        [ID_LOAD] = (300, (nint)(delegate*<CLoadDlg*, CLoadDlg*>)&LoadDlg_Construct),
-        [ID_LOAD_ORDER] = (464, (nint)(delegate*<CLoadOrderDlg*, CLoadOrderDlg*>)&LoadOrderDlg_Construct),
-        [ID_LOGON_ID] = (172, (nint)(delegate*<CLogonIdDlg*, CLogonIdDlg*>)&LogonIdDlg_Construct),
-        [ID_MAT_COLOUR] = (328, (nint)(delegate*<CMatColourDlg*, CMatColourDlg*>)&MatColourDlg_Construct),
-        [ID_MATERIAL_DB] = (488, (nint)(delegate*<CMaterialDBDlg*, CMaterialDBDlg*>)&MaterialDBDlg_Construct),
-    };
-
-    /// <summary>Opens the command's dialog as MFC does: construct, DoModal, destroy.</summary>
-    static void MainFrame_OnDialog(CMainFrame* b, uint nID)
-    {
-        var (size, ctor) = DialogCommands[nID];
+        var (size, fn) = Commands[nID];
+        if (size == 0)
+        {
+            ((delegate*<CMainFrame*, uint, void>)Mfc.Fp(fn))(b, nID);
+            return;
+        }
         void* dlg = @new(size);
-        ((delegate*<void*, void*>)ctor)(dlg);
+        ((delegate*<void*, void*>)Mfc.Fp(fn))(dlg);
         Mfc.DoModal(dlg);
         Mfc.Delete(dlg);
     }

@@ -1,16 +1,38 @@
 // The program's resources in their plainest form: dialog templates (caption and controls, each
-// kind:id[:text], a kind ending in + starting a radio group) and the main frame's menu.
-// No code shows the template ids; they were chosen once here.
+// kind:id[:text], a kind ending in + starting a radio group), the main frame's menu, and what each
+// of its commands opens. No code shows the template or command ids; they were chosen once here,
+// in a range for each piece.
 using System.Collections.Generic;
 
 internal unsafe partial class Module1
 {
-    internal const int IDR_MAINFRAME = 128;
-    internal const int IDD_LENGTHADJ_CATEGORY = 301, IDD_LENGTH_CATEGORY = 302, IDD_LOAD = 303, IDD_LOAD_ORDER = 304,
-        IDD_LOGON_ID = 305, IDD_MAT_COLOUR = 306, IDD_MATERIAL_DB = 307, IDD_FILE_NAME = 310;
+    internal const int IDR_MAINFRAME = 128, IDD_FILE_NAME = 310;
+    internal const uint ID_APP_EXIT = 0xE141, ID_FIRST_COMMAND = 33000, ID_LAST_COMMAND = 34599;
+    internal const int IDD_LENGTHADJ_CATEGORY = 2700, IDD_LENGTH_CATEGORY = 2701, IDD_LOAD = 2702, IDD_LOAD_ORDER = 2703,
+        IDD_LOGON_ID = 2704, IDD_MAT_COLOUR = 2705, IDD_MATERIAL_DB = 2706;
+    internal const uint ID_LENGTHADJ_CATEGORY = 33700, ID_LENGTH_CATEGORY = 33701, ID_LOAD = 33702, ID_LOAD_ORDER = 33703,
+        ID_LOGON_ID = 33704, ID_MAT_COLOUR = 33705, ID_MATERIAL_DB = 33706,
+        ID_MATERIAL_DOC_OPEN = 33707, ID_MATERIAL_DOC_SAVE = 33708, ID_MATERIAL_CUST_DOC_OPEN = 33709, ID_MATERIAL_CUST_DOC_SAVE = 33710;
 
     internal static readonly Dictionary<int, (string, string)> Dialogs = new()
     {
+        [IDD_FILE_NAME] = ("File Name", "edit:1152 button:1:OK button:2:Cancel"),
+
+        // Module1.cs: template ids 2000-2099, commands 33000-33099
+
+        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+
+        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+
+        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+
+        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+
+        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+
+        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+
+        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
         [IDD_LENGTHADJ_CATEGORY] = ("Length Adjustment on Length Rule Category",
             "listview:1429 combo:1534 combo:1142 button:1433:Delete_Line button:1428:Done edit:1262 edit:1121 edit:1479 button:1:OK button:2:Cancel"),
         [IDD_LENGTH_CATEGORY] = ("Length Rule Category",
@@ -23,30 +45,117 @@ internal unsafe partial class Module1
             "static:1096 edit:1115 edit:1074 edit:1137 edit:1188 edit:1190 edit:1139 combo:1236 combo:1257 check:1102 check:1175 " +
             "check:1499 check:1553 edit:1127 edit:1118 radio+:1209 radio:1210 edit:1130 edit:1122 edit:1043 edit:1140 edit:1141 " +
             "edit:1134 edit:1518 edit:1192 edit:1186 edit:1180 edit:1619 edit:1194 button:1:OK button:2:Cancel"),
-        [IDD_FILE_NAME] = ("File Name", "edit:1152 button:1:OK button:2:Cancel"),
+
+        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+
+        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+
+        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+
+        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+
+        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+
+        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+
+        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+
+        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
     };
 
-    internal const uint ID_LENGTHADJ_CATEGORY = 32771, ID_LENGTH_CATEGORY = 32772, ID_LOAD = 32773, ID_LOAD_ORDER = 32774,
-        ID_LOGON_ID = 32775, ID_MAT_COLOUR = 32776, ID_MATERIAL_DB = 32777,
-        ID_MATERIAL_DOC_OPEN = 32801, ID_MATERIAL_DOC_SAVE = 32802, ID_MATERIAL_CUST_DOC_OPEN = 32803, ID_MATERIAL_CUST_DOC_SAVE = 32804,
-        ID_APP_EXIT = 0xE141;
-
-    internal static readonly Dictionary<int, (uint, string)[]> Menus = new()
+    internal static readonly (uint, string)[] MainMenu =
     {
-        [IDR_MAINFRAME] = new[]
-        {
-            (ID_MATERIAL_DOC_OPEN, "File: Open material file..."),
-            (ID_MATERIAL_DOC_SAVE, "File: Save material file as..."),
-            (ID_MATERIAL_CUST_DOC_OPEN, "File: Open material customer file..."),
-            (ID_MATERIAL_CUST_DOC_SAVE, "File: Save material customer file as..."),
-            (ID_APP_EXIT, "File: Exit"),
-            (ID_MATERIAL_DB, "Material: Material record..."),
-            (ID_MAT_COLOUR, "Material: Colour..."),
-            (ID_LENGTH_CATEGORY, "Rules: Length rule category..."),
-            (ID_LENGTHADJ_CATEGORY, "Rules: Length adjustment on length rule category..."),
-            (ID_LOAD, "Order: Load..."),
-            (ID_LOAD_ORDER, "Order: Load order..."),
-            (ID_LOGON_ID, "Order: Logon id..."),
-        },
+        (ID_APP_EXIT, "File: Exit"),
+
+        // Module1.cs: template ids 2000-2099, commands 33000-33099
+
+        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+
+        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+
+        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+
+        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+
+        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+
+        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+
+        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
+        (ID_MATERIAL_DB, "Material: Material record..."),
+        (ID_MAT_COLOUR, "Material: Colour..."),
+        (ID_LENGTH_CATEGORY, "Rules: Length rule category..."),
+        (ID_LENGTHADJ_CATEGORY, "Rules: Length adjustment on length rule category..."),
+        (ID_LOAD, "Order: Load..."),
+        (ID_LOAD_ORDER, "Order: Load order..."),
+        (ID_LOGON_ID, "Order: Logon id..."),
+        (ID_MATERIAL_DOC_OPEN, "File: Open material file..."),
+        (ID_MATERIAL_DOC_SAVE, "File: Save material file as..."),
+        (ID_MATERIAL_CUST_DOC_OPEN, "File: Open material customer file..."),
+        (ID_MATERIAL_CUST_DOC_SAVE, "File: Save material customer file as..."),
+
+        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+
+        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+
+        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+
+        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+
+        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+
+        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+
+        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+
+        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+    };
+
+    /// <summary>What each menu command opens: a dialog or sheet of that size made by that constructor,
+    /// or, for size 0, the main frame's handler of that name.</summary>
+    static readonly Dictionary<uint, (uint size, string fn)> Commands = new()
+    {
+        // Module1.cs: template ids 2000-2099, commands 33000-33099
+
+        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+
+        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+
+        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+
+        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+
+        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+
+        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+
+        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
+        [ID_LENGTHADJ_CATEGORY] = (840, nameof(LengthAdjOnLenRuleCategoryDlg_Construct)),
+        [ID_LENGTH_CATEGORY] = (840, nameof(LengthRuleCategoryDlg_Construct)),
+        [ID_LOAD] = (300, nameof(LoadDlg_Construct)),
+        [ID_LOAD_ORDER] = (464, nameof(LoadOrderDlg_Construct)),
+        [ID_LOGON_ID] = (172, nameof(LogonIdDlg_Construct)),
+        [ID_MAT_COLOUR] = (328, nameof(MatColourDlg_Construct)),
+        [ID_MATERIAL_DB] = (488, nameof(MaterialDBDlg_Construct)),
+        [ID_MATERIAL_DOC_OPEN] = (0, nameof(MainFrame_OnDocument)),
+        [ID_MATERIAL_DOC_SAVE] = (0, nameof(MainFrame_OnDocument)),
+        [ID_MATERIAL_CUST_DOC_OPEN] = (0, nameof(MainFrame_OnDocument)),
+        [ID_MATERIAL_CUST_DOC_SAVE] = (0, nameof(MainFrame_OnDocument)),
+
+        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+
+        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+
+        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+
+        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+
+        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+
+        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+
+        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+
+        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
     };
 }

@@ -343,6 +343,7 @@ internal static unsafe class Mfc
     /// <summary>CDialog::DoModal: the dialog from its template, WM_INITDIALOG, then the modal loop.</summary>
     public static int DoModal(void* dlg)
     {
+        if (sheets.ContainsKey((int)(nint)dlg)) return SheetDoModal(dlg);
         var w = Attach(dlg, "dialog", *(int*)((nint)dlg + 128), ParentOfModal);
         w.Visible = true;
         Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);

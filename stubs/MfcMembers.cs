@@ -150,3 +150,104 @@ internal unsafe partial class Module1
 
     internal static HWND__* GetParent(int hWnd) => (HWND__*)(nint)(Win.Get(hWnd)?.Parent ?? 0);
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CWnd::OnDestroy: the window is going; nothing of the stand-in's to release.</summary>
+    internal static void uxs(CWnd* b) { }
+
+    /// <summary>CImageList::DeleteImageList: the list at +4 goes.</summary>
+    internal static int urz(CImageList* b)
+    {
+        int h = *(int*)((nint)b + 4);
+        if (h == 0) return 0;
+        Gdi.Delete(h);
+        *(int*)((nint)b + 4) = 0;
+        return 1;
+    }
+
+    /// <summary>CWnd::EnableWindow: TRUE if the window was disabled before.</summary>
+    internal static int utk(CWnd* b, int bEnable)
+    {
+        var w = Win.Get(*(int*)((nint)b + 32));
+        if (w == null) return 0;
+        bool was = !w.Enabled;
+        w.Enabled = bEnable != 0;
+        return was ? 1 : 0;
+    }
+
+    /// <summary>CWnd::ShowWindow: TRUE if the window was visible before.</summary>
+    internal static int usk(CWnd* b, int nCmdShow)
+    {
+        var w = Win.Get(*(int*)((nint)b + 32));
+        if (w == null) return 0;
+        bool was = w.Visible;
+        w.Visible = nCmdShow != 0;
+        return was ? 1 : 0;
+    }
+
+    /// <summary>CWnd::ModifyStyle; WS_VISIBLE (0x10000000) is the window's visibility.</summary>
+    internal static int utw(CWnd* b, uint dwRemove, uint dwAdd, uint nFlags)
+    {
+        var w = Win.Get(*(int*)((nint)b + 32));
+        if (w == null) return 0;
+        uint style = (w.Style | (w.Visible ? 0x10000000u : 0)) & ~dwRemove | dwAdd;
+        bool changed = style != (w.Style | (w.Visible ? 0x10000000u : 0));
+        w.Visible = (style & 0x10000000) != 0;
+        w.Style = style & ~0x10000000u;
+        return changed ? 1 : 0;
+    }
+
+    internal static void DDV_MinMaxLong(CDataExchange* pDX, int value, int minVal, int maxVal) => DDV_MinMaxInt(pDX, value, minVal, maxVal);
+
+    /// <summary>CPropertySheet member called for command 392: the sheet ends as if closed (a guess).</summary>
+    internal static void uxf(CPropertySheet* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
+
+    /// <summary>CGdiObject::Attach.</summary>
+    internal static int usg(CGdiObject* b, void* h)
+    {
+        if (h == null) return 0;
+        *(int*)((nint)b + 4) = (int)(nint)h;
+        return 1;
+    }
+
+    /// <summary>CGdiObject::DeleteObject.</summary>
+    internal static int ush(CGdiObject* b)
+    {
+        int h = *(int*)((nint)b + 4);
+        if (h == 0) return 0;
+        *(int*)((nint)b + 4) = 0;
+        return DeleteObject(h);
+    }
+
+    static readonly System.Collections.Generic.Dictionary<int, int> gdiWrappers = new();
+
+    /// <summary>CGdiObject::FromHandle: one lasting wrapper {vptr, handle +4} per handle.</summary>
+    internal static CGdiObject* uvb(void* h)
+    {
+        if (h == null) return null;
+        if (!gdiWrappers.TryGetValue((int)(nint)h, out int o)) gdiWrappers[(int)(nint)h] = o = Arena.Alloc(8);
+        *(int*)(nint)(o + 4) = (int)(nint)h;
+        return (CGdiObject*)(nint)o;
+    }
+
+    static readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<string, int>> stringMaps = new();
+
+    /// <summary>CMapStringToString::operator[]: the value's CString, added empty for a new key; it keeps its address.</summary>
+    internal static ATL.ao* utn(CMapStringToString* map, sbyte* key)
+    {
+        if (!stringMaps.TryGetValue((int)(nint)map, out var m)) stringMaps[(int)(nint)map] = m = new();
+        string k = new string(key);
+        if (!m.TryGetValue(k, out int slot)) { m[k] = slot = Arena.Alloc(4); CStr.Init((void*)(nint)slot); }
+        return (ATL.ao*)(nint)slot;
+    }
+
+    internal static ATL.ao* utn(int map, sbyte* key) => utn((CMapStringToString*)map, key);
+
+    internal static int GetClientRect(int hWnd, tagRECT* lpRect)
+    {
+        if (Win.Get(hWnd) == null) return 0;
+        *lpRect = new tagRECT { right = 640, bottom = 480 };
+        return 1;
+    }
+}

@@ -26,8 +26,8 @@ internal static unsafe class Screen
         var w = Win.Active();
         if (w == null) return;
         Out.WriteLine($"== {w.Kind} {ClassName(w.Obj)} \"{w.Text}\"");
-        if (w.Kind == "frame" && Module1.Menus.TryGetValue(w.Template, out var menu))
-            foreach (var (id, text) in menu) Out.WriteLine($"  menu {id} {text}");
+        if (w.Kind == "frame" && w.Template == Module1.IDR_MAINFRAME)
+            foreach (var (id, text) in Module1.MainMenu) Out.WriteLine($"  menu {id} {text}");
         var page = w.Kind == "sheet" ? Mfc.ActivePage(w) : null;
         if (page != null)
         {
@@ -44,8 +44,12 @@ internal static unsafe class Screen
             var line = new StringBuilder($"  {c.Id} {c.Kind}");
             if (c.Kind is "check" or "radio") line.Append(c.Check != 0 ? " [x]" : " [ ]");
             if (c.Text.Length > 0 || c.Kind is "edit" or "combo") line.Append($" \"{c.Text}\"");
-            if (c.Items.Count > 0) line.Append(" {" + string.Join("|", c.Items) + "}");
-            if (c.Sel >= 0) line.Append($" sel {c.Sel}");
+            if (c.Kind == "listview")
+                line.Append(" {" + string.Join("|", c.Items.Select((_, r) => string.Join(",", Enumerable.Range(0, Math.Max(1, c.Columns.Count)).Select(k => Controls.Cell(c, r, k))) + ((c.States[r] & 2) != 0 ? "*" : ""))) + "}");
+            else if (c.Kind == "tree")
+                line.Append(" {" + string.Join("|", Controls.Walk(c).Select(t => new string('.', t.depth) + t.item.Text + (t.item.Handle == c.Sel ? "*" : ""))) + "}");
+            else if (c.Items.Count > 0) line.Append(" {" + string.Join("|", c.Items) + "}");
+            if (c.Sel >= 0 && c.Kind is "combo" or "list") line.Append($" sel {c.Sel}");
             if (!c.Enabled) line.Append(" disabled");
             if (c.ReadOnly) line.Append(" read-only");
             Out.WriteLine(line);
@@ -96,14 +100,45 @@ internal static unsafe class Screen
                 Win.Post(c.Parent, Win.WM_COMMAND, id | (c.Kind == "combo" ? 5u : 0x300u) << 16, c.Handle);
                 break;
             case "pick":
+                if (c.Kind == "tree") { PickTree(c, arg); return; }
                 int i = c.Items.IndexOf(arg);
                 if (i < 0 && !int.TryParse(arg, out i) || i < 0 || i >= c.Items.Count) { Message($"no item {arg} in {id}"); return; }
+                if (c.Kind == "listview") { PickRow(c, i); return; }
                 c.Sel = i;
                 if (c.Kind == "combo") c.Text = c.Items[i];
                 Win.Post(c.Parent, Win.WM_COMMAND, id | 1u << 16, c.Handle);
                 break;
             default: Message($"unknown action {parts[0]}"); break;
         }
+    }
+
+    /// <summary>A click on a list-view row: it alone is selected; the parent hears LVN_ITEMCHANGED and NM_CLICK.</summary>
+    static void PickRow(Wnd c, int row)
+    {
+        for (int r = 0; r < c.States.Count; r++) c.States[r] = r == row ? c.States[r] | 3 : c.States[r] & ~3;
+        int nm = Arena.Alloc(128);
+        int* p = (int*)(nint)nm;
+        p[0] = c.Handle; p[1] = c.Id; p[2] = -101; p[3] = row; p[5] = 3; p[7] = 8; p[10] = c.Data[row];
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        p[2] = -2;
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        Arena.Free(nm);
+    }
+
+    /// <summary>A click on a tree item, by its text: it is selected; the parent hears TVN_SELCHANGED and NM_CLICK.</summary>
+    static void PickTree(Wnd c, string text)
+    {
+        var item = Controls.Walk(c).Select(t => t.item).FirstOrDefault(t => t.Text == text);
+        if (item == null) { Message($"no item {text} in {c.Id}"); return; }
+        int old = c.Sel;
+        c.Sel = item.Handle;
+        int nm = Arena.Alloc(128);
+        int* p = (int*)(nint)nm;
+        p[0] = c.Handle; p[1] = c.Id; p[2] = -402; p[3] = 1; p[5] = old; p[15] = item.Handle; p[23] = item.Data;
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        p[2] = -2;
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        Arena.Free(nm);
     }
 
     static void Radio(Wnd c)

@@ -13,7 +13,9 @@ internal sealed class Wnd
     public bool Enabled = true, Visible, ReadOnly, Modal, Group;
     public readonly List<string> Items = new();
     public readonly List<int> Data = new();
-    public readonly List<int> Children = new();
+    public readonly List<int> Children = new(), States = new(), Roots = new();
+    public readonly List<Dictionary<int, string>> Cells = new();
+    public readonly List<string> Columns = new();
     public readonly SortedDictionary<uint, uint> Timers = new();
 }
 
@@ -124,6 +126,8 @@ internal static unsafe class Win
     /// <summary>What the window's own class does with a message.</summary>
     public static int DefWindowProc(Wnd w, uint msg, uint wParam, int lParam)
     {
+        if (w.Kind == "listview" && Controls.ListView(w, msg, wParam, lParam, out int lv)) return lv;
+        if (w.Kind == "tree" && Controls.TreeView(w, msg, wParam, lParam, out int tv)) return tv;
         switch (msg)
         {
             case WM_SETTEXT: w.Text = lParam == 0 ? "" : Str(lParam); return 1;
@@ -160,7 +164,6 @@ internal static unsafe class Win
             case 0x151: case 0x19A:                                           // SETITEMDATA
                 if ((int)wParam < 0 || (int)wParam >= w.Data.Count) return -1;
                 w.Data[(int)wParam] = lParam; return 0;
-            case 0x1013: return (int)wParam >= 0 && (int)wParam < w.Items.Count ? 1 : 0; // LVM_ENSUREVISIBLE
         }
         return 0;
     }

@@ -133,8 +133,8 @@ public unsafe class MainFrameTests
     {
         string path = Path.Combine(Path.GetTempPath(), "materialdoc.test");
         File.Delete(path);
-        string screen = Driver.Type("menu 32802", $"set 1152 {path}", "ok", "menu 32801", $"set 1152 {path}", "ok",
-            "menu 32803", $"set 1152 {path}.missing", "ok");
+        string screen = Driver.Type("menu 33708", $"set 1152 {path}", "ok", "menu 33707", $"set 1152 {path}", "ok",
+            "menu 33709", $"set 1152 {path}.missing", "ok");
         Assert.True(File.Exists(path));
         Assert.Equal(1, screen.Split("!! Failed to open document").Length - 1);
         Assert.Contains(".missing", screen);
