@@ -55,6 +55,11 @@ internal unsafe partial class Module1
         Mfc.Delete(dlg);
     }
 
+    static void* mainDocument;
+
+    /// <summary>The document the views open on, one for the program.</summary>
+    internal static void* MainDocument => mainDocument != null ? mainDocument : mainDocument = Mfc.New(@new(252), Mfc.DocumentVtbl);
+
     /// <summary>The documents the file commands work on, one kept per class.</summary>
     static readonly Dictionary<nint, nint> OpenDocuments = new();
 

@@ -237,6 +237,7 @@ internal static unsafe class Mfc
     public static AFX_MSGMAP* SheetMap() => Map("CPropertySheet", &WndMap, Command(IDOK, nameof(SheetOnOK)), Command(IDCANCEL, nameof(SheetOnCancel)));
     public static AFX_MSGMAP* FrameMap() => Map("CFrameWnd", &WndMap, On(Win.WM_CLOSE, Sig.vv, nameof(Module1.uub)));
     public static AFX_MSGMAP* MDIFrameMap() => Map("CMDIFrameWnd", &FrameMap);
+    public static AFX_MSGMAP* ViewMap() => Map("CView", &WndMap);
     public static AFX_MSGMAP* DocumentMap() => Map("CDocument", &CmdTargetMap);
     public static AFX_MSGMAP* AppMap() => Map("CWinApp", &CmdTargetMap, Command(0xE141, nameof(OnAppExit)));
 
@@ -254,6 +255,7 @@ internal static unsafe class Mfc
     public static CRuntimeClass* SheetClass() => Class("CPropertySheet", 168, 0xFFFF, null, &WndClass);
     public static CRuntimeClass* FrameClass() => Class("CFrameWnd", 224, 0xFFFF, null, &WndClass);
     public static CRuntimeClass* MDIFrameClass() => Class("CMDIFrameWnd", 232, 0xFFFF, null, &FrameClass);
+    public static CRuntimeClass* ViewClass() => Class("CView", 136, 0xFFFF, null, &WndClass);
     public static CRuntimeClass* DocumentClass() => Class("CDocument", 252, 0xFFFF, null, &CmdTargetClass);
     public static CRuntimeClass* AppClass() => Class("CWinApp", 256, 0xFFFF, null, &CmdTargetClass);
 
@@ -267,6 +269,8 @@ internal static unsafe class Mfc
     static AFX_MSGMAP* FrameMapOf(void* b) => FrameMap();
     static AFX_MSGMAP* MDIFrameMapOf(void* b) => MDIFrameMap();
     static AFX_MSGMAP* DocMapOf(void* b) => DocumentMap();
+    static AFX_MSGMAP* ViewMapOf(void* b) => ViewMap();
+    static void NoDraw(void* b, CDC* pDC) { }
     static AFX_MSGMAP* AppMapOf(void* b) => AppMap();
     static void NoSerialize(void* b, CArchive* ar) { }
     static int PreCreate(void* b, tagCREATESTRUCTA* cs) => 1;
@@ -290,6 +294,8 @@ internal static unsafe class Mfc
         (Slot.OnCmdMsg, nameof(FrameOnCmdMsg)), (Slot.GetMessageMap, nameof(FrameMapOf)));
     public static int MDIFrameVtbl => Vtbl("CMDIFrameWnd", FrameVtbl, "", (Slot.RuntimeClass, (nint)MDIFrameClass()),
         (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.uze)));
+    public static int ViewVtbl => Vtbl("CView", WndVtbl, "", (Slot.RuntimeClass, (nint)ViewClass()),
+        (Slot.GetMessageMap, nameof(ViewMapOf)), (Slot.OnDraw, nameof(NoDraw)), (Slot.OnInitialUpdate, nameof(Nothing)));
     public static int DocumentVtbl => Vtbl("CDocument", CmdTargetVtbl, "s32 s36 z72", (Slot.RuntimeClass, (nint)DocumentClass()),
         (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.uuu)),
         (Slot.OnOpenDocument, nameof(Module1.uur)), (Slot.OnSaveDocument, nameof(Module1.uuq)), (Slot.DeleteContents, nameof(Nothing)));
@@ -449,6 +455,28 @@ internal static unsafe class Mfc
         foreach (int p in SheetOf(sheet).Pages)
             if (Win.Get(*(int*)(nint)(p + 32)) != null) ((delegate*<void*, void>)Fn((void*)(nint)p, Slot.OnCancel))((void*)(nint)p);
         EndDialog(sheet, (int)IDCANCEL);
+    }
+
+    // ---- views ----
+    /// <summary>A view of the class on the document, in its own window inside the main frame: made by
+    /// CreateObject, m_pDocument (+128) set, PreCreateWindow, OnInitialUpdate, then drawn once.</summary>
+    public static void* OpenView(CRuntimeClass* viewClass, void* doc)
+    {
+        void* view = viewClass->m_pfnCreateObject();
+        *(int*)((nint)view + 128) = (int)(nint)doc;
+        var cs = (tagCREATESTRUCTA*)(nint)Arena.Alloc(sizeof(tagCREATESTRUCTA));
+        ((delegate*<void*, tagCREATESTRUCTA*, int>)Fn(view, Slot.PreCreateWindow))(view, cs);
+        Arena.Free((int)(nint)cs);
+        var w = Attach(view, "view", 0, ParentOfModal);
+        w.Text = new string((sbyte*)(nint)viewClass->m_lpszClassName);
+        w.Visible = true;
+        Win.Send(w.Handle, Win.WM_CREATE, 0, 0);
+        ((delegate*<void*, void>)Fn(view, Slot.OnInitialUpdate))(view);
+        CDC* dc = Module1.uys(Module1.GetDC(w.Handle));
+        ((delegate*<void*, CDC*, void>)Fn(view, Slot.OnDraw))(view, dc);
+        Module1.ReleaseDC(w.Handle, *(int*)((nint)dc + 4));
+        Arena.Free((int)(nint)dc);
+        return view;
     }
 
     // ---- frames, the app, files ----

@@ -180,7 +180,7 @@ internal static unsafe class Win
 
     /// <summary>Windows of the given kinds, most recently made last: the screen shows the last one.</summary>
     public static Wnd Active() =>
-        table.Values.Where(w => w.Visible && (w.Kind == "dialog" || w.Kind == "frame" || w.Kind == "sheet")).LastOrDefault();
+        table.Values.Where(w => w.Visible && (w.Kind is "dialog" or "frame" or "sheet" or "view")).LastOrDefault();
 }
 
 internal unsafe partial class Module1
