@@ -1,5 +1,6 @@
 // Members that pieces not yet in the build hold, copied here so the pieces in the build can call
-// them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs).
+// them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs,
+// kqv: IXVETRA/Module1.cs).
 using System;
 
 internal unsafe partial class Module1
@@ -19,5 +20,14 @@ internal unsafe partial class Module1
         *(Int32*)((nint)b + 4) = 0;
         uxq((CPlex*)(*(Int32*)((nint)b + 20)));
         *(Int32*)((nint)b + 20) = 0;
+    }
+
+    internal static void kqv(int hr)
+    {
+        if (hr == -2147024882)
+        {
+            AfxThrowMemoryException();
+        }
+        AfxThrowOleException(hr);
     }
 }

@@ -29,8 +29,40 @@ internal unsafe partial class Module1
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
 
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+        [IDD_FD_DLLEN] = ("DL Length", FDLenControls),
+        [IDD_FD_DSLEN] = ("DS Length", FDLenControls),
+        [IDD_FD_ELEN] = ("E Length", FDLenControls),
+        [IDD_FD_FLEN] = ("F Length", FDLenControlsNo1485),
+        [IDD_FD_HLEN] = ("H Length", FDLenControls),
+        [IDD_FD_LLEN] = ("L Length", FDLenControls),
+        [IDD_FD_MATQUEST] = ("Material Questions", "static:1529 combo:1285 combo:1142 listview:1428 radio+:1283 radio:1284 edit:1286 edit:1496 " +
+            "check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_FD_MLLEN] = ("ML Length", FDLenControls),
+        [IDD_FD_MSLEN] = ("MS Length", FDLenControls),
+        [IDD_FD_OUTER] = ("Outer", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 static:1437 " +
+            "edit:1522 edit:1687 edit:1123 edit:1126"),
+        [IDD_FD_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1081 edit:1461 edit:1692 edit:1693 edit:1694 edit:1695 combo:1696 " +
+            "edit:1697 edit:1698 edit:1699 edit:1700 edit:1703 edit:1704 combo:1277 static:1096 combo:1702 combo:1706 combo:1709 combo:1701 " +
+            "button:1705 button:1707"),
+        [IDD_FD_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
+        [IDD_FD_REPORT] = ("Report", "static:1227 check:1369 check:1549 check:1575"),
 
         // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        [IDD_FD_RLEN] = ("R Length", FDLenControlsNo1485),
+        [IDD_FD_SLLEN] = ("SL Length", FDLenControls),
+        [IDD_FD_SSLEN] = ("SS Length", FDLenControls),
+        [IDD_FD_STYLELENRULES] = ("Style Length Rules",
+            "button:1429 combo:1142 button:1052 button:1433 listview:1428 edit:1118 edit:1121 combo:1689 edit:1626 edit:1739"),
+        [IDD_FD_STYLERULES] = ("Style Rules", "button:1429 combo:1142 button:1052 button:1433 listview:1428 edit:1118 edit:1121 combo:1689"),
+        [IDD_FD_WOPIC] = ("Pictures", "combo:1689 button:1096 combo:1731"),
+        [IDD_GEN_PARAM] = ("General Parameters", "edit:1012 edit:1002 edit:1003 edit:1010 edit:1004 combo:1019 button:1:OK button:2:Cancel"),
+        [IDD_GEN_QUESTION] = ("Question", "static:1227 edit:1133 edit:1182"),
+        [IDD_GEORGIAN_GUIDE] = ("Georgian Guide", "edit:1726 edit:1727 combo:1639 check:1669 edit:1410 button:1:OK button:2:Cancel"),
+        [IDD_GLASS_ATTACHMENT_RULE] = ("Glass Attachment Rule", "static:1429 combo:1142 static:1052 static:1433 listview:1428 edit:1118 edit:1262 " +
+            "edit:1121 edit:1263 static:1435 static:1053 edit:1120 edit:1124 button:1:OK button:2:Cancel"),
+        [IDD_LABOUR_PX_UPDATE_EXT] = ("Labour Price Update", "edit:1734 edit:1735 edit:1736 edit:1737 edit:1738 edit:1739 edit:1740 edit:1741 " +
+            "edit:1742 edit:1743 edit:1744 static:1723 static:1724 static:1725 static:1726 static:1727 static:1728 static:1729 static:1730 " +
+            "static:1731 static:1732 static:1733 button:1:OK button:2:Cancel"),
 
         // Module1.7.cs: template ids 2700-2799, commands 33700-33799
         [IDD_LENGTHADJ_CATEGORY] = ("Length Adjustment on Length Rule Category",
@@ -80,6 +112,17 @@ internal unsafe partial class Module1
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
 
         // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        (ID_FD_SYS_SHEET, "Systems: Folding door system..."),
+        (ID_GEN_PARAM, "Settings: General parameters..."),
+        (ID_GEN_QUESTION, "Settings: General question..."),
+        (ID_GEORGIAN_GUIDE, "Glass: Georgian guide..."),
+        (ID_GLASS_ATTACHMENT_RULE, "Glass: Attachment rule..."),
+        (ID_LABOUR_PX_UPDATE_EXT, "Prices: Labour price update..."),
+        (ID_GGIAN_GLASS_VIEW, "View: Georgian glass"),
+        (ID_GLASS_D_VIEW, "View: Glass D"),
+        (ID_GLASS_LABEL_VIEW, "View: Glass labels"),
+        (ID_IND_DET_QUOT_VIEW, "View: Individual detailed quotation"),
+        (ID_IND_GLASS_VIEW, "View: Individual glass"),
 
         // Module1.7.cs: template ids 2700-2799, commands 33700-33799
         (ID_MATERIAL_DB, "Material: Material record..."),
@@ -128,6 +171,17 @@ internal unsafe partial class Module1
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
 
         // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        [ID_FD_SYS_SHEET] = (SizeofFoldingDoorSysSheet, nameof(FoldingDoorSysSheet_Construct)),
+        [ID_GEN_PARAM] = (192, nameof(GenParamDlg_Construct)),
+        [ID_GEN_QUESTION] = (0, nameof(MainFrame_OpenGenQuestion)),
+        [ID_GEORGIAN_GUIDE] = (328, nameof(GeorgianGuideDlg_Construct)),
+        [ID_GLASS_ATTACHMENT_RULE] = (1156, nameof(GlassAttachmentRuleDlg_Construct)),
+        [ID_LABOUR_PX_UPDATE_EXT] = (1712, nameof(LabourPxUpdateExtDlg_Construct)),
+        [ID_GGIAN_GLASS_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
+        [ID_GLASS_D_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
+        [ID_GLASS_LABEL_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
+        [ID_IND_DET_QUOT_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
+        [ID_IND_GLASS_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
 
         // Module1.7.cs: template ids 2700-2799, commands 33700-33799
         [ID_LENGTHADJ_CATEGORY] = (840, nameof(LengthAdjOnLenRuleCategoryDlg_Construct)),

@@ -251,3 +251,14 @@ internal unsafe partial class Module1
         return 1;
     }
 }
+
+/// <summary>COleException: an OLE failure code thrown as an MFC exception.</summary>
+internal sealed class COleException : System.Exception { public readonly int Sc; public COleException(int sc) : base($"OLE exception 0x{sc:X8}") => Sc = sc; }
+
+internal unsafe partial class Module1
+{
+    /// <summary>RUNTIME_CLASS(CDialogEx), a CDialog whose own members take it to 216 bytes.</summary>
+    internal static CRuntimeClass* uyf() => Mfc.Class("CDialogEx", 216, 0xFFFF, null, &Mfc.DialogClass);
+
+    internal static void AfxThrowOleException(int sc) => throw new COleException(sc);
+}

@@ -1,0 +1,39 @@
+// The glass and quotation rich-edit views: runtime classes, CreateObject with the constructor, message
+// maps, and the menu command that opens each on the program's document.
+internal unsafe partial class Module1
+{
+    internal const uint ID_GGIAN_GLASS_VIEW = 33606, ID_GLASS_D_VIEW = 33607, ID_GLASS_LABEL_VIEW = 33608, ID_IND_DET_QUOT_VIEW = 33609,
+        ID_IND_GLASS_VIEW = 33610;
+
+    // Sizes: no own member of CGgianGlassView, CGlassLabelView or CIndGlassView is seen, so they are
+    // CRichEditView's; CGlassDView ends at its int at 7320; CIndDetQuotView has CSalesView's offsets and size.
+    static CRuntimeClass* GgianGlassView_Class() => Mfc.Class("CGgianGlassView", SizeofRichEditView, 0xFFFF, &GgianGlassView_CreateObject, &nao);
+    static CRuntimeClass* GlassDView_Class() => Mfc.Class("CGlassDView", 7324, 0xFFFF, &GlassDView_CreateObject, &ndt);
+    static CRuntimeClass* GlassLabelView_Class() => Mfc.Class("CGlassLabelView", SizeofRichEditView, 0xFFFF, &GlassLabelView_CreateObject, &nfr);
+    static CRuntimeClass* IndDetQuotView_Class() => Mfc.Class("CIndDetQuotView", 398944, 0xFFFF, &IndDetQuotView_CreateObject, &nhf);
+    static CRuntimeClass* IndGlassView_Class() => Mfc.Class("CIndGlassView", SizeofRichEditView, 0xFFFF, &IndGlassView_CreateObject, &nmw);
+
+    /// <summary>A view of the class made in place: the CRichEditView part, the class's vptr.</summary>
+    static CObject* RichView(CRuntimeClass* c, string map, string preCreate) =>
+        (CObject*)Mfc.New(@new((uint)c->m_nObjectSize), Mfc.Vtbl(new string((sbyte*)(nint)c->m_lpszClassName), RichEditViewVtbl, "",
+            (Slot.RuntimeClass, (nint)c), (Slot.GetMessageMap, map), (Slot.PreCreateWindow, preCreate)));
+
+    static CObject* GgianGlassView_CreateObject() => RichView(GgianGlassView_Class(), nameof(nar), nameof(nay));
+    static CObject* GlassDView_CreateObject() => RichView(GlassDView_Class(), nameof(ndw), nameof(nec));
+    static CObject* GlassLabelView_CreateObject() => RichView(GlassLabelView_Class(), nameof(nfu), nameof(nga));
+    static CObject* IndDetQuotView_CreateObject() => RichView(IndDetQuotView_Class(), nameof(nhi), nameof(nho));
+    static CObject* IndGlassView_CreateObject() => RichView(IndGlassView_Class(), nameof(nmz), nameof(nnf));
+
+    internal static AFX_MSGMAP* nas() => Mfc.Map(nameof(nas), &RichEditViewMap);
+    internal static AFX_MSGMAP* ndx() => Mfc.Map(nameof(ndx), &RichEditViewMap);
+    internal static AFX_MSGMAP* nfv() => Mfc.Map(nameof(nfv), &RichEditViewMap);
+    internal static AFX_MSGMAP* nhj() => Mfc.Map(nameof(nhj), &RichEditViewMap);
+    internal static AFX_MSGMAP* nna() => Mfc.Map(nameof(nna), &RichEditViewMap);
+
+    /// <summary>No piece opens these views: each command opens its view on the program's document.</summary>
+    static void MainFrame_OpenGlassView(CMainFrame* b, uint nID) => Mfc.OpenView(nID switch
+    {
+        ID_GGIAN_GLASS_VIEW => GgianGlassView_Class(), ID_GLASS_D_VIEW => GlassDView_Class(), ID_GLASS_LABEL_VIEW => GlassLabelView_Class(),
+        ID_IND_DET_QUOT_VIEW => IndDetQuotView_Class(), _ => IndGlassView_Class(),
+    }, MainDocument);
+}
