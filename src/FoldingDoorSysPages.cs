@@ -184,7 +184,7 @@ internal unsafe partial class Module1
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysSheet", SizeofFoldingDoorSysSheet, 0xFFFF, null, &msr)),
             (Slot.GetMessageMap, nameof(msx)), (Slot.OnCmdMsg, nameof(mta))));
         Mfc.SheetOf(b).Caption = "Folding Door System";
-        void* sys = Mfc.New(@new(FoldingDoorSystemObjectSize), Mfc.Vtbl("CFoldingDoorSystemObject", Mfc.CmdTargetVtbl,
+        void* sys = Mfc.New(@new(FoldingDoorSystemObjectSize), Mfc.Vtbl("CFoldingDoorSystemObject of the sheet", Mfc.CmdTargetVtbl,
             "s8 s12 s16 s20 s24 s160 s164 s168 s180 s184"));
         *(int*)((nint)b + FoldingDoorSysSheetObject) = (int)(nint)sys;
         int at = 168;
