@@ -44,8 +44,8 @@ internal static unsafe class Win
     {
         var w = Get(h);
         if (w == null) return;
+        if (w.Obj != 0 && *(int*)(nint)w.Obj != 0) Mfc.WindowProc(w.Obj, WM_DESTROY, 0, 0);
         foreach (int c in w.Children.ToArray()) Destroy(c);
-        if (w.Obj != 0) Mfc.WindowProc(w.Obj, WM_DESTROY, 0, 0);
         Get(w.Parent)?.Children.Remove(h);
         table.Remove(h);
         if (w.Obj != 0) *(int*)((nint)w.Obj + 32) = 0;
