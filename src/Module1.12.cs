@@ -8,7 +8,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static CArchive* knm(CArchive* ar, CLenAdjRuleObject** pOb)
     {
-        *pOb = (CLenAdjRuleObject*)uuj(ar, rvn());
+        *(int*)pOb = uuj(ar, rvn());
         return ar;
     }
 
@@ -37,7 +37,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CRuleCategoryObject** pOb)
     {
-        *pOb = (CRuleCategoryObject*)uuj(ar, rvw());
+        *(int*)pOb = uuj(ar, rvw());
         return ar;
     }
 
@@ -64,7 +64,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CLenAdjRuleCatgObject** pOb)
     {
-        *pOb = (CLenAdjRuleCatgObject*)uuj(ar, rwf());
+        *(int*)pOb = uuj(ar, rwf());
         return ar;
     }
 
@@ -91,7 +91,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CMatRuleCategoryObject** pOb)
     {
-        *pOb = (CMatRuleCategoryObject*)uuj(ar, rwo());
+        *(int*)pOb = uuj(ar, rwo());
         return ar;
     }
 
@@ -118,7 +118,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CWOParamObject** pOb)
     {
-        *pOb = (CWOParamObject*)uuj(ar, rwx());
+        *(int*)pOb = uuj(ar, rwx());
         return ar;
     }
 
@@ -128,7 +128,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void rxd(CWOParamObject* b, CArchive* ar)
     {
-        CIXVETRAApp* app = *(CIXVETRAApp**)((nint)AfxGetModuleState() + 4);
+        CIXVETRAApp* app = (CIXVETRAApp*)*(int*)((nint)AfxGetModuleState() + 4);
         byte* data = (byte*)b;
         if ((*(int*)((byte*)ar + 24) & 1) == 0)
         {
@@ -175,7 +175,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CCOParamObject** pOb)
     {
-        *pOb = (CCOParamObject*)uuj(ar, rxg());
+        *(int*)pOb = uuj(ar, rxg());
         return ar;
     }
 
@@ -223,7 +223,7 @@ internal partial class Module1
 
     internal unsafe static CArchive* knm(CArchive* ar, CGlassRuleCategoryObject** pOb)
     {
-        *pOb = (CGlassRuleCategoryObject*)uuj(ar, rxq());
+        *(int*)pOb = uuj(ar, rxq());
         return ar;
     }
 
@@ -262,7 +262,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the icon handle stored at 87096. No new icon is loaded here.
     /// </summary>
-    internal unsafe static HICON__* ryq(CT9Dlg* b) => *(HICON__**)((byte*)b + 87096);
+    internal unsafe static HICON__* ryq(CT9Dlg* b) => (HICON__*)*(int*)((byte*)b + 87096);
 
     internal unsafe static void ryr(CT9Dlg* b)
     {
@@ -557,7 +557,7 @@ internal partial class Module1
 
     internal unsafe static AFX_MSGMAP* sen(CUValueDlg* b) => seo();
 
-    internal unsafe static CIXVETRADoc* sfa(CUValueIndvView* b) => *(CIXVETRADoc**)((byte*)b + 128);
+    internal unsafe static CIXVETRADoc* sfa(CUValueIndvView* b) => (CIXVETRADoc*)*(int*)((byte*)b + 128);
 
     internal unsafe static CObject* sfb()
     {
@@ -582,7 +582,7 @@ internal partial class Module1
 
     internal unsafe static int sfm(CUValueIndvView* b, tagCREATESTRUCTA* cs) => uwb((CRichEditView*)b, cs);
 
-    internal unsafe static CIXVETRADoc* sgf(CUValuePicView* b) => *(CIXVETRADoc**)((byte*)b + 128);
+    internal unsafe static CIXVETRADoc* sgf(CUValuePicView* b) => (CIXVETRADoc*)*(int*)((byte*)b + 128);
 
     internal unsafe static CObject* sgg()
     {
@@ -607,7 +607,7 @@ internal partial class Module1
 
     internal unsafe static int sgr(CUValuePicView* b, tagCREATESTRUCTA* cs) => uwb((CRichEditView*)b, cs);
 
-    internal unsafe static CIXVETRADoc* shj(CUValueView* b) => *(CIXVETRADoc**)((byte*)b + 128);
+    internal unsafe static CIXVETRADoc* shj(CUValueView* b) => (CIXVETRADoc*)*(int*)((byte*)b + 128);
 
     internal unsafe static CObject* shk()
     {

@@ -1,5 +1,6 @@
 // Members that pieces not yet in the build hold, copied here so the pieces in the build can call
-// them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs).
+// them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs,
+// rvn: Module1.11.cs, whose CreateLenAdjRuleObject will be its CreateObject).
 using System;
 
 internal unsafe partial class Module1
@@ -20,4 +21,7 @@ internal unsafe partial class Module1
         uxq((CPlex*)(*(Int32*)((nint)b + 20)));
         *(Int32*)((nint)b + 20) = 0;
     }
+
+    /// <summary>CLenAdjRuleObject's runtime class (schema 1, a guess), read by Module1.12's knm.</summary>
+    internal static CRuntimeClass* rvn() => Mfc.Class("CLenAdjRuleObject", 48, 1, null, &uup);
 }

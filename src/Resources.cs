@@ -55,6 +55,21 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        [IDD_SYSTEM_NAME] = ("System Name", "edit:1506 edit:1717 button:1:OK button:2:Cancel"),
+        [IDD_T9] = ("T9", "listview:1024 edit:1174 check:1366 check:1548 check:1368 check:1555 check:1664 button:1:OK button:2:Cancel"),
+        [IDD_T9_QA] = ("T9 Questions",
+            "static:1371 combo:1241 check:1304 edit:1494 edit:1495 check:1306 check:1307 check:1308 check:1305 button:1:OK button:2:Cancel"),
+        [IDD_TM_INPUT] = ("TM Input", "static:1400 static:1401 edit:1484 edit:1493 button:1:OK button:2:Cancel"),
+        [IDD_UPDATE_CP] = ("Update CP", "combo:1171 edit:1492 edit:1170 edit:1480 combo:1382 button:1:OK button:2:Cancel"),
+        [IDD_UPDATE_SYS_MATERIAL] = ("Update System Material", "combo:1142 button:1428:Done edit:1713 button:1:OK button:2:Cancel"),
+        [IDD_UVALUE] = ("U-Value", "static:1599 static:1603 static:1224 edit:1600 edit:1601 edit:1605 edit:1607 edit:1608 " +
+            "edit:1613 edit:1615 edit:1610 edit:1611 edit:1614 button:1:OK button:2:Cancel"),
+        [IDD_VERSLDR_ORDER_PARAM] = ("Order Parameters",
+            "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1035 edit:1455 edit:1466 combo:1241 edit:1042 " +
+            "check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 check:1584 combo:1020 combo:1021 edit:1622"),
+        [IDD_VERSLDR_ATTACH_RULES] = ("Attachment Rules",
+            "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_VERSLDR_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 
@@ -103,6 +118,16 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        (ID_SYSTEM_NAME, "System: System name..."),
+        (ID_T9, "System: T9..."),
+        (ID_T9_QA, "System: T9 questions..."),
+        (ID_TM_INPUT, "System: TM input..."),
+        (ID_UPDATE_CP, "System: Update CP..."),
+        (ID_UPDATE_SYS_MATERIAL, "System: Update system material..."),
+        (ID_UVALUE, "U-Value: U-value..."),
+        (ID_UVALUE_INDV_VIEW, "U-Value: Individual U-value view"),
+        (ID_UVALUE_PIC_VIEW, "U-Value: U-value picture view"),
+        (ID_UVALUE_VIEW, "U-Value: U-value view"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 
@@ -151,6 +176,16 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        [ID_SYSTEM_NAME] = (184, nameof(SystemNameDlg_Construct)),
+        [ID_T9] = (87244, nameof(T9Dlg_Construct)),
+        [ID_T9_QA] = (468, nameof(T9QADlg_Construct)),
+        [ID_TM_INPUT] = (440, nameof(TMInputDlg_Construct)),
+        [ID_UPDATE_CP] = (324, nameof(UpdateCPDlg_Construct)),
+        [ID_UPDATE_SYS_MATERIAL] = (460, nameof(UpdateSysMaterialDlg_Construct)),
+        [ID_UVALUE] = (115952, nameof(UValueDlg_Construct)),
+        [ID_UVALUE_INDV_VIEW] = (0, nameof(UValueView_Open)),
+        [ID_UVALUE_PIC_VIEW] = (0, nameof(UValueView_Open)),
+        [ID_UVALUE_VIEW] = (0, nameof(UValueView_Open)),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 

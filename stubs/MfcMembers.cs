@@ -251,3 +251,43 @@ internal unsafe partial class Module1
         return 1;
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>RedrawWindow: nothing paints on the console screen, so the window is only checked.</summary>
+    internal static int RedrawWindow(int hWnd, tagRECT* lprcUpdate, void* hrgnUpdate, uint flags) => Win.Get(hWnd) != null ? 1 : 0;
+    internal static int RedrawWindow(int hWnd, tagRECT* lprcUpdate, int hrgnUpdate, uint flags) => RedrawWindow(hWnd, lprcUpdate, null, flags);
+    internal static int RedrawWindow(int hWnd, int lprcUpdate, int hrgnUpdate, uint flags) => RedrawWindow(hWnd, null, null, flags);
+
+    /// <summary>CreateHatchBrush: a brush record.</summary>
+    internal static int CreateHatchBrush(int iHatch, uint color) => Gdi.Create(new GdiObject { Kind = "brush" });
+
+    /// <summary>Rectangle: nothing is drawn; TRUE for a live DC.</summary>
+    internal static int Rectangle(int hdc, int left, int top, int right, int bottom) => Gdi.Get(hdc) != null ? 1 : 0;
+
+    /// <summary>CDocument::~CDocument: its title and path strings go.</summary>
+    internal static void uuo(CDocument* b)
+    {
+        CStr.Free((void*)((nint)b + 32));
+        CStr.Free((void*)((nint)b + 36));
+    }
+
+    /// <summary>operator delete(void*, size_t) on an address kept as an int.</summary>
+    internal static void delete(uint p, uint size) => Arena.Free((int)p);
+
+    static int stringManager;
+
+    /// <summary>AfxGetStringManager: one string manager object for the process (CStr does the allocation).</summary>
+    internal static ATL.IAtlStringMgr* AfxGetStringManager() => (ATL.IAtlStringMgr*)(nint)(stringManager != 0 ? stringManager : stringManager = Arena.Alloc(4));
+
+    /// <summary>CListCtrl::SetItem(nItem, nSubItem, nMask, lpszItem, nImage, nState, nStateMask, lParam): LVM_SETITEMA.</summary>
+    internal static int ListCtrl_SetItem(CListCtrl* b, int nItem, int nSubItem, uint nMask, sbyte* lpszItem, int nImage, uint nState, uint nStateMask, int lParam)
+    {
+        int* it = (int*)(nint)Arena.Alloc(40);
+        it[0] = (int)nMask; it[1] = nItem; it[2] = nSubItem; it[3] = (int)nState; it[4] = (int)nStateMask;
+        it[5] = (int)(nint)lpszItem; it[7] = nImage; it[8] = lParam;
+        int r = SendMessageA(*(int*)((nint)b + 32), 0x1006u, 0u, it);
+        Arena.Free((int)(nint)it);
+        return r;
+    }
+}

@@ -1,0 +1,76 @@
+// The system-name, T9, T9 question, TM input and update dialogs of Module1.12: constructors,
+// vtables and message maps, and the T9 dialog's steps and timer that no piece holds.
+internal unsafe partial class Module1
+{
+    internal const int IDD_SYSTEM_NAME = 3200, IDD_T9 = 3201, IDD_T9_QA = 3202, IDD_TM_INPUT = 3203, IDD_UPDATE_CP = 3204,
+        IDD_UPDATE_SYS_MATERIAL = 3205, IDD_UVALUE = 3206, IDD_VERSLDR_ORDER_PARAM = 3207, IDD_VERSLDR_ATTACH_RULES = 3208,
+        IDD_VERSLDR_BEAD = 3209;
+    internal const uint ID_SYSTEM_NAME = 34200, ID_T9 = 34201, ID_T9_QA = 34202, ID_TM_INPUT = 34203, ID_UPDATE_CP = 34204,
+        ID_UPDATE_SYS_MATERIAL = 34205, ID_UVALUE = 34206, ID_UVALUE_INDV_VIEW = 34207, ID_UVALUE_PIC_VIEW = 34208, ID_UVALUE_VIEW = 34209;
+
+    internal static CSystemNameDlg* SystemNameDlg_Construct(CSystemNameDlg* b) =>
+        (CSystemNameDlg*)Mfc.New(b, Mfc.Vtbl("CSystemNameDlg", Mfc.DialogVtbl, "s168 s180",
+            (Slot.DoDataExchange, nameof(rxz)), (Slot.GetMessageMap, nameof(rya))), IDD_SYSTEM_NAME);
+
+    internal static AFX_MSGMAP* ryb() => Mfc.Map(nameof(ryb), &Mfc.DialogMap);
+
+    internal static CT9Dlg* T9Dlg_Construct(CT9Dlg* b) =>
+        (CT9Dlg*)Mfc.New(b, Mfc.Vtbl("CT9Dlg", Mfc.DialogVtbl, "c86944 s87072 c87112",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CT9Dlg", 87244, 0xFFFF, null, &rye)),
+            (Slot.DoDataExchange, nameof(ryk)), (Slot.GetMessageMap, nameof(ryl))), IDD_T9);
+
+    /// <summary>The notification id of sak is a guess: list 1024 is the dialog's only list.</summary>
+    internal static AFX_MSGMAP* rym() => Mfc.Map(nameof(rym), &Mfc.DialogMap,
+        Mfc.On(0x112, Sig.vw, nameof(ryo)), Mfc.On(0x37, Sig.bv, nameof(ryq)), Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(ryr)),
+        Mfc.Control(0, 1366, nameof(sbg)), Mfc.Control(0, 1548, nameof(sbh)), Mfc.Control(0, 1555, nameof(sbi)),
+        Mfc.Control(0, 1368, nameof(sbj)), Mfc.Notify(unchecked((uint)-155), 1024, nameof(sak)),
+        Mfc.On(Win.WM_TIMER, Sig.vw, nameof(T9Dlg_OnTimer)));
+
+    /// <summary>The timer 50 that sak starts, one-shot; the refresh it defers is the drawing area's (ryy, a guess).</summary>
+    static void T9Dlg_OnTimer(CT9Dlg* b, uint nIDEvent)
+    {
+        if (nIDEvent != 50) { urx((CWnd*)b); return; }
+        KillTimer(*(int*)((nint)b + 32), 50u);
+        ryy(b);
+    }
+
+    /// <summary>Step run before the drawing area is laid out. The pieces hold no trace of its body.</summary>
+    internal static void ryx(CT9Dlg* b) { }
+
+    /// <summary>Step run after the drawing area is repainted. The pieces hold no trace of its body.</summary>
+    internal static void rzv(CT9Dlg* b) { }
+
+    /// <summary>The test of the point action. The pieces hold no trace of its body.</summary>
+    internal static int rza(CT9Dlg* b) => 0;
+
+    /// <summary>The point action's step when rza fails. The pieces hold no trace of its body.</summary>
+    internal static void ryz(CT9Dlg* b) { }
+
+    internal static CT9QADlg* T9QADlg_Construct(CT9QADlg* b) =>
+        (CT9QADlg*)Mfc.New(b, Mfc.Vtbl("CT9QADlg", Mfc.DialogVtbl, "c176 c304 s432",
+            (Slot.DoDataExchange, nameof(scr)), (Slot.GetMessageMap, nameof(scs))), IDD_T9_QA);
+
+    internal static AFX_MSGMAP* sct() => Mfc.Map(nameof(sct), &Mfc.DialogMap);
+
+    internal static CTMInputDlg* TMInputDlg_Construct(CTMInputDlg* b) =>
+        (CTMInputDlg*)Mfc.New(b, Mfc.Vtbl("CTMInputDlg", Mfc.DialogVtbl, "c176 c304",
+            (Slot.DoDataExchange, nameof(sdb)), (Slot.GetMessageMap, nameof(sdc))), IDD_TM_INPUT);
+
+    internal static AFX_MSGMAP* sdd() => Mfc.Map(nameof(sdd), &Mfc.DialogMap);
+
+    internal static CUpdateCPDlg* UpdateCPDlg_Construct(CUpdateCPDlg* b) =>
+        (CUpdateCPDlg*)Mfc.New(b, Mfc.Vtbl("CUpdateCPDlg", Mfc.DialogVtbl, "c168 s296 s312 s316 s320",
+            (Slot.DoDataExchange, nameof(sdm)), (Slot.GetMessageMap, nameof(sdn)), (Slot.OnInitDialog, nameof(sdp))), IDD_UPDATE_CP);
+
+    internal static AFX_MSGMAP* sdo() => Mfc.Map(nameof(sdo), &Mfc.DialogMap);
+
+    internal static CUpdateSysMaterialDlg* UpdateSysMaterialDlg_Construct(CUpdateSysMaterialDlg* b) =>
+        (CUpdateSysMaterialDlg*)Mfc.New(b, Mfc.Vtbl("CUpdateSysMaterialDlg", Mfc.DialogVtbl, "c168 c296 s424 s456",
+            (Slot.DoDataExchange, nameof(sdv)), (Slot.GetMessageMap, nameof(sdw)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_UPDATE_SYS_MATERIAL);
+
+    internal static AFX_MSGMAP* sdx() => Mfc.Map(nameof(sdx), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sdz)));
+
+    /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
+    internal static void sec(CUpdateSysMaterialDlg* b) { }
+}

@@ -1,0 +1,140 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+public unsafe class T9AndUValueTests
+{
+    static string Temp(string name) => Path.Combine(Path.GetTempPath(), "h3-" + name);
+
+    /// <summary>Writes the object's class tag and its Serialize's bytes, as CArchive::WriteObject does for a new class.</summary>
+    static void Store(string path, string cls, void* ob, delegate*<void*, CArchive*, void> serialize)
+    {
+        var ar = Archive.Open(path, false, null);
+        Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, (ushort)1); Archive.Put(ar, (ushort)cls.Length);
+        foreach (char c in cls) Archive.Put(ar, (byte)c);
+        serialize(ob, ar);
+        Archive.Close(ar);
+    }
+
+    [Fact]
+    public void WOParamObjectIsStoredAndLoadedByClassNameAndOldFilesKeepTheLastTwoBytes()
+    {
+        _ = Driver.Frame;
+        var wo = Module1.rwv();
+        for (int i = 4; i <= 20; i++) ((byte*)wo)[i] = (byte)i;
+        string path = Temp("wo.bin");
+        Store(path, "CWOParamObject", wo, (delegate*<void*, CArchive*, void>)Mfc.Fn(wo, Slot.Serialize));
+        int* version = (int*)(nint)(Mfc.App + 276);
+        foreach (int v in new[] { 2, 1 })
+        {
+            *version = v;
+            byte* holder = Driver.Alloc(8);
+            *(int*)(holder + 4) = 77;
+            var ar = Archive.Open(path, true, null);
+            Module1.knm(ar, (CWOParamObject**)holder);
+            Archive.Close(ar);
+            byte* got = (byte*)(nint)(*(int*)holder);
+            Assert.Equal(77, *(int*)(holder + 4));
+            Assert.Equal(Enumerable.Range(4, 15).Select(i => (byte)i), Enumerable.Range(4, 15).Select(i => got[i]));
+            Assert.Equal(v > 1 ? new byte[] { 19, 20 } : new byte[] { 0, 0 }, new[] { got[19], got[20] });
+        }
+        *version = 0;
+    }
+
+    [Fact]
+    public void COParamObjectRoundTripsItsElevenBytes()
+    {
+        _ = Driver.Frame;
+        var co = Module1.rxe();
+        for (int i = 4; i <= 14; i++) ((byte*)co)[i] = (byte)(100 + i);
+        string path = Temp("co.bin");
+        Store(path, "CCOParamObject", co, (delegate*<void*, CArchive*, void>)Mfc.Fn(co, Slot.Serialize));
+        CCOParamObject* got;
+        var ar = Archive.Open(path, true, null);
+        Module1.knm(ar, &got);
+        Archive.Close(ar);
+        for (int i = 4; i <= 14; i++) Assert.Equal((byte)(100 + i), ((byte*)got)[i]);
+    }
+
+    [Theory]
+    [InlineData(34200u, "set 1717 North", "1717 edit \"North\"")]
+    [InlineData(34202u, "set 1494 12", "1494 edit \"12\"")]
+    [InlineData(34203u, "set 1493 4", "1493 edit \"4\"")]
+    [InlineData(34204u, "set 1492 2.5", "1492 edit \"2.5\"")]
+    [InlineData(34205u, "set 1713 Alu", "1713 edit \"Alu\"")]
+    [InlineData(34206u, "set 1614 1.75", "1614 edit \"1.75\"")]
+    public void DialogOpensExchangesAndEndsOnOk(uint command, string set, string shown)
+    {
+        int timers = -1;
+        Driver.OnWait = w => { if (w.Kind == "dialog") timers = w.Timers.Count; };
+        string screen = Driver.Type($"menu {command}", set, "show", "ok", "show");
+        Assert.Contains(shown, screen);
+        Assert.Equal(0, timers);
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void UpdateCPRefusesANonNumber()
+    {
+        string screen = Driver.Type("menu 34204", "set 1492 x", "ok", "cancel", "show");
+        Assert.Contains("!! Please enter a number.", screen);
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    static string Checks(string screen) =>
+        string.Concat(new[] { 1366, 1548, 1368, 1555 }.Select(id => screen.Split('\n').Last(l => l.StartsWith($"  {id} check")).Contains("[x]") ? '1' : '0'));
+
+    [Fact]
+    public void T9OptionsStayExclusiveAndUncheckingFallsBack()
+    {
+        Assert.Equal("0100", Checks(Driver.Type("menu 34201", "click 1548", "show", "cancel")));
+        Assert.Equal("1000", Checks(Driver.Type("menu 34201", "click 1548", "click 1366", "show", "cancel")));
+        // Unchecking the first option falls back to the second; unchecking any other, to the first.
+        Assert.Equal("0100", Checks(Driver.Type("menu 34201", "click 1366", "click 1366", "show", "cancel")));
+        Assert.Equal("1000", Checks(Driver.Type("menu 34201", "click 1555", "click 1555", "show", "cancel")));
+    }
+
+    [Fact]
+    public void T9ArrowKeysInTheListDeferTheDrawingAreaLayout()
+    {
+        byte* dlg = null;
+        int timersAfterKey = -1, step = 0;
+        Driver.OnWait = w =>
+        {
+            if (w.Kind != "dialog") return;
+            if (step++ == 0)
+            {
+                dlg = (byte*)(nint)w.Obj;
+                foreach (ushort key in new ushort[] { 37, 40 })
+                {
+                    int* nm = (int*)Driver.Alloc(20);
+                    nm[0] = Win.Child(w.Handle, 1024).Handle; nm[1] = 1024; nm[2] = -155; *(ushort*)(nm + 3) = key;
+                    Win.Send(w.Handle, Win.WM_NOTIFY, 1024, (int)(nint)nm);
+                    if (key == 37) Assert.Empty(w.Timers);
+                }
+                timersAfterKey = w.Timers.Count;
+            }
+            else if (step == 2) Assert.Empty(w.Timers);
+        };
+        Driver.Type("menu 34201", "show", "cancel");
+        Driver.OnWait = null;
+        Assert.Equal(1, timersAfterKey);
+        // The 640 x 480 client inset by 15, 15, 300 and 100: 325 wide, 365 high.
+        Assert.Equal(new[] { 325, 365, 325 }, new[] { *(int*)(dlg + 86684), *(int*)(dlg + 86680), *(int*)(dlg + 86676) });
+    }
+
+    [Theory]
+    [InlineData(34207u, "CUValueIndvView")]
+    [InlineData(34208u, "CUValuePicView")]
+    [InlineData(34209u, "CUValueView")]
+    public void UValueViewsOpenOnTheMainDocument(uint command, string cls)
+    {
+        void* view = null;
+        Driver.OnWait = w => { if (w.Kind == "view") view = (void*)(nint)w.Obj; };
+        string screen = Driver.Type($"menu {command}", "show", "cancel", "show");
+        Assert.Contains($"== view {cls} \"{cls}\"", screen);
+        var getDocument = cls switch { "CUValueIndvView" => (nint)Module1.sfa((CUValueIndvView*)view), "CUValuePicView" => (nint)Module1.sgf((CUValuePicView*)view), _ => (nint)Module1.shj((CUValueView*)view) };
+        Assert.Equal((nint)Module1.MainDocument, getDocument);
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+}
