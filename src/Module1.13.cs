@@ -364,7 +364,7 @@ internal partial class Module1
     {
         // The parent window must resolve through uwp to a sheet that holds m_pVerSldrSys, or ptr
         // cannot be used.
-        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)uwp(GetParent(b->m_hWnd))->m_SolvePropSheet.m_pVerSldrSys;
+        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)((CVerSldrSysSheet*)uwp(GetParent(b->m_hWnd)))->m_pVerSldrSys;
         // The copy reads the page members only after usd with 1 has run. Moving the copy above
         // that call would read the members as they were before it.
         usd((CWnd*)b, 1);
@@ -946,7 +946,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int tbl(CListCtrl* b, int nItem, uint dwData)
     {
-        return kfs(b, nItem, 0, 4u, null, 0, 0u, 0u, (int)dwData);
+        return ListCtrl_SetItem(b, nItem, 0, 4u, null, 0, 0u, 0u, (int)dwData);
     }
 
     internal static unsafe void tbo(CViewOrderDlg* b, CDataExchange* pDX)

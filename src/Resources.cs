@@ -72,6 +72,26 @@ internal unsafe partial class Module1
         [IDD_VERSLDR_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        [IDD_VERSLDR_BV] = ("BV", VerSldrSysOuterControls),
+        [IDD_VERSLDR_OUTER] = ("Outer", VerSldrSysOuterControls),
+        [IDD_VERSLDR_TV] = ("TV", VerSldrSysOuterControls),
+        [IDD_VERSLDR_MAT_QUEST] = ("Material Questions", "button:1529 combo:1285 combo:1142 button:1428 radio+:1283 radio:1284 edit:1286 " +
+            "edit:1496 check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_VERSLDR_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1721 edit:1722 edit:1463 edit:1083 edit:1723 edit:1724 " +
+            "edit:1465 edit:1086 edit:1692 combo:1696 edit:1697 edit:1698 edit:1703 edit:1704 combo:1277 static:1096 combo:1701 " +
+            "edit:1085 edit:1088 edit:1090 edit:1092 combo:1732"),
+        [IDD_VERSLDR_REPORT] = ("Report", "button:1227 check:1369 check:1549 check:1575"),
+        [IDD_VERSLDR_STYLE_RULES] = ("Style Rules",
+            "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1121 combo:1689"),
+        [IDD_VERSLDR_VO_RULES] = ("VO Rules", "combo:1310 button:1298 combo:1293 combo:1292 radio+:1290 radio:1291 edit:1294 edit:1299"),
+        [IDD_VERSLDR_WO_PIC] = ("WO Picture", "combo:1689 static:1096"),
+        [IDD_VIEW_CUSTOMER] = ("Customers", "listview:1448 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_GLASS_RULES] = ("Glass Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_LENGTH_RULES] = ("Length Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_LIBRARY] = ("Library", "tree:1261 listview:1153 listview:1152 listview:1151 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 static:1163 static:1164 static:1165 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_MATERIAL] = ("Materials", "combo:1142 button:1113:Delete combo:1378 check:1264 check:1581 listview:1429 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_ORDER] = ("Orders",
+            "tab:1412 check:1097 static:1101 static:1099 static:1104 static:1108 static:1110 button:1:OK button:2:Cancel"),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
@@ -130,6 +150,14 @@ internal unsafe partial class Module1
         (ID_UVALUE_VIEW, "U-Value: U-value view"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        (ID_VERSLDR_SYS_SHEET, "System: Vertical slider system..."),
+        (ID_VERSLDR_ORDER_SHEET, "Order: Vertical slider order..."),
+        (ID_VIEW_CUSTOMER, "View: Customers..."),
+        (ID_VIEW_GLASS_RULES, "View: Glass rules..."),
+        (ID_VIEW_LENGTH_RULES, "View: Length rules..."),
+        (ID_VIEW_LIBRARY, "View: Library..."),
+        (ID_VIEW_MATERIAL, "View: Materials..."),
+        (ID_VIEW_ORDER, "View: Orders..."),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
@@ -188,6 +216,14 @@ internal unsafe partial class Module1
         [ID_UVALUE_VIEW] = (0, nameof(UValueView_Open)),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        [ID_VERSLDR_SYS_SHEET] = (172, nameof(VerSldrSysSheet_Construct)),
+        [ID_VERSLDR_ORDER_SHEET] = (172, nameof(VerSldrOrderSheet_Construct)),
+        [ID_VIEW_CUSTOMER] = (296, nameof(ViewCustomerDlg_Construct)),
+        [ID_VIEW_GLASS_RULES] = (300, nameof(ViewGlassRulesListDlg_Construct)),
+        [ID_VIEW_LENGTH_RULES] = (296, nameof(ViewLengthRulesDlg_Construct)),
+        [ID_VIEW_LIBRARY] = (1572, nameof(ViewLibraryDlg_Construct)),
+        [ID_VIEW_MATERIAL] = (4676, nameof(ViewMaterialDlg_Construct)),
+        [ID_VIEW_ORDER] = (1064, nameof(ViewOrderDlg_Construct)),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 

@@ -1,7 +1,10 @@
 // The vertical-slider order sheet and system sheet with their pages (Module1.12 and Module1.13):
 // constructors, vtables, runtime classes, message maps, and the timer-50 steps no piece holds.
 // Pages keep the main frame in an int member, as AfxGetApp()->m_pMainWnd (a guess, as the library
-// dialogs do); their set-up runs on timer 50, which their OnInitDialog starts.
+// dialogs do); their set-up runs on timer 50, which their OnInitDialog starts. The types Module1.13
+// reaches by member name are declared here at the offsets the pieces and their twins show.
+using System.Runtime.InteropServices;
+
 internal unsafe partial class Module1
 {
     /// <summary>Stores the main frame in the page's frame member.</summary>
@@ -42,7 +45,394 @@ internal unsafe partial class Module1
     internal static CVerSldrSysBeadPage* slm(CVerSldrSysBeadPage* b) =>
         (CVerSldrSysBeadPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
             (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBeadPage", 976, 0xFFFF, &sli, &slj)),
-            (Slot.DoDataExchange, nameof(slp)), (Slot.GetMessageMap, nameof(slq))), IDD_VERSLDR_BEAD), 888);
+            (Slot.DoDataExchange, nameof(slp)), (Slot.GetMessageMap, nameof(slq)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_BEAD), 888);
 
-    internal static AFX_MSGMAP* slr() => Mfc.Map(nameof(slr), &Mfc.PageMap);
+    internal static AFX_MSGMAP* slr() => Mfc.Map(nameof(slr), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sme)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(smq)));
+
+    /// <summary>Timer-50 set-up steps of the bead page, in the order sme runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void smk(CVerSldrSysBeadPage* b) { }
+    internal static void smj(CVerSldrSysBeadPage* b) { }
+    internal static void smi(CVerSldrSysBeadPage* b) { }
+    internal static void slw(CVerSldrSysBeadPage* b) { }
+
+    internal const int IDD_VERSLDR_BV = 3300, IDD_VERSLDR_OUTER = 3301, IDD_VERSLDR_TV = 3302, IDD_VERSLDR_MAT_QUEST = 3303,
+        IDD_VERSLDR_SYS = 3304, IDD_VERSLDR_REPORT = 3305, IDD_VERSLDR_STYLE_RULES = 3306, IDD_VERSLDR_VO_RULES = 3307, IDD_VERSLDR_WO_PIC = 3308;
+    internal const uint ID_VERSLDR_SYS_SHEET = 34300, ID_VERSLDR_ORDER_SHEET = 34301;
+
+    const string SysOuterPageMembers = "c200 c328 c456 c584 c712 c840 s968", VerSldrSysOuterControls =
+        "combo:1142 button:1438 combo:1434 combo:1274 listview:1428 combo:1437 edit:1512 edit:1476 edit:1520 edit:1522 edit:1687 edit:1123 edit:1126";
+
+    internal static CVerSldrSysBVPage* smw(CVerSldrSysBVPage* b) =>
+        (CVerSldrSysBVPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysBVPage", Mfc.PageVtbl, SysOuterPageMembers,
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBVPage", 1144, 0xFFFF, &sms, &smt)),
+            (Slot.DoDataExchange, nameof(smz)), (Slot.GetMessageMap, nameof(sna)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_BV), 1000);
+
+    internal static AFX_MSGMAP* snb() => Mfc.Map(nameof(snb), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sno)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(soc)));
+
+    /// <summary>Timer-50 set-up steps of the BV page, in the order sno runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void snm(CVerSldrSysBVPage* b) { }
+    internal static void snl(CVerSldrSysBVPage* b) { }
+    internal static void sob(CVerSldrSysBVPage* b) { }
+    internal static void sns(CVerSldrSysBVPage* b) { }
+    internal static void sod(CVerSldrSysBVPage* b) { }
+
+    internal static CVerSldrSysOuterPage* sps(CVerSldrSysOuterPage* b) =>
+        (CVerSldrSysOuterPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysOuterPage", Mfc.PageVtbl, SysOuterPageMembers,
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysOuterPage", 1144, 0xFFFF, &spo, &spp)),
+            (Slot.DoDataExchange, nameof(spv)), (Slot.GetMessageMap, nameof(spw)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_OUTER), 1000);
+
+    internal static AFX_MSGMAP* spx() => Mfc.Map(nameof(spx), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sqk)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(sqy)));
+
+    /// <summary>Timer-50 set-up steps of the outer page, in the order sqk runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void sqi(CVerSldrSysOuterPage* b) { }
+    internal static void sqh(CVerSldrSysOuterPage* b) { }
+    internal static void sqx(CVerSldrSysOuterPage* b) { }
+    internal static void sqo(CVerSldrSysOuterPage* b) { }
+    internal static void sqz(CVerSldrSysOuterPage* b) { }
+
+    internal static CVerSldrSysTVPage* suq(CVerSldrSysTVPage* b) =>
+        (CVerSldrSysTVPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysTVPage", Mfc.PageVtbl, SysOuterPageMembers,
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysTVPage", 1144, 0xFFFF, &sum, &sun)),
+            (Slot.DoDataExchange, nameof(sut)), (Slot.GetMessageMap, nameof(suu)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_TV), 1000);
+
+    internal static AFX_MSGMAP* suv() => Mfc.Map(nameof(suv), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(svi)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(svw)));
+
+    /// <summary>Timer-50 set-up steps of the TV page, in the order svi runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void svg(CVerSldrSysTVPage* b) { }
+    internal static void svf(CVerSldrSysTVPage* b) { }
+    internal static void svv(CVerSldrSysTVPage* b) { }
+    internal static void svm(CVerSldrSysTVPage* b) { }
+    internal static void svx(CVerSldrSysTVPage* b) { }
+
+    internal static CVerSldrSysMatQuestPage* sok(CVerSldrSysMatQuestPage* b) =>
+        (CVerSldrSysMatQuestPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysMatQuestPage", Mfc.PageVtbl, "c192 c320 c448 c576 s704 r708 s712 s716",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysMatQuestPage", 784, 0xFFFF, &sog, &soh)),
+            (Slot.DoDataExchange, nameof(son)), (Slot.GetMessageMap, nameof(soo)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_MAT_QUEST);
+
+    /// <summary>The ids of sow and sox are a guess: the two radios of the glass-in-stock group.</summary>
+    internal static AFX_MSGMAP* sop() => Mfc.Map(nameof(sop), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sov)),
+        Mfc.Control(0, 1283, nameof(sow)), Mfc.Control(0, 1284, nameof(sox)));
+
+    /// <summary>Timer-50 set-up steps of the material question page, run before sot. The pieces hold no trace of their bodies.</summary>
+    internal static void spk(CVerSldrSysMatQuestPage* b) { }
+    internal static void spl(CVerSldrSysMatQuestPage* b) { }
+
+    /// <summary>Applies the page's state between its two exchanges. The pieces hold no trace of its body.</summary>
+    internal static void sot(CVerSldrSysMatQuestPage* b) { }
+
+    internal static CVerSldrSysPage* srh(CVerSldrSysPage* b) =>
+        (CVerSldrSysPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysPage", Mfc.PageVtbl, "s192 s196 c328 c456 c584 c712 s968 s972 s976 s980 s988 c992",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysPage", 1312, 0xFFFF, &srd, &sre)),
+            (Slot.DoDataExchange, nameof(srk)), (Slot.GetMessageMap, nameof(srl)), (Slot.OnOK, nameof(srn))), IDD_VERSLDR_SYS);
+
+    /// <summary>The ids of srp and srq are unknown; the class and sash-system combos' selection changes are chosen.</summary>
+    internal static AFX_MSGMAP* srm() => Mfc.Map(nameof(srm), &Mfc.PageMap, Mfc.Control(1, 1732, nameof(srp)), Mfc.Control(1, 1701, nameof(srq)));
+
+    internal static CVerSldrSysReportPage* sry(CVerSldrSysReportPage* b) =>
+        (CVerSldrSysReportPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysReportPage", Mfc.PageVtbl, "c232",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysReportPage", 376, 0xFFFF, &sru, &srv)),
+            (Slot.DoDataExchange, nameof(ssb)), (Slot.GetMessageMap, nameof(ssc))), IDD_VERSLDR_REPORT);
+
+    internal static AFX_MSGMAP* ssd() => Mfc.Map(nameof(ssd), &Mfc.PageMap);
+
+    internal static CVerSldrSysStyleRulesPage* std(CVerSldrSysStyleRulesPage* b) =>
+        (CVerSldrSysStyleRulesPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysStyleRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 c944 s1072",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysStyleRulesPage", 1080, 0xFFFF, &ssz, &sta)),
+            (Slot.DoDataExchange, nameof(stg)), (Slot.GetMessageMap, nameof(sth)), (Slot.OnOK, nameof(sug)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_STYLE_RULES), 200);
+
+    /// <summary>The ids of the two empty handlers stq and stu are unknown; chosen as for skm and skp.</summary>
+    internal static AFX_MSGMAP* sti() => Mfc.Map(nameof(sti), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sua)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(suk)), Mfc.Control(0, 1433, nameof(stq)), Mfc.Control(1, 1142, nameof(stu)));
+
+    /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
+    internal static void stm(CVerSldrSysStyleRulesPage* b) { }
+
+    internal static CVerSldrSysVORulesPage* swe(CVerSldrSysVORulesPage* b) =>
+        (CVerSldrSysVORulesPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysVORulesPage", Mfc.PageVtbl, "c208 c336 c464 c592 r720 s724 s728 s732",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysVORulesPage", 744, 0xFFFF, &swa, &swb)),
+            (Slot.DoDataExchange, nameof(swh)), (Slot.GetMessageMap, nameof(swi))), IDD_VERSLDR_VO_RULES);
+
+    /// <summary>The ids of swr and sws are a guess: the two radios of the VO option group.</summary>
+    internal static AFX_MSGMAP* swj() => Mfc.Map(nameof(swj), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(swr)), Mfc.Control(0, 1291, nameof(sws)));
+
+    /// <summary>Applies the VO option between the two exchanges. The pieces hold no trace of its body.</summary>
+    internal static void swo(CVerSldrSysVORulesPage* b) { }
+
+    /// <summary>CVerSldrSysWOPicPage::CVerSldrSysWOPicPage (no piece holds its CreateObject; 480 bytes, a guess).</summary>
+    internal static CVerSldrSysWOPicPage* VerSldrSysWOPicPage_Construct(CVerSldrSysWOPicPage* b) =>
+        (CVerSldrSysWOPicPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysWOPicPage", Mfc.PageVtbl, "c208 s336 c352",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysWOPicPage", 480, 0xFFFF, null, &sxg)),
+            (Slot.DoDataExchange, nameof(sxm)), (Slot.GetMessageMap, nameof(sxn))), IDD_VERSLDR_WO_PIC);
+
+    internal static AFX_MSGMAP* sxo() => Mfc.Map(nameof(sxo), &Mfc.PageMap);
+
+    /// <summary>The system object the sheets' pages work on. Its constructor (Module1.11) is not in the
+    /// build, so it is a zeroed block of its size.</summary>
+    static int NewVerSldrSystemObject() => (int)(nint)@new(1040);
+
+    /// <summary>CVerSldrSysSheet: the system page and the other system pages, on a system object at +168.</summary>
+    internal static CVerSldrSysSheet* VerSldrSysSheet_Construct(CVerSldrSysSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CVerSldrSysSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysSheet", 172, 0xFFFF, null, &ssp)),
+            (Slot.GetMessageMap, nameof(ssv)), (Slot.OnCmdMsg, nameof(ssy))));
+        Mfc.SheetOf(b).Caption = "Vertical Slider System";
+        b->m_pVerSldrSys = NewVerSldrSystemObject();
+        foreach (nint create in new[] { (nint)(delegate*<CObject*>)&srd, (nint)(delegate*<CObject*>)&sli, (nint)(delegate*<CObject*>)&sms,
+            (nint)(delegate*<CObject*>)&spo, (nint)(delegate*<CObject*>)&sum, (nint)(delegate*<CObject*>)&sog, (nint)(delegate*<CObject*>)&ssz,
+            (nint)(delegate*<CObject*>)&sjv, (nint)(delegate*<CObject*>)&swa, (nint)(delegate*<CObject*>)&sru })
+            Mfc.AddPage(b, ((delegate*<CObject*>)create)());
+        Mfc.AddPage(b, VerSldrSysWOPicPage_Construct((CVerSldrSysWOPicPage*)@new(480)));
+        return b;
+    }
+
+    internal static AFX_MSGMAP* ssw() => Mfc.Map(nameof(ssw), &Mfc.SheetMap);
+
+    /// <summary>CVerSldrOrderSheet: the order parameter page, whose system object (+212) the sheet keeps at +168.</summary>
+    internal static CVerSldrOrderSheet* VerSldrOrderSheet_Construct(CVerSldrOrderSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CVerSldrOrderSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderSheet", 172, 0xFFFF, null, &sjl)),
+            (Slot.GetMessageMap, nameof(sjr)), (Slot.OnInitDialog, nameof(sjt)), (Slot.OnCmdMsg, nameof(sju))));
+        Mfc.SheetOf(b).Caption = "Vertical Slider Order";
+        int sys = *(int*)((nint)b + 168) = NewVerSldrSystemObject();
+        var page = VerSldrOrderParamPage_Construct((CVerSldrOrderParamPage*)@new(1888));
+        *(int*)((nint)page + 212) = sys;
+        Mfc.AddPage(b, page);
+        return b;
+    }
+}
+
+/// <summary>The bead page's members that Module1.13 names (its other members are reached by offset).</summary>
+[StructLayout(LayoutKind.Explicit, Size = 976)]
+internal unsafe struct CVerSldrSysBeadPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(196)] public yo m_SldrBVImgRct;
+    [FieldOffset(768)] public int m_hSLOT2;
+    [FieldOffset(888)] public int m_nSldrPos;
+    [FieldOffset(900)] public CImageList m_bactimages;
+}
+
+/// <summary>The BV, outer and TV pages share one layout; m_hSLOT2 is the window handle of the 1428 list.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 1144)]
+internal unsafe struct CVerSldrSysBVPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(200)] public CComboBox m_ComboBead;
+    [FieldOffset(328)] public CButton m_CmdStepBtn;
+    [FieldOffset(456)] public CComboBox m_ComboGlass;
+    [FieldOffset(584)] public CComboBox m_ComboBVLnc;
+    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(744)] public int m_hSLOT2;
+    [FieldOffset(840)] public CComboBox m_ComboRH;
+    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(972)] public int m_nComboLnc0;
+    [FieldOffset(976)] public double m_dblLnc0;
+    [FieldOffset(984)] public double m_wtspace7;
+    [FieldOffset(992)] public double m_wtspace8;
+    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1012)] public CImageList m_bactimages;
+    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1128)] public int m_nMirrLEdge;
+    [FieldOffset(1132)] public int m_nMirrW;
+    [FieldOffset(1136)] public int m_nMirrTEdge;
+}
+[StructLayout(LayoutKind.Explicit, Size = 1144)]
+internal unsafe struct CVerSldrSysOuterPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(200)] public CComboBox m_ComboBead;
+    [FieldOffset(328)] public CButton m_CmdStepBtn;
+    [FieldOffset(456)] public CComboBox m_ComboGlass;
+    [FieldOffset(584)] public CComboBox m_ComboBVLnc;
+    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(744)] public int m_hSLOT2;
+    [FieldOffset(840)] public CComboBox m_ComboRH;
+    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(972)] public int m_nComboLnc0;
+    [FieldOffset(976)] public double m_dblLnc0;
+    [FieldOffset(984)] public double m_wtspace7;
+    [FieldOffset(992)] public double m_wtspace8;
+    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1012)] public CImageList m_bactimages;
+    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1128)] public int m_nMirrLEdge;
+    [FieldOffset(1132)] public int m_nMirrW;
+    [FieldOffset(1136)] public int m_nMirrTEdge;
+}
+[StructLayout(LayoutKind.Explicit, Size = 1144)]
+internal unsafe struct CVerSldrSysTVPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(200)] public CComboBox m_ComboBead;
+    [FieldOffset(328)] public CButton m_CmdStepBtn;
+    [FieldOffset(456)] public CComboBox m_ComboGlass;
+    [FieldOffset(584)] public CComboBox m_ComboBVLnc;
+    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(744)] public int m_hSLOT2;
+    [FieldOffset(840)] public CComboBox m_ComboRH;
+    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(972)] public int m_nComboLnc0;
+    [FieldOffset(976)] public double m_dblLnc0;
+    [FieldOffset(984)] public double m_wtspace7;
+    [FieldOffset(992)] public double m_wtspace8;
+    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1012)] public CImageList m_bactimages;
+    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1128)] public int m_nMirrLEdge;
+    [FieldOffset(1132)] public int m_nMirrW;
+    [FieldOffset(1136)] public int m_nMirrTEdge;
+}
+[StructLayout(LayoutKind.Explicit, Size = 784)]
+internal unsafe struct CVerSldrSysMatQuestPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(192)] public CButton m_CmdQOK;
+    [FieldOffset(320)] public CComboBox m_ComboLength;
+    [FieldOffset(448)] public CComboBox m_ComboGlassType;
+    [FieldOffset(576)] public CButton m_CmdQcancel;
+    [FieldOffset(704)] public ATL.ao m_sAnyGlassType;
+    [FieldOffset(708)] public int m_nGlassInStock;
+    [FieldOffset(712)] public ATL.ao m_sMatLength;
+    [FieldOffset(716)] public ATL.ao m_sMatCost;
+    [FieldOffset(720)] public int m_bMat1Defect;
+    [FieldOffset(724)] public int m_nMat1Count;
+    [FieldOffset(728)] public int m_bMat2Defect;
+    [FieldOffset(732)] public int m_nMat2Count;
+    [FieldOffset(736)] public int m_nMatAssyCount;
+    [FieldOffset(740)] public int m_bMatIsGlass;
+    [FieldOffset(744)] public int m_bMatIsOther;
+    [FieldOffset(748)] public int m_bMatIsVO;
+    [FieldOffset(752)] public int m_bMatIsCurved;
+}
+
+/// <summary>The system page: a free layout (a guess) anchored on its twins' offsets for the shared ids.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 1312)]
+internal unsafe struct CVerSldrSysPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(192)] public ATL.ao m_sCurSldrSched;
+    [FieldOffset(196)] public ATL.ao m_CurSldrClass;
+    [FieldOffset(208)] public double m_HgtMin;
+    [FieldOffset(216)] public double m_HgtLow;
+    [FieldOffset(224)] public double m_wtspace1;
+    [FieldOffset(232)] public double m_HgtNom;
+    [FieldOffset(240)] public double m_HgtSpace01;
+    [FieldOffset(248)] public double m_HgtHigh;
+    [FieldOffset(256)] public double m_CompQualRes;
+    [FieldOffset(264)] public double m_LiveLoad;
+    [FieldOffset(272)] public double m_HgtMax;
+    [FieldOffset(280)] public double m_HgtAvg;
+    [FieldOffset(288)] public double m_HgtSpace03;
+    [FieldOffset(296)] public double m_wtspace2;
+    [FieldOffset(304)] public double m_SldrSpace00;
+    [FieldOffset(312)] public double m_CompScoreAvg;
+    [FieldOffset(320)] public double m_wtspace3;
+    [FieldOffset(328)] public CComboBox m_CmdDone;
+    [FieldOffset(456)] public CComboBox m_ComboSashOpenV;
+    [FieldOffset(584)] public CComboBox m_ComboReplaceMe;
+    [FieldOffset(712)] public CComboBox m_ComboSashSys;
+    [FieldOffset(968)] public ATL.ao m_SashSys;
+    [FieldOffset(972)] public ATL.ao m_SashOpenV;
+    [FieldOffset(976)] public ATL.ao m_sReplaceMe;
+    [FieldOffset(980)] public ATL.ao m_sComboSldrClass;
+    [FieldOffset(988)] public ATL.ao m_sReplaceDesc;
+    [FieldOffset(992)] public CWnd m_wtspace4;
+    [FieldOffset(1120)] public double m_SldrSpace08;
+    [FieldOffset(1128)] public double m_SldrSpace02;
+    [FieldOffset(1136)] public double m_SldrSpace10;
+}
+[StructLayout(LayoutKind.Explicit, Size = 376)]
+internal unsafe struct CVerSldrSysReportPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(232)] public CButton m_CmdFormSldr;
+    [FieldOffset(360)] public int m_bSaveBVs;
+    [FieldOffset(364)] public int m_bSaveSlots;
+    [FieldOffset(368)] public int m_bSaveMullions;
+}
+
+/// <summary>The style rules page; m_hSLOT1 is the window handle of the 1428 list.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 1080)]
+internal unsafe struct CVerSldrSysStyleRulesPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(200)] public int m_nSldrPos;
+    [FieldOffset(204)] public yo m_pSldrSchedImgRctv;
+    [FieldOffset(232)] public CListCtrl m_List;
+    [FieldOffset(360)] public CComboBox m_ComboStyle;
+    [FieldOffset(488)] public CComboBox m_ComboOperType;
+    [FieldOffset(616)] public CButton m_CmdDeleteLine;
+    [FieldOffset(744)] public CListCtrl m_CmdDone;
+    [FieldOffset(776)] public int m_hSLOT1;
+    [FieldOffset(872)] public ATL.ao m_fsComboStyle;
+    [FieldOffset(876)] public int m_VarSupCols;
+    [FieldOffset(888)] public CImageList m_aptMenu;
+    [FieldOffset(936)] public int m_nNotUsedTransom;
+    [FieldOffset(944)] public CComboBox m_ComboLocationType;
+    [FieldOffset(1072)] public ATL.ao m_LocationType;
+}
+[StructLayout(LayoutKind.Explicit, Size = 744)]
+internal unsafe struct CVerSldrSysVORulesPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(208)] public CComboBox m_ChkAllowUO;
+    [FieldOffset(336)] public CButton m_CmdVOOK;
+    [FieldOffset(464)] public CComboBox m_ComboSpecVO;
+    [FieldOffset(592)] public CComboBox m_ComboManVOOPDir;
+    [FieldOffset(720)] public int m_nVOOption;
+    [FieldOffset(724)] public ATL.ao m_wtspace5;
+    [FieldOffset(728)] public ATL.ao m_wtspace6;
+    [FieldOffset(732)] public ATL.ao m_sManVOOPDir;
+}
+[StructLayout(LayoutKind.Explicit, Size = 480)]
+internal unsafe struct CVerSldrSysWOPicPage
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(208)] public CComboBox m_ComboLocType;
+    [FieldOffset(336)] public ATL.ao m_LocationType;
+    [FieldOffset(352)] public CWnd m_TB3Space;
+}
+[StructLayout(LayoutKind.Explicit, Size = 172)]
+internal unsafe struct CVerSldrSysSheet
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public int m_pVerSldrSys;
+}
+
+/// <summary>The members the system page's OnOK writes: a free layout (a guess) clear of the doubles
+/// Module1.7 reads at 16..79, 200..215, 368..383 and 536..551.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 1040)]
+internal unsafe struct CVerSldrSystemObject
+{
+    [FieldOffset(8)] public ATL.ao m_sCurSldrSchedName;
+    [FieldOffset(12)] public ATL.ao m_sCurSldrClass;
+    [FieldOffset(80)] public ATL.ao m_SashOpenV;
+    [FieldOffset(84)] public ATL.ao m_SashSys;
+    [FieldOffset(88)] public ATL.ao m_sCompClassName;
+    [FieldOffset(92)] public ATL.ao m_sReplaceSashName;
+    [FieldOffset(96)] public ATL.ao m_sReplaceSashDesc;
+    [FieldOffset(104)] public double m_CurSldrWeight;
+    [FieldOffset(112)] public double m_SldrHgtLmt;
+    [FieldOffset(120)] public double m_SldrHgtMin;
+    [FieldOffset(128)] public double m_SldrHgtNom;
+    [FieldOffset(136)] public double m_SldrHgtSpace1;
+    [FieldOffset(144)] public double m_SldrHgtMax;
+    [FieldOffset(152)] public double m_SldrHgtMax2;
+    [FieldOffset(160)] public double m_SldrHgtAvg;
+    [FieldOffset(168)] public double m_SldrHgtSpace3;
+    [FieldOffset(176)] public double m_LiveLoad;
+    [FieldOffset(184)] public double m_CompQualRes;
+    [FieldOffset(216)] public double m_CompQualSpace;
+    [FieldOffset(224)] public double m_CompQualScoreSldr;
+    [FieldOffset(232)] public double m_CompQualScoreSldr2;
+    [FieldOffset(240)] public double m_SldrSpace00;
+    [FieldOffset(248)] public double m_SldrSpace08;
+    [FieldOffset(256)] public double m_SldrSpace02;
+    [FieldOffset(264)] public double m_SldrSpace10;
 }

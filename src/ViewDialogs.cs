@@ -1,0 +1,165 @@
+// The six view dialogs of Module1.13 (customers, glass and length rules, library, materials,
+// orders): constructors, vtables, message maps, the steps no piece holds, the main-frame requests
+// they send (nuj, nuk, nun, nwi), and their types at free layouts (a guess; no twin fixes them).
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    internal const int IDD_VIEW_CUSTOMER = 3309, IDD_VIEW_GLASS_RULES = 3310, IDD_VIEW_LENGTH_RULES = 3311, IDD_VIEW_LIBRARY = 3312,
+        IDD_VIEW_MATERIAL = 3313, IDD_VIEW_ORDER = 3314;
+    internal const uint ID_VIEW_CUSTOMER = 34302, ID_VIEW_GLASS_RULES = 34303, ID_VIEW_LENGTH_RULES = 34304, ID_VIEW_LIBRARY = 34305,
+        ID_VIEW_MATERIAL = 34306, ID_VIEW_ORDER = 34307;
+
+    /// <summary>The main frame's deferred-work requests, called with the frame kept as an int: four of
+    /// its StartTimerNN (which one each is, is a guess from the order of the names).</summary>
+    internal static void nuj(int pFrame) => MainFrame_StartTimer61((CMainFrame*)pFrame);
+    internal static void nuk(int pFrame) => MainFrame_StartTimer67((CMainFrame*)pFrame);
+    internal static void nun(int pFrame) => MainFrame_StartTimer59((CMainFrame*)pFrame);
+    internal static void nwi(int pFrame) => MainFrame_StartTimer63((CMainFrame*)pFrame);
+
+    /// <summary>The material list's sort direction, flipped on each column click.</summary>
+    internal static int iyb;
+
+    /// <summary>The material list's compare callback as LVM_SORTITEMS takes it. The pieces hold no trace of it, so it is 0.</summary>
+    internal static int iyc;
+
+    internal static CViewCustomerDlg* ViewCustomerDlg_Construct(CViewCustomerDlg* b) =>
+        (CViewCustomerDlg*)Mfc.New(b, Mfc.Vtbl("CViewCustomerDlg", Mfc.DialogVtbl, "c168",
+            (Slot.DoDataExchange, nameof(sxu)), (Slot.GetMessageMap, nameof(sxv)), (Slot.OnOK, nameof(syb))), IDD_VIEW_CUSTOMER);
+
+    internal static AFX_MSGMAP* sxw() => Mfc.Map(nameof(sxw), &Mfc.DialogMap);
+
+    internal static CViewGlassRulesListDlg* ViewGlassRulesListDlg_Construct(CViewGlassRulesListDlg* b) =>
+        (CViewGlassRulesListDlg*)WithFrame(Mfc.New(b, Mfc.Vtbl("CViewGlassRulesListDlg", Mfc.DialogVtbl, "c168",
+            (Slot.DoDataExchange, nameof(syi)), (Slot.GetMessageMap, nameof(syj)), (Slot.OnCancel, nameof(sys))), IDD_VIEW_GLASS_RULES), 296);
+
+    internal static AFX_MSGMAP* syk() => Mfc.Map(nameof(syk), &Mfc.DialogMap);
+
+    internal static CViewLengthRulesDlg* ViewLengthRulesDlg_Construct(CViewLengthRulesDlg* b) =>
+        (CViewLengthRulesDlg*)Mfc.New(b, Mfc.Vtbl("CViewLengthRulesDlg", Mfc.DialogVtbl, "c168",
+            (Slot.DoDataExchange, nameof(syy)), (Slot.GetMessageMap, nameof(syz))), IDD_VIEW_LENGTH_RULES);
+
+    internal static AFX_MSGMAP* sza() => Mfc.Map(nameof(sza), &Mfc.DialogMap);
+
+    internal static CViewLibraryDlg* ViewLibraryDlg_Construct(CViewLibraryDlg* b) =>
+        (CViewLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CViewLibraryDlg", Mfc.DialogVtbl,
+            "c256 c384 c512 c640 c768 c896 c1024 c1152 c1280 c1408 s1536 s1540 s1544 s1548 s1552 s1556 s1560 s1564 s1568",
+            (Slot.DoDataExchange, nameof(szm)), (Slot.GetMessageMap, nameof(szn)), (Slot.OnInitDialog, nameof(szp))), IDD_VIEW_LIBRARY);
+
+    /// <summary>tab hears the tree's selection change (a guess: the twins call it the tree notification).</summary>
+    internal static AFX_MSGMAP* szo() => Mfc.Map(nameof(szo), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(szz)),
+        Mfc.Notify(unchecked((uint)-402), 1261, nameof(tab)));
+
+    /// <summary>The library's initial fill. The pieces hold no trace of its body.</summary>
+    internal static void tad(CViewLibraryDlg* b) { }
+
+    /// <summary>The library's refresh after a tree selection. The pieces hold no trace of its body.</summary>
+    internal static void taa(CViewLibraryDlg* b) { }
+
+    internal static CViewMaterialDlg* ViewMaterialDlg_Construct(CViewMaterialDlg* b) =>
+        (CViewMaterialDlg*)WithFrame(Mfc.New(b, Mfc.Vtbl("CViewMaterialDlg", Mfc.DialogVtbl, "c168 c296 c424 s552 s556",
+            (Slot.DoDataExchange, nameof(tah)), (Slot.GetMessageMap, nameof(tai)), (Slot.OnOK, nameof(tar)), (Slot.OnCancel, nameof(tbb)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VIEW_MATERIAL), 568);
+
+    /// <summary>The list of tbi's column click has no id in the pieces; list 1429 is chosen.</summary>
+    internal static AFX_MSGMAP* taj() => Mfc.Map(nameof(taj), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(taz)),
+        Mfc.Notify(unchecked((uint)-108), 1429, nameof(tbi)));
+
+    /// <summary>The material list's deferred fill. The pieces hold no trace of its body.</summary>
+    internal static void tan(CViewMaterialDlg* b) { }
+
+    internal static CViewOrderDlg* ViewOrderDlg_Construct(CViewOrderDlg* b) =>
+        (CViewOrderDlg*)Mfc.New(b, Mfc.Vtbl("CViewOrderDlg", Mfc.DialogVtbl, "c168 c296 c424 c552 c680 c808 c936",
+            (Slot.DoDataExchange, nameof(tbo)), (Slot.GetMessageMap, nameof(tbp)), (Slot.OnInitDialog, nameof(ViewOrderDlg_OnInitDialog))), IDD_VIEW_ORDER);
+
+    /// <summary>tci's id is unknown; the horizontal slider option is chosen.</summary>
+    internal static AFX_MSGMAP* tbq() => Mfc.Map(nameof(tbq), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tcl)), Mfc.Control(0, 1097, nameof(tci)));
+
+    /// <summary>No piece starts tcl's timer 60; as timer 50 for set-up, OnInitDialog starts it (a guess).</summary>
+    static int ViewOrderDlg_OnInitDialog(CViewOrderDlg* b)
+    {
+        usm((CDialog*)b);
+        SetTimer(b->m_hWnd, 60u, 1u, 0);
+        return 1;
+    }
+
+    /// <summary>The order view's deferred work on timer 60. The pieces hold no trace of its body.</summary>
+    internal static void tbz(CViewOrderDlg* b) { }
+
+    /// <summary>The step of tci. The pieces hold no trace of its body.</summary>
+    internal static void tck(CViewOrderDlg* b) { }
+}
+
+[StructLayout(LayoutKind.Explicit, Size = 296)]
+internal unsafe struct CViewCustomerDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public CListCtrl List;
+}
+[StructLayout(LayoutKind.Explicit, Size = 300)]
+internal unsafe struct CViewGlassRulesListDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public CListCtrl List;
+    [FieldOffset(296)] public int m_deleteFont;
+}
+[StructLayout(LayoutKind.Explicit, Size = 296)]
+internal unsafe struct CViewLengthRulesDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public CListCtrl List;
+}
+[StructLayout(LayoutKind.Explicit, Size = 1572)]
+internal unsafe struct CViewLibraryDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(256)] public CTreeCtrl m_Tree;
+    [FieldOffset(384)] public CListCtrl m_List1;
+    [FieldOffset(512)] public CListCtrl m_List2;
+    [FieldOffset(640)] public CListCtrl m_List3;
+    [FieldOffset(768)] public CListCtrl m_List4;
+    [FieldOffset(896)] public CListCtrl m_List5;
+    [FieldOffset(1024)] public CListCtrl m_List6;
+    [FieldOffset(1152)] public CListCtrl m_List7;
+    [FieldOffset(1280)] public CListCtrl m_List8;
+    [FieldOffset(1408)] public CListCtrl m_List9;
+    [FieldOffset(1536)] public ATL.ao m_sMsg1;
+    [FieldOffset(1540)] public ATL.ao m_sMsg2;
+    [FieldOffset(1544)] public ATL.ao m_sMsg3;
+    [FieldOffset(1548)] public ATL.ao m_sMsg4;
+    [FieldOffset(1552)] public ATL.ao m_sMsg5;
+    [FieldOffset(1556)] public ATL.ao m_sMsg6;
+    [FieldOffset(1560)] public ATL.ao m_sMsg7;
+    [FieldOffset(1564)] public ATL.ao m_sMsg8;
+    [FieldOffset(1568)] public ATL.ao m_sMsg9;
+}
+
+/// <summary>m_hMatHandle keeps the main frame; m_aMatItems the addresses of the 20-byte items (1024, a guess).</summary>
+[StructLayout(LayoutKind.Explicit, Size = 4676)]
+internal unsafe struct CViewMaterialDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public CComboBox m_ComboMat;
+    [FieldOffset(296)] public CButton m_CmdMatDelete;
+    [FieldOffset(424)] public CComboBox m_ComboMatCategory;
+    [FieldOffset(552)] public ATL.ao m_sComboMat;
+    [FieldOffset(556)] public ATL.ao m_sMatCategory;
+    [FieldOffset(560)] public int m_bAllowMatMatch;
+    [FieldOffset(564)] public int m_bUseMinSpacer;
+    [FieldOffset(568)] public int m_hMatHandle;
+    [FieldOffset(572)] public int m_nMatCount;
+    [FieldOffset(576)] public int m_SliderPtr;
+    [FieldOffset(580)] public fixed uint m_aMatItems[1024];
+}
+[StructLayout(LayoutKind.Explicit, Size = 1064)]
+internal unsafe struct CViewOrderDlg
+{
+    [FieldOffset(32)] public int m_hWnd;
+    [FieldOffset(168)] public CWnd m_Tab;
+    [FieldOffset(296)] public CWnd m_HorzSldrOption;
+    [FieldOffset(424)] public CWnd m_HSliderType;
+    [FieldOffset(552)] public CWnd m_HGlassRHVar;
+    [FieldOffset(680)] public CWnd m_HType0Summary;
+    [FieldOffset(808)] public CWnd m_HAdjustment;
+    [FieldOffset(936)] public CWnd m_HConfiguration;
+}
