@@ -1,6 +1,6 @@
 // Stand-in for the display, mouse and keyboard: the console screen. Before each typed line it prints
 // the active window (kind, class, caption) with its controls or menu; the typed lines act on it:
-//   menu ID | click ID | check ID | set ID TEXT | pick ID ITEM | tab N | ok | cancel | show | quit
+//   menu ID | click ID | check ID | set ID TEXT | pick ID ITEM | key ID VK | tab N | ok | cancel | show | quit
 // End of input ends the program. Tests drive it by setting In and Out.
 using System;
 using System.IO;
@@ -108,6 +108,10 @@ internal static unsafe class Screen
                 if (c.Kind == "combo") c.Text = c.Items[i];
                 Win.Post(c.Parent, Win.WM_COMMAND, id | 1u << 16, c.Handle);
                 break;
+            case "key":
+                if (!ushort.TryParse(arg, out ushort vk)) { Message($"no key {arg}"); return; }
+                KeyDown(c, vk);
+                break;
             default: Message($"unknown action {parts[0]}"); break;
         }
     }
@@ -121,6 +125,16 @@ internal static unsafe class Screen
         p[0] = c.Handle; p[1] = c.Id; p[2] = -101; p[3] = row; p[5] = 3; p[7] = 8; p[10] = c.Data[row];
         Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
         p[2] = -2;
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        Arena.Free(nm);
+    }
+
+    /// <summary>A key pressed in a list view: the parent hears LVN_KEYDOWN with the virtual key.</summary>
+    static void KeyDown(Wnd c, ushort vk)
+    {
+        int nm = Arena.Alloc(20);
+        int* p = (int*)(nint)nm;
+        p[0] = c.Handle; p[1] = c.Id; p[2] = -155; *(ushort*)(p + 3) = vk;
         Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
         Arena.Free(nm);
     }

@@ -98,29 +98,18 @@ public unsafe class T9AndUValueTests
     public void T9ArrowKeysInTheListDeferTheDrawingAreaLayout()
     {
         byte* dlg = null;
-        int timersAfterKey = -1, step = 0;
+        var seen = new System.Collections.Generic.List<string>();
         Driver.OnWait = w =>
         {
             if (w.Kind != "dialog") return;
-            if (step++ == 0)
-            {
-                dlg = (byte*)(nint)w.Obj;
-                foreach (ushort key in new ushort[] { 37, 40 })
-                {
-                    int* nm = (int*)Driver.Alloc(20);
-                    nm[0] = Win.Child(w.Handle, 1024).Handle; nm[1] = 1024; nm[2] = -155; *(ushort*)(nm + 3) = key;
-                    Win.Send(w.Handle, Win.WM_NOTIFY, 1024, (int)(nint)nm);
-                    if (key == 37) Assert.Empty(w.Timers);
-                }
-                timersAfterKey = w.Timers.Count;
-            }
-            else if (step == 2) Assert.Empty(w.Timers);
+            dlg = (byte*)(nint)w.Obj;
+            seen.Add($"{w.Timers.Count} {*(int*)(dlg + 86684)}");
         };
-        Driver.Type("menu 34201", "show", "cancel");
-        Driver.OnWait = null;
-        Assert.Equal(1, timersAfterKey);
-        // The 640 x 480 client inset by 15, 15, 300 and 100: 325 wide, 365 high.
-        Assert.Equal(new[] { 325, 365, 325 }, new[] { *(int*)(dlg + 86684), *(int*)(dlg + 86680), *(int*)(dlg + 86676) });
+        Driver.Type("menu 34201", "key 1024 37", "key 1024 40", "cancel");
+        // A left arrow starts nothing; a down arrow starts timer 50, whose tick lays the area out:
+        // the 640 x 480 client inset by 15, 15, 300 and 100 is 325 wide and 365 high.
+        Assert.Equal(new[] { "0 0", "0 0", "0 325" }, seen);
+        Assert.Equal(new[] { 365, 325 }, new[] { *(int*)(dlg + 86680), *(int*)(dlg + 86676) });
     }
 
     [Theory]
