@@ -7,11 +7,11 @@ internal unsafe partial class Module1
 
     // Sizes: no own member of CGgianGlassView, CGlassLabelView or CIndGlassView is seen, so they are
     // CRichEditView's; CGlassDView ends at its int at 7320; CIndDetQuotView has CSalesView's offsets and size.
-    static CRuntimeClass* GgianGlassView_Class() => Mfc.Class("CGgianGlassView", SizeofRichEditView, 0xFFFF, &GgianGlassView_CreateObject, &nao);
+    static CRuntimeClass* GgianGlassView_Class() => Mfc.Class("CGgianGlassView", 144, 0xFFFF, &GgianGlassView_CreateObject, &nao);
     static CRuntimeClass* GlassDView_Class() => Mfc.Class("CGlassDView", 7324, 0xFFFF, &GlassDView_CreateObject, &ndt);
-    static CRuntimeClass* GlassLabelView_Class() => Mfc.Class("CGlassLabelView", SizeofRichEditView, 0xFFFF, &GlassLabelView_CreateObject, &nfr);
+    static CRuntimeClass* GlassLabelView_Class() => Mfc.Class("CGlassLabelView", 144, 0xFFFF, &GlassLabelView_CreateObject, &nfr);
     static CRuntimeClass* IndDetQuotView_Class() => Mfc.Class("CIndDetQuotView", 398944, 0xFFFF, &IndDetQuotView_CreateObject, &nhf);
-    static CRuntimeClass* IndGlassView_Class() => Mfc.Class("CIndGlassView", SizeofRichEditView, 0xFFFF, &IndGlassView_CreateObject, &nmw);
+    static CRuntimeClass* IndGlassView_Class() => Mfc.Class("CIndGlassView", 144, 0xFFFF, &IndGlassView_CreateObject, &nmw);
 
     /// <summary>A view of the class made in place: the CRichEditView part, the class's vptr.</summary>
     static CObject* RichView(CRuntimeClass* c, string map, string preCreate) =>

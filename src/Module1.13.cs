@@ -364,7 +364,7 @@ internal partial class Module1
     {
         // The parent window must resolve through uwp to a sheet that holds m_pVerSldrSys, or ptr
         // cannot be used.
-        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)uwp(GetParent(b->m_hWnd))->m_SolvePropSheet.m_pVerSldrSys;
+        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)((CVerSldrSysSheet*)uwp(GetParent(b->m_hWnd)))->m_pVerSldrSys;
         // The copy reads the page members only after usd with 1 has run. Moving the copy above
         // that call would read the members as they were before it.
         usd((CWnd*)b, 1);

@@ -87,8 +87,43 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        [IDD_SYSTEM_NAME] = ("System Name", "edit:1506 edit:1717 button:1:OK button:2:Cancel"),
+        [IDD_T9] = ("T9", "listview:1024 edit:1174 check:1366 check:1548 check:1368 check:1555 check:1664 button:1:OK button:2:Cancel"),
+        [IDD_T9_QA] = ("T9 Questions",
+            "static:1371 combo:1241 check:1304 edit:1494 edit:1495 check:1306 check:1307 check:1308 check:1305 button:1:OK button:2:Cancel"),
+        [IDD_TM_INPUT] = ("TM Input", "static:1400 static:1401 edit:1484 edit:1493 button:1:OK button:2:Cancel"),
+        [IDD_UPDATE_CP] = ("Update CP", "combo:1171 edit:1492 edit:1170 edit:1480 combo:1382 button:1:OK button:2:Cancel"),
+        [IDD_UPDATE_SYS_MATERIAL] = ("Update System Material", "combo:1142 button:1428:Done edit:1713 button:1:OK button:2:Cancel"),
+        [IDD_UVALUE] = ("U-Value", "static:1599 static:1603 static:1224 edit:1600 edit:1601 edit:1605 edit:1607 edit:1608 " +
+            "edit:1613 edit:1615 edit:1610 edit:1611 edit:1614 button:1:OK button:2:Cancel"),
+        [IDD_VERSLDR_ORDER_PARAM] = ("Order Parameters",
+            "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1035 edit:1455 edit:1466 combo:1241 edit:1042 " +
+            "check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 check:1584 combo:1020 combo:1021 edit:1622"),
+        [IDD_VERSLDR_ATTACH_RULES] = ("Attachment Rules",
+            "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_VERSLDR_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        [IDD_VERSLDR_BV] = ("BV", VerSldrSysOuterControls),
+        [IDD_VERSLDR_OUTER] = ("Outer", VerSldrSysOuterControls),
+        [IDD_VERSLDR_TV] = ("TV", VerSldrSysOuterControls),
+        [IDD_VERSLDR_MAT_QUEST] = ("Material Questions", "button:1529 combo:1285 combo:1142 button:1428 radio+:1283 radio:1284 edit:1286 " +
+            "edit:1496 check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_VERSLDR_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1721 edit:1722 edit:1463 edit:1083 edit:1723 edit:1724 " +
+            "edit:1465 edit:1086 edit:1692 combo:1696 edit:1697 edit:1698 edit:1703 edit:1704 combo:1277 static:1096 combo:1701 " +
+            "edit:1085 edit:1088 edit:1090 edit:1092 combo:1732"),
+        [IDD_VERSLDR_REPORT] = ("Report", "button:1227 check:1369 check:1549 check:1575"),
+        [IDD_VERSLDR_STYLE_RULES] = ("Style Rules",
+            "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1121 combo:1689"),
+        [IDD_VERSLDR_VO_RULES] = ("VO Rules", "combo:1310 button:1298 combo:1293 combo:1292 radio+:1290 radio:1291 edit:1294 edit:1299"),
+        [IDD_VERSLDR_WO_PIC] = ("WO Picture", "combo:1689 static:1096"),
+        [IDD_VIEW_CUSTOMER] = ("Customers", "listview:1448 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_GLASS_RULES] = ("Glass Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_LENGTH_RULES] = ("Length Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_LIBRARY] = ("Library", "tree:1261 listview:1153 listview:1152 listview:1151 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 static:1163 static:1164 static:1165 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_MATERIAL] = ("Materials", "combo:1142 button:1113:Delete combo:1378 check:1264 check:1581 listview:1429 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_ORDER] = ("Orders",
+            "tab:1412 check:1097 static:1101 static:1099 static:1104 static:1108 static:1110 button:1:OK button:2:Cancel"),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
@@ -146,8 +181,26 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        (ID_SYSTEM_NAME, "System: System name..."),
+        (ID_T9, "System: T9..."),
+        (ID_T9_QA, "System: T9 questions..."),
+        (ID_TM_INPUT, "System: TM input..."),
+        (ID_UPDATE_CP, "System: Update CP..."),
+        (ID_UPDATE_SYS_MATERIAL, "System: Update system material..."),
+        (ID_UVALUE, "U-Value: U-value..."),
+        (ID_UVALUE_INDV_VIEW, "U-Value: Individual U-value view"),
+        (ID_UVALUE_PIC_VIEW, "U-Value: U-value picture view"),
+        (ID_UVALUE_VIEW, "U-Value: U-value view"),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        (ID_VERSLDR_SYS_SHEET, "System: Vertical slider system..."),
+        (ID_VERSLDR_ORDER_SHEET, "Order: Vertical slider order..."),
+        (ID_VIEW_CUSTOMER, "View: Customers..."),
+        (ID_VIEW_GLASS_RULES, "View: Glass rules..."),
+        (ID_VIEW_LENGTH_RULES, "View: Length rules..."),
+        (ID_VIEW_LIBRARY, "View: Library..."),
+        (ID_VIEW_MATERIAL, "View: Materials..."),
+        (ID_VIEW_ORDER, "View: Orders..."),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
@@ -205,8 +258,26 @@ internal unsafe partial class Module1
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        [ID_SYSTEM_NAME] = (184, nameof(SystemNameDlg_Construct)),
+        [ID_T9] = (87244, nameof(T9Dlg_Construct)),
+        [ID_T9_QA] = (468, nameof(T9QADlg_Construct)),
+        [ID_TM_INPUT] = (440, nameof(TMInputDlg_Construct)),
+        [ID_UPDATE_CP] = (324, nameof(UpdateCPDlg_Construct)),
+        [ID_UPDATE_SYS_MATERIAL] = (460, nameof(UpdateSysMaterialDlg_Construct)),
+        [ID_UVALUE] = (115952, nameof(UValueDlg_Construct)),
+        [ID_UVALUE_INDV_VIEW] = (0, nameof(UValueView_Open)),
+        [ID_UVALUE_PIC_VIEW] = (0, nameof(UValueView_Open)),
+        [ID_UVALUE_VIEW] = (0, nameof(UValueView_Open)),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        [ID_VERSLDR_SYS_SHEET] = (172, nameof(VerSldrSysSheet_Construct)),
+        [ID_VERSLDR_ORDER_SHEET] = (172, nameof(VerSldrOrderSheet_Construct)),
+        [ID_VIEW_CUSTOMER] = (296, nameof(ViewCustomerDlg_Construct)),
+        [ID_VIEW_GLASS_RULES] = (300, nameof(ViewGlassRulesListDlg_Construct)),
+        [ID_VIEW_LENGTH_RULES] = (296, nameof(ViewLengthRulesDlg_Construct)),
+        [ID_VIEW_LIBRARY] = (1572, nameof(ViewLibraryDlg_Construct)),
+        [ID_VIEW_MATERIAL] = (4676, nameof(ViewMaterialDlg_Construct)),
+        [ID_VIEW_ORDER] = (1064, nameof(ViewOrderDlg_Construct)),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
