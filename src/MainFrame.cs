@@ -57,8 +57,18 @@ internal unsafe partial class Module1
 
     static void* mainDocument;
 
-    /// <summary>The document the views open on, one for the program.</summary>
-    internal static void* MainDocument => mainDocument != null ? mainDocument : mainDocument = Mfc.New(@new(252), Mfc.DocumentVtbl);
+    /// <summary>The document the views open on, one for the program: a CIXVETRADoc made by its runtime
+    /// class, then its OnNewDocument.</summary>
+    internal static void* MainDocument
+    {
+        get
+        {
+            if (mainDocument != null) return mainDocument;
+            mainDocument = ret();
+            ((delegate*<void*, int>)Mfc.Fn(mainDocument, Slot.OnNewDocument))(mainDocument);
+            return mainDocument;
+        }
+    }
 
     /// <summary>The documents the file commands work on, one kept per class.</summary>
     static readonly Dictionary<nint, nint> OpenDocuments = new();

@@ -122,7 +122,7 @@ internal partial class Module1
         // pointer.
         if (nIndex >= 0 && nIndex < *(int*)((nint)array + 4))
         {
-            return *(ushort**)array + nIndex;
+            return (ushort*)*(int*)array + nIndex;
         }
         // Out-of-range access raises the array-bounds code as a non-continuable exception. The
         // null return below is reached only if that call comes back.
@@ -323,11 +323,11 @@ internal partial class Module1
         }
         // The walk starts at the head stored at +4. Each node keeps its successor at +0 and its
         // payload at +8, and each payload is appended to the tail of list in source order.
-        __POSITION* position = *(__POSITION**)((nint)pNewList + 4);
+        __POSITION* position = (__POSITION*)*(int*)((nint)pNewList + 4);
         while (position != null)
         {
             aqr.CNode* node = (aqr.CNode*)position;
-            position = *(__POSITION**)node;
+            position = (__POSITION*)*(int*)node;
             roe(list, (uint*)((nint)node + 8));
         }
     }
@@ -340,7 +340,7 @@ internal partial class Module1
         *(int*)((nint)list + 4) = 0;
         // The header fields are zeroed before the block chain at +20 is released. Every node lives
         // inside those blocks, so no per-node free is done.
-        uxq(*(CPlex**)((nint)list + 20));
+        uxq((CPlex*)*(int*)((nint)list + 20));
         *(int*)((nint)list + 20) = 0;
     }
 
@@ -351,7 +351,7 @@ internal partial class Module1
 
     internal static unsafe __POSITION* ListGetHeadPosition(aqr* list)
     {
-        return *(__POSITION**)((nint)list + 4);
+        return (__POSITION*)*(int*)((nint)list + 4);
     }
 
     /// <summary>
@@ -361,7 +361,7 @@ internal partial class Module1
     internal static unsafe uint* ListGetNext(aqr* list, __POSITION** rPosition)
     {
         aqr.CNode* node = *(aqr.CNode**)rPosition;
-        *rPosition = *(__POSITION**)node;
+        *rPosition = (__POSITION*)*(int*)node;
         return (uint*)((nint)node + 8);
     }
 
@@ -400,7 +400,7 @@ internal partial class Module1
                 // exception rather than leaving the rest of the buffer unfilled.
                 if (uum(ar, (void*)current, byteCount) != byteCount)
                 {
-                    AfxThrowArchiveException(ArchiveEndOfFile, 0);
+                    AfxThrowArchiveException(ArchiveEndOfFile, null);
                     return;
                 }
                 remaining -= chunk;
@@ -431,7 +431,7 @@ internal partial class Module1
         // The base initialisation runs first, then the int at offset 32 of the application object
         // is copied to +168.
         usm((CDialog*)dialog);
-        CWinApp* app = *(CWinApp**)((nint)AfxGetModuleState() + 4);
+        CWinApp* app = (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
         *(int*)((nint)dialog + 168) = *(int*)((nint)app + 32);
         // Returning 1 leaves focus placement to the default dialog handling.
         return 1;
@@ -526,7 +526,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSystemObject** pOb)
     {
-        *pOb = (CSystemObject*)uuj(ar, rpp());
+        *(int*)pOb = uuj(ar, rpp());
         return ar;
     }
 
@@ -563,7 +563,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CDoorSystemObject** pOb)
     {
-        *pOb = (CDoorSystemObject*)uuj(ar, rpy());
+        *(int*)pOb = uuj(ar, rpy());
         return ar;
     }
 
@@ -599,7 +599,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CFoldingDoorSystemObject** pOb)
     {
-        *pOb = (CFoldingDoorSystemObject*)uuj(ar, rqh());
+        *(int*)pOb = uuj(ar, rqh());
         return ar;
     }
 
@@ -635,7 +635,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSecGlzSystemObject** pOb)
     {
-        *pOb = (CSecGlzSystemObject*)uuj(ar, rqq());
+        *(int*)pOb = uuj(ar, rqq());
         return ar;
     }
 
@@ -671,7 +671,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CPatioSystemObject** pOb)
     {
-        *pOb = (CPatioSystemObject*)uuj(ar, rqz());
+        *(int*)pOb = uuj(ar, rqz());
         return ar;
     }
 
@@ -707,7 +707,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CVerSldrSystemObject** pOb)
     {
-        *pOb = (CVerSldrSystemObject*)uuj(ar, rri());
+        *(int*)pOb = uuj(ar, rri());
         return ar;
     }
 
@@ -745,7 +745,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CUValueObject** pOb)
     {
-        *pOb = (CUValueObject*)uuj(ar, rrr());
+        *(int*)pOb = uuj(ar, rrr());
         return ar;
     }
 
@@ -805,7 +805,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSysTableObject** pOb)
     {
-        *pOb = (CSysTableObject*)uuj(ar, rsa());
+        *(int*)pOb = uuj(ar, rsa());
         return ar;
     }
 
@@ -863,7 +863,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CReportObject** pOb)
     {
-        *pOb = (CReportObject*)uuj(ar, rsj());
+        *(int*)pOb = uuj(ar, rsj());
         return ar;
     }
 
@@ -899,7 +899,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CColourReportParamObject** pOb)
     {
-        *pOb = (CColourReportParamObject*)uuj(ar, rss());
+        *(int*)pOb = uuj(ar, rss());
         return ar;
     }
 
@@ -961,7 +961,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CBalanceRuleObject** pOb)
     {
-        *pOb = (CBalanceRuleObject*)uuj(ar, rtb());
+        *(int*)pOb = uuj(ar, rtb());
         return ar;
     }
 
@@ -969,7 +969,7 @@ internal partial class Module1
     {
         // The application object is fetched up front because the load branch decides field
         // presence from it.
-        CIXVETRAApp* app = *(CIXVETRAApp**)((nint)AfxGetModuleState() + 4);
+        CIXVETRAApp* app = (CIXVETRAApp*)*(int*)((nint)AfxGetModuleState() + 4);
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
             kow(ar, (ATL.ao*)((nint)record + 4));
@@ -1030,7 +1030,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatInPieceQObject** pOb)
     {
-        *pOb = (CMatInPieceQObject*)uuj(ar, rtk());
+        *(int*)pOb = uuj(ar, rtk());
         return ar;
     }
 
@@ -1088,14 +1088,14 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatInLenQObject** pOb)
     {
-        *pOb = (CMatInLenQObject*)uuj(ar, rtu());
+        *(int*)pOb = uuj(ar, rtu());
         return ar;
     }
 
     internal static unsafe void SerializeMatInLenQObject(CMatInLenQObject* record, CArchive* ar)
     {
         // The application object is fetched up front because the last load step depends on it.
-        CIXVETRAApp* app = *(CIXVETRAApp**)((nint)AfxGetModuleState() + 4);
+        CIXVETRAApp* app = (CIXVETRAApp*)*(int*)((nint)AfxGetModuleState() + 4);
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
             // Five ushorts, two ints and one double follow the two leading fields. Each is written
@@ -1164,7 +1164,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatLowThresholdQObject** pOb)
     {
-        *pOb = (CMatLowThresholdQObject*)uuj(ar, rud());
+        *(int*)pOb = uuj(ar, rud());
         return ar;
     }
 
@@ -1200,7 +1200,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CGlassRuleObject** pOb)
     {
-        *pOb = (CGlassRuleObject*)uuj(ar, rum());
+        *(int*)pOb = uuj(ar, rum());
         return ar;
     }
 
@@ -1236,7 +1236,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatRuleObject** pOb)
     {
-        *pOb = (CMatRuleObject*)uuj(ar, ruv());
+        *(int*)pOb = uuj(ar, ruv());
         return ar;
     }
 
@@ -1272,7 +1272,7 @@ internal partial class Module1
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CRuleObject** pOb)
     {
-        *pOb = (CRuleObject*)uuj(ar, rve());
+        *(int*)pOb = uuj(ar, rve());
         return ar;
     }
 

@@ -7,24 +7,45 @@ internal unsafe partial class Module1
     /// <summary>CIXVETRAApp::CIXVETRAApp: the CWinApp part and the vptr; the app is the module's.</summary>
     internal static CIXVETRAApp* App_Construct(CIXVETRAApp* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance))));
+        Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance)),
+            (Slot.GetMessageMap, nameof(rby))));
         Mfc.App = (int)(nint)b;
         return b;
     }
 
-    /// <summary>CIXVETRAApp::InitInstance, shortest form: the main frame with its menu, shown.</summary>
+    /// <summary>CIXVETRAApp::InitInstance, shortest form: the main frame with its menu, shown, then the splash.</summary>
     internal static int App_InitInstance(CIXVETRAApp* b)
     {
         var frame = MainFrame_Construct((CMainFrame*)@new(SizeofMainFrame));
         if (Mfc.LoadFrame(frame, IDR_MAINFRAME, "Fabrication") == 0) return 0;
         *(int*)((nint)b + 32) = (int)(nint)frame;
         Win.Get(*(int*)((nint)frame + 32)).Visible = true;
+        rhf(1);
+        SplashWnd_ShowSplashScreen((CWnd*)frame);
         return 1;
     }
 
     /// <summary>Creates the app and runs its InitInstance; false if it refused to start.</summary>
     internal static bool Start()
     {
+        InitSystemObjectClass();
+        InitDoorSystemObjectClass();
+        InitFoldingDoorSystemObjectClass();
+        InitSecGlzSystemObjectClass();
+        InitPatioSystemObjectClass();
+        InitVerSldrSystemObjectClass();
+        InitUValueObjectClass();
+        InitSysTableObjectClass();
+        InitReportObjectClass();
+        InitColourReportParamObjectClass();
+        InitBalanceRuleObjectClass();
+        InitMatInPieceQObjectClass();
+        InitMatInLenQObjectClass();
+        InitMatLowThresholdQObjectClass();
+        InitGlassRuleObjectClass();
+        InitMatRuleObjectClass();
+        InitRuleObjectClass();
+        InitLenAdjRuleObjectClass();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }

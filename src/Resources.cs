@@ -13,6 +13,11 @@ internal unsafe partial class Module1
     internal const uint ID_LENGTHADJ_CATEGORY = 33700, ID_LENGTH_CATEGORY = 33701, ID_LOAD = 33702, ID_LOAD_ORDER = 33703,
         ID_LOGON_ID = 33704, ID_MAT_COLOUR = 33705, ID_MATERIAL_DB = 33706,
         ID_MATERIAL_DOC_OPEN = 33707, ID_MATERIAL_DOC_SAVE = 33708, ID_MATERIAL_CUST_DOC_OPEN = 33709, ID_MATERIAL_CUST_DOC_SAVE = 33710;
+    internal const int IDD_ABOUTBOX = 3000, IDD_SHOPFRONT_MATERIAL = 3001, IDD_SECGLZ_SYS_RAIL = 3002, IDD_SECGLZ_SYS_REPORT = 3003,
+        IDD_SECGLZ_SYS_RLEN = 3004, IDD_SECGLZ_SYS_STYLE_RULES = 3005, IDD_SECGLZ_SYS_VO_RULES = 3006, IDD_SECGLZ_SYS_WO_PIC = 3007;
+    internal const uint ID_ABOUT = 34000, ID_SHOPFRONT_MATERIAL = 34001, ID_IXVETRA_VIEW = 34002;
+    internal const int IDD_SWITCH_ORDER_PATH = 3100;
+    internal const uint ID_SWITCH_ORDER_PATH = 34100, ID_SYSTEM_DOC_OPEN = 34101, ID_SYSTEM_DOC_SAVE = 34102;
 
     internal static readonly Dictionary<int, (string, string)> Dialogs = new()
     {
@@ -51,8 +56,20 @@ internal unsafe partial class Module1
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        [IDD_ABOUTBOX] = ("About", "edit:1719 button:1:OK button:2:Cancel"),
+        [IDD_SHOPFRONT_MATERIAL] = ("Shop Front Material",
+            "button:1271:Refresh combo:1142 listview:1433 button:1428:Clear edit:1041 button:1:OK button:2:Cancel"),
+        [IDD_SECGLZ_SYS_RAIL] = ("Rail", "button:1320 button:1322 button:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
+        [IDD_SECGLZ_SYS_REPORT] = ("Report", "button:1227 check:1369 check:1549 check:1575"),
+        [IDD_SECGLZ_SYS_RLEN] = ("Right Length",
+            "listview:1428 combo:1142 edit:1485 edit:1100 edit:1111 edit:1103 edit:1107 edit:1520 edit:1121 edit:1476 button:1434 button:1438"),
+        [IDD_SECGLZ_SYS_STYLE_RULES] = ("Style Rules", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 edit:1118 edit:1121 combo:1689"),
+        [IDD_SECGLZ_SYS_VO_RULES] = ("Vertical Opening Rules",
+            "combo:1310 button:1298 button:1293 button:1292 radio+:1290 radio:1291 edit:1294 edit:1299"),
+        [IDD_SECGLZ_SYS_WO_PIC] = ("Window Opening Picture", "combo:1689 combo:1731 button:1096:Assign"),
 
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        [IDD_SWITCH_ORDER_PATH] = ("Switch Order Path", "edit:1623 button:1:OK button:2:Cancel"),
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
 
@@ -99,8 +116,14 @@ internal unsafe partial class Module1
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        (ID_ABOUT, "Help: About..."),
+        (ID_SHOPFRONT_MATERIAL, "Material: Shop front material..."),
+        (ID_IXVETRA_VIEW, "Window: New view"),
 
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        (ID_SWITCH_ORDER_PATH, "Order: Switch order path..."),
+        (ID_SYSTEM_DOC_OPEN, "File: Open system file..."),
+        (ID_SYSTEM_DOC_SAVE, "File: Save system file as..."),
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
 
@@ -147,8 +170,14 @@ internal unsafe partial class Module1
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        [ID_ABOUT] = (172, nameof(AboutDlg_Construct)),
+        [ID_SHOPFRONT_MATERIAL] = (29504, nameof(ShopFrontMaterialDlg_Construct)),
+        [ID_IXVETRA_VIEW] = (0, nameof(IXVETRAView_Open)),
 
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        [ID_SWITCH_ORDER_PATH] = (176, nameof(SwitchOrderPathDlg_Construct)),
+        [ID_SYSTEM_DOC_OPEN] = (0, nameof(SystemDoc_OnFile)),
+        [ID_SYSTEM_DOC_SAVE] = (0, nameof(SystemDoc_OnFile)),
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
 

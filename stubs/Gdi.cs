@@ -48,3 +48,8 @@ internal unsafe partial class Module1
 
     internal static int GetObjectA(void* h, int cb, void* pv) => GetObjectA((int)(nint)h, cb, pv);
 }
+
+internal unsafe partial class Module1
+{
+    internal static int DeleteDC(uint hdc) => Gdi.Delete((int)hdc) ? 1 : 0;
+}

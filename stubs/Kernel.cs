@@ -5,7 +5,7 @@ internal unsafe partial class Module1
 {
     static int lastError;
 
-    internal static int GetLastError() => lastError;
+    internal static uint GetLastError() => (uint)lastError;
 
     static int Fails(int error) { lastError = error; return 0; }
 
@@ -59,3 +59,67 @@ internal unsafe partial class Module1
 
     internal static _ldiv_t ldiv(int numer, int denom) => new _ldiv_t { quot = numer / denom, rem = numer % denom };
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>strcat_s: 0; EINVAL (22) for a missing buffer, ERANGE (34) with an empty destination when the result does not fit.</summary>
+    internal static int strcat_s(sbyte* dst, uint size, sbyte* src)
+    {
+        if (dst == null || src == null || size == 0) { if (dst != null && size != 0) dst[0] = 0; return 22; }
+        uint at = 0, n = 0;
+        while (at < size && dst[at] != 0) at++;
+        if (at == size) { dst[0] = 0; return 22; }
+        while (src[n] != 0) n++;
+        if (at + n >= size) { dst[0] = 0; return 34; }
+        for (uint i = 0; i <= n; i++) dst[at + i] = src[i];
+        return 0;
+    }
+
+    /// <summary>strstr: the first place sub occurs in s, or null.</summary>
+    internal static sbyte* vby(sbyte* s, sbyte* sub)
+    {
+        for (; ; s++)
+        {
+            int i = 0;
+            while (sub[i] != 0 && s[i] == sub[i]) i++;
+            if (sub[i] == 0) return s;
+            if (*s == 0) return null;
+        }
+    }
+
+    /// <summary>_time64: seconds since 1970 UTC, also stored in *t.</summary>
+    internal static long _time64(long* t)
+    {
+        long now = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        if (t != null) *t = now;
+        return now;
+    }
+
+    /// <summary>RaiseException: a structured exception carrying its code, as a managed exception.</summary>
+    internal static void RaiseException(uint code, uint flags, uint nArgs, uint* args) => throw new SehException(code);
+
+    static readonly System.Collections.Generic.List<nint> atExit = new();
+
+    /// <summary>_atexit_m: the function runs when the process ends, the last registered first.</summary>
+    internal static int _atexit_m(delegate*<void> func)
+    {
+        if (atExit.Count == 0) System.AppDomain.CurrentDomain.ProcessExit += (_, _) => { for (int i = atExit.Count - 1; i >= 0; i--) ((delegate*<void>)atExit[i])(); };
+        atExit.Add((nint)func);
+        return 0;
+    }
+
+    /// <summary>Critical sections: one lock per address; the 24 bytes of the section are left alone.</summary>
+    static readonly System.Collections.Generic.Dictionary<nint, object> sections = new();
+
+    /// <summary>ATL's _AtlInitializeCriticalSectionEx.</summary>
+    internal static int vay(_RTL_CRITICAL_SECTION* cs, uint spin, uint flags) { sections[(nint)cs] = new object(); return 1; }
+
+    internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* cs) => sections.Remove((nint)cs);
+
+    internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* cs) => System.Threading.Monitor.Enter(sections[(nint)cs]);
+
+    internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* cs) => System.Threading.Monitor.Exit(sections[(nint)cs]);
+}
+
+/// <summary>A structured exception raised by RaiseException, with its code.</summary>
+internal sealed class SehException : System.Exception { public readonly uint Code; public SehException(uint code) : base($"exception 0x{code:X8}") => Code = code; }

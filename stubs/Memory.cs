@@ -92,3 +92,17 @@ internal unsafe partial class Module1
         }
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>HeapAlloc: every heap handle is the arena.</summary>
+    internal static void* HeapAlloc(int hHeap, uint flags, uint bytes) => (void*)(nint)Arena.Alloc((int)bytes);
+
+    internal static int HeapFree(int hHeap, uint flags, void* p) { Arena.Free((int)(nint)p); return 1; }
+
+    /// <summary>HeapSize: the size of the block (rounded up to 8).</summary>
+    internal static uint HeapSize(int hHeap, uint flags, void* p) => (uint)Arena.Size((int)(nint)p);
+
+    /// <summary>free of a pointer the code keeps as an int.</summary>
+    internal static void free(uint p) => Arena.Free((int)p);
+}

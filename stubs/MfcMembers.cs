@@ -251,3 +251,98 @@ internal unsafe partial class Module1
         return 1;
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CStringT::operator=(PCXSTR).</summary>
+    internal static ATL.ao* usc(ATL.ao* b, sbyte* psz) { CStr.Set(b, Arena.Read(psz)); return b; }
+
+    /// <summary>COleObjectFactory::~COleObjectFactory: no factory is registered in the stand-in, so none is revoked.</summary>
+    internal static void vah(COleObjectFactory* b) { }
+
+    /// <summary>COleServerDoc member called by CIXVETRADoc's override after Serialize, taken as OnCloseDocument: the contents go.</summary>
+    internal static void val(COleServerDoc* b) => ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+
+    /// <summary>COleLinkingDoc::OnNewDocument: CDocument's.</summary>
+    internal static int vam(COleLinkingDoc* b) => uuu((CDocument*)b);
+
+    /// <summary>COleServerDoc::~COleServerDoc: the CDocument part's title and path strings go.</summary>
+    internal static void vao(COleServerDoc* b)
+    {
+        CStr.Free((void*)((nint)b + 32));
+        CStr.Free((void*)((nint)b + 36));
+    }
+
+    internal static CRuntimeClass* vaq() => Mfc.Class("CRichEditDoc", 416, 0xFFFF, null, &Mfc.DocumentClass);
+    internal static CRuntimeClass* vav() => Mfc.ViewClass();
+
+    /// <summary>CView::PreCreateWindow: WS_CLIPSIBLINGS added.</summary>
+    internal static int vas(CView* b, tagCREATESTRUCTA* cs)
+    {
+        cs->style |= 0x04000000;
+        return 1;
+    }
+
+    /// <summary>CWnd::CenterWindow: windows of the stand-in have no position, so there is nothing to move.</summary>
+    internal static void vax(CWnd* b, int alternateOwner) { }
+
+    /// <summary>CView::DoPreparePrinting: there is no printer, so printing does not start.</summary>
+    internal static int uwa(CView* b, CPrintInfo* pInfo) => 0;
+
+    static int stringMgr, initGdiPlus, dcCache;
+
+    /// <summary>CAtlStringMgr::GetInstance: the one string manager (vptr, memory manager, nil string).</summary>
+    internal static ATL.IAtlStringMgr* rkz() => (ATL.IAtlStringMgr*)(nint)(stringMgr != 0 ? stringMgr : stringMgr = Arena.Alloc(28));
+
+    /// <summary>CImage::GetInitGDIPlusInstance: the static CInitGDIPlus, made on first use and ended at exit.</summary>
+    internal static ATL.CImage.CInitGDIPlus* rlv()
+    {
+        if (initGdiPlus == 0)
+        {
+            CInitGdiPlusConstruct((ATL.CImage.CInitGDIPlus*)(nint)(initGdiPlus = Arena.Alloc(36)));
+            _atexit_m(&EndInitGdiPlus);
+        }
+        return (ATL.CImage.CInitGDIPlus*)(nint)initGdiPlus;
+    }
+
+    static void EndInitGdiPlus() => CInitGdiPlusDestruct((ATL.CImage.CInitGDIPlus*)(nint)initGdiPlus);
+
+    /// <summary>CImage::GetCDCCacheInstance: the static CDCCache, made on first use and ended at exit.</summary>
+    internal static ATL.CImage.CDCCache* rlw()
+    {
+        if (dcCache == 0)
+        {
+            DcCacheConstruct((ATL.CImage.CDCCache*)(nint)(dcCache = Arena.Alloc(16)));
+            _atexit_m(&EndDcCache);
+        }
+        return (ATL.CImage.CDCCache*)(nint)dcCache;
+    }
+
+    static void EndDcCache() => DcCacheDestruct((ATL.CImage.CDCCache*)(nint)dcCache);
+
+    /// <summary>The exit-time destructor of ATL's static CAtlReleaseManagedClassFactories: no class factory exists to release.</summary>
+    internal static void rkt() { }
+
+    /// <summary>CList&lt;4-byte&gt;::AddTail: a node from the free list (a CPlex block of m_nBlockSize nodes
+    /// of 12 bytes when it is empty), linked at the tail with the value at +8.</summary>
+    internal static __POSITION* roe(aqr* list, uint* newElement)
+    {
+        int* l = (int*)list;
+        if (l[4] == 0)
+        {
+            int n = l[6] > 0 ? l[6] : 10, block = Arena.Alloc(8 + n * 12);
+            *(int*)(nint)block = l[5];
+            l[5] = block;
+            for (int i = n - 1; i >= 0; i--) { *(int*)(nint)(block + 8 + i * 12) = l[4]; l[4] = block + 8 + i * 12; }
+        }
+        var node = (aqr.CNode*)(nint)l[4];
+        l[4] = node->pNext;
+        node->pNext = 0;
+        node->pPrev = l[2];
+        node->data = (int)*newElement;
+        l[3]++;
+        if (l[2] != 0) ((aqr.CNode*)(nint)l[2])->pNext = (int)(nint)node; else l[1] = (int)(nint)node;
+        l[2] = (int)(nint)node;
+        return (__POSITION*)node;
+    }
+}

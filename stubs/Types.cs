@@ -47,6 +47,9 @@ internal struct CWaitCursor { }
 internal struct CMFCRestoredTabInfo { }
 internal struct COleClientItem { }
 internal struct COleTemplateServer { }
+internal struct COleObjectFactory { }
+internal struct COleLinkingDoc { }
+internal struct COleServerDoc { }
 internal struct CRichEditCntrItem { }
 internal struct CRichEditDoc { }
 internal struct CRichEditView { }
@@ -98,6 +101,7 @@ internal struct _editstream { }
 internal struct _findtextexa { }
 internal struct _reobject { }
 internal struct _SECURITY_ATTRIBUTES { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _RTL_CRITICAL_SECTION { }
 internal struct tagLVCOLUMNA { }
 internal struct tagLVFINDINFOA { }
 internal struct tagLVITEMA { }

@@ -201,3 +201,15 @@ internal unsafe partial class Module1
     internal static int KillTimer(int hWnd, uint uIDEvent) => Win.KillTimer(hWnd, uIDEvent);
     internal static int KillTimer(HWND__* hWnd, uint uIDEvent) => Win.KillTimer((int)(nint)hWnd, uIDEvent);
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>UpdateWindow: nothing is drawn, so nothing waits to be painted.</summary>
+    internal static int UpdateWindow(int hWnd) => Win.Get(hWnd) != null ? 1 : 0;
+
+    /// <summary>RedrawWindow: nothing is drawn; TRUE for a live window.</summary>
+    internal static int RedrawWindow(int hWnd, tagRECT* lprcUpdate, void* hrgnUpdate, uint flags) => Win.Get(hWnd) != null ? 1 : 0;
+
+    /// <summary>LoadCursorA: a fixed handle for each system cursor id.</summary>
+    internal static HICON__* LoadCursorA(HINSTANCE__* hInstance, sbyte* lpCursorName) => (HICON__*)(0x7000 + ((nint)lpCursorName & 0xFFFF));
+}
