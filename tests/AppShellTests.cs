@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+using Xunit;
+
+public unsafe class AppShellTests
+{
+    static int Count(string text, string part) => text.Split(part).Length - 1;
+
+    static string ClassOf(void* obj) => new string((sbyte*)(nint)((CRuntimeClass*)Mfc.Fn(obj, Slot.RuntimeClass))->m_lpszClassName);
+
+    [Fact]
+    public void SplashShowsAtStartAndHidesWhenItsTimerFires()
+    {
+        _ = Driver.Frame;
+        Assert.True(Module1.hcv != null);
+        var w = Win.Get(*(int*)((nint)Module1.hcv + 32));
+        Module1.rho(1);
+        Module1.rhp();
+        Assert.True(w.Visible);
+        Assert.Equal(3000u, w.Timers[50]);
+        Driver.Type("show");
+        Assert.False(w.Visible);
+        Assert.Empty(w.Timers);
+    }
+
+    [Fact]
+    public void AboutBoxExchangesTheTextOf1719()
+    {
+        string seen = null;
+        Driver.OnWait = w =>
+        {
+            if (w.Kind != "dialog" || Win.Child(w.Handle, 1719).Text != "v1") return;
+            Mfc.UpdateData((void*)(nint)w.Obj, 1);
+            seen = CStr.Get((void*)(nint)(w.Obj + 168));
+        };
+        string screen = Driver.Type("menu 34000", "set 1719 v1", "ok", "show");
+        Assert.Contains("== dialog CDialog \"About\"", screen);
+        Assert.Equal("v1", seen);
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void ViewOpensOnTheMainDocumentMadeThroughItsRuntimeClass()
+    {
+        string screen = Driver.Type("menu 34002", "show", "cancel", "show");
+        Assert.Contains("== view CIXVETRAView", screen);
+        void* doc = Module1.MainDocument;
+        Assert.Equal("CIXVETRADoc", ClassOf(doc));
+        Assert.Equal(0, *(int*)((nint)doc + 72));
+        var item = Module1.rfi((CIXVETRADoc*)doc, null);
+        Assert.Equal("CIXVETRACntrItem", ClassOf(item));
+        var cs = new tagCREATESTRUCTA();
+        Assert.Equal(1, Module1.rfw(null, &cs));
+        Assert.Equal(0x04000000, cs.style);
+        Assert.Equal(0, Module1.rfy(null, null));
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void ShopFrontMaterialRefreshResetsTheCountAndClearEmptiesTheList()
+    {
+        bool added = false;
+        Driver.OnWait = w =>
+        {
+            var list = w?.Kind == "dialog" ? Win.Child(w.Handle, 1433) : null;
+            if (added || list == null || Win.Child(w.Handle, 1041).Text != "7") return;
+            added = true;
+            int* it = (int*)Driver.Alloc(48);
+            it[0] = 1; it[5] = (int)(nint)Arena.Str("Oak");
+            Win.Send(list.Handle, 0x1007, 0, (int)(nint)it);
+        };
+        string screen = Driver.Type("menu 34001", "set 1041 7", "show", "click 1428", "show", "click 1271", "show", "cancel", "show").Replace("\r", "");
+        Assert.Equal(1, Count(screen, "1433 listview {Oak}"));
+        Assert.Contains("1433 listview {}\n  1428 button \"Clear\"\n  1041 edit \"7\"", screen[screen.IndexOf("{Oak}")..]);
+        Assert.Contains("1041 edit \"0\"", screen[screen.LastIndexOf("1271 button")..]);
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void SecGlzSystemPagesExchangeInTheirSheetAndCommand392EndsIt()
+    {
+        void* sheet = Mfc.New(Driver.Alloc(14084), Module1.SecGlzSysSheetVtbl);
+        var rail = Module1.SecGlzSysRailPage_Construct((CSecGlzSysRailPage*)Driver.Alloc(960));
+        var report = Module1.qwl();
+        var vo = Module1.raf();
+        var pic = Module1.SecGlzSysWOPicPage_Construct((CSecGlzSysWOPicPage*)Driver.Alloc(480));
+        var sys = Module1.CreateSecGlzSystemObject();
+        *(int*)((nint)pic + 192) = (int)(nint)sys;
+        foreach (var p in new void*[] { rail, report, Module1.SecGlzSysRLenPage_Construct((CSecGlzSysRLenPage*)Driver.Alloc(848)), vo, pic, Module1.qyt() })
+            Mfc.AddPage(sheet, p);
+        bool opened = false;
+        var timers = new List<int>();
+        Driver.OnWait = w =>
+        {
+            if (w.Kind == "sheet") timers.Add(Mfc.ActivePage(w).Timers.Count);
+            if (opened) return;
+            opened = true;
+            Mfc.DoModal(sheet);
+        };
+        string screen = Driver.Type("set 1425 x", "tab 1", "set 1425 2.5", "tab 1", "check 1369", "tab 2", "tab 3", "check 1291",
+            "tab 4", "set 1689 W1", "set 1731 P1", "click 1096", "tab 5", "menu 392", "show");
+        Assert.Equal(1, Count(screen, "!! Please enter a number."));
+        Assert.Equal(2.5, *(double*)((nint)rail + 848));
+        Assert.Equal(1, *(int*)((nint)report + 392));
+        Assert.Equal(1, *(int*)((nint)vo + 720));
+        Assert.Equal("P1", CStr.Get(Module1.utn((int)(nint)sys + 1480, Arena.Str("W1"))));
+        Assert.All(timers, n => Assert.Equal(0, n));
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void TimestampCompareAndRestartFlags()
+    {
+        var app = (CIXVETRAApp*)Mfc.App;
+        Assert.Equal(1, Module1.rcs(app, 2020, 12, 31, 23, 59, 59, 2021, 1, 1, 0, 0, 0));
+        Assert.Equal(-1, Module1.rcs(app, 2021, 1, 1, 0, 0, 0, 2020, 12, 31, 23, 59, 59));
+        Assert.Equal(1, Module1.rcs(app, 2021, 12, 1, 0, 0, 0, 2021, 13, 1, 0, 0, 0));
+        Assert.Equal(-1, Module1.rcs(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 4));
+        Assert.Equal(0, Module1.rcs(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 5));
+        *(int*)((nint)app + 172) = 0x2A;
+        Assert.Equal(new[] { 32, 0, 8, 0, 2, 0 }, new[] { Module1.rdy((CWinApp*)app), Module1.rdz((CWinApp*)app), Module1.rea((CWinApp*)app),
+            Module1.reb((CWinApp*)app), Module1.rec((CWinApp*)app), Module1.red((CWinApp*)app) });
+        *(int*)((nint)app + 172) = 0;
+    }
+
+    [Fact]
+    public void AtlHelpersReportOverflowAndBadSizes()
+    {
+        uint r = 7;
+        Assert.Equal(unchecked((int)0x80070216), Module1.rhv(&r, 65536, 65536));
+        Assert.Equal(7u, r);
+        Assert.Equal(0, Module1.rhv(&r, 65535, 65537));
+        Assert.Equal(uint.MaxValue, r);
+        int* module = (int*)Driver.Alloc(44);
+        module[0] = 40;
+        Assert.Equal(unchecked((int)0x80070057), Module1.rkx((ATL._ATL_WIN_MODULE70*)module));
+        module[0] = 44; module[7] = 9;
+        Assert.Equal(0, Module1.rkx((ATL._ATL_WIN_MODULE70*)module));
+        Assert.Equal(0, module[7]);
+        sbyte* buf = (sbyte*)Driver.Alloc(40);
+        Assert.Equal(0, Module1.rds((a.fw*)buf, Arena.Str("0123456789012345678")));
+        Assert.Equal(34, Module1.rdt((a.fw*)buf, Arena.Str("012345678901234567890")));
+        Assert.Equal(0, buf[0]);
+        Assert.Equal(34, Module1.rdq((a.ajl*)buf, Arena.Str("abcdefg"), 7));
+    }
+}
