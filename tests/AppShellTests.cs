@@ -142,4 +142,42 @@ public unsafe class AppShellTests
         Assert.Equal(0, buf[0]);
         Assert.Equal(34, Module1.rdq((a.ajl*)buf, Arena.Str("abcdefg"), 7));
     }
+
+    [Fact]
+    public void AtlWrappersOverTheStandIns()
+    {
+        var key = (ATL.CRegKey*)Driver.Alloc(12);
+        var other = (ATL.CRegKey*)Driver.Alloc(12);
+        Module1.rkv(key, (HKEY__*)0x80000001u);
+        Module1.rel(other, key);
+        Assert.Equal((0, unchecked((int)0x80000001u)), (*(int*)key, *(int*)other));
+        Assert.Equal(0, Module1.rej(other));
+        Assert.Equal(0, *(int*)other);
+        Module1.rkv(key, (HKEY__*)5);
+        Assert.Equal(6, Module1.rej(key));
+
+        var bstr = (ATL.CComBSTR*)Driver.Alloc(4);
+        var copy = (ATL.CComBSTR*)Driver.Alloc(4);
+        Assert.True(Module1.rio(bstr));
+        *(int*)bstr = (int)(nint)Module1.SysAllocStringByteLen(Arena.Str("abc"), 3);
+        Module1.rim(copy, bstr);
+        Assert.NotEqual(*(int*)bstr, *(int*)copy);
+        Assert.Equal("abc", new string((sbyte*)(nint)(*(int*)copy), 0, (int)Module1.SysStringByteLen((uint)*(int*)copy)));
+
+        var v = (ATL.CComVariant*)Driver.Alloc(16);
+        var w = (ATL.CComVariant*)Driver.Alloc(16);
+        *(short*)v = 8;
+        *(int*)((nint)v + 8) = *(int*)bstr;
+        Module1.rjv(w, v);
+        Assert.Equal(8, *(short*)w);
+        Assert.NotEqual(*(int*)((nint)v + 8), *(int*)((nint)w + 8));
+
+        var heap = (ATL.CWin32Heap*)Driver.Alloc(12);
+        void* p = Module1.rie(heap, 10);
+        Assert.True(Module1.rih(heap, p) >= 10);
+        Module1.rif(heap, p);
+        Assert.Equal(0, Module1.rhz((ATL.CComCriticalSection*)Driver.Alloc(24)));
+        long t;
+        Assert.InRange(Module1.ree(&t) - System.DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -2, 0);
+    }
 }

@@ -174,5 +174,10 @@ public unsafe class SystemDataTests
         Assert.Equal(unchecked((int)0x80070216), Module1.SafeAdd(&sum, 0xFFFFFFF0u, 0x20u));
         Assert.Equal(9u, sum);
         Assert.Equal(16, Module1.AlignUp(13, 8));
+        Assert.Equal(unchecked((int)0x80004005), Assert.Throws<ComException>(() => Module1.CheckComError(unchecked((int)0x80004005))).Hr);
+        Module1.rlz(null);
+        var gdi = (int*)Module1.rlv();
+        Assert.Equal((0, 0), (gdi[0], gdi[8]));
+        Module1.ReleaseGdiPlus((ATL.CImage.CInitGDIPlus*)gdi);
     }
 }
