@@ -1,6 +1,6 @@
 // Members that pieces not yet in the build hold, copied here so the pieces in the build can call
 // them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs,
-// kqv: IXVETRA/Module1.cs, rvn: Module1.11.cs, whose CreateLenAdjRuleObject will be its CreateObject).
+// kow and kqv: IXVETRA/Module1.cs).
 using System;
 
 internal unsafe partial class Module1
@@ -22,6 +22,13 @@ internal unsafe partial class Module1
         *(Int32*)((nint)b + 20) = 0;
     }
 
+    internal unsafe static CArchive* kow(CArchive* b, ATL.ao* str)
+    {
+        AfxWriteStringLength(b, (uint)usn((ATL.au*)str), (ushort)0);
+        uun(b, (void*)ust((ATL.au*)str), (uint)usn((ATL.au*)str));
+        return b;
+    }
+
     internal static void kqv(int hr)
     {
         if (hr == -2147024882)
@@ -30,7 +37,4 @@ internal unsafe partial class Module1
         }
         AfxThrowOleException(hr);
     }
-
-    /// <summary>CLenAdjRuleObject's runtime class (schema 1, a guess), read by Module1.12's knm.</summary>
-    internal static CRuntimeClass* rvn() => Mfc.Class("CLenAdjRuleObject", 48, 1, null, &uup);
 }
