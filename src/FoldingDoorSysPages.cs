@@ -160,7 +160,7 @@ internal unsafe partial class Module1
     // myr: id unknown; button 1096 was picked.
     internal static AFX_MSGMAP* myn() => Mfc.Map(nameof(myn), &Mfc.PageMap, Mfc.Command(1096, nameof(myr)));
 
-    internal const int SizeofFoldingDoorSysSheet = 19068, FoldingDoorSysSheetObject = 19064, FoldingDoorSystemObjectSize = 2072;
+    internal const int SizeofFoldingDoorSysSheet = 19068, FoldingDoorSysSheetObject = 19064;
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     internal static readonly (int size, string ctor)[] FoldingDoorSysPages =
@@ -176,16 +176,14 @@ internal unsafe partial class Module1
     };
 
     /// <summary>CFoldingDoorSysSheet: its pages, and a new system object at +19064 that the pages write to
-    /// (the WOPic page keeps it at +192). The object's constructor (Module1.11) is not in the build: it is
-    /// made here with its CStrings empty.</summary>
+    /// (the WOPic page keeps it at +192).</summary>
     internal static CFoldingDoorSysSheet* FoldingDoorSysSheet_Construct(CFoldingDoorSysSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(FoldingDoorSysSheet_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysSheet", SizeofFoldingDoorSysSheet, 0xFFFF, null, &msr)),
             (Slot.GetMessageMap, nameof(msx)), (Slot.OnCmdMsg, nameof(mta))));
         Mfc.SheetOf(b).Caption = "Folding Door System";
-        void* sys = Mfc.New(@new(FoldingDoorSystemObjectSize), Mfc.Vtbl("CFoldingDoorSystemObject of the sheet", Mfc.CmdTargetVtbl,
-            "s8 s12 s16 s20 s24 s160 s164 s168 s180 s184"));
+        void* sys = CreateFoldingDoorSystemObject();
         *(int*)((nint)b + FoldingDoorSysSheetObject) = (int)(nint)sys;
         int at = 168;
         foreach (var (size, ctor) in FoldingDoorSysPages)

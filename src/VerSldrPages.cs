@@ -172,9 +172,8 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* sxo() => Mfc.Map(nameof(sxo), &Mfc.PageMap);
 
-    /// <summary>The system object the sheets' pages work on. Its constructor (Module1.11) is not in the
-    /// build, so it is a zeroed block of its size.</summary>
-    static int NewVerSldrSystemObject() => (int)(nint)@new(1040);
+    /// <summary>The system object the sheets' pages work on.</summary>
+    static int NewVerSldrSystemObject() => (int)(nint)CreateVerSldrSystemObject();
 
     /// <summary>CVerSldrSysSheet: the system page and the other system pages, on a system object at +168.</summary>
     internal static CVerSldrSysSheet* VerSldrSysSheet_Construct(CVerSldrSysSheet* b)
