@@ -23,6 +23,19 @@ internal unsafe partial class Module1
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        [IDD_DOOR_BAR] = ("Bars", "static:1344 static:1348 combo:1142 listview:1428 edit:1347 edit:1351"),
+        [IDD_DOOR_BEAD_DRIP] = ("Bead/Drip", "static:1315 static:1352 static:1545 combo:1142 listview:1428 edit:1515 edit:1355 edit:1359"),
+        [IDD_DOOR_GEN_QUESTION] = ("General Questions", "static:1227 edit:1133 edit:1182"),
+        [IDD_DOOR_GLASS] = ("Glass", "static:1052 combo:1142 listview:1428 edit:1118"),
+        [IDD_DOOR_LENGTH_RULES] = ("Length Rules", "combo:1310 static:1293 static:1292 edit:1294"),
+        [IDD_DOOR_MAT_ATTACH_RULES] = ("Material Attachment Rules",
+            "static:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121 button:1434 button:1435"),
+        [IDD_DOOR_MAT_LOW_THRESHOLD] = ("Material Low Threshold", "listview:1428 static:1680 combo:1142 edit:1676 edit:1677 edit:1678 edit:1679 edit:1684"),
+        [IDD_DOOR_MAT_QUESTION] = ("Material Questions",
+            "static:1529 combo:1285 combo:1142 listview:1428 radio+:1283 radio:1284 edit:1286 edit:1496 check:1306 edit:1494 check:1304 " +
+            "edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_DOOR_CATEGORY] = ("Door Category", "static:1580 button:1:OK button:2:Cancel"),
+        [IDD_DEF_GLASS_UPDATE] = ("Update Default Glass", "tree:1587 combo:1241 static:1589 check:1314 button:1:OK button:2:Cancel"),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
 
@@ -72,6 +85,9 @@ internal unsafe partial class Module1
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        (ID_DEF_GLASS_UPDATE, "Glass: Update default glass..."),
+        (ID_DOOR_CATEGORY, "Door: Category..."),
+        (ID_DELV_VIEW, "View: Delivery"),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
 
@@ -120,6 +136,9 @@ internal unsafe partial class Module1
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        [ID_DEF_GLASS_UPDATE] = (SizeofDefGlassUpdateDlg, nameof(DefGlassUpdateDlg_Construct)),
+        [ID_DOOR_CATEGORY] = (304, nameof(DoorCategoryDlg_Construct)),
+        [ID_DELV_VIEW] = (0, nameof(MainFrame_OpenDelvView)),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
 

@@ -48,3 +48,17 @@ internal unsafe partial class Module1
 
     internal static int GetObjectA(void* h, int cb, void* pv) => GetObjectA((int)(nint)h, cb, pv);
 }
+
+internal unsafe partial class Module1
+{
+    internal static HFONT__* CreateFontA(int h, int w, int esc, int orient, int weight, uint italic, uint underline, uint strikeOut,
+        uint charSet, uint outPrec, uint clipPrec, uint quality, uint pitchFamily, sbyte* face) =>
+        (HFONT__*)Gdi.Create(new GdiObject { Kind = "font", FontHeight = h });
+
+    internal static HBITMAP__* CreateBitmap(int nWidth, int nHeight, uint nPlanes, uint nBitCount, void* lpBits) =>
+        (HBITMAP__*)Gdi.Create(new GdiObject { Kind = "bitmap", Width = nWidth, Height = nHeight, BitsPixel = (int)(nPlanes * nBitCount) });
+
+    /// <summary>Nothing is drawn: TRUE when the destination (and a given source) is a DC.</summary>
+    internal static int BitBlt(int hdc, int x, int y, int cx, int cy, HDC__* hdcSrc, int x1, int y1, uint rop) =>
+        Gdi.Get(hdc)?.Kind == "dc" && (hdcSrc == null || Gdi.Get((int)(nint)hdcSrc)?.Kind == "dc") ? 1 : 0;
+}

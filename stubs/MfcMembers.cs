@@ -251,3 +251,90 @@ internal unsafe partial class Module1
         return 1;
     }
 }
+
+internal unsafe partial class Module1
+{
+    static int waitCursors;
+
+    /// <summary>CCmdTarget::BeginWaitCursor on the app: one more wait-cursor level.</summary>
+    internal static void uvy(int pCmdTarget) => waitCursors++;
+
+    /// <summary>CTreeCtrl::InsertItem: a TVINSERTSTRUCTA sent as TVM_INSERTITEMA.</summary>
+    internal static _TREEITEM* kzc(CTreeCtrl* b, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam, _TREEITEM* hParent, _TREEITEM* hInsertAfter)
+    {
+        int* t = (int*)@new(64);
+        t[0] = (int)(nint)hParent; t[1] = (int)(nint)hInsertAfter; t[2] = (int)nMask; t[4] = (int)nState; t[5] = (int)nStateMask;
+        t[6] = (int)(nint)lpszItem; t[8] = nImage; t[9] = nSelectedImage; t[11] = lParam;
+        int h = SendMessageA(*(int*)((nint)b + 32), 0x1100u, 0u, t);
+        delete(t);
+        return (_TREEITEM*)h;
+    }
+
+    /// <summary>CTreeCtrl::SetItem: a TVITEMA sent as TVM_SETITEMA.</summary>
+    internal static int uwh(CTreeCtrl* b, _TREEITEM* hItem, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam)
+    {
+        int* t = (int*)@new(40);
+        t[0] = (int)nMask; t[1] = (int)(nint)hItem; t[2] = (int)nState; t[3] = (int)nStateMask; t[4] = (int)(nint)lpszItem;
+        t[6] = nImage; t[7] = nSelectedImage; t[9] = lParam;
+        int r = SendMessageA(*(int*)((nint)b + 32), 0x110Du, 0u, t);
+        delete(t);
+        return r;
+    }
+
+    /// <summary>CArray&lt;int,int&gt;::SetSize: data +4, size +8, max +12, grow-by +16; new elements are 0.</summary>
+    internal static void ldz(gf* b, int nNewSize, int nGrowBy)
+    {
+        int* f = (int*)b;
+        if (nNewSize < 0) AfxThrowInvalidArgException();
+        if (nGrowBy >= 0) f[4] = nGrowBy;
+        if (nNewSize == 0)
+        {
+            if (f[1] != 0) delete((void*)(nint)f[1]);
+            f[1] = f[2] = f[3] = 0;
+        }
+        else if (f[1] == 0)
+        {
+            int max = Math.Max(nNewSize, f[4]);
+            f[1] = (int)(nint)@new((uint)max * 4);
+            new Span<int>((void*)(nint)f[1], max).Clear();
+            f[2] = nNewSize; f[3] = max;
+        }
+        else if (nNewSize <= f[3])
+        {
+            if (nNewSize > f[2]) new Span<int>((void*)(nint)(f[1] + f[2] * 4), nNewSize - f[2]).Clear();
+            f[2] = nNewSize;
+        }
+        else
+        {
+            int grow = f[4] != 0 ? f[4] : Math.Clamp(f[2] / 8, 4, 1024);
+            int max = Math.Max(nNewSize, f[3] + grow);
+            int data = (int)(nint)@new((uint)max * 4);
+            CheckedMemMove((void*)(nint)data, (uint)max * 4, (void*)(nint)f[1], (uint)f[2] * 4);
+            new Span<int>((void*)(nint)(data + f[2] * 4), max - f[2]).Clear();
+            delete((void*)(nint)f[1]);
+            f[1] = data; f[2] = nNewSize; f[3] = max;
+        }
+    }
+
+    /// <summary>memmove_s: 0, EINVAL (22) for a null pointer, ERANGE (34) when the destination is too small.</summary>
+    internal static int lej(void* dst, uint dstSize, void* src, uint count)
+    {
+        if (count == 0) return 0;
+        if (dst == null || src == null) return 22;
+        if (dstSize < count) return 34;
+        Buffer.MemoryCopy(src, dst, dstSize, count);
+        return 0;
+    }
+
+    /// <summary>EnableMenuItem on the main frame's menu (IDR_MAINFRAME): the previous state, -1 for no such item.</summary>
+    static readonly System.Collections.Generic.Dictionary<uint, uint> menuStates = new();
+    internal static int EnableMenuItem(int hMenu, uint uIDEnableItem, uint uEnable)
+    {
+        if (hMenu != IDR_MAINFRAME) return -1;
+        if ((uEnable & 0x400) != 0) uIDEnableItem = uIDEnableItem < MainMenu.Length ? MainMenu[uIDEnableItem].Item1 : 0;
+        if (Array.FindIndex(MainMenu, m => m.Item1 == uIDEnableItem) < 0) return -1;
+        menuStates.TryGetValue(uIDEnableItem, out uint was);
+        menuStates[uIDEnableItem] = uEnable & 3;
+        return (int)was;
+    }
+}

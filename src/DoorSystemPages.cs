@@ -1,0 +1,100 @@
+// The door system pages: constructors, vtables, runtime classes, message maps and their timer-50
+// set-up steps. Their DoDataExchange, GetMessageMap and OnTimer are overloads of one name, so the
+// tables take them as typed function pointers (Ovl).
+internal unsafe partial class Module1
+{
+    static nint Ovl<T>(delegate*<T*, CDataExchange*, void> f) where T : unmanaged => (nint)f;
+    static nint Ovl<T>(delegate*<T*, AFX_MSGMAP*> f) where T : unmanaged => (nint)f;
+    static nint Ovl<T>(delegate*<T*, uint, void> f) where T : unmanaged => (nint)f;
+    static nint Ovl<T>(delegate*<T*, void> f) where T : unmanaged => (nint)f;
+    static nint Ovl<T>(delegate*<T*, int> f) where T : unmanaged => (nint)f;
+
+    /// <summary>A door system page's vtable: its DDX and map, and OnInitDialog starting timer 50 where it has a timer-50 set-up.</summary>
+    static int DoorPageVtbl<T>(string name, int size, delegate*<CObject*> create, delegate*<CRuntimeClass*> baseClass, string members,
+        delegate*<T*, CDataExchange*, void> ddx, delegate*<T*, AFX_MSGMAP*> map, bool timer50) where T : unmanaged =>
+        Mfc.Vtbl(name, Mfc.PageVtbl, members, (Slot.RuntimeClass, (nint)Mfc.Class(name, size, 0xFFFF, create, baseClass)),
+            (Slot.DoDataExchange, (nint)ddx), (Slot.GetMessageMap, (nint)map),
+            (Slot.OnInitDialog, timer50 ? nameof(Dialog_OnInitDialogStartTimer50) : nameof(usm)));
+
+    static AFX_MSGMAP_ENTRY OnTimer50<T>(delegate*<T*, uint, void> f) where T : unmanaged => Mfc.On(Win.WM_TIMER, Sig.vw, (nint)f);
+
+    // ---- Module1.2 ----
+    internal const int IDD_DOOR_BAR = 2200, IDD_DOOR_BEAD_DRIP = 2201, IDD_DOOR_GEN_QUESTION = 2202, IDD_DOOR_GLASS = 2203,
+        IDD_DOOR_LENGTH_RULES = 2204, IDD_DOOR_MAT_ATTACH_RULES = 2205, IDD_DOOR_MAT_LOW_THRESHOLD = 2206, IDD_DOOR_MAT_QUESTION = 2207;
+
+    internal static CDoorBarPage* lbc(CDoorBarPage* b) => (CDoorBarPage*)Mfc.New(b, DoorPageVtbl<CDoorBarPage>("CDoorBarPage", 768,
+        &CreateDoorBarPageObject, &RuntimeClassCDoorBarPage, "c192 c320 c448 c576 s704", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BAR);
+
+    internal static AFX_MSGMAP* lbh() => Mfc.Map(nameof(lbh), &Mfc.PageMap, OnTimer50<CDoorBarPage>(&OnTimer));
+
+    /// <summary>Timer-50 steps of the bar page. The pieces hold no trace of their bodies.</summary>
+    internal static void lbq(CDoorBarPage* b) { }
+    internal static void lbt(CDoorBarPage* b) { }
+    internal static void lbl(CDoorBarPage* b) { }
+
+    internal static CDoorBeadDripPage* lcf(CDoorBeadDripPage* b) => (CDoorBeadDripPage*)Mfc.New(b, DoorPageVtbl<CDoorBeadDripPage>("CDoorBeadDripPage", 912,
+        &CreateDoorBeadDripPageObject, &RuntimeClassCDoorBeadDripPage, "c192 c320 c448 c576 c704 s832", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BEAD_DRIP);
+
+    internal static AFX_MSGMAP* lck() => Mfc.Map(nameof(lck), &Mfc.PageMap, OnTimer50<CDoorBeadDripPage>(&OnTimer));
+
+    /// <summary>Timer-50 steps of the bead/drip page. The pieces hold no trace of their bodies.</summary>
+    internal static void lct(CDoorBeadDripPage* b) { }
+    internal static void lcw(CDoorBeadDripPage* b) { }
+    internal static void ldb(CDoorBeadDripPage* b) { }
+    internal static void lco(CDoorBeadDripPage* b) { }
+
+    internal static CDoorGenQuestionPage* leq(CDoorGenQuestionPage* b) => (CDoorGenQuestionPage*)Mfc.New(b, DoorPageVtbl<CDoorGenQuestionPage>("CDoorGenQuestionPage", 336,
+        &CreateDoorGenQuestionPageObject, &RuntimeClassCDoorGenQuestionPage, "c192 s320 s324", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_GEN_QUESTION);
+
+    internal static AFX_MSGMAP* lew() => Mfc.Map(nameof(lew), &Mfc.PageMap);
+
+    internal static CDoorGlassPage* lfl(CDoorGlassPage* b) => (CDoorGlassPage*)Mfc.New(b, DoorPageVtbl<CDoorGlassPage>("CDoorGlassPage", 616,
+        &CreateDoorGlassPageObject, &RuntimeClassCDoorGlassPage, "c224 c352 c480 s612", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_GLASS);
+
+    internal static AFX_MSGMAP* lfq() => Mfc.Map(nameof(lfq), &Mfc.PageMap, OnTimer50<CDoorGlassPage>(&OnTimer));
+
+    /// <summary>Timer-50 steps of the glass page. The pieces hold no trace of their bodies.</summary>
+    internal static void lga(CDoorGlassPage* b) { }
+    internal static void lft(CDoorGlassPage* b) { }
+
+    internal static CDoorLengthRulesPage* lgj(CDoorLengthRulesPage* b) => (CDoorLengthRulesPage*)Mfc.New(b, DoorPageVtbl<CDoorLengthRulesPage>("CDoorLengthRulesPage", 600,
+        &CreateDoorLengthRulesPageObject, &RuntimeClassCDoorLengthRulesPage, "c200 c328 c456 s584 s588", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_LENGTH_RULES);
+
+    internal static AFX_MSGMAP* lgo() => Mfc.Map(nameof(lgo), &Mfc.PageMap);
+
+    internal static CDoorMatAttachRulesPage* lhf(CDoorMatAttachRulesPage* b) => (CDoorMatAttachRulesPage*)Mfc.New(b, DoorPageVtbl<CDoorMatAttachRulesPage>("CDoorMatAttachRulesPage", 912,
+        &CreateDoorMatAttachRulesPageObject, &RuntimeClassCDoorMatAttachRulesPage, "c200 c328 c456 c584 c712 s840 s848", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_ATTACH_RULES);
+
+    /// <summary>OnClickedButton11 is taken as the Delete Line button 1433 of the sibling rule pages (guess); the ids
+    /// of OnClickedButton10 and OnClickedButtonRcm are unknown (1434 and 1435 chosen).</summary>
+    internal static AFX_MSGMAP* lhk() => Mfc.Map(nameof(lhk), &Mfc.PageMap, OnTimer50<CDoorMatAttachRulesPage>(&OnTimer),
+        Mfc.Command(1433, Ovl<CDoorMatAttachRulesPage>(&OnClickedButton11)), Mfc.Command(1434, Ovl<CDoorMatAttachRulesPage>(&OnClickedButton10)),
+        Mfc.Command(1435, Ovl<CDoorMatAttachRulesPage>(&OnClickedButtonRcm)));
+
+    /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
+    internal static void lho(CDoorMatAttachRulesPage* b) { }
+
+    internal static CDoorMatLowTresholdPage* DoorMatLowTresholdPage_Construct(CDoorMatLowTresholdPage* b) => (CDoorMatLowTresholdPage*)Mfc.New(b,
+        DoorPageVtbl<CDoorMatLowTresholdPage>("CDoorMatLowTresholdPage", 640, null, &RuntimeClassCDoorMatLowTresholdPage, "c192 c320 c448 s576 s604",
+            &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_LOW_THRESHOLD);
+
+    internal static AFX_MSGMAP* liu() => Mfc.Map(nameof(liu), &Mfc.PageMap, OnTimer50<CDoorMatLowTresholdPage>(&OnTimer));
+
+    /// <summary>Timer-50 steps of the low-threshold page. The pieces hold no trace of their bodies.</summary>
+    internal static void lji(CDoorMatLowTresholdPage* b) { }
+    internal static void liz(CDoorMatLowTresholdPage* b) { }
+
+    internal static CDoorMatQuestionPage* ljo(CDoorMatQuestionPage* b) => (CDoorMatQuestionPage*)Mfc.New(b, DoorPageVtbl<CDoorMatQuestionPage>("CDoorMatQuestionPage", 776,
+        &CreateDoorMatQuestionPageObject, &RuntimeClassCDoorMatQuestionPage, "c192 c320 c448 c576 s704 r708 s712 s716", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_QUESTION);
+
+    /// <summary>R9 and R10 are taken to be the radio group's buttons 1283 and 1284 (guess).</summary>
+    internal static AFX_MSGMAP* ljt() => Mfc.Map(nameof(ljt), &Mfc.PageMap, OnTimer50<CDoorMatQuestionPage>(&OnTimer),
+        Mfc.Command(1283, Ovl<CDoorMatQuestionPage>(&OnClickedR9)), Mfc.Command(1284, Ovl<CDoorMatQuestionPage>(&OnClickedR10)));
+
+    /// <summary>Timer-50 steps of the material-question page. The pieces hold no trace of their bodies.</summary>
+    internal static void lko(CDoorMatQuestionPage* b) { }
+    internal static void lkp(CDoorMatQuestionPage* b) { }
+
+    /// <summary>Applies the page's radio and check choices to its controls. The pieces hold no trace of its body.</summary>
+    internal static void ljx(CDoorMatQuestionPage* b) { }
+}
