@@ -97,4 +97,39 @@ internal unsafe partial class Module1
 
     /// <summary>Applies the page's radio and check choices to its controls. The pieces hold no trace of its body.</summary>
     internal static void ljx(CDoorMatQuestionPage* b) { }
+
+    // ---- Module1.3 ----
+    internal const int IDD_DOOR_RAIL = 2300, IDD_DOOR_STILE = 2301, IDD_DOOR_REPORT = 2302, IDD_DOOR_SYSTEM = 2303;
+
+    internal static CDoorRailPage* lmt(CDoorRailPage* b) => (CDoorRailPage*)Mfc.New(b, DoorPageVtbl<CDoorRailPage>("CDoorRailPage", 912,
+        &DoorRailPage_CreateObject, &DoorRailPage_GetBaseClass, "c192 c320 c448 c576 c704 s832", &DoorRailPage_DoDataExchange, &DoorRailPage_GetMessageMap, true), IDD_DOOR_RAIL);
+
+    internal static AFX_MSGMAP* lmy() => Mfc.Map(nameof(lmy), &Mfc.PageMap, OnTimer50<CDoorRailPage>(&DoorRailPage_OnTimer));
+
+    /// <summary>Timer-50 steps of the rail page. The pieces hold no trace of their bodies.</summary>
+    internal static void lnh(CDoorRailPage* b) { }
+    internal static void lnk(CDoorRailPage* b) { }
+    internal static void lnp(CDoorRailPage* b) { }
+    internal static void lnc(CDoorRailPage* b) { }
+
+    internal static CDoorStilePage* lps(CDoorStilePage* b) => (CDoorStilePage*)Mfc.New(b, DoorPageVtbl<CDoorStilePage>("CDoorStilePage", 912,
+        &DoorStilePage_CreateObject, &DoorStilePage_GetBaseClass, "c192 c320 c448 c576 c704 s832", &DoorStilePage_DoDataExchange, &DoorStilePage_GetMessageMap, true), IDD_DOOR_STILE);
+
+    internal static AFX_MSGMAP* lpy() => Mfc.Map(nameof(lpy), &Mfc.PageMap, OnTimer50<CDoorStilePage>(&DoorStilePage_OnTimer));
+
+    /// <summary>Timer-50 steps of the stile page. The pieces hold no trace of their bodies.</summary>
+    internal static void lqh(CDoorStilePage* b) { }
+    internal static void lqk(CDoorStilePage* b) { }
+    internal static void lqp(CDoorStilePage* b) { }
+    internal static void lqc(CDoorStilePage* b) { }
+
+    internal static CDoorReportPage* loa(CDoorReportPage* b) => (CDoorReportPage*)Mfc.New(b, DoorPageVtbl<CDoorReportPage>("CDoorReportPage", 400,
+        &DoorReportPage_CreateObject, &DoorReportPage_GetBaseClass, "c256", &DoorReportPage_DoDataExchange, &DoorReportPage_GetMessageMap, false), IDD_DOOR_REPORT);
+
+    internal static AFX_MSGMAP* lof() => Mfc.Map(nameof(lof), &Mfc.PageMap);
+
+    /// <summary>CDoorSystemPage::CDoorSystemPage: its CStrings, combos 1241/1552/1554 and control 1096.</summary>
+    internal static CDoorSystemPage* lra(CDoorSystemPage* b) => (CDoorSystemPage*)Mfc.New(b, Mfc.Vtbl("CDoorSystemPage", Mfc.PageVtbl,
+        "s192 s196 s528 s532 s536 s800 c400 c544 c672 c808",
+        (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemPage", 952, 0xFFFF, &DoorSystemPage_CreateObject, &DoorSystemPage_GetBaseClass))), IDD_DOOR_SYSTEM);
 }

@@ -38,6 +38,22 @@ internal unsafe partial class Module1
         [IDD_DEF_GLASS_UPDATE] = ("Update Default Glass", "tree:1587 combo:1241 static:1589 check:1314 button:1:OK button:2:Cancel"),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        [IDD_DOOR_RAIL] = ("Rails", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325"),
+        [IDD_DOOR_STILE] = ("Stiles", "static:1332 static:1336 static:1340 combo:1142 listview:1428 edit:1335 edit:1339 edit:1343"),
+        [IDD_DOOR_REPORT] = ("Report", "static:1227 check:1369 check:1549 check:1575"),
+        [IDD_DOOR_SYSTEM] = ("Door System",
+            "edit:1436 edit:1408 check:1449 edit:1470 edit:1076 edit:1084 edit:1050 edit:1028 edit:1432 edit:1095 edit:1474 edit:1415 edit:1425 " +
+            "edit:1427 edit:1430 edit:1048 edit:1015 edit:1016 edit:1093 edit:1421 edit:1423 edit:1461 edit:1468 edit:1089 edit:1081 edit:1082 " +
+            "edit:1472 edit:1453 edit:1077 edit:1458 edit:1079 edit:1247 edit:1248 combo:1241 edit:1577 combo:1552 combo:1554 static:1096"),
+        [IDD_DOOR_ORDER_PARAMETER] = ("Order Parameters",
+            "static:1096 static:1439 check:1467 check:1066 check:1441 check:1664 combo:1030 combo:1241 combo:1021 combo:1020 combo:1022 static:1024 " +
+            "edit:1032 edit:1036 edit:1459 edit:1460 edit:1455 edit:1457 edit:1044 edit:1046 edit:1377 edit:1376 edit:1447 edit:1000 edit:1466 " +
+            "edit:1490 edit:1502 edit:1513 edit:1521 edit:1523 edit:1042 combo:1375 combo:1019 combo:1552 edit:1514 edit:1516"),
+        [IDD_DOOR_ORDER_SPECIAL_REQ] = ("Special Requirements",
+            "check:1066 check:1441 check:1464 edit:1042 edit:1044 edit:1046 edit:1073 edit:1071 edit:1447 edit:1000"),
+        [IDD_DOOR_SELECT] = ("Select Door",
+            "button:1145 button:1146 button:1147 button:1148 button:1149 button:1150 button:1151 button:1152 button:1153 button:1154 " +
+            "button:1155 button:1156 button:1403 button:1404 button:1406 button:1407 button:1:OK button:2:Cancel"),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
 
@@ -90,6 +106,7 @@ internal unsafe partial class Module1
         (ID_DELV_VIEW, "View: Delivery"),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        (ID_DOOR_ORDER, "Door: Order..."),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
 
@@ -141,6 +158,7 @@ internal unsafe partial class Module1
         [ID_DELV_VIEW] = (0, nameof(MainFrame_OpenDelvView)),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        [ID_DOOR_ORDER] = (0, nameof(MainFrame_OnDoorOrder)),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
 
