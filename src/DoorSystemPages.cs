@@ -131,5 +131,42 @@ internal unsafe partial class Module1
     /// <summary>CDoorSystemPage::CDoorSystemPage: its CStrings, combos 1241/1552/1554 and control 1096.</summary>
     internal static CDoorSystemPage* lra(CDoorSystemPage* b) => (CDoorSystemPage*)Mfc.New(b, Mfc.Vtbl("CDoorSystemPage", Mfc.PageVtbl,
         "s192 s196 s528 s532 s536 s800 c400 c544 c672 c808",
-        (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemPage", 952, 0xFFFF, &DoorSystemPage_CreateObject, &DoorSystemPage_GetBaseClass))), IDD_DOOR_SYSTEM);
+        (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemPage", 952, 0xFFFF, &DoorSystemPage_CreateObject, &DoorSystemPage_GetBaseClass)),
+        (Slot.DoDataExchange, nameof(CDoorSystemPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CDoorSystemPage_GetMessageMap)),
+        (Slot.OnOK, nameof(CDoorSystemPage_ForwardToPropertyPage))), IDD_DOOR_SYSTEM);
+
+    // ---- Module1.4 ----
+    internal const int SizeofDoorSystemSheet = 172, DoorSystemSheetObject = 168, SizeofDoorSystemObject = 928;
+    internal const uint ID_DOOR_SYSTEM = 33400;
+
+    internal static AFX_MSGMAP* lrf() => Mfc.Map(nameof(lrf), &Mfc.PageMap);
+
+    /// <summary>CDoorSystemSheet::CDoorSystemSheet: the door pages of Module1.2-1.4 (their order is a guess) on a door
+    /// system object kept at +168 (a guess: no page reads it). Its constructor is in Module1.11, not yet in the build,
+    /// so the object is a zeroed block of its size.</summary>
+    internal static CDoorSystemSheet* DoorSystemSheet_Construct(CDoorSystemSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CDoorSystemSheet", Mfc.SheetVtbl, "",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemSheet", SizeofDoorSystemSheet, 0xFFFF, null, &CDoorSystemSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(CDoorSystemSheet_GetMessageMap))));
+        Mfc.SheetOf(b).Caption = "Door System";
+        foreach (var page in new[] { DoorSystemPage_CreateObject(), DoorRailPage_CreateObject(), DoorStilePage_CreateObject(), CreateDoorBarPageObject(),
+            CreateDoorBeadDripPageObject(), CreateDoorGlassPageObject(), CreateDoorLengthRulesPageObject(), CreateDoorMatAttachRulesPageObject(),
+            CreateDoorMatQuestionPageObject(), (CObject*)DoorMatLowTresholdPage_Construct((CDoorMatLowTresholdPage*)@new(640)),
+            CreateDoorGenQuestionPageObject(), DoorReportPage_CreateObject() })
+            Mfc.AddPage(b, page);
+        *(int*)((nint)b + DoorSystemSheetObject) = (int)(nint)@new(SizeofDoorSystemObject);
+        return b;
+    }
+
+    internal static AFX_MSGMAP* lrt() => Mfc.Map(nameof(lrt), &Mfc.SheetMap);
+
+    static void MainFrame_OnDoorSystem(CMainFrame* b, uint nID)
+    {
+        var sheet = DoorSystemSheet_Construct((CDoorSystemSheet*)@new(SizeofDoorSystemSheet));
+        Mfc.DoModal(sheet);
+        foreach (int page in Mfc.SheetOf(sheet).Pages) Mfc.Delete((void*)(nint)page);
+        delete((void*)(nint)(*(int*)((nint)sheet + DoorSystemSheetObject)));
+        Mfc.Delete(sheet);
+    }
 }

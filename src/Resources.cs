@@ -56,6 +56,18 @@ internal unsafe partial class Module1
             "button:1155 button:1156 button:1403 button:1404 button:1406 button:1407 button:1:OK button:2:Cancel"),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        [IDD_FD_LIBRARY] = ("Folding Door Library",
+            "tree:1261 static:1150 static:1149 static:1148 static:1147 static:1146 static:1145 edit:1157 edit:1158 edit:1159 edit:1160 edit:1161 edit:1162 " +
+            "button:1:OK button:2:Cancel"),
+        [IDD_FD_ORDER_PARAM] = ("Order Parameters",
+            "static:1024 check:1467 static:1439 check:1664 combo:1030 combo:1241 combo:1275 combo:1277 combo:1019 combo:1020 combo:1021 combo:1278 " +
+            "combo:1702 combo:1706 combo:1709 static:1096 edit:1032 edit:1036 edit:1455 edit:1457 edit:1459 edit:1460 edit:1466 edit:1688 edit:1042 " +
+            "edit:1157 edit:1477 edit:1691"),
+        [IDD_FD_SYS_ATTACH_RULES] = ("Material Attachment Rules",
+            "button:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_FD_SYS_BEAD] = ("Bead", "static:1438 static:1434 static:1274 combo:1142 listview:1428"),
+        [IDD_EXTERNAL_MATERIAL] = ("External Material",
+            "edit:1115 edit:1074 edit:1129 edit:1137 edit:1118 edit:1498 static:1394 static:1396 combo:1142 button:1:OK button:2:Cancel"),
 
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
 
@@ -109,6 +121,11 @@ internal unsafe partial class Module1
         (ID_DOOR_ORDER, "Door: Order..."),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        (ID_DOOR_SYSTEM, "Door: System..."),
+        (ID_EXTERNAL_MATERIAL, "Material: External material..."),
+        (ID_FD_EXCEL_VIEW, "View: Folding door Excel"),
+        (ID_FD_LIBRARY, "Folding door: Library..."),
+        (ID_FD_ORDER, "Folding door: Order..."),
 
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
 
@@ -161,6 +178,11 @@ internal unsafe partial class Module1
         [ID_DOOR_ORDER] = (0, nameof(MainFrame_OnDoorOrder)),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        [ID_DOOR_SYSTEM] = (0, nameof(MainFrame_OnDoorSystem)),
+        [ID_EXTERNAL_MATERIAL] = (SizeofExternalMaterialDlg, nameof(ExternalMaterialDlg_Construct)),
+        [ID_FD_EXCEL_VIEW] = (0, nameof(MainFrame_OpenFDExcelView)),
+        [ID_FD_LIBRARY] = (SizeofFoldingDoorLibraryDlg, nameof(FoldingDoorLibraryDlg_Construct)),
+        [ID_FD_ORDER] = (0, nameof(MainFrame_OnFoldingDoorOrder)),
 
         // Module1.5.cs: template ids 2500-2599, commands 33500-33599
 

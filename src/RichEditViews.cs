@@ -2,7 +2,7 @@
 // handlers that open them on the main document.
 internal unsafe partial class Module1
 {
-    internal const uint ID_DELV_VIEW = 33202;
+    internal const uint ID_DELV_VIEW = 33202, ID_FD_EXCEL_VIEW = 33402;
 
     internal static CRuntimeClass* DelvView_GetThisClass() => Mfc.Class("CDelvView", 52096, 0xFFFF, &CreateDelvViewObject, &RuntimeClassCDelvView);
 
@@ -15,4 +15,19 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* kzp() => Mfc.Map(nameof(kzp), &RichEditViewMap);
 
     static void MainFrame_OpenDelvView(CMainFrame* b, uint nID) => Mfc.OpenView(DelvView_GetThisClass(), MainDocument);
+
+    internal static CRuntimeClass* FDExcelView_GetThisClass() => Mfc.Class("CFDExcelView", 4592, 0xFFFF, &CFDExcelView_CreateObject, &CFDExcelView_GetBaseClass);
+
+    /// <summary>CFDExcelView::CFDExcelView: the CRichEditView part and the vptr.</summary>
+    internal static CFDExcelView* lty(CFDExcelView* b) =>
+        (CFDExcelView*)Mfc.New(b, Mfc.Vtbl("CFDExcelView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)FDExcelView_GetThisClass()),
+            (Slot.GetMessageMap, nameof(CFDExcelView_GetMessageMap))));
+
+    internal static AFX_MSGMAP* luc() => Mfc.Map(nameof(luc), &RichEditViewMap);
+
+    /// <summary>Exit-time destructors of the view file's two globals, which nothing constructs or uses: nothing to undo.</summary>
+    internal static void ltr() { }
+    internal static void ltt() { }
+
+    static void MainFrame_OpenFDExcelView(CMainFrame* b, uint nID) => Mfc.OpenView(FDExcelView_GetThisClass(), MainDocument);
 }

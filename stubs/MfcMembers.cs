@@ -337,4 +337,20 @@ internal unsafe partial class Module1
         menuStates[uIDEnableItem] = uEnable & 3;
         return (int)was;
     }
+
+    /// <summary>operator delete(void*, size_t) and operator delete[].</summary>
+    internal static void delete(void* p, uint size) => delete(p);
+    internal static void usy(void* p) => delete(p);
+
+    internal static int GetWindowRect(int hWnd, tagRECT* lpRect) => GetClientRect(hWnd, lpRect);
+
+    static readonly System.Collections.Generic.Stack<nint> atExit = new();
+
+    /// <summary>_atexit_m: the function runs when the program ends, the last registered first.</summary>
+    internal static int _atexit_m(delegate*<void> func)
+    {
+        if (atExit.Count == 0) AppDomain.CurrentDomain.ProcessExit += (_, _) => { while (atExit.Count > 0) ((delegate*<void>)atExit.Pop())(); };
+        atExit.Push((nint)func);
+        return 0;
+    }
 }

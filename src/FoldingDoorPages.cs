@@ -1,0 +1,96 @@
+// The folding-door library dialog, order sheet and page, and the first folding-door system pages
+// (attachment rules, bead): constructors, vtables, runtime classes, message maps and their steps.
+internal unsafe partial class Module1
+{
+    internal const int IDD_FD_LIBRARY = 2400, IDD_FD_ORDER_PARAM = 2401, IDD_FD_SYS_ATTACH_RULES = 2402, IDD_FD_SYS_BEAD = 2403,
+        SizeofFoldingDoorLibraryDlg = 1192, SizeofFoldingDoorOrderParamPage = 2424, SizeofFoldingDoorOrderSheet = 168;
+    internal const uint ID_FD_LIBRARY = 33403, ID_FD_ORDER = 33404;
+
+    internal static CFoldingDoorLibraryDlg* FoldingDoorLibraryDlg_Construct(CFoldingDoorLibraryDlg* b) =>
+        (CFoldingDoorLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CFoldingDoorLibraryDlg", Mfc.DialogVtbl, "c272 c400 c528 c656 c784 c912 c1040 s1168 s1172 s1176 s1180 s1184 s1188",
+            (Slot.DoDataExchange, nameof(CFoldingDoorLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorLibraryDlg_GetMessageMap)),
+            (Slot.OnInitDialog, nameof(CFoldingDoorLibraryDlg_OnInitDialog))), IDD_FD_LIBRARY);
+
+    /// <summary>The tree notification is taken as NM_CLICK (-2) on tree 1261 (guess).</summary>
+    internal static AFX_MSGMAP* lxp() => Mfc.Map(nameof(lxp), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorLibraryDlg_OnTimer)),
+        Mfc.Notify(unchecked((uint)-2), 1261, nameof(CFoldingDoorLibraryDlg_OnTreeNotify)));
+
+    /// <summary>The deferred action after a tree click. The pieces hold no trace of its body.</summary>
+    internal static void lxy(CFoldingDoorLibraryDlg* b) { }
+
+    /// <summary>The library's first fill. The pieces hold no trace of its body.</summary>
+    internal static void lya(CFoldingDoorLibraryDlg* b) { }
+
+    internal static CFoldingDoorOrderParamPage* FoldingDoorOrderParamPage_Construct(CFoldingDoorOrderParamPage* b) =>
+        (CFoldingDoorOrderParamPage*)Mfc.New(b, Mfc.Vtbl("CFoldingDoorOrderParamPage", Mfc.PageVtbl,
+            "c224 c352 c480 c608 c736 c864 c992 c1120 c1248 c1376 c1504 c1632 c1760 c1888 c2016 c2280 " +
+            "s2200 s2204 s2208 s2212 s2216 s2220 s2224 s2228 s2232 s2236 s2240 s2244 s2248",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderParamPage", SizeofFoldingDoorOrderParamPage, 0xFFFF, null, &CFoldingDoorOrderParamPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(CFoldingDoorOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorOrderParamPage_GetMessageMap))), IDD_FD_ORDER_PARAM);
+
+    /// <summary>The three change handlers are taken as selection changes of combos 1702, 1706 and 1709 (guess).</summary>
+    internal static AFX_MSGMAP* lyo() => Mfc.Map(nameof(lyo), &Mfc.PageMap, Mfc.Command(1467, nameof(CFoldingDoorOrderParamPage_OnCheckChanged)),
+        Mfc.Control(1, 1702, nameof(CFoldingDoorOrderParamPage_OnControlChanged1)), Mfc.Control(1, 1706, nameof(CFoldingDoorOrderParamPage_OnControlChanged2)),
+        Mfc.Control(1, 1709, nameof(CFoldingDoorOrderParamPage_OnControlChanged3)));
+
+    /// <summary>The shared reaction to the three folding-door choices. The pieces hold no trace of its body.</summary>
+    internal static void lzf(CFoldingDoorOrderParamPage* b) { }
+
+    /// <summary>CFoldingDoorOrderSheet::CFoldingDoorOrderSheet: its order parameter page.</summary>
+    internal static CFoldingDoorOrderSheet* FoldingDoorOrderSheet_Construct(CFoldingDoorOrderSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CFoldingDoorOrderSheet", Mfc.SheetVtbl, "",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderSheet", SizeofFoldingDoorOrderSheet, 0xFFFF, null, &CFoldingDoorOrderSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(CFoldingDoorOrderSheet_GetMessageMap)), (Slot.OnInitDialog, nameof(CFoldingDoorOrderSheet_OnInitDialog)),
+            (Slot.OnCmdMsg, nameof(CFoldingDoorOrderSheet_OnCmdMsg))));
+        Mfc.SheetOf(b).Caption = "Folding Door Order";
+        Mfc.AddPage(b, FoldingDoorOrderParamPage_Construct((CFoldingDoorOrderParamPage*)@new(SizeofFoldingDoorOrderParamPage)));
+        return b;
+    }
+
+    internal static AFX_MSGMAP* lzo() => Mfc.Map(nameof(lzo), &Mfc.SheetMap);
+
+    static void MainFrame_OnFoldingDoorOrder(CMainFrame* b, uint nID)
+    {
+        var sheet = FoldingDoorOrderSheet_Construct((CFoldingDoorOrderSheet*)@new(SizeofFoldingDoorOrderSheet));
+        Mfc.DoModal(sheet);
+        Mfc.Delete((void*)(nint)Mfc.SheetOf(sheet).Pages[0]);
+        Mfc.Delete(sheet);
+    }
+
+    /// <summary>A CList&lt;HBITMAP&gt; made empty in place: block size (+24) 10.</summary>
+    static void BitmapList_Construct(nint list) => *(int*)(list + 24) = 10;
+
+    /// <summary>CFoldingDoorSysAttchRulesPage::CFoldingDoorSysAttchRulesPage; the main frame (+200), which OnDestroy
+    /// hands to nwm, is taken from the app here (guess: the library dialog does so in its OnInitDialog).</summary>
+    internal static CFoldingDoorSysAttchRulesPage* lzv(CFoldingDoorSysAttchRulesPage* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysAttchRulesPage", 944, 0xFFFF, &CFoldingDoorSysAttchRulesPage_CreateObject, &CFoldingDoorSysAttchRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(CFoldingDoorSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorSysAttchRulesPage_GetMessageMap)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50)), (Slot.OnOK, nameof(CFoldingDoorSysAttchRulesPage_ForwardToPropertyPage))), IDD_FD_SYS_ATTACH_RULES);
+        BitmapList_Construct((nint)b + 204);
+        *(int*)((nint)b + 200) = Mfc.MainWnd;
+        return b;
+    }
+
+    /// <summary>The empty handlers are taken as the clicks of 1429 and 1433 (guess, as in the door twin).</summary>
+    internal static AFX_MSGMAP* maa() => Mfc.Map(nameof(maa), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorSysAttchRulesPage_OnTimer)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(CFoldingDoorSysAttchRulesPage_OnDestroy)),
+        Mfc.Command(1429, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler1)), Mfc.Command(1433, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler2)));
+
+    /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
+    internal static void mae(CFoldingDoorSysAttchRulesPage* b) { }
+
+    /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange and map are in Module1.5. The main frame
+    /// (+888) is taken from the app here, as for the attachment-rules page (guess).</summary>
+    internal static CFoldingDoorSysBeadPage* mbt(CFoldingDoorSysBeadPage* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &CFoldingDoorSysBeadPage_CreateObject, &CFoldingDoorSysBeadPage_GetBaseClass))),
+            IDD_FD_SYS_BEAD);
+        BitmapList_Construct((nint)b + 196);
+        *(int*)((nint)b + 888) = Mfc.MainWnd;
+        return b;
+    }
+}
