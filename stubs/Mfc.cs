@@ -91,6 +91,7 @@ internal static unsafe class Mfc
     public static void Delete(void* b)
     {
         ((delegate*<void*, void>)Fn(b, Slot.Destructor))(b);
+        sheets.Remove((int)(nint)b);
         Arena.Free((int)(nint)b);
     }
 

@@ -129,6 +129,7 @@ internal static unsafe class Win
         if (w.Kind == "listview" && Controls.ListView(w, msg, wParam, lParam, out int lv)) return lv;
         if (w.Kind == "tree" && Controls.TreeView(w, msg, wParam, lParam, out int tv)) return tv;
         if (RichEdit.Is(w) && RichEdit.Message(w, msg, wParam, lParam, out int re)) return re;
+        if (ListBox.Message(w, msg, wParam, lParam, out int lb)) return lb;
         switch (msg)
         {
             case WM_SETTEXT: w.Text = lParam == 0 ? "" : Str(lParam); return 1;
