@@ -1,0 +1,124 @@
+using System.IO;
+using Xunit;
+
+public unsafe class FoldingDoorTests
+{
+    static string Last(string screen) => screen.Substring(screen.LastIndexOf("== ")).Replace("\r", "");
+
+    [Fact]
+    public void ExternalMaterialRefusesABadNumberThenExchanges()
+    {
+        (int, double) values = default;
+        Driver.OnWait = w => { if (w.Kind == "dialog") values = (*(int*)(w.Obj + 196), *(double*)(w.Obj + 200)); };
+        string screen = Driver.Type("menu 33401", "set 1118 x", "ok", "set 1118 4", "set 1498 2.5", "ok", "show");
+        Assert.Contains("!! Please enter an integer.", screen);
+        Assert.Contains("== dialog CExternalMaterialDlg \"External Material\"", screen);
+        Assert.Equal((0, 0.0), values);   // the refused OK left the members as they were
+        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
+    }
+
+    [Fact]
+    public void FoldingDoorOrderTickLocksAndUnlocksTheThreeEdits()
+    {
+        string screen = Driver.Type("menu 33404", "check 1467", "show");
+        Assert.DoesNotContain("read-only", Last(screen));
+        screen = Driver.Type("menu 33404", "check 1467", "check 1467", "show");
+        foreach (int id in new[] { 1459, 1460, 1457 }) Assert.Contains($"{id} edit \"0\" read-only", Last(screen));
+        Assert.Contains("== sheet CFoldingDoorOrderSheet \"Folding Door Order\"", screen);
+    }
+
+    [Fact]
+    public void LibraryTreeClickDefersThroughTimer50()
+    {
+        int frame = 0, step = 0, set = -1, after = -1;
+        Driver.OnWait = w =>
+        {
+            if (w.Kind != "dialog") return;
+            frame = *(int*)(w.Obj + 264);
+            var nm = (tagNMHDR*)Driver.Alloc(12);
+            (nm->idFrom, nm->code) = (1261, -2);
+            if (step++ == 0) { Win.Send(w.Handle, Win.WM_NOTIFY, 1261, (int)(nint)nm); set = w.Timers.Count; }
+            else after = w.Timers.Count;
+        };
+        Driver.Type("menu 33403", "show", "ok");
+        Assert.Equal(Mfc.MainWnd, frame);
+        Assert.Equal((1, 0), (set, after));
+    }
+
+    [Fact]
+    public void ExcelViewOpensOnTheMainDocument()
+    {
+        int doc = 0;
+        Driver.OnWait = w => { if (w.Kind == "view") doc = *(int*)(w.Obj + 128); };
+        string screen = Driver.Type("menu 33402", "cancel", "show");
+        Assert.Contains("== view CFDExcelView", screen);
+        Assert.Equal((int)(nint)Module1.MainDocument, doc);
+    }
+
+    [Fact]
+    public void ExcelWorkbookKeepsTheVariantsWrittenAndSavesThem()
+    {
+        string path = Path.GetTempFileName();
+        var app = Module1.ApplicationPtr_Construct((iu*)Driver.Alloc(4));
+        *(int*)app = (int)(nint)ExcelModel.Application();
+        var book = Module1.WorkbookPtr_Construct((io*)Driver.Alloc(4));
+        *(int*)book = (int)(nint)ExcelModel.Add(ExcelModel.Workbooks(Module1.ApplicationPtr_Dereference(app)));
+        var sheet = ExcelModel.Sheet(Module1.WorkbookPtr_Dereference(book), 1);
+        var v = (_variant_t*)Driver.Alloc(16);
+        void Put(string cell) { ExcelModel.SetValue(ExcelModel.Range(sheet, Arena.Str(cell)), (tagVARIANT*)v); Module1.Variant_Clear(v); }
+        Module1.Variant_Construct(v, Arena.Str("Folding door")); Put("A1");
+        Module1.Variant_Construct(v, 2.5, 5); Put("B1");
+        Module1.Variant_Construct(v, (short)0, 11); Put("c1");
+        Module1.Variant_Construct(v, 42); Put("D1");
+        var name = (_bstr_t*)Driver.Alloc(4);
+        Module1.BStr_Construct(name, Arena.Str(path));
+        Assert.Equal(path, new string(Module1.BStr_ToAnsi(name)));
+        ExcelModel.SaveAs(Module1.WorkbookPtr_Dereference(book), (char*)(nint)(*(int*)(nint)(*(int*)name)));
+        Module1.BStr_Destruct(name);
+        Assert.Equal("A1\tFolding door\nB1\t2.5\nC1\tFALSE\nD1\t42\n", File.ReadAllText(path));
+    }
+
+    [Fact]
+    public void ComGlueRefusesBadTypesAndNullPointers()
+    {
+        var v = (_variant_t*)Driver.Alloc(16);
+        Assert.Equal(unchecked((int)0x80070057), Assert.Throws<ComError>(() => Module1.Variant_Construct(v, (short)1, 3)).Hr);
+        Assert.Equal(unchecked((int)0x80070057), Assert.Throws<ComError>(() => Module1.Variant_Construct(v, 1.0, 3)).Hr);
+        Module1.Variant_Construct(v, 5, 11);
+        Assert.Equal(-1, *(short*)((byte*)v + 8));
+        var p = (io*)Driver.Alloc(4);
+        Assert.Equal(unchecked((int)0x80004003), Assert.Throws<ComError>(() => Module1.WorkbookPtr_Dereference(p)).Hr);
+        Assert.Throws<ComError>(() => Module1.DispatchPtr_EqualsNull((ik*)p, 5));
+        Assert.True(Module1.DispatchPtr_EqualsNull((ik*)p, 0));
+    }
+
+    [Fact]
+    public void AttachRulesPageExchangesRunsItsSetUpAndLetsGoOfItsImages()
+    {
+        var page = (byte*)Module1.CFoldingDoorSysAttchRulesPage_CreateObject();
+        Assert.Equal(Mfc.MainWnd, *(int*)(page + 200));
+        var w = Mfc.Attach(page, "page", *(int*)(page + 128), 0);
+        Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
+        Assert.Contains(50u, w.Timers.Keys);
+        Win.Send(w.Handle, Win.WM_TIMER, 50, 0);
+        Assert.Empty(w.Timers);
+        Win.Child(w.Handle, 1118).Text = "7";
+        Win.Child(w.Handle, 1262).Text = "Sash";
+        Assert.Equal(1, Mfc.UpdateData(page, 1));
+        Assert.Equal((7, "Sash"), (*(int*)(page + 876), CStr.Get(page + 880)));
+        int images = Gdi.Create(new GdiObject { Kind = "imagelist" });
+        *(int*)(page + 896) = images;
+        Win.Destroy(w.Handle);
+        Assert.Null(Gdi.Get(images));
+    }
+
+    [Fact]
+    public void BeadPageIsMadeByItsRuntimeClass()
+    {
+        var page = (byte*)Module1.CFoldingDoorSysBeadPage_CreateObject();
+        var c = (CRuntimeClass*)Mfc.Fn(page, Slot.RuntimeClass);
+        Assert.Equal("CFoldingDoorSysBeadPage", new string((sbyte*)(nint)c->m_lpszClassName));
+        Assert.Equal(Mfc.MainWnd, *(int*)(page + 888));
+        Assert.Equal(10, *(int*)(page + 220));
+    }
+}
