@@ -52,6 +52,7 @@ internal unsafe partial class Module1
         InitMatRuleObjectClass();
         InitRuleObjectClass();
         InitLenAdjRuleObjectClass();
+        RegisterFirstExitHandler(); RegisterSecondExitHandler();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }
