@@ -145,6 +145,24 @@ internal unsafe partial class Module1
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        [IDD_PATIO_ORDER_PARAM] = ("Patio Order Parameters",
+            "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 edit:1459 edit:1466 combo:1241 " +
+            "edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
+        [IDD_PATIO_ATTCH_RULES] = ("Attachment Rules", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_PATIO_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
+        [IDD_PATIO_DPANEL] = ("D Panel", "listview:1428 combo:1142 edit:1520 edit:1121 edit:1476 combo:1434 button:1438"),
+        [IDD_PATIO_I2LEN] = ("I2 Lengths", "listview:1428 combo:1142 edit:1485 edit:1111 edit:1520 edit:1121 edit:1476 combo:1434 button:1438"),
+        [IDD_PATIO_ILEN] = ("I Lengths", "listview:1428 combo:1142 edit:1485 edit:1100 edit:1111 edit:1520 edit:1121 edit:1476 listview:1434 listview:1438"),
+        [IDD_PATIO_LLEN] = ("L Lengths", PatioLengthPage),
+        [IDD_PATIO_MLLEN] = ("ML Lengths", PatioLengthPage),
+        [IDD_PATIO_MSLEN] = ("MS Lengths", PatioLengthPage),
+        [IDD_PATIO_MAT_QUEST] = ("Material Questions", "button:1529 combo:1285 combo:1142 button:1428 radio+:1283 radio:1284 edit:1286 " +
+            "edit:1496 check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_PATIO_OUTER] = ("Outer", "combo:1142 button:1438 combo:1434 combo:1274 listview:1428 combo:1437 edit:1512 edit:1476 edit:1520 " +
+            "edit:1522 edit:1687 edit:1123 edit:1126"),
+        [IDD_PATIO_SYS] = ("Patio System", "edit:1436 edit:1408 edit:1100 edit:1081 edit:1461 edit:1632 edit:1692 edit:1718 edit:1719 " +
+            "edit:1695 combo:1696 edit:1697 edit:1698 edit:1699 edit:1703 edit:1704 combo:1277 button:1096 combo:1701"),
+        [IDD_PATIO_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
     };
 
     internal static readonly (uint, string)[] MainMenu =
@@ -228,6 +246,7 @@ internal unsafe partial class Module1
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        (ID_PATIO_ORDER, "Patio: Order sheet..."),
     };
 
     /// <summary>What each menu command opens: a dialog or sheet of that size made by that constructor,
@@ -311,5 +330,6 @@ internal unsafe partial class Module1
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        [ID_PATIO_ORDER] = (168, nameof(PatioOrderSheet_Construct)),
     };
 }
