@@ -18,25 +18,23 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* oph() => Mfc.Map(nameof(oph), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(opo)));
 
-    /// <summary>CPatioOrderSheet: the sheet with its order-parameter page.</summary>
+    /// <summary>CPatioOrderSheet: the sheet with its order-parameter page embedded at +168.</summary>
     internal static CPatioOrderSheet* PatioOrderSheet_Construct(CPatioOrderSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CPatioOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(Sheet_DeletePages)),
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioOrderSheet", 168, 0xFFFF, null, &opw)),
+        Mfc.New(b, Mfc.Vtbl("CPatioOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(Sheet_DestructPages)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioOrderSheet", 1912, 0xFFFF, null, &opw)),
             (Slot.GetMessageMap, nameof(oqc)), (Slot.OnInitDialog, nameof(oqe)), (Slot.OnCmdMsg, nameof(oqf))));
         Mfc.SheetOf(b).Caption = "Patio Order";
-        Mfc.AddPage(b, PatioOrderParamPage_Construct((CPatioOrderParamPage*)@new(1744)));
+        Mfc.AddPage(b, PatioOrderParamPage_Construct((CPatioOrderParamPage*)((nint)b + 168)));
         return b;
     }
 
     internal static AFX_MSGMAP* oqd() => Mfc.Map(nameof(oqd), &Mfc.SheetMap);
 
-    /// <summary>A sheet's destructor: the pages it made go with it, then CPropertySheet's.</summary>
-    static void Sheet_DeletePages(void* b)
+    /// <summary>A sheet's destructor: its embedded pages', then CPropertySheet's.</summary>
+    static void Sheet_DestructPages(void* b)
     {
-        var s = Mfc.SheetOf(b);
-        foreach (int p in s.Pages) Mfc.Delete((void*)(nint)p);
-        s.Pages.Clear();
+        foreach (int p in Mfc.SheetOf(b).Pages) ((delegate*<void*, void>)Mfc.Fn((void*)(nint)p, Slot.Destructor))((void*)(nint)p);
         ((delegate*<void*, void>)((nint*)(nint)Mfc.SheetVtbl)[Slot.Destructor])(b);
     }
 

@@ -84,6 +84,25 @@ internal unsafe partial class Module1
             "edit:1134 edit:1518 edit:1192 edit:1186 edit:1180 edit:1619 edit:1194 button:1:OK button:2:Cancel"),
 
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        [IDD_PATIO_REPORT] = ("Report", ReportPage),
+        [IDD_PATIO_RLEN] = ("R Lengths", PatioLengthPage),
+        [IDD_PATIO_STYLE_RULES] = ("Style Rules", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 edit:1118 edit:1121 combo:1689"),
+        [IDD_PATIO_VO_RULES] = ("VO Rules", "combo:1310 combo:1311 static:1298 static:1293 static:1292 radio+:1290 radio:1291 edit:1294 edit:1299"),
+        [IDD_PATIO_WO_PIC] = ("WO Pictures", "combo:1689 combo:1731 button:1096"),
+        [IDD_REFERENCE] = ("Reference", "edit:1629 edit:1634 button:1:OK button:2:Cancel"),
+        [IDD_STYLE_LENGTH_CATEGORY] = ("Style Length Rule Category", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 combo:1689 " +
+            "edit:1118 edit:1121 edit:1626 edit:1739 edit:1622 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_LENADJ_RULES] = ("Length Adjustment on Length Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_STYLE_LENGTH_RULES] = ("Style Length Rules", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_WINSF_MAT_QUESTION] = ("Material Questions", "button:1529 combo:1285 combo:1142 button:1428 radio+:1283 radio:1284 edit:1286 " +
+            "edit:1496 check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305 edit:1121"),
+        [IDD_WINSF_REPORT] = ("Report", ReportPage),
+        [IDD_REPORT_PARAMETER] = ("Report Parameters", "combo:1379 combo:1381 combo:1560 combo:1562 combo:1565 combo:1385 combo:1567 combo:1568 " +
+            "combo:1596 combo:1597 check:1575 check:1590 combo:1019 edit:1633 edit:1635 combo:1383 button:1:OK button:2:Cancel"),
+        [IDD_RULE_CATEGORY] = ("Rule Category", "listview:1429 combo:1534 combo:1142 combo:1052 button:1428:Done edit:1118 radio+:1245 " +
+            "radio:1246 edit:1500 edit:1479 edit:1262 radio+:1281 radio:1282 edit:1131 edit:1178 edit:1558 check:1583 button:1:OK button:2:Cancel"),
+        [IDD_SAVE] = ("Save", "edit:1009 button:1:OK button:2:Cancel"),
+        [IDD_SAVE_LIBRARY] = ("Save to Library", "combo:1258 combo:1231 combo:1230 list:1229 edit:1232 edit:1098 button:1:OK button:2:Cancel"),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
@@ -208,6 +227,18 @@ internal unsafe partial class Module1
         (ID_MATERIAL_CUST_DOC_SAVE, "File: Save material customer file as..."),
 
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        (ID_PATIO_SYSTEM, "Patio: System..."),
+        (ID_QUOTATION_VIEW, "View: Quotation"),
+        (ID_QUOT_MERGE_VIEW, "View: Quotation merge"),
+        (ID_SALES_VIEW, "View: Sales"),
+        (ID_REFERENCE, "Order: Reference..."),
+        (ID_STYLE_LENGTH_CATEGORY, "Rules: Style length rule category..."),
+        (ID_VIEW_LENADJ_RULES, "Rules: View length adjustment on length rules..."),
+        (ID_VIEW_STYLE_LENGTH_RULES, "Rules: View style length rules..."),
+        (ID_REPORT_PARAMETER, "Report: Parameters..."),
+        (ID_RULE_CATEGORY, "Rules: Rule category..."),
+        (ID_SAVE, "File: Save..."),
+        (ID_SAVE_LIBRARY, "File: Save to library..."),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
@@ -292,6 +323,18 @@ internal unsafe partial class Module1
         [ID_MATERIAL_CUST_DOC_SAVE] = (0, nameof(MainFrame_OnDocument)),
 
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        [ID_PATIO_SYSTEM] = (15028, nameof(PatioSysSheet_Construct)),
+        [ID_QUOTATION_VIEW] = (0, nameof(QuotationViews_Open)),
+        [ID_QUOT_MERGE_VIEW] = (0, nameof(QuotationViews_Open)),
+        [ID_SALES_VIEW] = (0, nameof(QuotationViews_Open)),
+        [ID_REFERENCE] = (308, nameof(ReferenceDlg_Construct)),
+        [ID_STYLE_LENGTH_CATEGORY] = (1064, nameof(StyleLengthRuleCategoryDlg_Construct)),
+        [ID_VIEW_LENADJ_RULES] = (296, nameof(ViewLenAdjOnLengthRulesDlg_Construct)),
+        [ID_VIEW_STYLE_LENGTH_RULES] = (296, nameof(ViewStyleLengthRulesListDlg_Construct)),
+        [ID_REPORT_PARAMETER] = (1672, nameof(ReportParameterDlg_Construct)),
+        [ID_RULE_CATEGORY] = (1060, nameof(RuleCategoryDlg_Construct)),
+        [ID_SAVE] = (176, nameof(SaveDlg_Construct)),
+        [ID_SAVE_LIBRARY] = (704, nameof(SaveLibraryDlg_Construct)),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
 
@@ -330,6 +373,6 @@ internal unsafe partial class Module1
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
-        [ID_PATIO_ORDER] = (168, nameof(PatioOrderSheet_Construct)),
+        [ID_PATIO_ORDER] = (1912, nameof(PatioOrderSheet_Construct)),
     };
 }

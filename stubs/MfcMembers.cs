@@ -391,3 +391,24 @@ internal unsafe partial class Module1
         return (__POSITION*)node;
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CStringT::operator=(const CStringT&amp;) for a CString whose address is kept as an int.</summary>
+    internal static ATL.ao* usc(ATL.ao* b, int src) => usc(b, (ATL.ao*)src);
+
+    /// <summary>DDX_LBString: the selected item's text, or empty; loading selects the first item the text begins.</summary>
+    internal static void DDX_LBString(CDataExchange* pDX, int nIDC, ATL.ao* value)
+    {
+        var c = PrepareCtrl(pDX, nIDC, false);
+        if (Saving(pDX)) { CStr.Set(value, c.Sel >= 0 && c.Sel < c.Items.Count ? c.Items[c.Sel] : ""); return; }
+        int i = c.Items.FindIndex(x => x.StartsWith(CStr.Get(value), StringComparison.OrdinalIgnoreCase));
+        if (i >= 0) c.Sel = i;
+    }
+
+    internal static void DDV_MinMaxDouble(CDataExchange* pDX, double* value, double minVal, double maxVal)
+    {
+        if (Saving(pDX) && (*value < minVal || *value > maxVal))
+            Fail($"Please enter a number between {minVal.ToString("G15", System.Globalization.CultureInfo.InvariantCulture)} and {maxVal.ToString("G15", System.Globalization.CultureInfo.InvariantCulture)}.");
+    }
+}

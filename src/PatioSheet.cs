@@ -1,0 +1,107 @@
+// The patio system sheet with all its pages (those of IXVETRA/Module1.2 and Module1.8) on the
+// program's patio system object, and the Module1.8 patio pages: constructors, vtables, runtime
+// classes, message maps and steps.
+internal unsafe partial class Module1
+{
+    // Template and command ids of Module1.8.cs (its range in src/Resources.cs).
+    internal const int IDD_PATIO_REPORT = 2800, IDD_PATIO_RLEN = 2801, IDD_PATIO_STYLE_RULES = 2802, IDD_PATIO_VO_RULES = 2803,
+        IDD_PATIO_WO_PIC = 2804, IDD_REFERENCE = 2805, IDD_STYLE_LENGTH_CATEGORY = 2806, IDD_VIEW_LENADJ_RULES = 2807,
+        IDD_VIEW_STYLE_LENGTH_RULES = 2808, IDD_WINSF_MAT_QUESTION = 2809, IDD_WINSF_REPORT = 2810, IDD_REPORT_PARAMETER = 2811,
+        IDD_RULE_CATEGORY = 2812, IDD_SAVE = 2813, IDD_SAVE_LIBRARY = 2814;
+    internal const uint ID_PATIO_SYSTEM = 33800, ID_QUOTATION_VIEW = 33801, ID_QUOT_MERGE_VIEW = 33802, ID_SALES_VIEW = 33803,
+        ID_REFERENCE = 33804, ID_STYLE_LENGTH_CATEGORY = 33805, ID_VIEW_LENADJ_RULES = 33806, ID_VIEW_STYLE_LENGTH_RULES = 33807,
+        ID_REPORT_PARAMETER = 33808, ID_RULE_CATEGORY = 33809, ID_SAVE = 33810, ID_SAVE_LIBRARY = 33811;
+    /// <summary>The controls of the report pages' templates (patio and WinSF).</summary>
+    const string ReportPage = "button:1227 check:1369 check:1549 check:1575";
+
+    static CPatioSystemObject* patioSystem;
+
+    /// <summary>The patio system object the patio system sheet edits, one for the program. Its constructor
+    /// (Module1.11) is not in the build: it is made here with its CStrings empty.</summary>
+    internal static CPatioSystemObject* PatioSystem => patioSystem != null ? patioSystem : patioSystem =
+        (CPatioSystemObject*)Mfc.New(@new(1616), Mfc.Vtbl("CPatioSystemObject of the sheet", Mfc.CmdTargetVtbl, "s8 s12 s136 s140 s144 s156 s160"));
+
+    /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
+    static readonly (int size, string ctor)[] PatioSysPages =
+    {
+        (1128, nameof(pcx)), (1144, nameof(pbi)), (976, nameof(orx)), (960, nameof(pdo)), (808, nameof(PatioSysDPanelPage_Construct)),
+        (848, nameof(PatioSysI2LenPage_Construct)), (840, nameof(PatioSysILenPage_Construct)), (848, nameof(PatioSysLLenPage_Construct)),
+        (848, nameof(PatioSysMLLenPage_Construct)), (848, nameof(PatioSysMSLenPage_Construct)), (848, nameof(PatioSysRLenPage_Construct)),
+        (944, nameof(oqk)), (1080, nameof(phf)), (872, nameof(pis)), (784, nameof(oxu)), (480, nameof(PatioSysWOPicPage_Construct)), (416, nameof(pex)),
+    };
+
+    /// <summary>CPatioSysSheet: its pages, and the program's patio system object at +15024, which the pages
+    /// write to (the WOPic page keeps it at +192).</summary>
+    internal static CPatioSysSheet* PatioSysSheet_Construct(CPatioSysSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CPatioSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(Sheet_DestructPages)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysSheet", 15028, 0xFFFF, null, &pgr)),
+            (Slot.GetMessageMap, nameof(pgx)), (Slot.OnCmdMsg, nameof(pha))));
+        Mfc.SheetOf(b).Caption = "Patio System";
+        *(int*)((nint)b + 15024) = (int)(nint)PatioSystem;
+        int at = 168;
+        foreach (var (size, ctor) in PatioSysPages)
+        {
+            void* page = (void*)((nint)b + at);
+            ((delegate*<void*, void*>)Mfc.Fp(ctor))(page);
+            if (ctor == nameof(PatioSysWOPicPage_Construct)) *(int*)((nint)page + 192) = (int)(nint)PatioSystem;
+            Mfc.AddPage(b, page);
+            at += size;
+        }
+        return b;
+    }
+
+    internal static AFX_MSGMAP* pgy() => Mfc.Map(nameof(pgy), &Mfc.SheetMap);
+
+    internal static CPatioSysReportPage* pex(CPatioSysReportPage* b) =>
+        (CPatioSysReportPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysReportPage", Mfc.PageVtbl, "c264",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysReportPage", 416, 0xFFFF, &pet, &peu)),
+            (Slot.DoDataExchange, nameof(pfa)), (Slot.GetMessageMap, nameof(pfb))), IDD_PATIO_REPORT);
+
+    internal static AFX_MSGMAP* pfc() => Mfc.Map(nameof(pfc), &Mfc.PageMap);
+
+    internal static CPatioSysRLenPage* PatioSysRLenPage_Construct(CPatioSysRLenPage* b) =>
+        (CPatioSysRLenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysRLenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysRLenPage", 848, 0xFFFF, null, &pfo)),
+            (Slot.DoDataExchange, nameof(pfu)), (Slot.GetMessageMap, nameof(pfv)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_RLEN);
+
+    internal static AFX_MSGMAP* pfw() => Mfc.Map(nameof(pfw), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pga)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pgn)));
+
+    // The R-length page is a clone of the L-length page: its timer-50 steps are that page's.
+    internal static void pgg(CPatioSysRLenPage* b) => oxf((CPatioSysLLenPage*)b);
+    internal static void pgd(CPatioSysRLenPage* b) => oxc((CPatioSysLLenPage*)b);
+    internal static void pgo(CPatioSysRLenPage* b) => oxn((CPatioSysLLenPage*)b);
+
+    internal static CPatioSysStyleRulesPage* phf(CPatioSysStyleRulesPage* b) =>
+        (CPatioSysStyleRulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysStyleRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 c944 s1072",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysStyleRulesPage", 1080, 0xFFFF, &phb, &phc)),
+            (Slot.DoDataExchange, nameof(phi)), (Slot.GetMessageMap, nameof(phj)), (Slot.OnOK, nameof(pii)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_STYLE_RULES);
+
+    /// <summary>The two empty click handlers: ids unknown, given to the page's buttons 1433 and 1429.</summary>
+    internal static AFX_MSGMAP* phk() => Mfc.Map(nameof(phk), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(phs)),
+        Mfc.Control(0, 1429, nameof(phv)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pib)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pim)));
+
+    /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
+    internal static void pho(CPatioSysStyleRulesPage* b) { }
+
+    internal static CPatioSysVORulesPage* pis(CPatioSysVORulesPage* b) =>
+        (CPatioSysVORulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysVORulesPage", Mfc.PageVtbl, "c208 c336 c464 c592 c720 r848 s852 s856 s860 s864",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysVORulesPage", 872, 0xFFFF, &pio, &pip)),
+            (Slot.DoDataExchange, nameof(piv)), (Slot.GetMessageMap, nameof(piw))), IDD_PATIO_VO_RULES);
+
+    /// <summary>pjf and pjg: ids unknown, given to the radio buttons 1290 and 1291 of group 1290.</summary>
+    internal static AFX_MSGMAP* pix() => Mfc.Map(nameof(pix), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(pjf)), Mfc.Control(0, 1291, nameof(pjg)));
+
+    /// <summary>Run between reading and writing the controls by both handlers. The pieces hold no trace of its body.</summary>
+    internal static void pjc(CPatioSysVORulesPage* b) { }
+
+    internal static CPatioSysWOPicPage* PatioSysWOPicPage_Construct(CPatioSysWOPicPage* b) =>
+        (CPatioSysWOPicPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysWOPicPage", Mfc.PageVtbl, "c208 s336 s344 c352",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysWOPicPage", 480, 0xFFFF, null, &pju)),
+            (Slot.DoDataExchange, nameof(pka)), (Slot.GetMessageMap, nameof(pkb))), IDD_PATIO_WO_PIC);
+
+    /// <summary>pkg: id unknown, given to button 1096.</summary>
+    internal static AFX_MSGMAP* pkc() => Mfc.Map(nameof(pkc), &Mfc.PageMap, Mfc.Control(0, 1096, nameof(pkg)));
+}
