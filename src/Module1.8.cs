@@ -284,7 +284,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static CIXVETRADoc* pkh(CQuotationView* view)
     {
-        return *(CIXVETRADoc**)((nint)view + 128);
+        return (CIXVETRADoc*)*(int*)((nint)view + 128);
     }
 
     /// <summary>
@@ -378,7 +378,7 @@ internal unsafe partial class Module1
 
     internal static CIXVETRADoc* ppm(CQuotMergeView* view)
     {
-        return *(CIXVETRADoc**)((nint)view + 128);
+        return (CIXVETRADoc*)*(int*)((nint)view + 128);
     }
 
     internal static CObject* ppn()
@@ -823,7 +823,7 @@ internal unsafe partial class Module1
 
     internal static CIXVETRADoc* qbd(CSalesView* view)
     {
-        return *(CIXVETRADoc**)((nint)view + 128);
+        return (CIXVETRADoc*)*(int*)((nint)view + 128);
     }
 
     internal static CObject* qbe()

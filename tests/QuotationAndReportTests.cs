@@ -19,6 +19,8 @@ public unsafe class QuotationAndReportTests
     public void QuotationViewsChargeTheOpenBarByItsOffCutBand()
     {
         byte* q = OpenView(33801, "CQuotationView"), m = OpenView(33802, "CQuotMergeView"), s = OpenView(33803, "CSalesView");
+        nint doc = (nint)Module1.MainDocument;
+        Assert.Equal(new[] { doc, doc, doc }, new[] { (nint)Module1.pkh((CQuotationView*)q), (nint)Module1.ppm((CQuotMergeView*)m), (nint)Module1.qbd((CSalesView*)s) });
         *(int*)(q + 84900) = *(int*)(m + 84908) = *(int*)(s + 252300) = 6000;
         foreach (var (offCut, added) in new[] { (5000, 0.25), (4500, 0.5), (3500, 0.5), (3000, 1.0) })
         {
