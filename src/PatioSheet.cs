@@ -16,10 +16,8 @@ internal unsafe partial class Module1
 
     static CPatioSystemObject* patioSystem;
 
-    /// <summary>The patio system object the patio system sheet edits, one for the program. Its constructor
-    /// (Module1.11) is not in the build: it is made here with its CStrings empty.</summary>
-    internal static CPatioSystemObject* PatioSystem => patioSystem != null ? patioSystem : patioSystem =
-        (CPatioSystemObject*)Mfc.New(@new(1616), Mfc.Vtbl("CPatioSystemObject of the sheet", Mfc.CmdTargetVtbl, "s8 s12 s136 s140 s144 s156 s160"));
+    /// <summary>The patio system object the patio system sheet edits, one for the program.</summary>
+    internal static CPatioSystemObject* PatioSystem => patioSystem != null ? patioSystem : patioSystem = (CPatioSystemObject*)CreatePatioSystemObject();
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     static readonly (int size, string ctor)[] PatioSysPages =
