@@ -136,7 +136,7 @@ internal unsafe partial class Module1
         (Slot.OnOK, nameof(CDoorSystemPage_ForwardToPropertyPage))), IDD_DOOR_SYSTEM);
 
     // ---- Module1.4 ----
-    internal const int SizeofDoorSystemSheet = 172, DoorSystemSheetObject = 168, SizeofDoorSystemObject = 928;
+    internal const int SizeofDoorSystemSheet = 172, DoorSystemSheetObject = 168;
     internal const uint ID_DOOR_SYSTEM = 33400;
 
     internal static AFX_MSGMAP* lrf() => Mfc.Map(nameof(lrf), &Mfc.PageMap);
@@ -155,7 +155,7 @@ internal unsafe partial class Module1
             CreateDoorMatQuestionPageObject(), (CObject*)DoorMatLowTresholdPage_Construct((CDoorMatLowTresholdPage*)@new(640)),
             CreateDoorGenQuestionPageObject(), DoorReportPage_CreateObject() })
             Mfc.AddPage(b, page);
-        *(int*)((nint)b + DoorSystemSheetObject) = (int)(nint)@new(SizeofDoorSystemObject);
+        *(int*)((nint)b + DoorSystemSheetObject) = (int)(nint)CreateDoorSystemObject();
         return b;
     }
 

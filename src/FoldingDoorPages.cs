@@ -82,12 +82,13 @@ internal unsafe partial class Module1
     /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
     internal static void mae(CFoldingDoorSysAttchRulesPage* b) { }
 
-    /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange and map are in Module1.5. The main frame
+    /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange, map and timer-50 set-up are in Module1.5. The main frame
     /// (+888) is taken from the app here, as for the attachment-rules page (guess).</summary>
     internal static CFoldingDoorSysBeadPage* mbt(CFoldingDoorSysBeadPage* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &CFoldingDoorSysBeadPage_CreateObject, &CFoldingDoorSysBeadPage_GetBaseClass))),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &CFoldingDoorSysBeadPage_CreateObject, &CFoldingDoorSysBeadPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(mbw)), (Slot.GetMessageMap, nameof(mbx)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
             IDD_FD_SYS_BEAD);
         BitmapList_Construct((nint)b + 196);
         *(int*)((nint)b + 888) = Mfc.MainWnd;

@@ -165,7 +165,7 @@ internal unsafe partial class Module1
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     internal static readonly (int size, string ctor)[] FoldingDoorSysPages =
     {
-        (1552, nameof(mox)), (856, nameof(FoldingDoorSysDLLenPage_Construct)), (848, nameof(FoldingDoorSysDSLenPage_Construct)),
+        (1552, nameof(mox)), (944, nameof(lzv)), (976, nameof(mbt)), (856, nameof(FoldingDoorSysDLLenPage_Construct)), (848, nameof(FoldingDoorSysDSLenPage_Construct)),
         (848, nameof(FoldingDoorSysELenPage_Construct)), (840, nameof(FoldingDoorSysFLenPage_Construct)),
         (840, nameof(FoldingDoorSysHLenPage_Construct)), (848, nameof(FoldingDoorSysLLenPage_Construct)), (784, nameof(mjv)),
         (848, nameof(FoldingDoorSysMLLenPage_Construct)), (848, nameof(FoldingDoorSysMSLenPage_Construct)), (1128, nameof(mnj)),

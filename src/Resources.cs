@@ -70,7 +70,7 @@ internal unsafe partial class Module1
             "edit:1157 edit:1477 edit:1691"),
         [IDD_FD_SYS_ATTACH_RULES] = ("Material Attachment Rules",
             "button:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
-        [IDD_FD_SYS_BEAD] = ("Bead", "static:1438 static:1434 static:1274 combo:1142 listview:1428"),
+        [IDD_FD_SYS_BEAD] = ("Bead", "static:1438 static:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
         [IDD_EXTERNAL_MATERIAL] = ("External Material",
             "edit:1115 edit:1074 edit:1129 edit:1137 edit:1118 edit:1498 static:1394 static:1396 combo:1142 button:1:OK button:2:Cancel"),
 

@@ -30,22 +30,23 @@ public unsafe class FoldingDoorSysTests
     }
 
     [Theory]
-    [InlineData(1, 1121)]
-    [InlineData(2, 1121)]
+    [InlineData(2, 1476)]
     [InlineData(3, 1121)]
     [InlineData(4, 1121)]
     [InlineData(5, 1121)]
     [InlineData(6, 1121)]
-    [InlineData(7, 1494)]
+    [InlineData(7, 1121)]
     [InlineData(8, 1121)]
-    [InlineData(9, 1121)]
-    [InlineData(10, 1512)]
-    [InlineData(11, 1321)]
-    [InlineData(13, 1121)]
-    [InlineData(14, 1121)]
+    [InlineData(9, 1494)]
+    [InlineData(10, 1121)]
+    [InlineData(11, 1121)]
+    [InlineData(12, 1512)]
+    [InlineData(13, 1321)]
     [InlineData(15, 1121)]
-    [InlineData(16, 1118)]
-    [InlineData(17, 1118)]
+    [InlineData(16, 1121)]
+    [InlineData(17, 1121)]
+    [InlineData(18, 1118)]
+    [InlineData(19, 1118)]
     public void PageRunsItsSetUpOnceAndRefusesANonIntegerOnLeaving(int tab, int intEdit)
     {
         int timers = -1;
@@ -60,15 +61,15 @@ public unsafe class FoldingDoorSysTests
     public void MaterialQuestionRadioClicksReadThePage()
     {
         var seen = new System.Collections.Generic.List<int>();
-        Driver.OnWait = w => { Watch(w); if (page != 0 && Mfc.SheetOf((void*)(nint)w.Obj).Active == 7) seen.Add(*(int*)(nint)(page + 708)); };
-        Driver.Type("menu 33600", "tab 7", "click 1284", "click 1283", "cancel");
+        Driver.OnWait = w => { Watch(w); if (page != 0 && Mfc.SheetOf((void*)(nint)w.Obj).Active == 9) seen.Add(*(int*)(nint)(page + 708)); };
+        Driver.Type("menu 33600", "tab 9", "click 1284", "click 1283", "cancel");
         Assert.Equal(new[] { -1, 1, 0 }, seen);
     }
 
     [Fact]
     public void StyleLengthRuleLimitsAreRefusedOutsideZeroToTenThousand()
     {
-        string screen = Driver.Type("menu 33600", "tab 16", "set 1626 10001", "tab 0", "set 1626 10000", "set 1739 -1", "tab 0",
+        string screen = Driver.Type("menu 33600", "tab 18", "set 1626 10001", "tab 0", "set 1626 10000", "set 1739 -1", "tab 0",
             "set 1739 0", "tab 0", "cancel", "show");
         Assert.Equal(2, Count(screen, "!! Please enter an integer between 0 and 10000."));
         Assert.Contains("tab 0 System *", screen);
@@ -79,7 +80,7 @@ public unsafe class FoldingDoorSysTests
     public void PicturePageStoresThePictureForTheKeyInTheSystemObject()
     {
         Driver.OnWait = Watch;
-        Driver.Type("menu 33600", "tab 18", "set 1689 K1", "set 1731 P1", "click 1096", "cancel");
+        Driver.Type("menu 33600", "tab 20", "set 1689 K1", "set 1731 P1", "click 1096", "cancel");
         Assert.Equal("P1", CStr.Get(Module1.utn(sys + 2044, Arena.Str("K1"))));
     }
 
