@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     {
         // The template ID is narrowed to 16 bits, so IDs above 65535 wrap. For example, 65537
         // becomes 1.
-        return kev(b, (ushort)nIDTemplate, pParentWnd);
+        return kev(b, (sbyte*)(nint)(ushort)nIDTemplate, pParentWnd);
     }
 
     internal static int kew(CListCtrl* b, tagLVFINDINFOA* pFindInfo, int nStart)
@@ -602,8 +602,8 @@ internal unsafe partial class Module1
         uint nIDBitmapResourceFocus, uint nIDBitmapResourceDisabled)
     {
         // All four resource IDs are narrowed to 16 bits, as in kev.
-        return klb(b, (ushort)nIDBitmapResource, (ushort)nIDBitmapResourceSel,
-            (ushort)nIDBitmapResourceFocus, (ushort)nIDBitmapResourceDisabled);
+        return klb(b, (sbyte*)(nint)(ushort)nIDBitmapResource, (sbyte*)(nint)(ushort)nIDBitmapResourceSel,
+            (sbyte*)(nint)(ushort)nIDBitmapResourceFocus, (sbyte*)(nint)(ushort)nIDBitmapResourceDisabled);
     }
 
     internal static int klc(CEdit* b, int bReadOnly)
@@ -760,7 +760,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                cntrItem1 = knn(cntrItem, 0, 0);
+                cntrItem1 = knn(cntrItem, null, null);
                 flag = true;
             }
         }

@@ -1,10 +1,9 @@
 // Members that pieces not yet in the build hold, copied here so the pieces in the build can call
-// them; each goes when its piece comes in (kgj: Module1.cs, HandleList_RemoveAll: Module1.4.cs).
+// them; each goes when its piece comes in (HandleList_RemoveAll: Module1.4.cs).
 using System;
 
 internal unsafe partial class Module1
 {
-    internal static void kgj(void* p) { delete(p); }
 
     internal static void HandleList_RemoveAll(yo* b)
     {

@@ -25,6 +25,7 @@ internal unsafe partial class Module1
     /// <summary>Creates the app and runs its InitInstance; false if it refused to start.</summary>
     internal static bool Start()
     {
+        knl();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }

@@ -19,6 +19,25 @@ internal unsafe partial class Module1
         [IDD_FILE_NAME] = ("File Name", "edit:1152 button:1:OK button:2:Cancel"),
 
         // Module1.cs: template ids 2000-2099, commands 33000-33099
+        [IDD_ADD_ADDITIONAL_MATERIAL] = ("Add Additional Material",
+            "combo:1142 button:1433:Delete_Line combo:1052 button:1428:Done edit:1118 edit:1519 edit:1475 check:1666 button:1:OK button:2:Cancel"),
+        [IDD_ADD_FROM_LIBRARY] = ("Add From Library",
+            "combo:1260 combo:1169 button:1156 button:1155 button:1154 button:1153 button:1152 button:1151 button:1150 button:1149 " +
+            "button:1148 button:1147 button:1146 button:1145 static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 " +
+            "static:1163 static:1164 static:1165 static:1166 static:1167 static:1168 button:1:OK button:2:Cancel"),
+        [IDD_ADD_NOTES] = ("Add Notes", "edit:1574 listview:1648 button:1:OK button:2:Cancel"),
+        [IDD_BALANCE_RULE] = ("Balance Rule",
+            "static:1735 combo:1730 combo:1732 edit:1625 edit:1628 edit:1630 edit:1131 button:1:OK button:2:Cancel"),
+        [IDD_BASIC_PARAM] = ("Basic Parameters",
+            "button:1365 button:1362 button:1364 button:1361 button:1363 button:1360 combo:1532 combo:1276 combo:1275 edit:1004 " +
+            "edit:1477 edit:1012 edit:1010 check:1221 check:1223 check:1222 edit:1524 check:1556 edit:1504 edit:1507 edit:1508 " +
+            "edit:1509 edit:1181 edit:1402 edit:1183 edit:1118 combo:1142 combo:1019 edit:1620 static:1096 combo:1650 combo:1651 " +
+            "combo:1654 combo:1655 static:1662 static:1663 static:1642 static:1641 edit:1631 static:1665 static:1667 check:1668 " +
+            "check:1670 check:1671 check:1672 check:1582 combo:1020 combo:1021 button:1:OK button:2:Cancel"),
+        [IDD_BRICKWORK_WIDTH] = ("Brickwork Width", "edit:1622 button:1:OK button:2:Cancel"),
+        [IDD_CASHMENT_CHECK] = ("Casement Check", "radio+:1203 radio:1204 radio:1205 radio:1206 button:1:OK button:2:Cancel"),
+        [IDD_CASHMENT_GRID] = ("Casement Grid", "edit:1026 edit:1409 button:1:OK button:2:Cancel"),
+        [IDD_COLOUR_SURCHARGE] = ("Colour Surcharge", "edit:1483 button:1:OK button:2:Cancel"),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 
@@ -68,6 +87,16 @@ internal unsafe partial class Module1
         (ID_APP_EXIT, "File: Exit"),
 
         // Module1.cs: template ids 2000-2099, commands 33000-33099
+        (ID_ADD_ADDITIONAL_MATERIAL, "Material: Add additional material..."),
+        (ID_ADD_FROM_LIBRARY, "Material: Add from library..."),
+        (ID_ADD_NOTES, "Order: Add notes..."),
+        (ID_BALANCE_RULE, "Rules: Balance rule..."),
+        (ID_BASIC_PARAM, "Settings: Basic parameters..."),
+        (ID_BRICKWORK_WIDTH, "Settings: Brickwork width..."),
+        (ID_CASHMENT_CHECK, "Casement: Check..."),
+        (ID_CASHMENT_GRID, "Casement: Grid..."),
+        (ID_COLOUR_SURCHARGE, "Settings: Colour surcharge..."),
+        (ID_CHILD_FRAME, "Window: New child frame"),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 
@@ -116,6 +145,16 @@ internal unsafe partial class Module1
     static readonly Dictionary<uint, (uint size, string fn)> Commands = new()
     {
         // Module1.cs: template ids 2000-2099, commands 33000-33099
+        [ID_ADD_ADDITIONAL_MATERIAL] = (908, nameof(AddAdditionalMaterialDlg_Construct)),
+        [ID_ADD_FROM_LIBRARY] = (2136, nameof(AddFromLibraryDlg2_Construct)),
+        [ID_ADD_NOTES] = (304, nameof(AddNotesDlg_Construct)),
+        [ID_BALANCE_RULE] = (600, nameof(BalanceRuleDlg_Construct)),
+        [ID_BASIC_PARAM] = (3688, nameof(BasicParamDlg_Construct)),
+        [ID_BRICKWORK_WIDTH] = (172, nameof(BrickWorkWidthDlg_Construct)),
+        [ID_CASHMENT_CHECK] = (248, nameof(CashmentCheckDlg_Construct)),
+        [ID_CASHMENT_GRID] = (224, nameof(CashmentGrid_Construct)),
+        [ID_COLOUR_SURCHARGE] = (184, nameof(ColourSurchargeDlg_Construct)),
+        [ID_CHILD_FRAME] = (0, nameof(MainFrame_OnChildFrame)),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
 

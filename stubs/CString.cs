@@ -50,6 +50,9 @@ internal unsafe partial class Module1
     /// <summary>CStringT::operator=(const CStringT&amp;).</summary>
     internal static ATL.ao* usc(ATL.ao* b, ATL.ao* src) { CStr.Set(b, CStr.Get(src)); return b; }
 
+    /// <summary>CStringT::operator=(PCXSTR).</summary>
+    internal static ATL.ao* usc(ATL.ao* b, sbyte* psz) { CStr.Set(b, Arena.Read(psz)); return b; }
+
     /// <summary>CSimpleStringT::GetString().</summary>
     internal static sbyte* ust(ATL.au* s) => (sbyte*)(nint)(*(int*)s);
 

@@ -48,3 +48,57 @@ internal unsafe partial class Module1
 
     internal static int GetObjectA(void* h, int cb, void* pv) => GetObjectA((int)(nint)h, cb, pv);
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CreateCompatibleDC: a memory DC.</summary>
+    internal static HDC__* CreateCompatibleDC(HDC__* hdc) => (HDC__*)(nint)Gdi.Create(new GdiObject { Kind = "dc" });
+
+    /// <summary>StretchBlt: nothing is drawn; TRUE on a DC.</summary>
+    internal static int StretchBlt(HDC__* dst, int x, int y, int cx, int cy, HDC__* src, int xs, int ys, int cxs, int cys, uint rop) =>
+        Gdi.Get((int)(nint)dst) != null ? 1 : 0;
+
+    static readonly Dictionary<(int, string), int> selected = new();
+
+    /// <summary>CDC::SelectGdiObject: the object goes into the DC; the one of its kind there before comes back.</summary>
+    internal static CGdiObject* ute(HDC__* hDC, void* h)
+    {
+        var o = Gdi.Get((int)(nint)h);
+        if (hDC == null || o == null) return null;
+        selected.TryGetValue(((int)(nint)hDC, o.Kind), out int old);
+        selected[((int)(nint)hDC, o.Kind)] = (int)(nint)h;
+        return uvb((void*)(nint)old);
+    }
+
+    /// <summary>CDC::Attach: m_hDC (+4) and m_hAttribDC (+8); FALSE for none.</summary>
+    internal static int utf(CDC* b, HDC__* hDC)
+    {
+        if (hDC == null) return 0;
+        *(int*)((nint)b + 4) = *(int*)((nint)b + 8) = (int)(nint)hDC;
+        return 1;
+    }
+
+    static readonly Dictionary<int, int> imageCounts = new();
+
+    /// <summary>ImageList_AddMasked: the image's index in the list, or -1.</summary>
+    internal static int ImageList_AddMasked(_IMAGELIST* himl, HBITMAP__* hbm, uint crMask)
+    {
+        if (himl == null || Gdi.Get((int)(nint)hbm) == null) return -1;
+        imageCounts.TryGetValue((int)(nint)himl, out int n);
+        imageCounts[(int)(nint)himl] = n + 1;
+        return n;
+    }
+
+    /// <summary>CImageList::FromHandle: a lasting wrapper holding the handle at +4, null for none.</summary>
+    internal static CImageList* usf(_IMAGELIST* h) => (CImageList*)uvb(h);
+
+    /// <summary>AfxFindResourceHandle: the one module holds every resource.</summary>
+    internal static HINSTANCE__* AfxFindResourceHandle(nint lpszName, nint lpszType) => (HINSTANCE__*)(nint)0x400000;
+
+    /// <summary>LoadBitmapW: the bitmap resources are missing, so each is a blank 16 by 16 placeholder.</summary>
+    internal static HBITMAP__* LoadBitmapW(HINSTANCE__* hInst, nint lpBitmapName) =>
+        (HBITMAP__*)(nint)Gdi.Create(new GdiObject { Kind = "bitmap", Width = 16, Height = 16 });
+
+    /// <summary>RedrawWindow: nothing paints, so there is nothing to redo; TRUE for a window.</summary>
+    internal static int RedrawWindow(HWND__* hWnd, tagRECT* lprcUpdate, HRGN__* hrgnUpdate, uint flags) => Win.Get((int)(nint)hWnd) != null ? 1 : 0;
+}

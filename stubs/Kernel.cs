@@ -59,3 +59,18 @@ internal unsafe partial class Module1
 
     internal static _ldiv_t ldiv(int numer, int denom) => new _ldiv_t { quot = numer / denom, rem = numer % denom };
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>atoi: leading blanks, a sign, then digits; text that is no number gives 0.</summary>
+    internal static int atoi(sbyte* s)
+    {
+        if (s == null) return 0;
+        while (*s == ' ' || *s >= 9 && *s <= 13) s++;
+        bool minus = *s == '-';
+        if (*s == '-' || *s == '+') s++;
+        int n = 0;
+        for (; *s >= '0' && *s <= '9'; s++) n = unchecked(n * 10 + (*s - '0'));
+        return minus ? -n : n;
+    }
+}

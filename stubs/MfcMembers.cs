@@ -238,7 +238,7 @@ internal unsafe partial class Module1
     {
         if (!stringMaps.TryGetValue((int)(nint)map, out var m)) stringMaps[(int)(nint)map] = m = new();
         string k = new string(key);
-        if (!m.TryGetValue(k, out int slot)) { m[k] = slot = Arena.Alloc(4); CStr.Init((void*)(nint)slot); }
+        if (!m.TryGetValue(k, out int slot)) { m[k] = slot = Arena.Alloc(4); CStr.Init((void*)(nint)slot); *(int*)((nint)map + 12) = m.Count; }
         return (ATL.ao*)(nint)slot;
     }
 
@@ -250,4 +250,74 @@ internal unsafe partial class Module1
         *lpRect = new tagRECT { right = 640, bottom = 480 };
         return 1;
     }
+}
+
+internal unsafe partial class Module1
+{
+    /// <summary>EnableWindow: TRUE if the window was disabled before.</summary>
+    internal static int EnableWindow(HWND__* hWnd, int bEnable)
+    {
+        var w = Win.Get((int)(nint)hWnd);
+        if (w == null) return 0;
+        bool was = !w.Enabled;
+        w.Enabled = bEnable != 0;
+        return was ? 1 : 0;
+    }
+
+    /// <summary>CDialog::~CDialog: the window goes if it is still there.</summary>
+    internal static void uta(CDialog* b) => uzd((CWnd*)b);
+
+    /// <summary>CDialog::Create by template name (MAKEINTRESOURCE id): the modeless dialog, shown, WM_INITDIALOG.</summary>
+    internal static int kev(CDialog* b, sbyte* lpszTemplateName, CWnd* pParentWnd)
+    {
+        int parent = pParentWnd != null ? *(int*)((nint)pParentWnd + 32) : Mfc.MainWnd == 0 ? 0 : *(int*)(nint)(Mfc.MainWnd + 32);
+        var w = Mfc.Attach(b, "dialog", (ushort)(nint)lpszTemplateName, parent);
+        w.Visible = true;
+        Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
+        return 1;
+    }
+
+    /// <summary>CBitmapButton::LoadBitmaps: the normal, selected, focus and disabled CBitmaps at +128, +136,
+    /// +144, +152; FALSE if the normal one or a named other one does not load.</summary>
+    internal static int klb(CBitmapButton* b, sbyte* normal, sbyte* sel, sbyte* focus, sbyte* disabled)
+    {
+        int ok = 1, at = 128;
+        foreach (nint name in new[] { (nint)normal, (nint)sel, (nint)focus, (nint)disabled })
+        {
+            var bitmap = (CGdiObject*)((nint)b + at);
+            ush(bitmap);
+            if (name != 0 && usg(bitmap, LoadBitmapW(AfxFindResourceHandle(name, 2), name)) == 0) ok = 0;
+            else if (name == 0 && at == 128) ok = 0;
+            at += 8;
+        }
+        return ok;
+    }
+
+    /// <summary>CMapStringToOb::operator[]: the value slot of the key, added null for a new key; count at +12.</summary>
+    internal static int* urv(CMapStringToOb* b, sbyte* key)
+    {
+        if (!obMaps.TryGetValue((int)(nint)b, out var m)) obMaps[(int)(nint)b] = m = new();
+        string k = new string(key);
+        if (!m.TryGetValue(k, out int slot)) { m[k] = slot = Arena.Alloc(4); *(int*)((nint)b + 12) = m.Count; }
+        return (int*)(nint)slot;
+    }
+
+    static readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<string, int>> obMaps = new();
+
+    // ---- CMDIChildWnd and CRichEditCntrItem ----
+    internal static CRuntimeClass* uug() => Mfc.Class("CMDIChildWnd", 296, 0xFFFF, null, &Mfc.FrameClass);
+    internal static CRuntimeClass* uuk() => Mfc.Class("CRichEditCntrItem", 144, 0xFFFF, null, &Mfc.CmdTargetClass);
+
+    internal static int MDIChildVtbl => Mfc.Vtbl("CMDIChildWnd", Mfc.FrameVtbl, "", (Slot.RuntimeClass, (nint)uug()), (Slot.PreCreateWindow, nameof(uud)));
+    internal static int RichEditCntrItemVtbl => Mfc.Vtbl("CRichEditCntrItem", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)uuk()));
+
+    /// <summary>CMDIChildWnd::PreCreateWindow: the frame window class when none is given.</summary>
+    internal static int uud(CMDIChildWnd* b, tagCREATESTRUCTA* cs)
+    {
+        if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("AfxFrameOrView");
+        return 1;
+    }
+
+    /// <summary>CMDIChildWnd::OnCreate: -1 without a window; no CCreateContext view to make here.</summary>
+    internal static int uuc(CMDIChildWnd* b, tagCREATESTRUCTA* lpcs) => Win.Get(*(int*)((nint)b + 32)) == null ? -1 : 0;
 }

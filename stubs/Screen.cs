@@ -79,7 +79,9 @@ internal static unsafe class Screen
         {
             case "menu": Win.Post(w.Handle, Win.WM_COMMAND, id, 0); return;
             case "ok": Win.Post(w.Handle, Win.WM_COMMAND, Mfc.IDOK, 0); return;
-            case "cancel": Win.Post(w.Handle, w.Kind == "view" ? Win.WM_CLOSE : Win.WM_COMMAND, w.Kind == "view" ? 0 : Mfc.IDCANCEL, 0); return;
+            case "cancel":
+                bool close = w.Kind == "view" || w.Kind == "frame" && w.Obj != Mfc.MainWnd;   // views and child frames close
+                Win.Post(w.Handle, close ? Win.WM_CLOSE : Win.WM_COMMAND, close ? 0 : Mfc.IDCANCEL, 0); return;
             case "show": return;
             case "tab":
                 if (w.Kind != "sheet" || !Mfc.SetActivePage((void*)(nint)w.Obj, (int)id)) Message($"no tab {id} to go to");

@@ -80,6 +80,7 @@ internal struct AFX_MSGMAP_ENTRY
 
 internal struct HWND__ { }
 internal struct HDC__ { }
+internal struct HRGN__ { }
 internal struct HFONT__ { }
 internal struct HICON__ { }
 internal struct HBITMAP__ { }
