@@ -26,6 +26,7 @@ internal unsafe partial class Module1
     internal static bool Start()
     {
         knl();
+        koq();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }

@@ -40,6 +40,11 @@ internal unsafe partial class Module1
         [IDD_COLOUR_SURCHARGE] = ("Colour Surcharge", "edit:1483 button:1:OK button:2:Cancel"),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        [IDD_COMPANY_INFO] = ("Company Information", "edit:1063 edit:1065 edit:1481 edit:1444 edit:1443 button:1:OK button:2:Cancel"),
+        [IDD_CREATE_DESIGN] = ("Create Design", "combo:1006 radio+:1255 radio:1256 button:1:OK button:2:Cancel"),
+        [IDD_CUST_DB] = ("Customer", "edit:1442 edit:1446 edit:1069 edit:1072 edit:1445 button:1:OK button:2:Cancel"),
+        [IDD_CUST_TYPE_REPORT_PARAM] = ("Customer Type Report",
+            "static:1398 edit:1497 combo:1381 combo:1399 combo:1385 combo:1567 combo:1568 button:1:OK button:2:Cancel"),
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
 
@@ -99,6 +104,14 @@ internal unsafe partial class Module1
         (ID_CHILD_FRAME, "Window: New child frame"),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        (ID_COMPANY_INFO, "Company: Information..."),
+        (ID_CREATE_DESIGN, "Design: Create design..."),
+        (ID_CUST_DB, "Customer: Customer record..."),
+        (ID_CUST_TYPE_REPORT_PARAM, "Customer: Customer type report..."),
+        (ID_COMPANY_DOC_OPEN, "File: Open company file..."),
+        (ID_COMPANY_DOC_SAVE, "File: Save company file as..."),
+        (ID_COMPANY_DOC_CLOSE, "File: Close company file"),
+        (ID_CUTTING_ORDER_VIEW, "View: Cutting order"),
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
 
@@ -157,6 +170,14 @@ internal unsafe partial class Module1
         [ID_CHILD_FRAME] = (0, nameof(MainFrame_OnChildFrame)),
 
         // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        [ID_COMPANY_INFO] = (188, nameof(CompanyInfoDlg_Construct)),
+        [ID_CREATE_DESIGN] = (SizeofCreateDesignDlg, nameof(CreateDesignDlg_Construct)),
+        [ID_CUST_DB] = (192, nameof(CustDBDlg_Construct)),
+        [ID_CUST_TYPE_REPORT_PARAM] = (960, nameof(CustTypeReportParamDlg_Construct)),
+        [ID_COMPANY_DOC_OPEN] = (0, nameof(MainFrame_OnCompanyDocument)),
+        [ID_COMPANY_DOC_SAVE] = (0, nameof(MainFrame_OnCompanyDocument)),
+        [ID_COMPANY_DOC_CLOSE] = (0, nameof(MainFrame_OnCompanyDocument)),
+        [ID_CUTTING_ORDER_VIEW] = (0, nameof(MainFrame_OnCuttingOrderView)),
 
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
 

@@ -321,3 +321,55 @@ internal unsafe partial class Module1
     /// <summary>CMDIChildWnd::OnCreate: -1 without a window; no CCreateContext view to make here.</summary>
     internal static int uuc(CMDIChildWnd* b, tagCREATESTRUCTA* lpcs) => Win.Get(*(int*)((nint)b + 32)) == null ? -1 : 0;
 }
+
+/// <summary>COleException with its status code.</summary>
+internal sealed class COleException : Exception { public readonly int Sc; public COleException(int sc) => Sc = sc; }
+
+internal unsafe partial class Module1
+{
+    internal static void AfxThrowOleException(int sc) => throw new COleException(sc);
+
+    /// <summary>CDocument::OnCloseDocument: the contents go, then the document (m_bAutoDelete).</summary>
+    internal static void uuo(CDocument* b)
+    {
+        ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+        Mfc.Delete(b);
+    }
+
+    /// <summary>RUNTIME_CLASS(CRichEditView); its first derived member sits at +4564.</summary>
+    internal static CRuntimeClass* uwf() => Mfc.Class("CRichEditView", 4564, 0xFFFF, null, &Mfc.ViewClass);
+
+    internal static int RichEditViewVtbl => Mfc.Vtbl("CRichEditView", Mfc.ViewVtbl, "", (Slot.RuntimeClass, (nint)uwf()), (Slot.PreCreateWindow, nameof(uwb)));
+
+    /// <summary>CRichEditView::PreCreateWindow: the rich-edit window class when none is given.</summary>
+    internal static int uwb(CRichEditView* b, tagCREATESTRUCTA* cs)
+    {
+        if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("RichEdit20A");
+        return 1;
+    }
+
+    /// <summary>CDWordArray::SetAtGrow: m_pData +4, m_nSize +8, m_nMaxSize +12, m_nGrowBy +16, grown as MFC does.</summary>
+    internal static void uvm(CDWordArray* b, int nIndex, uint newElement)
+    {
+        var a = (int*)b;
+        if (nIndex >= a[3])
+        {
+            int grow = a[4] != 0 ? a[4] : Math.Min(1024, Math.Max(4, a[2] / 8));
+            int max = Math.Max(nIndex + 1, a[3] + grow), data = Arena.Alloc(max * 4);
+            if (a[1] != 0) { Buffer.MemoryCopy((void*)(nint)a[1], (void*)(nint)data, max * 4, a[2] * 4); Arena.Free(a[1]); }
+            a[1] = data; a[3] = max;
+        }
+        if (nIndex >= a[2]) a[2] = nIndex + 1;
+        ((uint*)(nint)a[1])[nIndex] = newElement;
+    }
+
+    /// <summary>OpenClipboard: the program's own clipboard is always free.</summary>
+    internal static int OpenClipboard(int hWndNewOwner) => 1;
+
+    internal static long _time64(long* t)
+    {
+        long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        if (t != null) *t = now;
+        return now;
+    }
+}

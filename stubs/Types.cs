@@ -102,8 +102,8 @@ internal struct _SECURITY_ATTRIBUTES { }
 internal struct tagLVCOLUMNA { }
 internal struct tagLVFINDINFOA { }
 internal struct tagLVITEMA { }
-internal struct tagTEXTMETRICA { }
-internal struct tagBITMAP { }
+[StructLayout(LayoutKind.Sequential, Size = 56)] internal struct tagTEXTMETRICA { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tagBITMAP { }
 internal struct _ldiv_t { public int quot, rem; }
 internal struct tagPOINT { public int x, y; }
 internal struct CPoint { public int x, y; }

@@ -1,0 +1,27 @@
+// The division grid designer dialog and the cutting-order view: constructors, vtables, runtime
+// classes and message maps.
+internal unsafe partial class Module1
+{
+    /// <summary>The size is a guess: the opening records at +72388 sized for as many cells as a segment table holds (900).</summary>
+    internal const int SizeofCreateDesignDlg = 72388 + 204 * 900;
+
+    /// <summary>krl, which only calls uru (CDialog::OnCancel), is taken as its OnCancel.</summary>
+    internal static CCreateDesignDlg* CreateDesignDlg_Construct(CCreateDesignDlg* b) =>
+        (CCreateDesignDlg*)Mfc.New(b, Mfc.Vtbl("CCreateDesignDlg", Mfc.DialogVtbl, "s172 r176",
+            (Slot.DoDataExchange, nameof(krh)), (Slot.GetMessageMap, nameof(kri)), (Slot.OnCancel, nameof(krl))), IDD_CREATE_DESIGN);
+
+    /// <summary>The painting and mouse handlers are not in the pieces, so the map has no entries.</summary>
+    internal static AFX_MSGMAP* krj() => Mfc.Map(nameof(krj), &Mfc.DialogMap);
+
+    static CRuntimeClass* CuttingOrderView_GetThisClass() => Mfc.Class("CCuttingOrderView", 40351224, 0xFFFF, &kud, &kue);
+
+    /// <summary>CCuttingOrderView::CCuttingOrderView: the CRichEditView part, the vptr, the CBitmap at +4564
+    /// (no handle) and the CString at +4628.</summary>
+    internal static CCuttingOrderView* kuj(CCuttingOrderView* b) =>
+        (CCuttingOrderView*)Mfc.New(b, Mfc.Vtbl("CCuttingOrderView", RichEditViewVtbl, "s4628",
+            (Slot.RuntimeClass, (nint)CuttingOrderView_GetThisClass()), (Slot.GetMessageMap, nameof(kuh)), (Slot.PreCreateWindow, nameof(kun))));
+
+    internal static AFX_MSGMAP* kui() => Mfc.Map(nameof(kui), &Mfc.ViewMap);
+
+    static void MainFrame_OnCuttingOrderView(CMainFrame* b, uint nID) => Mfc.OpenView(CuttingOrderView_GetThisClass(), MainDocument);
+}
