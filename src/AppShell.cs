@@ -53,11 +53,6 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* rey() => Mfc.Map(nameof(rey), &Mfc.DocumentMap);
 
-    /// <summary>CIXVETRACntrItem::CIXVETRACntrItem(preo, pContainer): the CRichEditCntrItem part and the vptr.</summary>
-    internal static CIXVETRACntrItem* knn(CIXVETRACntrItem* b, _reobject* preo, CIXVETRADoc* doc) =>
-        (CIXVETRACntrItem*)Mfc.New(b, Mfc.Vtbl("CIXVETRACntrItem", Mfc.CmdTargetVtbl, "",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CIXVETRACntrItem", 144, 0xFFFF, null, &Mfc.CmdTargetClass))));
-
     internal static CIXVETRACntrItem* knn(CIXVETRACntrItem* b, int preo, int doc) => knn(b, (_reobject*)preo, (CIXVETRADoc*)doc);
 
     /// <summary>CIXVETRAView::CIXVETRAView: the CView part and the vptr.</summary>

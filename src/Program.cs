@@ -53,6 +53,8 @@ internal unsafe partial class Module1
         InitRuleObjectClass();
         InitLenAdjRuleObjectClass();
         RegisterFirstExitHandler(); RegisterSecondExitHandler();
+        knl();
+        koq();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }

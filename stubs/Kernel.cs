@@ -119,6 +119,18 @@ internal unsafe partial class Module1
     internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* cs) => System.Threading.Monitor.Enter(sections[(nint)cs]);
 
     internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* cs) => System.Threading.Monitor.Exit(sections[(nint)cs]);
+
+    /// <summary>atoi: leading blanks, a sign, then digits; text that is no number gives 0.</summary>
+    internal static int atoi(sbyte* s)
+    {
+        if (s == null) return 0;
+        while (*s == ' ' || *s >= 9 && *s <= 13) s++;
+        bool minus = *s == '-';
+        if (*s == '-' || *s == '+') s++;
+        int n = 0;
+        for (; *s >= '0' && *s <= '9'; s++) n = unchecked(n * 10 + (*s - '0'));
+        return minus ? -n : n;
+    }
 }
 
 /// <summary>A structured exception raised by RaiseException, with its code.</summary>

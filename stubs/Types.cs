@@ -83,6 +83,7 @@ internal struct AFX_MSGMAP_ENTRY
 
 internal struct HWND__ { }
 internal struct HDC__ { }
+internal struct HRGN__ { }
 internal struct HFONT__ { }
 internal struct HICON__ { }
 internal struct HBITMAP__ { }
@@ -105,8 +106,8 @@ internal struct _SECURITY_ATTRIBUTES { }
 internal struct tagLVCOLUMNA { }
 internal struct tagLVFINDINFOA { }
 internal struct tagLVITEMA { }
-internal struct tagTEXTMETRICA { }
-internal struct tagBITMAP { }
+[StructLayout(LayoutKind.Sequential, Size = 56)] internal struct tagTEXTMETRICA { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tagBITMAP { }
 internal struct _ldiv_t { public int quot, rem; }
 internal struct tagPOINT { public int x, y; }
 internal struct CPoint { public int x, y; }
