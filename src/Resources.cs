@@ -49,6 +49,24 @@ internal unsafe partial class Module1
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        [IDD_SG_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1081 edit:1461 edit:1632 edit:1692 edit:1718 edit:1719 edit:1695 " +
+            "combo:1696 edit:1697 edit:1698 edit:1699 edit:1703 edit:1704 combo:1277 static:1096 combo:1701 button:1705 button:1707"),
+        [IDD_SG_ATTCHRULES] = ("Attachment Rules", "button:1429 combo:1142 button:1052 button:1433 listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_SG_BEAD] = ("Bead", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
+        [IDD_SG_I2LEN] = ("I2 Length", SGLenControlsNo1485),
+        [IDD_SG_ILEN] = ("I Length", SGLenControls),
+        [IDD_SG_LLEN] = ("L Length", SGLenControls),
+        [IDD_SG_MATQUEST] = ("Material Questions", "static:1529 combo:1285 combo:1142 listview:1428 radio+:1283 radio:1284 edit:1286 edit:1496 " +
+            "check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_SG_MLLEN] = ("ML Length", SGLenControls),
+        [IDD_SG_MSLEN] = ("MS Length", SGLenControls),
+        [IDD_SG_OUTER] = ("Outer", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 static:1437 " +
+            "edit:1522 edit:1687 edit:1123 edit:1126"),
+        [IDD_SG_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
+        [IDD_SG_LIBRARY] = ("Secondary Glazing Library", "tree:1261 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 " +
+            "static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 button:1:OK button:2:Cancel"),
+        [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 " +
+            "edit:1459 edit:1466 combo:1241 edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
 
@@ -97,6 +115,9 @@ internal unsafe partial class Module1
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        (ID_SG_SYS_SHEET, "Systems: Secondary glazing system..."),
+        (ID_SG_ORDER_SHEET, "Order: Secondary glazing order..."),
+        (ID_SG_LIBRARY, "Library: Secondary glazing library..."),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
 
@@ -145,6 +166,9 @@ internal unsafe partial class Module1
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        [ID_SG_SYS_SHEET] = (SizeofSecGlzSysSheet, nameof(SecGlzSysSheet_Construct)),
+        [ID_SG_ORDER_SHEET] = (SizeofSecGlzOrderSheet, nameof(SecGlzOrderSheet_Construct)),
+        [ID_SG_LIBRARY] = (1176, nameof(SecGlzLibraryDlg_Construct)),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
 

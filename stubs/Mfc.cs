@@ -71,6 +71,7 @@ internal static unsafe class Mfc
     public static void* New(void* b, int vtbl, int templateId = 0)
     {
         *(int*)b = vtbl;
+        sheets.Remove((int)(nint)b);   // a sheet made where an earlier one was starts without its pages
         var l = layouts[vtbl];
         foreach (int at in l.Strings) CStr.Init((void*)((nint)b + at));
         foreach (int at in l.Controls) New((void*)((nint)b + at), WndVtbl);

@@ -1,0 +1,50 @@
+// The secondary-glazing library dialog and order sheet with its parameter page: constructors,
+// vtables, runtime classes, message maps and the library dialog's steps; and the message map of
+// CSaveLibraryDlg, whose exchange is Module1.8's.
+internal unsafe partial class Module1
+{
+    internal const int IDD_SG_LIBRARY = 2911, IDD_SG_ORDER_PARAM = 2912;
+    internal const uint ID_SG_LIBRARY = 33901, ID_SG_ORDER_SHEET = 33902;
+
+    // qgw: id unknown; IDOK was picked (qgw ends the dialog through CDialog::OnOK).
+    internal static AFX_MSGMAP* qgu() => Mfc.Map(nameof(qgu), &Mfc.DialogMap, Mfc.Command(Mfc.IDOK, nameof(qgw)));
+
+    /// <summary>CSecGlzLibraryDlg::CSecGlzLibraryDlg: tree 1261, six controls, six strings; the main frame at +252
+    /// is set by OnInitDialog (qhj).</summary>
+    internal static CSecGlzLibraryDlg* SecGlzLibraryDlg_Construct(CSecGlzLibraryDlg* b) =>
+        (CSecGlzLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CSecGlzLibraryDlg", Mfc.DialogVtbl, "c256 c384 c512 c640 c768 c896 c1024 s1152 s1156 s1160 s1164 s1168 s1172",
+            (Slot.DoDataExchange, nameof(qhg)), (Slot.GetMessageMap, nameof(qhh)), (Slot.OnInitDialog, nameof(qhj))), IDD_SG_LIBRARY);
+
+    // qhs: the tree's notification code is unknown; TVN_SELCHANGED (-402) was picked.
+    internal static AFX_MSGMAP* qhi() => Mfc.Map(nameof(qhi), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qhq)),
+        Mfc.Notify(unchecked((uint)-402), 1261, nameof(qhs)));
+
+    /// <summary>The refresh after a tree notification, run once per burst from timer 50. The pieces hold no trace of its body.</summary>
+    internal static void qhr(CSecGlzLibraryDlg* b) { }
+
+    /// <summary>The initial fill, last step of OnInitDialog. The pieces hold no trace of its body.</summary>
+    internal static void qht(CSecGlzLibraryDlg* b) { }
+
+    internal const int SizeofSecGlzOrderSheet = 168 + 1744;
+
+    internal static CSecGlzOrderParamPage* SecGlzOrderParamPage_Construct(CSecGlzOrderParamPage* b) =>
+        (CSecGlzOrderParamPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzOrderParamPage", Mfc.PageVtbl,
+            "c224 c352 c480 c608 c736 c864 c992 c1120 c1352 c1480 c1608 s1312 s1316 s1320 s1324 s1328 s1332 s1736 s1740",
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzOrderParamPage", 1744, 0xFFFF, null, &qhw)),
+            (Slot.DoDataExchange, nameof(qic)), (Slot.GetMessageMap, nameof(qid))), IDD_SG_ORDER_PARAM);
+
+    internal static AFX_MSGMAP* qie() => Mfc.Map(nameof(qie), &Mfc.PageMap, Mfc.Command(1467, nameof(qil)));
+
+    /// <summary>CSecGlzOrderSheet: its parameter page embedded at +168.</summary>
+    internal static CSecGlzOrderSheet* SecGlzOrderSheet_Construct(CSecGlzOrderSheet* b)
+    {
+        Mfc.New(b, Mfc.Vtbl("CSecGlzOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SecGlzSheet_Destruct)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzOrderSheet", SizeofSecGlzOrderSheet, 0xFFFF, null, &qit)),
+            (Slot.GetMessageMap, nameof(qiz)), (Slot.OnInitDialog, nameof(qjb)), (Slot.OnCmdMsg, nameof(qjc))));
+        Mfc.SheetOf(b).Caption = "Secondary Glazing Order";
+        Mfc.AddPage(b, SecGlzOrderParamPage_Construct((CSecGlzOrderParamPage*)((nint)b + 168)));
+        return b;
+    }
+
+    internal static AFX_MSGMAP* qja() => Mfc.Map(nameof(qja), &Mfc.SheetMap);
+}
