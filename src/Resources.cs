@@ -77,6 +77,33 @@ internal unsafe partial class Module1
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        [IDD_WSF_BEAD] = ("Bead", WSFBeadControls + " edit:1045 edit:1049"),
+        [IDD_WSF_CILL] = ("Cill", WSFCillControls),
+        [IDD_WSF_DOOR] = ("Door", "combo:1315 combo:1311 combo:1312 button:1317 combo:1142 listview:1428 edit:1512 edit:1520 edit:1515 edit:1489 " +
+            "edit:1517 edit:1518 edit:1519 edit:1521"),
+        [IDD_WSF_FGBEAD] = ("FG Bead", WSFBeadControls + " edit:1045 edit:1049"),
+        [IDD_WSF_MULLION] = ("Mullion", WSFCillControls + " edit:1043 edit:1550 edit:1374"),
+        [IDD_WSF_OUTER] = ("Outer", WSFBeadControls),
+        [IDD_WSF_PT] = ("PT", WSFBeadControls + " edit:1485 edit:1511"),
+        [IDD_WSF_RC] = ("RC", WSFBeadControls + " edit:1485"),
+        [IDD_WSF_SPTRANSOME] = ("Sp Transome", WSFCillControls + " edit:1043 edit:1488 edit:1384 edit:1649"),
+        [IDD_WSF_SYS] = ("System", "combo:1373 combo:1372 edit:1039 edit:1136 combo:1253 static:1096 combo:1650 combo:1651 combo:1654 combo:1655 " +
+            "button:1656 button:1657 button:1658 button:1659 radio+:1451 radio+:1226 radio+:1452 radio:1453"),
+        [IDD_WSF_SYSTABLE] = ("System Table", "edit:1248 edit:1247 edit:1249 edit:1250 edit:1251 edit:1252 edit:1253 edit:1254 edit:1566 " +
+            "edit:1386 edit:1510 edit:1569 edit:1574 edit:1570 edit:1388 edit:1389 edit:1390 edit:1391 edit:1392 edit:1627 edit:1728 " +
+            "combo:1280 combo:1279 check:1585 check:1586 radio+:1571"),
+        [IDD_WSF_TRANSOME] = ("Transome", WSFCillControls + " edit:1043 edit:1488 edit:1384"),
+        [IDD_WSF_UVALUE] = ("U-Value", ""),
+        [IDD_VIEW_RULES_LIST] = ("View Rules List", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_SYSTEM] = ("View System", "listview:1501 listview:1177 listview:1503 check:1264 radio+:1684 radio:1685 radio:1686 " +
+            "button:1:OK button:2:Cancel"),
+        [IDD_WASTAGE_FACTOR] = ("Wastage Factor", "check:1557 combo:1559 button:1:OK button:2:Cancel"),
+        [IDD_VS_DOOR] = ("Door", "listview:1501"),
+        [IDD_VS_FD] = ("Folding Door", "listview:1503"),
+        [IDD_VS_P] = ("Patio", "listview:1717"),
+        [IDD_VS_SF] = ("Shop Front", "listview:1177"),
+        [IDD_VS_SG] = ("Secondary Glazing", "listview:1717"),
+        [IDD_VS_VS] = ("Vertical Slider", "listview:1720"),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
     };
@@ -128,6 +155,11 @@ internal unsafe partial class Module1
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        (ID_WSF_SYS_SHEET, "Systems: Window and shop front system..."),
+        (ID_VIEW_SYSTEM_SHEET, "View: System sheet..."),
+        (ID_VIEW_SYSTEM, "View: System..."),
+        (ID_VIEW_RULES_LIST, "View: Rules list..."),
+        (ID_WASTAGE_FACTOR, "Settings: Wastage factor..."),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
     };
@@ -179,6 +211,11 @@ internal unsafe partial class Module1
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        [ID_WSF_SYS_SHEET] = (SizeofWinSFSystemSheet, nameof(WinSFSystemSheet_Construct)),
+        [ID_VIEW_SYSTEM_SHEET] = (SizeofViewSystemSheet, nameof(ViewSystemSheet_Construct)),
+        [ID_VIEW_SYSTEM] = (564, nameof(ViewSystemDlg_Construct)),
+        [ID_VIEW_RULES_LIST] = (296, nameof(ViewRulesListDlg_Construct)),
+        [ID_WASTAGE_FACTOR] = (308, nameof(WastageFactorDlg_Construct)),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
     };

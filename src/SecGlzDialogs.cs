@@ -38,7 +38,7 @@ internal unsafe partial class Module1
     /// <summary>CSecGlzOrderSheet: its parameter page embedded at +168.</summary>
     internal static CSecGlzOrderSheet* SecGlzOrderSheet_Construct(CSecGlzOrderSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CSecGlzOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SecGlzSheet_Destruct)),
+        Mfc.New(b, Mfc.Vtbl("CSecGlzOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzOrderSheet", SizeofSecGlzOrderSheet, 0xFFFF, null, &qit)),
             (Slot.GetMessageMap, nameof(qiz)), (Slot.OnInitDialog, nameof(qjb)), (Slot.OnCmdMsg, nameof(qjc))));
         Mfc.SheetOf(b).Caption = "Secondary Glazing Order";

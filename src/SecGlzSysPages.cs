@@ -121,7 +121,7 @@ internal unsafe partial class Module1
     /// The object's constructor (Module1.11) is not in the build: it is made here with its CStrings empty.</summary>
     internal static CSecGlzSysSheet* SecGlzSysSheet_Construct(CSecGlzSysSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CSecGlzSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SecGlzSheet_Destruct)),
+        Mfc.New(b, Mfc.Vtbl("CSecGlzSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysSheet", SizeofSecGlzSysSheet, 0xFFFF, null, &uxb))));
         Mfc.SheetOf(b).Caption = "Secondary Glazing System";
         void* sys = Mfc.New(@new(SecGlzSystemObjectSize), Mfc.Vtbl("CSecGlzSystemObject of the sheet", Mfc.CmdTargetVtbl,
@@ -139,7 +139,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>A sheet's destructor: its embedded pages', then CPropertySheet's.</summary>
-    static void SecGlzSheet_Destruct(void* b)
+    static void SheetWithEmbeddedPages_Destruct(void* b)
     {
         foreach (int p in Mfc.SheetOf(b).Pages) ((delegate*<void*, void>)Mfc.Fn((void*)(nint)p, Slot.Destructor))((void*)(nint)p);
         ((delegate*<void*, void>)((nint*)(nint)Mfc.SheetVtbl)[Slot.Destructor])(b);

@@ -251,3 +251,24 @@ internal unsafe partial class Module1
         return 1;
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CPropertyPage::OnSetActive, as the stand-in's pages have it.</summary>
+    internal static int vbh(CPropertyPage* b) => ((delegate*<void*, int>)((nint*)(nint)Mfc.PageVtbl)[Slot.OnSetActive])(b);
+
+    /// <summary>CWnd::OnSetFocus: the default processing.</summary>
+    internal static void vbi(CWnd* b, CWnd* pOldWnd) => Mfc.Default(b);
+
+    /// <summary>CListCtrl::SetItem(nItem, nSubItem, nMask, lpszItem, nImage, nState, nStateMask, lParam): an
+    /// LVITEMA (mask, iItem, iSubItem, state, stateMask, pszText, cchTextMax, iImage, lParam) sent as LVM_SETITEMA.</summary>
+    internal static int kfs(CListCtrl* b, int nItem, int nSubItem, uint nMask, sbyte* lpszItem, int nImage, uint nState, uint nStateMask, int lParam)
+    {
+        int* it = (int*)(nint)Arena.Alloc(40);
+        it[0] = (int)nMask; it[1] = nItem; it[2] = nSubItem; it[3] = (int)nState; it[4] = (int)nStateMask;
+        it[5] = (int)(nint)lpszItem; it[7] = nImage; it[8] = lParam;
+        int result = SendMessageA(*(int*)((nint)b + 32), 0x1006u, 0u, (int)(nint)it);
+        Arena.Free((int)(nint)it);
+        return result;
+    }
+}
