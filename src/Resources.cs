@@ -170,6 +170,24 @@ internal unsafe partial class Module1
         [IDD_SAVE_LIBRARY] = ("Save to Library", "combo:1258 combo:1231 combo:1230 list:1229 edit:1232 edit:1098 button:1:OK button:2:Cancel"),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        [IDD_SG_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1081 edit:1461 edit:1632 edit:1692 edit:1718 edit:1719 edit:1695 " +
+            "combo:1696 edit:1697 edit:1698 edit:1699 edit:1703 edit:1704 combo:1277 static:1096 combo:1701 button:1705 button:1707"),
+        [IDD_SG_ATTCHRULES] = ("Attachment Rules", "button:1429 combo:1142 button:1052 button:1433 listview:1428 edit:1118 edit:1262 edit:1121"),
+        [IDD_SG_BEAD] = ("Bead", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
+        [IDD_SG_I2LEN] = ("I2 Length", SGLenControlsNo1485),
+        [IDD_SG_ILEN] = ("I Length", SGLenControls),
+        [IDD_SG_LLEN] = ("L Length", SGLenControls),
+        [IDD_SG_MATQUEST] = ("Material Questions", "static:1529 combo:1285 combo:1142 listview:1428 radio+:1283 radio:1284 edit:1286 edit:1496 " +
+            "check:1306 edit:1494 check:1304 edit:1495 edit:1486 check:1303 check:1307 check:1308 check:1305"),
+        [IDD_SG_MLLEN] = ("ML Length", SGLenControls),
+        [IDD_SG_MSLEN] = ("MS Length", SGLenControls),
+        [IDD_SG_OUTER] = ("Outer", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 static:1437 " +
+            "edit:1522 edit:1687 edit:1123 edit:1126"),
+        [IDD_SG_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
+        [IDD_SG_LIBRARY] = ("Secondary Glazing Library", "tree:1261 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 " +
+            "static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 button:1:OK button:2:Cancel"),
+        [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 " +
+            "edit:1459 edit:1466 combo:1241 edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
         [IDD_ABOUTBOX] = ("About", "edit:1719 button:1:OK button:2:Cancel"),
@@ -227,6 +245,33 @@ internal unsafe partial class Module1
             "tab:1412 check:1097 static:1101 static:1099 static:1104 static:1108 static:1110 button:1:OK button:2:Cancel"),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        [IDD_WSF_BEAD] = ("Bead", WSFBeadControls + " edit:1045 edit:1049"),
+        [IDD_WSF_CILL] = ("Cill", WSFCillControls),
+        [IDD_WSF_DOOR] = ("Door", "combo:1315 combo:1311 combo:1312 button:1317 combo:1142 listview:1428 edit:1512 edit:1520 edit:1515 edit:1489 " +
+            "edit:1517 edit:1518 edit:1519 edit:1521"),
+        [IDD_WSF_FGBEAD] = ("FG Bead", WSFBeadControls + " edit:1045 edit:1049"),
+        [IDD_WSF_MULLION] = ("Mullion", WSFCillControls + " edit:1043 edit:1550 edit:1374"),
+        [IDD_WSF_OUTER] = ("Outer", WSFBeadControls),
+        [IDD_WSF_PT] = ("PT", WSFBeadControls + " edit:1485 edit:1511"),
+        [IDD_WSF_RC] = ("RC", WSFBeadControls + " edit:1485"),
+        [IDD_WSF_SPTRANSOME] = ("Sp Transome", WSFCillControls + " edit:1043 edit:1488 edit:1384 edit:1649"),
+        [IDD_WSF_SYS] = ("System", "combo:1373 combo:1372 edit:1039 edit:1136 combo:1253 static:1096 combo:1650 combo:1651 combo:1654 combo:1655 " +
+            "button:1656 button:1657 button:1658 button:1659 radio+:1451 radio+:1226 radio+:1452 radio:1453"),
+        [IDD_WSF_SYSTABLE] = ("System Table", "edit:1248 edit:1247 edit:1249 edit:1250 edit:1251 edit:1252 edit:1253 edit:1254 edit:1566 " +
+            "edit:1386 edit:1510 edit:1569 edit:1574 edit:1570 edit:1388 edit:1389 edit:1390 edit:1391 edit:1392 edit:1627 edit:1728 " +
+            "combo:1280 combo:1279 check:1585 check:1586 radio+:1571"),
+        [IDD_WSF_TRANSOME] = ("Transome", WSFCillControls + " edit:1043 edit:1488 edit:1384"),
+        [IDD_WSF_UVALUE] = ("U-Value", ""),
+        [IDD_VIEW_RULES_LIST] = ("View Rules List", "listview:1177 button:1:OK button:2:Cancel"),
+        [IDD_VIEW_SYSTEM] = ("View System", "listview:1501 listview:1177 listview:1503 check:1264 radio+:1684 radio:1685 radio:1686 " +
+            "button:1:OK button:2:Cancel"),
+        [IDD_WASTAGE_FACTOR] = ("Wastage Factor", "check:1557 combo:1559 button:1:OK button:2:Cancel"),
+        [IDD_VS_DOOR] = ("Door", "listview:1501"),
+        [IDD_VS_FD] = ("Folding Door", "listview:1503"),
+        [IDD_VS_P] = ("Patio", "listview:1717"),
+        [IDD_VS_SF] = ("Shop Front", "listview:1177"),
+        [IDD_VS_SG] = ("Secondary Glazing", "listview:1717"),
+        [IDD_VS_VS] = ("Vertical Slider", "listview:1720"),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
         [IDD_PATIO_ORDER_PARAM] = ("Patio Order Parameters",
@@ -333,6 +378,9 @@ internal unsafe partial class Module1
         (ID_SAVE_LIBRARY, "File: Save to library..."),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        (ID_SG_SYS_SHEET, "Systems: Secondary glazing system..."),
+        (ID_SG_ORDER_SHEET, "Order: Secondary glazing order..."),
+        (ID_SG_LIBRARY, "Library: Secondary glazing library..."),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
         (ID_ABOUT, "Help: About..."),
@@ -367,6 +415,11 @@ internal unsafe partial class Module1
         (ID_VIEW_ORDER, "View: Orders..."),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        (ID_WSF_SYS_SHEET, "Systems: Window and shop front system..."),
+        (ID_VIEW_SYSTEM_SHEET, "View: System sheet..."),
+        (ID_VIEW_SYSTEM, "View: System..."),
+        (ID_VIEW_RULES_LIST, "View: Rules list..."),
+        (ID_WASTAGE_FACTOR, "Settings: Wastage factor..."),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
         (ID_PATIO_ORDER, "Patio: Order sheet..."),
@@ -456,6 +509,9 @@ internal unsafe partial class Module1
         [ID_SAVE_LIBRARY] = (704, nameof(SaveLibraryDlg_Construct)),
 
         // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        [ID_SG_SYS_SHEET] = (SizeofSecGlzSysSheet, nameof(SecGlzSysSheet_Construct)),
+        [ID_SG_ORDER_SHEET] = (SizeofSecGlzOrderSheet, nameof(SecGlzOrderSheet_Construct)),
+        [ID_SG_LIBRARY] = (1176, nameof(SecGlzLibraryDlg_Construct)),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
         [ID_ABOUT] = (172, nameof(AboutDlg_Construct)),
@@ -490,6 +546,11 @@ internal unsafe partial class Module1
         [ID_VIEW_ORDER] = (1064, nameof(ViewOrderDlg_Construct)),
 
         // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        [ID_WSF_SYS_SHEET] = (SizeofWinSFSystemSheet, nameof(WinSFSystemSheet_Construct)),
+        [ID_VIEW_SYSTEM_SHEET] = (SizeofViewSystemSheet, nameof(ViewSystemSheet_Construct)),
+        [ID_VIEW_SYSTEM] = (564, nameof(ViewSystemDlg_Construct)),
+        [ID_VIEW_RULES_LIST] = (296, nameof(ViewRulesListDlg_Construct)),
+        [ID_WASTAGE_FACTOR] = (308, nameof(WastageFactorDlg_Construct)),
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
         [ID_PATIO_ORDER] = (1912, nameof(PatioOrderSheet_Construct)),

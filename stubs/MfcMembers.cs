@@ -587,3 +587,12 @@ internal unsafe partial class Module1
     internal static int OpenClipboard(int hWndNewOwner) => 1;
 
 }
+
+internal unsafe partial class Module1
+{
+    /// <summary>CPropertyPage::OnSetActive, as the stand-in's pages have it.</summary>
+    internal static int vbh(CPropertyPage* b) => ((delegate*<void*, int>)((nint*)(nint)Mfc.PageVtbl)[Slot.OnSetActive])(b);
+
+    /// <summary>CWnd::OnSetFocus: the default processing.</summary>
+    internal static void vbi(CWnd* b, CWnd* pOldWnd) => Mfc.Default(b);
+}
