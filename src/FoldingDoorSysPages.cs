@@ -179,7 +179,7 @@ internal unsafe partial class Module1
     /// (the WOPic page keeps it at +192).</summary>
     internal static CFoldingDoorSysSheet* FoldingDoorSysSheet_Construct(CFoldingDoorSysSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(FoldingDoorSysSheet_Destruct)),
+        Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysSheet", SizeofFoldingDoorSysSheet, 0xFFFF, null, &msr)),
             (Slot.GetMessageMap, nameof(msx)), (Slot.OnCmdMsg, nameof(mta))));
         Mfc.SheetOf(b).Caption = "Folding Door System";
@@ -195,13 +195,6 @@ internal unsafe partial class Module1
             at += size;
         }
         return b;
-    }
-
-    /// <summary>The sheet's destructor: its embedded pages', then CPropertySheet's.</summary>
-    static void FoldingDoorSysSheet_Destruct(CFoldingDoorSysSheet* b)
-    {
-        foreach (int p in Mfc.SheetOf(b).Pages) ((delegate*<void*, void>)Mfc.Fn((void*)(nint)p, Slot.Destructor))((void*)(nint)p);
-        ((delegate*<void*, void>)((nint*)(nint)Mfc.SheetVtbl)[Slot.Destructor])(b);
     }
 
     internal static AFX_MSGMAP* msy() => Mfc.Map(nameof(msy), &Mfc.SheetMap);

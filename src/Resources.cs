@@ -183,7 +183,6 @@ internal unsafe partial class Module1
         [IDD_SG_MSLEN] = ("MS Length", SGLenControls),
         [IDD_SG_OUTER] = ("Outer", "listview:1438 listview:1434 static:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 static:1437 " +
             "edit:1522 edit:1687 edit:1123 edit:1126"),
-        [IDD_SG_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
         [IDD_SG_LIBRARY] = ("Secondary Glazing Library", "tree:1261 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 " +
             "static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 button:1:OK button:2:Cancel"),
         [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 " +

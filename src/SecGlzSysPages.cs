@@ -4,7 +4,7 @@
 internal unsafe partial class Module1
 {
     internal const int IDD_SG_SYS = 2900, IDD_SG_ATTCHRULES = 2901, IDD_SG_BEAD = 2902, IDD_SG_I2LEN = 2903, IDD_SG_ILEN = 2904,
-        IDD_SG_LLEN = 2905, IDD_SG_MATQUEST = 2906, IDD_SG_MLLEN = 2907, IDD_SG_MSLEN = 2908, IDD_SG_OUTER = 2909, IDD_SG_RAIL = 2910;
+        IDD_SG_LLEN = 2905, IDD_SG_MATQUEST = 2906, IDD_SG_MLLEN = 2907, IDD_SG_MSLEN = 2908, IDD_SG_OUTER = 2909;
     internal const uint ID_SG_SYS_SHEET = 33900;
 
     /// <summary>The controls of the length pages: with edit 1485, and without it (I2).</summary>
@@ -102,12 +102,7 @@ internal unsafe partial class Module1
     // qux and quy: ids unknown; 1705 and 1707 were picked, as in the folding-door twin.
     internal static AFX_MSGMAP* quu() => Mfc.Map(nameof(quu), &Mfc.PageMap, Mfc.Command(1705, nameof(qux)), Mfc.Command(1707, nameof(quy)));
 
-    /// <summary>CSecGlzSysRailPage::CSecGlzSysRailPage. Its exchange (qvj), map (qvk) and handlers are Module1.10's.</summary>
-    internal static CSecGlzSysRailPage* qvg(CSecGlzSysRailPage* b) =>
-        (CSecGlzSysRailPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysRailPage", Mfc.PageVtbl, "c192 c320 c448 c576 c704 s832",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysRailPage", 960, 0xFFFF, &qvc, &qvd))), IDD_SG_RAIL);
-
-    internal const int SizeofSecGlzSysSheet = 14084, SecGlzSysSheetObject = 14080, SecGlzSystemObjectSize = 1544;
+    internal const int SizeofSecGlzSysSheet = 14084, SecGlzSysSheetObject = 14080;
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     internal static readonly (int size, string ctor)[] SecGlzSysPages =
@@ -115,23 +110,24 @@ internal unsafe partial class Module1
         (1128, nameof(qup)), (944, nameof(qjh)), (976, nameof(qku)), (840, nameof(SecGlzSysI2LenPage_Construct)),
         (840, nameof(SecGlzSysILenPage_Construct)), (848, nameof(SecGlzSysLLenPage_Construct)), (784, nameof(qpn)),
         (848, nameof(SecGlzSysMLLenPage_Construct)), (848, nameof(SecGlzSysMSLenPage_Construct)), (1144, nameof(qtb)), (960, nameof(qvg)),
+        (416, nameof(qwp)), (848, nameof(SecGlzSysRLenPage_Construct)), (1080, nameof(qyx)), (744, nameof(raj)),
+        (480, nameof(SecGlzSysWOPicPage_Construct)),
     };
 
-    /// <summary>CSecGlzSysSheet: its pages, and a new system object at +14080 that the system page writes to.
-    /// The object's constructor (Module1.11) is not in the build: it is made here with its CStrings empty.</summary>
+    /// <summary>CSecGlzSysSheet: its pages, and a new system object at +14080 that the pages write to
+    /// (the WOPic page keeps it at +192).</summary>
     internal static CSecGlzSysSheet* SecGlzSysSheet_Construct(CSecGlzSysSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CSecGlzSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysSheet", SizeofSecGlzSysSheet, 0xFFFF, null, &uxb))));
+        Mfc.New(b, SecGlzSysSheetVtbl);
         Mfc.SheetOf(b).Caption = "Secondary Glazing System";
-        void* sys = Mfc.New(@new(SecGlzSystemObjectSize), Mfc.Vtbl("CSecGlzSystemObject of the sheet", Mfc.CmdTargetVtbl,
-            "s8 s12 s136 s140 s144 s156 s160"));
+        void* sys = CreateSecGlzSystemObject();
         *(int*)((nint)b + SecGlzSysSheetObject) = (int)(nint)sys;
         int at = 168;
         foreach (var (size, ctor) in SecGlzSysPages)
         {
             void* page = (void*)((nint)b + at);
             ((delegate*<void*, void*>)Mfc.Fp(ctor))(page);
+            if (ctor == nameof(SecGlzSysWOPicPage_Construct)) *(int*)((nint)page + 192) = (int)(nint)sys;
             Mfc.AddPage(b, page);
             at += size;
         }

@@ -1,12 +1,12 @@
 // The SecGlz system sheet's rail, report, right-length, style-rules, vertical-opening-rules and
 // window-opening-picture pages: constructors, vtables and message maps; the sheet's vtable and map.
-// Rail, right-length and picture pages have no constructor name in the pieces (qvg, the rail's,
-// is called from Module1.9); these are their constructors.
+// Right-length and picture pages have no constructor name in the pieces; these are their constructors.
 internal unsafe partial class Module1
 {
-    internal static CSecGlzSysRailPage* SecGlzSysRailPage_Construct(CSecGlzSysRailPage* b) =>
+    /// <summary>CSecGlzSysRailPage::CSecGlzSysRailPage (its CreateObject qvc is Module1.9's).</summary>
+    internal static CSecGlzSysRailPage* qvg(CSecGlzSysRailPage* b) =>
         (CSecGlzSysRailPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysRailPage", Mfc.PageVtbl, "c192 c320 c448 c576 c704 s832",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysRailPage", 960, 0xFFFF, null, &uws)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysRailPage", 960, 0xFFFF, &qvc, &qvd)),
             (Slot.DoDataExchange, nameof(qvj)), (Slot.GetMessageMap, nameof(qvk)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SECGLZ_SYS_RAIL);
 
@@ -46,9 +46,9 @@ internal unsafe partial class Module1
     /// <summary>Right-length timer-50 step 3. The pieces hold no trace of its body.</summary>
     internal static void qyg(CSecGlzSysRLenPage* b) { }
 
-    /// <summary>The sheet's vtable: its map and its OnCmdMsg (command 392).</summary>
-    internal static int SecGlzSysSheetVtbl => Mfc.Vtbl("CSecGlzSysSheet", Mfc.SheetVtbl, "",
-        (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysSheet", 14084, 0xFFFF, null, &qyj)),
+    /// <summary>The sheet's vtable: its embedded pages' destructor, its map and its OnCmdMsg (command 392).</summary>
+    internal static int SecGlzSysSheetVtbl => Mfc.Vtbl("CSecGlzSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
+        (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysSheet", SizeofSecGlzSysSheet, 0xFFFF, null, &qyj)),
         (Slot.GetMessageMap, nameof(qyp)), (Slot.OnCmdMsg, nameof(qys)));
 
     internal static AFX_MSGMAP* qyq() => Mfc.Map(nameof(qyq), &Mfc.SheetMap);

@@ -95,14 +95,14 @@ internal unsafe partial class Module1
         (CWinSFUValuePage*)Mfc.New(b, Mfc.Vtbl("CWinSFUValuePage", Mfc.PageVtbl, "",
             (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFUValuePage", 488, 0xFFFF, &txv, &txw))), IDD_WSF_UVALUE);
 
-    internal const int SizeofWinSFSystemSheet = 168 + 11816;
+    internal const int SizeofWinSFSystemSheet = 168 + 13016;
 
-    /// <summary>The sheet's pages, embedded one after another from +168: size and constructor (11816 bytes).</summary>
+    /// <summary>The sheet's pages, embedded one after another from +168: size and constructor (13016 bytes).</summary>
     internal static readonly (int size, string ctor)[] WinSFSysPages =
     {
         (1736, nameof(tuz)), (640, nameof(twg)), (944, nameof(tjq)), (768, nameof(tky)), (1088, nameof(tmb)), (944, nameof(tnn)),
         (792, nameof(tov)), (936, nameof(tpy)), (944, nameof(trf)), (944, nameof(tso)), (800, nameof(ttw)), (792, nameof(tww)),
-        (488, nameof(txz)),
+        (488, nameof(txz)), (800, nameof(pxi)), (400, nameof(pyp)),
     };
 
     internal static CWinSFSystemSheet* WinSFSystemSheet_Construct(CWinSFSystemSheet* b)

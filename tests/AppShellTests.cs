@@ -78,31 +78,22 @@ public unsafe class AppShellTests
     [Fact]
     public void SecGlzSystemPagesExchangeInTheirSheetAndCommand392EndsIt()
     {
-        void* sheet = Mfc.New(Driver.Alloc(14084), Module1.SecGlzSysSheetVtbl);
-        var rail = Module1.SecGlzSysRailPage_Construct((CSecGlzSysRailPage*)Driver.Alloc(960));
-        var report = Module1.qwl();
-        var vo = Module1.raf();
-        var pic = Module1.SecGlzSysWOPicPage_Construct((CSecGlzSysWOPicPage*)Driver.Alloc(480));
-        var sys = Module1.CreateSecGlzSystemObject();
-        *(int*)((nint)pic + 192) = (int)(nint)sys;
-        foreach (var p in new void*[] { rail, report, Module1.SecGlzSysRLenPage_Construct((CSecGlzSysRLenPage*)Driver.Alloc(848)), vo, pic, Module1.qyt() })
-            Mfc.AddPage(sheet, p);
-        bool opened = false;
         var timers = new List<int>();
+        double rail = 0;
+        int report = 0, vo = 0;
+        string picture = null;
         Driver.OnWait = w =>
         {
-            if (w.Kind == "sheet") timers.Add(Mfc.ActivePage(w).Timers.Count);
-            if (opened) return;
-            opened = true;
-            Mfc.DoModal(sheet);
+            if (w.Kind != "sheet") return;
+            timers.Add(Mfc.ActivePage(w).Timers.Count);
+            var pages = Mfc.SheetOf((void*)(nint)w.Obj).Pages;
+            (rail, report, vo) = (*(double*)(nint)(pages[10] + 848), *(int*)(nint)(pages[11] + 392), *(int*)(nint)(pages[14] + 720));
+            picture = CStr.Get(Module1.utn(*(int*)(nint)(w.Obj + 14080) + 1480, Arena.Str("W1")));
         };
-        string screen = Driver.Type("set 1425 x", "tab 1", "set 1425 2.5", "tab 1", "check 1369", "tab 2", "tab 3", "check 1291",
-            "tab 4", "set 1689 W1", "set 1731 P1", "click 1096", "tab 5", "menu 392", "show");
+        string screen = Driver.Type("menu 33900", "tab 10", "set 1425 x", "tab 11", "set 1425 2.5", "tab 11", "check 1369", "tab 12",
+            "tab 14", "check 1291", "tab 15", "set 1689 W1", "set 1731 P1", "click 1096", "tab 13", "menu 392", "show");
         Assert.Equal(1, Count(screen, "!! Please enter a number."));
-        Assert.Equal(2.5, *(double*)((nint)rail + 848));
-        Assert.Equal(1, *(int*)((nint)report + 392));
-        Assert.Equal(1, *(int*)((nint)vo + 720));
-        Assert.Equal("P1", CStr.Get(Module1.utn((int)(nint)sys + 1480, Arena.Str("W1"))));
+        Assert.Equal((2.5, 1, 1, "P1"), (rail, report, vo, picture));
         Assert.All(timers, n => Assert.Equal(0, n));
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
