@@ -37,8 +37,8 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* qgl() => Mfc.Map(nameof(qgl), &Mfc.DialogMap);
 
-    /// <summary>CSaveLibraryDlg; its message map getter is in Module1.9.</summary>
+    /// <summary>CSaveLibraryDlg; its message map getter (qgt) is in Module1.9.</summary>
     internal static CSaveLibraryDlg* SaveLibraryDlg_Construct(CSaveLibraryDlg* b) =>
         (CSaveLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CSaveLibraryDlg", Mfc.DialogVtbl, "c168 c296 c424 c552 s680 s684 s688 s692 s696 s700",
-            (Slot.DoDataExchange, nameof(qgs))), IDD_SAVE_LIBRARY);
+            (Slot.DoDataExchange, nameof(qgs)), (Slot.GetMessageMap, nameof(qgt))), IDD_SAVE_LIBRARY);
 }
