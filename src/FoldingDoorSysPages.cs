@@ -185,15 +185,7 @@ internal unsafe partial class Module1
         Mfc.SheetOf(b).Caption = "Folding Door System";
         void* sys = CreateFoldingDoorSystemObject();
         *(int*)((nint)b + FoldingDoorSysSheetObject) = (int)(nint)sys;
-        int at = 168;
-        foreach (var (size, ctor) in FoldingDoorSysPages)
-        {
-            void* page = (void*)((nint)b + at);
-            ((delegate*<void*, void*>)Mfc.Fp(ctor))(page);
-            if (ctor == nameof(FoldingDoorSysWOPicPage_Construct)) *(int*)((nint)page + 192) = (int)(nint)sys;
-            Mfc.AddPage(b, page);
-            at += size;
-        }
+        EmbedPages(b, FoldingDoorSysPages, nameof(FoldingDoorSysWOPicPage_Construct), (int)(nint)sys);
         return b;
     }
 

@@ -37,15 +37,7 @@ internal unsafe partial class Module1
             (Slot.GetMessageMap, nameof(pgx)), (Slot.OnCmdMsg, nameof(pha))));
         Mfc.SheetOf(b).Caption = "Patio System";
         *(int*)((nint)b + 15024) = (int)(nint)PatioSystem;
-        int at = 168;
-        foreach (var (size, ctor) in PatioSysPages)
-        {
-            void* page = (void*)((nint)b + at);
-            ((delegate*<void*, void*>)Mfc.Fp(ctor))(page);
-            if (ctor == nameof(PatioSysWOPicPage_Construct)) *(int*)((nint)page + 192) = (int)(nint)PatioSystem;
-            Mfc.AddPage(b, page);
-            at += size;
-        }
+        EmbedPages(b, PatioSysPages, nameof(PatioSysWOPicPage_Construct), (int)(nint)PatioSystem);
         return b;
     }
 

@@ -122,22 +122,7 @@ internal unsafe partial class Module1
         Mfc.SheetOf(b).Caption = "Secondary Glazing System";
         void* sys = CreateSecGlzSystemObject();
         *(int*)((nint)b + SecGlzSysSheetObject) = (int)(nint)sys;
-        int at = 168;
-        foreach (var (size, ctor) in SecGlzSysPages)
-        {
-            void* page = (void*)((nint)b + at);
-            ((delegate*<void*, void*>)Mfc.Fp(ctor))(page);
-            if (ctor == nameof(SecGlzSysWOPicPage_Construct)) *(int*)((nint)page + 192) = (int)(nint)sys;
-            Mfc.AddPage(b, page);
-            at += size;
-        }
+        EmbedPages(b, SecGlzSysPages, nameof(SecGlzSysWOPicPage_Construct), (int)(nint)sys);
         return b;
-    }
-
-    /// <summary>A sheet's destructor: its embedded pages', then CPropertySheet's.</summary>
-    static void SheetWithEmbeddedPages_Destruct(void* b)
-    {
-        foreach (int p in Mfc.SheetOf(b).Pages) ((delegate*<void*, void>)Mfc.Fn((void*)(nint)p, Slot.Destructor))((void*)(nint)p);
-        ((delegate*<void*, void>)((nint*)(nint)Mfc.SheetVtbl)[Slot.Destructor])(b);
     }
 }

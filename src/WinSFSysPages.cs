@@ -111,12 +111,7 @@ internal unsafe partial class Module1
             (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemSheet", SizeofWinSFSystemSheet, 0xFFFF, null, &tvr)),
             (Slot.GetMessageMap, nameof(tvx))));
         Mfc.SheetOf(b).Caption = "Window and Shop Front System";
-        int at = 168;
-        foreach (var (size, ctor) in WinSFSysPages)
-        {
-            Mfc.AddPage(b, ((delegate*<void*, void*>)Mfc.Fp(ctor))((void*)((nint)b + at)));
-            at += size;
-        }
+        EmbedPages(b, WinSFSysPages);
         return b;
     }
 
