@@ -21,7 +21,7 @@ internal unsafe partial class Module1
     /// <summary>CPatioOrderSheet: the sheet with its order-parameter page embedded at +168.</summary>
     internal static CPatioOrderSheet* PatioOrderSheet_Construct(CPatioOrderSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CPatioOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(Sheet_DestructPages)),
+        Mfc.New(b, Mfc.Vtbl("CPatioOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CPatioOrderSheet", 1912, 0xFFFF, null, &opw)),
             (Slot.GetMessageMap, nameof(oqc)), (Slot.OnInitDialog, nameof(oqe)), (Slot.OnCmdMsg, nameof(oqf))));
         Mfc.SheetOf(b).Caption = "Patio Order";
@@ -30,13 +30,6 @@ internal unsafe partial class Module1
     }
 
     internal static AFX_MSGMAP* oqd() => Mfc.Map(nameof(oqd), &Mfc.SheetMap);
-
-    /// <summary>A sheet's destructor: its embedded pages', then CPropertySheet's.</summary>
-    static void Sheet_DestructPages(void* b)
-    {
-        foreach (int p in Mfc.SheetOf(b).Pages) ((delegate*<void*, void>)Mfc.Fn((void*)(nint)p, Slot.Destructor))((void*)(nint)p);
-        ((delegate*<void*, void>)((nint*)(nint)Mfc.SheetVtbl)[Slot.Destructor])(b);
-    }
 
     internal static CPatioSysAttchRulesPage* oqk(CPatioSysAttchRulesPage* b) =>
         (CPatioSysAttchRulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",

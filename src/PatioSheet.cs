@@ -32,7 +32,7 @@ internal unsafe partial class Module1
     /// write to (the WOPic page keeps it at +192).</summary>
     internal static CPatioSysSheet* PatioSysSheet_Construct(CPatioSysSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CPatioSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(Sheet_DestructPages)),
+        Mfc.New(b, Mfc.Vtbl("CPatioSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysSheet", 15028, 0xFFFF, null, &pgr)),
             (Slot.GetMessageMap, nameof(pgx)), (Slot.OnCmdMsg, nameof(pha))));
         Mfc.SheetOf(b).Caption = "Patio System";
