@@ -67,40 +67,30 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CDocument::OnOpenDocument: the file is read through the document's Serialize.</summary>
-    internal static int uur(CDocument* b, sbyte* lpszPathName)
+    internal static int uur(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, true);
+
+    /// <summary>CDocument::OnSaveDocument: the file is written through the document's Serialize.</summary>
+    internal static int uuq(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, false);
+
+    /// <summary>The document's Serialize on an archive over the file; the user is told when the file can't
+    /// be opened or its contents can't be read, and the result is FALSE.</summary>
+    static int SerializeDocument(CDocument* b, sbyte* lpszPathName, bool load)
     {
         string path = Arena.Read(lpszPathName);
         CArchive* ar;
-        try { ar = Archive.Open(path, true, b); }
+        try { ar = Archive.Open(path, load, b); }
         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
         {
-            Mfc.MessageBox($"Failed to open document {path}.", 0x30);
+            Mfc.MessageBox($"Failed to {(load ? "open" : "save")} document {path}.", 0x30);
             return 0;
         }
-        ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+        if (load) ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
         try { ((delegate*<void*, CArchive*, void>)Mfc.Fn(b, Slot.Serialize))(b, ar); }
-        catch (Exception e) when (e is IOException || e is EndOfStreamException)
+        catch (IOException) when (load)
         {
             Mfc.MessageBox($"Unexpected file format in {path}.", 0x30);
             return 0;
         }
-        finally { Archive.Close(ar); }
-        *(int*)((nint)b + 72) = 0;
-        return 1;
-    }
-
-    /// <summary>CDocument::OnSaveDocument: the file is written through the document's Serialize.</summary>
-    internal static int uuq(CDocument* b, sbyte* lpszPathName)
-    {
-        string path = Arena.Read(lpszPathName);
-        CArchive* ar;
-        try { ar = Archive.Open(path, false, b); }
-        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
-        {
-            Mfc.MessageBox($"Failed to save document {path}.", 0x30);
-            return 0;
-        }
-        try { ((delegate*<void*, CArchive*, void>)Mfc.Fn(b, Slot.Serialize))(b, ar); }
         finally { Archive.Close(ar); }
         *(int*)((nint)b + 72) = 0;
         return 1;
