@@ -142,8 +142,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* lrf() => Mfc.Map(nameof(lrf), &Mfc.PageMap);
 
     /// <summary>CDoorSystemSheet::CDoorSystemSheet: the door pages of Module1.2-1.4 (their order is a guess) on a door
-    /// system object kept at +168 (a guess: no page reads it). Its constructor is in Module1.11, not yet in the build,
-    /// so the object is a zeroed block of its size.</summary>
+    /// system object kept at +168 (a guess: no page reads it).</summary>
     internal static CDoorSystemSheet* DoorSystemSheet_Construct(CDoorSystemSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CDoorSystemSheet", Mfc.SheetVtbl, "",
@@ -155,18 +154,9 @@ internal unsafe partial class Module1
             CreateDoorMatQuestionPageObject(), (CObject*)DoorMatLowTresholdPage_Construct((CDoorMatLowTresholdPage*)@new(640)),
             CreateDoorGenQuestionPageObject(), DoorReportPage_CreateObject() })
             Mfc.AddPage(b, page);
-        *(int*)((nint)b + DoorSystemSheetObject) = (int)(nint)CreateDoorSystemObject();
+        *(int*)((nint)b + DoorSystemSheetObject) = SystemObjectOf(rpy());
         return b;
     }
 
     internal static AFX_MSGMAP* lrt() => Mfc.Map(nameof(lrt), &Mfc.SheetMap);
-
-    static void MainFrame_OnDoorSystem(CMainFrame* b, uint nID)
-    {
-        var sheet = DoorSystemSheet_Construct((CDoorSystemSheet*)@new(SizeofDoorSystemSheet));
-        Mfc.DoModal(sheet);
-        foreach (int page in Mfc.SheetOf(sheet).Pages) Mfc.Delete((void*)(nint)page);
-        delete((void*)(nint)(*(int*)((nint)sheet + DoorSystemSheetObject)));
-        Mfc.Delete(sheet);
-    }
 }

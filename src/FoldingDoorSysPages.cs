@@ -175,7 +175,7 @@ internal unsafe partial class Module1
         (480, nameof(FoldingDoorSysWOPicPage_Construct)),
     };
 
-    /// <summary>CFoldingDoorSysSheet: its pages, and a new system object at +19064 that the pages write to
+    /// <summary>CFoldingDoorSysSheet: its pages, and the program's folding-door system object at +19064 that the pages write to
     /// (the WOPic page keeps it at +192).</summary>
     internal static CFoldingDoorSysSheet* FoldingDoorSysSheet_Construct(CFoldingDoorSysSheet* b)
     {
@@ -183,9 +183,8 @@ internal unsafe partial class Module1
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysSheet", SizeofFoldingDoorSysSheet, 0xFFFF, null, &msr)),
             (Slot.GetMessageMap, nameof(msx)), (Slot.OnCmdMsg, nameof(mta))));
         Mfc.SheetOf(b).Caption = "Folding Door System";
-        void* sys = CreateFoldingDoorSystemObject();
-        *(int*)((nint)b + FoldingDoorSysSheetObject) = (int)(nint)sys;
-        EmbedPages(b, FoldingDoorSysPages, nameof(FoldingDoorSysWOPicPage_Construct), (int)(nint)sys);
+        int sys = *(int*)((nint)b + FoldingDoorSysSheetObject) = SystemObjectOf(rqh());
+        EmbedPages(b, FoldingDoorSysPages, nameof(FoldingDoorSysWOPicPage_Construct), sys);
         return b;
     }
 

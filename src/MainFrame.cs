@@ -39,8 +39,13 @@ internal unsafe partial class Module1
     /// <summary>mbj is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
     internal static void mbj(yo* list) => HandleList_RemoveAll(list);
 
-    /// <summary>A menu command: its dialog or sheet opened as MFC does (construct, DoModal, destroy),
-    /// or its handler.</summary>
+    /// <summary>The system sheets: each made on first use and kept for the program's life, so that DoModal
+    /// runs again on the same sheet and shows what was entered.</summary>
+    static readonly Dictionary<uint, nint> SystemSheets = new() { [ID_DOOR_SYSTEM] = 0, [ID_FD_SYS_SHEET] = 0,
+        [ID_PATIO_SYSTEM] = 0, [ID_SG_SYS_SHEET] = 0, [ID_VERSLDR_SYS_SHEET] = 0, [ID_WSF_SYS_SHEET] = 0 };
+
+    /// <summary>A menu command: its dialog or sheet opened as MFC does (construct, DoModal, destroy; a system
+    /// sheet is kept), or its handler.</summary>
     static void MainFrame_OnCommand(CMainFrame* b, uint nID)
     {
         var (size, fn) = Commands[nID];
@@ -49,10 +54,12 @@ internal unsafe partial class Module1
             ((delegate*<CMainFrame*, uint, void>)Mfc.Fp(fn))(b, nID);
             return;
         }
-        void* dlg = @new(size);
-        ((delegate*<void*, void*>)Mfc.Fp(fn))(dlg);
+        bool kept = SystemSheets.TryGetValue(nID, out nint sheet);
+        void* dlg = sheet != 0 ? (void*)sheet : @new(size);
+        if (sheet == 0) ((delegate*<void*, void*>)Mfc.Fp(fn))(dlg);
         Mfc.DoModal(dlg);
-        Mfc.Delete(dlg);
+        if (kept) SystemSheets[nID] = (nint)dlg;
+        else Mfc.Delete(dlg);
     }
 
     static void* mainDocument;

@@ -14,10 +14,8 @@ internal unsafe partial class Module1
     /// <summary>The controls of the report pages' templates (patio and WinSF).</summary>
     const string ReportPage = "button:1227 check:1369 check:1549 check:1575";
 
-    static CPatioSystemObject* patioSystem;
-
     /// <summary>The patio system object the patio system sheet edits, one for the program.</summary>
-    internal static CPatioSystemObject* PatioSystem => patioSystem != null ? patioSystem : patioSystem = (CPatioSystemObject*)CreatePatioSystemObject();
+    internal static CPatioSystemObject* PatioSystem => (CPatioSystemObject*)SystemObjectOf(rqz());
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     static readonly (int size, string ctor)[] PatioSysPages =

@@ -9,6 +9,7 @@ internal unsafe partial class Module1
     {
         Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance)),
             (Slot.GetMessageMap, nameof(rby))));
+        *(int*)((nint)b + 276) = 75; // the file version the loads test: a guess, the smallest at which each reads what its store writes
         Mfc.App = (int)(nint)b;
         return b;
     }

@@ -459,7 +459,7 @@ internal unsafe partial class Module1
         [ID_DOOR_ORDER] = (0, nameof(MainFrame_OnDoorOrder)),
 
         // Module1.4.cs: template ids 2400-2499, commands 33400-33499
-        [ID_DOOR_SYSTEM] = (0, nameof(MainFrame_OnDoorSystem)),
+        [ID_DOOR_SYSTEM] = (SizeofDoorSystemSheet, nameof(DoorSystemSheet_Construct)),
         [ID_EXTERNAL_MATERIAL] = (SizeofExternalMaterialDlg, nameof(ExternalMaterialDlg_Construct)),
         [ID_FD_EXCEL_VIEW] = (0, nameof(MainFrame_OpenFDExcelView)),
         [ID_FD_LIBRARY] = (SizeofFoldingDoorLibraryDlg, nameof(FoldingDoorLibraryDlg_Construct)),

@@ -114,15 +114,14 @@ internal unsafe partial class Module1
         (480, nameof(SecGlzSysWOPicPage_Construct)),
     };
 
-    /// <summary>CSecGlzSysSheet: its pages, and a new system object at +14080 that the pages write to
+    /// <summary>CSecGlzSysSheet: its pages, and the program's secondary-glazing system object at +14080 that the pages write to
     /// (the WOPic page keeps it at +192).</summary>
     internal static CSecGlzSysSheet* SecGlzSysSheet_Construct(CSecGlzSysSheet* b)
     {
         Mfc.New(b, SecGlzSysSheetVtbl);
         Mfc.SheetOf(b).Caption = "Secondary Glazing System";
-        void* sys = CreateSecGlzSystemObject();
-        *(int*)((nint)b + SecGlzSysSheetObject) = (int)(nint)sys;
-        EmbedPages(b, SecGlzSysPages, nameof(SecGlzSysWOPicPage_Construct), (int)(nint)sys);
+        int sys = *(int*)((nint)b + SecGlzSysSheetObject) = SystemObjectOf(rqq());
+        EmbedPages(b, SecGlzSysPages, nameof(SecGlzSysWOPicPage_Construct), sys);
         return b;
     }
 }

@@ -5,6 +5,13 @@ internal unsafe partial class Module1
 {
     internal const uint SystemDataSchema = 1;
 
+    static readonly System.Collections.Generic.Dictionary<nint, int> systemObjects = new();
+
+    /// <summary>The program's system object of a family: made once through its class's CreateObject and kept
+    /// for the program's life; the family's system sheet and order sheet share it.</summary>
+    internal static int SystemObjectOf(CRuntimeClass* c) =>
+        systemObjects.TryGetValue((nint)c, out int o) ? o : systemObjects[(nint)c] = (int)(nint)c->m_pfnCreateObject();
+
     static int SerialVtbl(string name, CRuntimeClass* c, string members, string serialize) => serialize == null
         ? Mfc.Vtbl(name, Mfc.CmdTargetVtbl, members, (Slot.RuntimeClass, (nint)c))
         : Mfc.Vtbl(name, Mfc.CmdTargetVtbl, members, (Slot.RuntimeClass, (nint)c), (Slot.Serialize, serialize));

@@ -172,16 +172,13 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* sxo() => Mfc.Map(nameof(sxo), &Mfc.PageMap);
 
-    /// <summary>The system object the sheets' pages work on.</summary>
-    static int NewVerSldrSystemObject() => (int)(nint)CreateVerSldrSystemObject();
-
-    /// <summary>CVerSldrSysSheet: the system page and the other system pages, on a system object at +168.</summary>
+    /// <summary>CVerSldrSysSheet: the system page and the other system pages, on the program's vertical-slider system object at +168.</summary>
     internal static CVerSldrSysSheet* VerSldrSysSheet_Construct(CVerSldrSysSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CVerSldrSysSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysSheet", 172, 0xFFFF, null, &ssp)),
             (Slot.GetMessageMap, nameof(ssv)), (Slot.OnCmdMsg, nameof(ssy))));
         Mfc.SheetOf(b).Caption = "Vertical Slider System";
-        b->m_pVerSldrSys = NewVerSldrSystemObject();
+        b->m_pVerSldrSys = SystemObjectOf(rri());
         foreach (nint create in new[] { (nint)(delegate*<CObject*>)&srd, (nint)(delegate*<CObject*>)&sli, (nint)(delegate*<CObject*>)&sms,
             (nint)(delegate*<CObject*>)&spo, (nint)(delegate*<CObject*>)&sum, (nint)(delegate*<CObject*>)&sog, (nint)(delegate*<CObject*>)&ssz,
             (nint)(delegate*<CObject*>)&sjv, (nint)(delegate*<CObject*>)&swa, (nint)(delegate*<CObject*>)&sru })
@@ -198,7 +195,7 @@ internal unsafe partial class Module1
         Mfc.New(b, Mfc.Vtbl("CVerSldrOrderSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderSheet", 172, 0xFFFF, null, &sjl)),
             (Slot.GetMessageMap, nameof(sjr)), (Slot.OnInitDialog, nameof(sjt)), (Slot.OnCmdMsg, nameof(sju))));
         Mfc.SheetOf(b).Caption = "Vertical Slider Order";
-        int sys = *(int*)((nint)b + 168) = NewVerSldrSystemObject();
+        int sys = *(int*)((nint)b + 168) = SystemObjectOf(rri());
         var page = VerSldrOrderParamPage_Construct((CVerSldrOrderParamPage*)@new(1888));
         *(int*)((nint)page + 212) = sys;
         Mfc.AddPage(b, page);

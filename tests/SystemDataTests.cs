@@ -65,10 +65,9 @@ public unsafe class SystemDataTests
     }
 
     [Fact]
-    public void RecordsWrittenAndReadBackKeepTheirFields()
+    public void RecordsWrittenWithTheirClassTagsIntoOneFileComeBackWholeAtTheProgramsFileVersion()
     {
         _ = Driver.Frame;
-        *Version = 100;
         string path = Temp("records.bin");
         // Per class: its CStrings, then its numbers as (offset, bytes).
         var cases = new (string name, int[] strings, (int at, int n)[] numbers)[]
@@ -78,25 +77,50 @@ public unsafe class SystemDataTests
             ("CBalanceRuleObject", new[] { 4, 8, 12 }, new[] { (16, 32) }),
             ("CMatInPieceQObject", new[] { 4, 8 }, new[] { (12, 2), (16, 4) }),
             ("CMatInLenQObject", new[] { 4, 8 }, new[] { (12, 10), (24, 16) }),
+            ("CWOParamObject", new int[0], new[] { (4, 17) }),
         };
-        foreach (var (name, strings, numbers) in cases)
+        var written = new byte*[cases.Length];
+        var ar = Archive.Open(path, false, null);
+        for (int k = 0; k < cases.Length; k++)
         {
-            var a = (byte*)Mfc.Find(name)->m_pfnCreateObject();
-            var b = (byte*)Mfc.Find(name)->m_pfnCreateObject();
+            var (name, strings, numbers) = cases[k];
+            var a = written[k] = (byte*)Mfc.Find(name)->m_pfnCreateObject();
             foreach (int at in strings) CStr.Set(a + at, name + at);
             foreach (var (at, n) in numbers) for (int i = at; i < at + n; i++) a[i] = (byte)(i * 7 + 1);
-            Serialize(a, path, false);
-            Serialize(b, path, true);
+            Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, (ushort)1); Archive.Put(ar, (ushort)name.Length);
+            foreach (char c in name) Archive.Put(ar, (byte)c);
+            ((delegate*<void*, CArchive*, void>)Mfc.Fn(a, Slot.Serialize))(a, ar);
+        }
+        Archive.Close(ar);
+        int* got = (int*)Driver.Alloc(4 * cases.Length);
+        ar = Archive.Open(path, true, null);
+        Module1.ReadObject(ar, (CSysTableObject**)got);
+        Module1.ReadObject(ar, (CColourReportParamObject**)(got + 1));
+        Module1.ReadObject(ar, (CBalanceRuleObject**)(got + 2));
+        Module1.ReadObject(ar, (CMatInPieceQObject**)(got + 3));
+        Module1.ReadObject(ar, (CMatInLenQObject**)(got + 4));
+        Module1.knm(ar, (CWOParamObject**)(got + 5));
+        Archive.Close(ar);
+        for (int k = 0; k < cases.Length; k++)
+        {
+            var (name, strings, numbers) = cases[k];
+            byte* a = written[k], b = (byte*)(nint)got[k];
             foreach (int at in strings) Assert.Equal(name + at, CStr.Get(b + at));
             foreach (var (at, n) in numbers) Assert.True(new Span<byte>(a + at, n).SequenceEqual(new Span<byte>(b + at, n)), name + at);
         }
-        *Version = 0;
     }
 
     [Fact]
     public void OldFilesLeaveOutTheFieldsTheirVersionLacks()
     {
         _ = Driver.Frame;
+        int programVersion = *Version;
+        try { LoadOldFiles(); }
+        finally { *Version = programVersion; }
+    }
+
+    static void LoadOldFiles()
+    {
         string path = Temp("old.bin");
         File.WriteAllBytes(path, Bytes(w => { Str(w, "b"); Str(w, "c"); w.Write(1.0); w.Write(2.0); w.Write(3.0); w.Write(4.0); }));
         *Version = 74;
@@ -115,7 +139,14 @@ public unsafe class SystemDataTests
         Assert.Equal((3, 0.0), (*(int*)(old + 28), *(double*)(old + 32)));
         *Version = 51;
         Assert.Equal(3, Assert.Throws<CArchiveException>(() => Serialize(old, path, true)).Cause);
-        *Version = 0;
+
+        var wo = (byte*)Module1.rwv();
+        for (int i = 4; i <= 20; i++) wo[i] = (byte)i;
+        Serialize(wo, path, false);
+        var oldWo = (byte*)Module1.rwv();
+        *Version = 1;
+        Serialize(oldWo, path, true);
+        Assert.Equal((18, 0, 0), (oldWo[18], oldWo[19], oldWo[20]));
     }
 
     [Fact]

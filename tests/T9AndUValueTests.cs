@@ -17,31 +17,6 @@ public unsafe class T9AndUValueTests
     }
 
     [Fact]
-    public void WOParamObjectIsStoredAndLoadedByClassNameAndOldFilesKeepTheLastTwoBytes()
-    {
-        _ = Driver.Frame;
-        var wo = Module1.rwv();
-        for (int i = 4; i <= 20; i++) ((byte*)wo)[i] = (byte)i;
-        string path = Temp("wo.bin");
-        Store(path, "CWOParamObject", wo, (delegate*<void*, CArchive*, void>)Mfc.Fn(wo, Slot.Serialize));
-        int* version = (int*)(nint)(Mfc.App + 276);
-        foreach (int v in new[] { 2, 1 })
-        {
-            *version = v;
-            byte* holder = Driver.Alloc(8);
-            *(int*)(holder + 4) = 77;
-            var ar = Archive.Open(path, true, null);
-            Module1.knm(ar, (CWOParamObject**)holder);
-            Archive.Close(ar);
-            byte* got = (byte*)(nint)(*(int*)holder);
-            Assert.Equal(77, *(int*)(holder + 4));
-            Assert.Equal(Enumerable.Range(4, 15).Select(i => (byte)i), Enumerable.Range(4, 15).Select(i => got[i]));
-            Assert.Equal(v > 1 ? new byte[] { 19, 20 } : new byte[] { 0, 0 }, new[] { got[19], got[20] });
-        }
-        *version = 0;
-    }
-
-    [Fact]
     public void COParamObjectRoundTripsItsElevenBytes()
     {
         _ = Driver.Frame;

@@ -41,11 +41,21 @@ public unsafe class VerSldrAndViewDialogTests
     {
         CVerSldrSystemObject* sys = null;
         Driver.OnWait = w => { if (w.Kind == "sheet") sys = (CVerSldrSystemObject*)((CVerSldrSysSheet*)(nint)w.Obj)->m_pVerSldrSys; };
-        string screen = Driver.Type("menu 34300", "set 1721 x", "ok", "set 1721 12", "set 1408 A", "cancel", "show");
+        string screen = Driver.Type("menu 34300", "set 1721 x", "ok", "set 1721 12.75", "set 1408 Cancelled", "cancel", "show");
         Assert.Contains("!! Please enter a number.", screen);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
-        Assert.Equal(0.0, sys->m_SldrHgtLmt);
-        Assert.Equal("", CStr.Get(&sys->m_sCurSldrClass));
+        Assert.NotEqual(12.75, sys->m_SldrHgtLmt);
+        Assert.NotEqual("Cancelled", CStr.Get(&sys->m_sCurSldrClass));
+    }
+
+    [Fact]
+    public void SystemSheetIsKeptSoReopeningShowsWhatWasEnteredAndTheOrderSheetSharesItsObject()
+    {
+        CVerSldrSystemObject* orderSys = null;
+        Driver.OnWait = w => { if (w.Text == "Vertical Slider Order") orderSys = (CVerSldrSystemObject*)(nint)(*(int*)(nint)(w.Obj + 168)); };
+        string screen = Driver.Type("menu 34300", "set 1408 Kept", "set 1721 15.5", "ok", "menu 34300", "cancel", "menu 34301", "cancel", "show");
+        Assert.Contains("  1408 edit \"Kept\"", screen.Split(Driver.MainFrame)[2]);
+        Assert.Equal((15.5, "Kept"), (orderSys->m_SldrHgtLmt, CStr.Get(&orderSys->m_sCurSldrClass)));
     }
 
     [Fact]

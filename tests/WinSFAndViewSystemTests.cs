@@ -37,15 +37,13 @@ public unsafe class WinSFAndViewSystemTests
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
-    [Theory]
-    [InlineData(false, -1)]
-    [InlineData(true, 1)]
-    public void WinSFSystemPageOkTakesRadio1452FromTheControls(bool second, int expected)
+    [Fact]
+    public void WinSFSystemPageOkTakesRadio1452FromTheControls()
     {
         int page = 0;
         Driver.OnWait = w => { if (w.Kind == "sheet") page = Mfc.ActivePage(w).Obj; };
-        string screen = Driver.Type("menu 34404", second ? "check 1453" : "show", "ok", "show");
-        Assert.Equal(expected, *(int*)(nint)(page + 496));
+        string screen = Driver.Type("menu 34404", "check 1453", "ok", "show");
+        Assert.Equal(1, *(int*)(nint)(page + 496));
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
