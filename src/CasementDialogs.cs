@@ -20,7 +20,7 @@ internal unsafe partial class Module1
     /// <summary>Set-up on the first tick of timer 50. The pieces hold no trace of its body.</summary>
     internal static void kmf(CCashmentCheckDlg* b) { }
 
-    /// <summary>The upper bound at +220 is left 0: no piece shows who sets it.</summary>
+    /// <summary>The upper bound at +220 is left 0: the caller sets it.</summary>
     internal static CCashmentGrid* CashmentGrid_Construct(CCashmentGrid* b) =>
         (CCashmentGrid*)Mfc.New(b, Mfc.Vtbl("CCashmentGrid", Mfc.DialogVtbl, "",
             (Slot.Destructor, nameof(kmn)), (Slot.DoDataExchange, nameof(kmo)), (Slot.GetMessageMap, nameof(kmp)),

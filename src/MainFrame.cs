@@ -44,6 +44,10 @@ internal unsafe partial class Module1
     static readonly Dictionary<uint, nint> SystemSheets = new() { [ID_DOOR_SYSTEM] = 0, [ID_FD_SYS_SHEET] = 0,
         [ID_PATIO_SYSTEM] = 0, [ID_SG_SYS_SHEET] = 0, [ID_VERSLDR_SYS_SHEET] = 0, [ID_WSF_SYS_SHEET] = 0 };
 
+    /// <summary>The dialogs whose caller gives the upper bound of their value check, at this offset. No piece
+    /// shows the callers' value: the menu command gives the widest, int.MaxValue (a guess).</summary>
+    static readonly Dictionary<uint, int> CallerUpperBounds = new() { [ID_CASHMENT_GRID] = 220, [ID_COLOUR_SURCHARGE] = 180 };
+
     /// <summary>A menu command: its dialog or sheet opened as MFC does (construct, DoModal, destroy; a system
     /// sheet is kept), or its handler.</summary>
     static void MainFrame_OnCommand(CMainFrame* b, uint nID)
@@ -57,6 +61,7 @@ internal unsafe partial class Module1
         bool kept = SystemSheets.TryGetValue(nID, out nint sheet);
         void* dlg = sheet != 0 ? (void*)sheet : @new(size);
         if (sheet == 0) ((delegate*<void*, void*>)Mfc.Fp(fn))(dlg);
+        if (CallerUpperBounds.TryGetValue(nID, out int bound)) *(int*)((nint)dlg + bound) = int.MaxValue;
         Mfc.DoModal(dlg);
         if (kept) SystemSheets[nID] = (nint)dlg;
         else Mfc.Delete(dlg);

@@ -30,7 +30,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* klr() => Mfc.Map(nameof(klr), &Mfc.DialogMap);
 
-    /// <summary>The upper bound at +180 is left 0: no piece shows who sets it.</summary>
+    /// <summary>The upper bound at +180 is left 0: the caller sets it.</summary>
     internal static CColourSurchargeDlg* ColourSurchargeDlg_Construct(CColourSurchargeDlg* b) =>
         (CColourSurchargeDlg*)Mfc.New(b, Mfc.Vtbl("CColourSurchargeDlg", Mfc.DialogVtbl, "",
             (Slot.DoDataExchange, nameof(knu)), (Slot.GetMessageMap, nameof(knv))), IDD_COLOUR_SURCHARGE);

@@ -10,19 +10,19 @@ internal unsafe partial class Module1
         (CQuotationView*)Mfc.New(b, Mfc.Vtbl("CQuotationView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)QuotationView_Class()),
             (Slot.GetMessageMap, nameof(pkm)), (Slot.PreCreateWindow, nameof(pks))));
 
-    internal static AFX_MSGMAP* pkn() => Mfc.Map(nameof(pkn), &Mfc.ViewMap);
+    internal static AFX_MSGMAP* pkn() => Mfc.Map(nameof(pkn), &RichEditViewMap);
 
     internal static CQuotMergeView* ppt(CQuotMergeView* b) =>
         (CQuotMergeView*)Mfc.New(b, Mfc.Vtbl("CQuotMergeView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)QuotMergeView_Class()),
             (Slot.GetMessageMap, nameof(ppr)), (Slot.PreCreateWindow, nameof(ppx))));
 
-    internal static AFX_MSGMAP* pps() => Mfc.Map(nameof(pps), &Mfc.ViewMap);
+    internal static AFX_MSGMAP* pps() => Mfc.Map(nameof(pps), &RichEditViewMap);
 
     internal static CSalesView* qbk(CSalesView* b) =>
         (CSalesView*)Mfc.New(b, Mfc.Vtbl("CSalesView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)SalesView_Class()),
             (Slot.GetMessageMap, nameof(qbi)), (Slot.PreCreateWindow, nameof(qbo))));
 
-    internal static AFX_MSGMAP* qbj() => Mfc.Map(nameof(qbj), &Mfc.ViewMap);
+    internal static AFX_MSGMAP* qbj() => Mfc.Map(nameof(qbj), &RichEditViewMap);
 
     /// <summary>Opens the command's view on the main document.</summary>
     static void QuotationViews_Open(CMainFrame* b, uint nID) =>

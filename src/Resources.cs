@@ -1,5 +1,5 @@
 // The program's resources in their plainest form: dialog templates (caption and controls, each
-// kind:id[:text], a kind ending in + starting a radio group), the main frame's menu, and what each
+// kind:id[:text], a kind ending in + starting a radio group, in ! a read-only edit), the main frame's menu, and what each
 // of its commands opens. No code shows the template or command ids; they were chosen once here,
 // in a range for each piece.
 using System.Collections.Generic;
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
             "edit:1032 edit:1036 edit:1459 edit:1460 edit:1455 edit:1457 edit:1044 edit:1046 edit:1377 edit:1376 edit:1447 edit:1000 edit:1466 " +
             "edit:1490 edit:1502 edit:1513 edit:1521 edit:1523 edit:1042 combo:1375 combo:1019 combo:1552 edit:1514 edit:1516"),
         [IDD_DOOR_ORDER_SPECIAL_REQ] = ("Special Requirements",
-            "check:1066 check:1441 check:1464 edit:1042 edit:1044 edit:1046 edit:1073 edit:1071 edit:1447 edit:1000"),
+            "check:1066 check:1441 check:1464 edit:1042 edit!:1044 edit!:1046 edit!:1073 edit!:1071 edit!:1447 edit!:1000"),
         [IDD_DOOR_SELECT] = ("Select Door",
             "button:1145 button:1146 button:1147 button:1148 button:1149 button:1150 button:1151 button:1152 button:1153 button:1154 " +
             "button:1155 button:1156 button:1403 button:1404 button:1406 button:1407 button:1:OK button:2:Cancel"),
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
             "button:1:OK button:2:Cancel"),
         [IDD_FD_ORDER_PARAM] = ("Order Parameters",
             "static:1024 check:1467 static:1439 check:1664 combo:1030 combo:1241 combo:1275 combo:1277 combo:1019 combo:1020 combo:1021 combo:1278 " +
-            "combo:1702 combo:1706 combo:1709 static:1096 edit:1032 edit:1036 edit:1455 edit:1457 edit:1459 edit:1460 edit:1466 edit:1688 edit:1042 " +
+            "combo:1702 combo:1706 combo:1709 static:1096 edit:1032 edit:1036 edit:1455 edit!:1457 edit!:1459 edit!:1460 edit:1466 edit:1688 edit:1042 " +
             "edit:1157 edit:1477 edit:1691"),
         [IDD_FD_SYS_ATTACH_RULES] = ("Material Attachment Rules",
             "button:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
@@ -185,8 +185,8 @@ internal unsafe partial class Module1
             "edit:1522 edit:1687 edit:1123 edit:1126"),
         [IDD_SG_LIBRARY] = ("Secondary Glazing Library", "tree:1261 listview:1150 listview:1149 listview:1148 listview:1147 listview:1146 listview:1145 " +
             "static:1157 static:1158 static:1159 static:1160 static:1161 static:1162 button:1:OK button:2:Cancel"),
-        [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 " +
-            "edit:1459 edit:1466 combo:1241 edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
+        [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit!:1457 " +
+            "edit!:1459 edit:1466 combo:1241 edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
 
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
         [IDD_ABOUTBOX] = ("About", "edit:1719 button:1:OK button:2:Cancel"),
@@ -274,7 +274,7 @@ internal unsafe partial class Module1
 
         // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
         [IDD_PATIO_ORDER_PARAM] = ("Patio Order Parameters",
-            "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit:1457 edit:1459 edit:1466 combo:1241 " +
+            "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit!:1457 edit!:1459 edit:1466 combo:1241 " +
             "edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
         [IDD_PATIO_ATTCH_RULES] = ("Attachment Rules", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 edit:1118 edit:1262 edit:1121"),
         [IDD_PATIO_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),

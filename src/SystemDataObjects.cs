@@ -29,7 +29,7 @@ internal unsafe partial class Module1
     internal static CSecGlzSystemObject* rqt(CSecGlzSystemObject* b) => (CSecGlzSystemObject*)Mfc.New(b, SerialVtbl("CSecGlzSystemObject", rqq(), "s8 s12 s136 s140 s144 s156 s160", null));
 
     internal static CRuntimeClass* rqz() => Mfc.Class("CPatioSystemObject", 1616, SystemDataSchema, &CreatePatioSystemObject, &PatioSystemObjectBaseClass);
-    internal static CPatioSystemObject* rrc(CPatioSystemObject* b) => (CPatioSystemObject*)Mfc.New(b, SerialVtbl("CPatioSystemObject", rqz(), "s8 s12 s144", null));
+    internal static CPatioSystemObject* rrc(CPatioSystemObject* b) => (CPatioSystemObject*)Mfc.New(b, SerialVtbl("CPatioSystemObject", rqz(), "s8 s12 s136 s140 s144 s156 s160", null));
 
     internal static CRuntimeClass* rri() => Mfc.Class("CVerSldrSystemObject", 1040, SystemDataSchema, &CreateVerSldrSystemObject, &VerSldrSystemObjectBaseClass);
     internal static CVerSldrSystemObject* rrl(CVerSldrSystemObject* b) => (CVerSldrSystemObject*)Mfc.New(b, SerialVtbl("CVerSldrSystemObject", rri(), "", null));

@@ -225,6 +225,14 @@ internal static unsafe class Mfc
         return app != null && app != obj ? ((delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)Fn(app, Slot.OnCmdMsg))(app, nID, nCode, pExtra, info) : 0;
     }
 
+    /// <summary>CView::OnCmdMsg: the view's map, then its frame's routing, as MFC routes a command.</summary>
+    static int ViewOnCmdMsg(void* obj, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* info)
+    {
+        if (OnCmdMsg(obj, nID, nCode, pExtra, info) != 0) return 1;
+        void* frame = FromHandle(Win.Get(*(int*)((nint)obj + 32)).Parent);
+        return frame != null ? ((delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)Fn(frame, Slot.OnCmdMsg))(frame, nID, nCode, pExtra, info) : 0;
+    }
+
     // ---- module state and app ----
     static int moduleState;
     public static int ModuleState => moduleState != 0 ? moduleState : moduleState = Arena.Alloc(64);
@@ -297,7 +305,8 @@ internal static unsafe class Mfc
     public static int MDIFrameVtbl => Vtbl("CMDIFrameWnd", FrameVtbl, "", (Slot.RuntimeClass, (nint)MDIFrameClass()),
         (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.uze)));
     public static int ViewVtbl => Vtbl("CView", WndVtbl, "", (Slot.RuntimeClass, (nint)ViewClass()),
-        (Slot.GetMessageMap, nameof(ViewMapOf)), (Slot.OnDraw, nameof(NoDraw)), (Slot.OnInitialUpdate, nameof(Nothing)));
+        (Slot.GetMessageMap, nameof(ViewMapOf)), (Slot.OnDraw, nameof(NoDraw)), (Slot.OnInitialUpdate, nameof(Nothing)),
+        (Slot.OnCmdMsg, nameof(ViewOnCmdMsg)));
     public static int DocumentVtbl => Vtbl("CDocument", CmdTargetVtbl, "s32 s36 z72", (Slot.RuntimeClass, (nint)DocumentClass()),
         (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.uuu)),
         (Slot.OnOpenDocument, nameof(Module1.uur)), (Slot.OnSaveDocument, nameof(Module1.uuq)), (Slot.DeleteContents, nameof(Nothing)));
@@ -326,8 +335,9 @@ internal static unsafe class Mfc
         foreach (var token in t.Item2.Split(' ', StringSplitOptions.RemoveEmptyEntries))
         {
             var parts = token.Split(':');
-            var c = Win.Create(parts[0].TrimEnd('+'), int.Parse(parts[1]), w.Handle, parts.Length > 2 ? parts[2].Replace('_', ' ') : "");
+            var c = Win.Create(parts[0].TrimEnd('+', '!'), int.Parse(parts[1]), w.Handle, parts.Length > 2 ? parts[2].Replace('_', ' ') : "");
             c.Visible = true;
+            c.ReadOnly = parts[0].EndsWith("!");
             c.Group = parts[0].EndsWith("+") || !group;
             group = true;
         }

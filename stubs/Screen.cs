@@ -84,7 +84,8 @@ internal static unsafe class Screen
                 Win.Post(w.Handle, close ? Win.WM_CLOSE : Win.WM_COMMAND, close ? 0 : Mfc.IDCANCEL, 0); return;
             case "show": return;
             case "tab":
-                if (w.Kind != "sheet" || !Mfc.SetActivePage((void*)(nint)w.Obj, (int)id)) Message($"no tab {id} to go to");
+                if (w.Kind != "sheet" || id >= Mfc.SheetOf((void*)(nint)w.Obj).Pages.Count) Message($"no tab {id} to go to");
+                else if (!Mfc.SetActivePage((void*)(nint)w.Obj, (int)id)) Message($"the page stayed: it did not let go for tab {id}");
                 return;
         }
         if (c == null || !c.Enabled) { Message($"no enabled control {parts.ElementAtOrDefault(1)} here"); return; }
@@ -92,6 +93,7 @@ internal static unsafe class Screen
         {
             case "click":
             case "check":
+                if (c.Kind == "listview") { ClickList(c); return; }
                 if (c.Kind == "check") c.Check = c.Check == 0 ? 1 : 0;
                 if (c.Kind == "radio") Radio(c);
                 Win.Post(c.Parent, Win.WM_COMMAND, id, c.Handle);
@@ -127,6 +129,17 @@ internal static unsafe class Screen
         p[0] = c.Handle; p[1] = c.Id; p[2] = -101; p[3] = row; p[5] = 3; p[7] = 8; p[10] = c.Data[row];
         Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
         p[2] = -2;
+        Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
+        Arena.Free(nm);
+    }
+
+    /// <summary>A click on a list view away from its rows: the parent hears NM_CLICK with the selected row, or -1.</summary>
+    static void ClickList(Wnd c)
+    {
+        int nm = Arena.Alloc(128);
+        int* p = (int*)(nint)nm;
+        p[0] = c.Handle; p[1] = c.Id; p[2] = -2; p[3] = c.States.FindIndex(s => (s & 2) != 0);
+        if (p[3] >= 0) p[10] = c.Data[p[3]];
         Win.Send(c.Parent, Win.WM_NOTIFY, (uint)c.Id, nm);
         Arena.Free(nm);
     }

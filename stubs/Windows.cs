@@ -25,7 +25,7 @@ internal static unsafe class Win
         WM_CLOSE = 0x10, WM_SETFONT = 0x30, WM_GETFONT = 0x31, WM_NOTIFY = 0x4E, WM_INITDIALOG = 0x110,
         WM_COMMAND = 0x111, WM_TIMER = 0x113, WM_QUIT = 0x12;
 
-    static readonly Dictionary<int, Wnd> table = new();
+    static readonly SortedDictionary<int, Wnd> table = new();   // in handle order, so the newest window is last
     static int next = 0x100;
     static readonly Queue<(int h, uint msg, uint w, int l)> queue = new();
     public static bool Quitting;

@@ -39,10 +39,11 @@ public unsafe class AppShellTests
     }
 
     [Fact]
-    public void ViewOpensOnTheMainDocumentMadeThroughItsRuntimeClass()
+    public void ViewOpensOnTheMainDocumentMadeThroughItsRuntimeClassAndHandsMenuCommandsToItsFrame()
     {
-        string screen = Driver.Type("menu 34002", "show", "cancel", "show");
+        string screen = Driver.Type("menu 34002", "menu 34000", "ok", "cancel", "show");
         Assert.Contains("== view CIXVETRAView", screen);
+        Assert.Contains("== dialog CDialog \"About\"", screen);
         void* doc = Module1.MainDocument;
         Assert.Equal("CIXVETRADoc", ClassOf(doc));
         Assert.Equal(0, *(int*)((nint)doc + 72));

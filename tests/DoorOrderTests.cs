@@ -68,7 +68,8 @@ public unsafe class DoorOrderTests
     [InlineData(1407, true, true)]      // door 16: group 3
     public void SpecialRequirementsEnableTheOptionsByDoorGroup(int button, bool option1, bool option2)
     {
-        string screen = Driver.Type("menu 33300", $"click {button}", "tab 1", "show", "cancel");
+        string screen = Driver.Type("menu 33300", $"click {button}", "tab 1", "set 1073 5", "show", "cancel");
+        Assert.Equal(!option2, screen.Contains("!! 1073 is read-only"));
         Assert.Contains("1441 check [ ]" + (option1 ? "\n" : " disabled"), screen.Replace("\r", ""));
         Assert.Contains("1066 check [ ]" + (option2 ? "\n" : " disabled"), screen.Replace("\r", ""));
     }

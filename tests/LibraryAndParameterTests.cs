@@ -69,8 +69,8 @@ public unsafe class LibraryAndParameterTests
     }
 
     [Theory]
-    [InlineData(33007u, "set 1026 1", "set 1026 0", "!! Please enter an integer between 0 and 0.")]
-    [InlineData(33008u, "set 1483 1", "set 1483 -1", "!! Please enter an integer between -1 and 0.")]
+    [InlineData(33007u, "set 1026 -1", "set 1026 3", "!! Please enter an integer between 0 and 2147483647.")]
+    [InlineData(33008u, "set 1483 -2", "set 1483 15", "!! Please enter an integer between -1 and 2147483647.")]
     [InlineData(33004u, "set 1118 101", "set 1118 100", "!! Please enter an integer between 1 and 100.")]
     public void RangeChecksRefuseThenAccept(uint command, string bad, string good, string message)
     {

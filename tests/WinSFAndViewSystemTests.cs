@@ -6,15 +6,6 @@ public unsafe class WinSFAndViewSystemTests
 {
     static int Count(string text, string part) => text.Split(part).Length - 1;
 
-    static void Notify(Wnd w, int id, int code)
-    {
-        int nm = Arena.Alloc(64);
-        int* p = (int*)(nint)nm;
-        p[0] = Win.Child(w.Handle, id).Handle; p[1] = id; p[2] = code;
-        Win.Send(w.Handle, Win.WM_NOTIFY, (uint)id, nm);
-        Arena.Free(nm);
-    }
-
     [Theory]
     [InlineData(1, 1248, "number")]
     [InlineData(2, 1512, "integer")]
@@ -62,14 +53,8 @@ public unsafe class WinSFAndViewSystemTests
     public void ViewSystemRadioFollowsTheClickedListAndCancelReachesTheFrame()
     {
         var radios = new List<string>();
-        Driver.OnWait = w =>
-        {
-            if (w.Kind != "dialog") return;
-            radios.Add(string.Concat(new[] { 1684, 1685, 1686 }.Select(id => Win.Child(w.Handle, id).Check)));
-            if (radios.Count == 1) Notify(w, 1177, -2);
-            if (radios.Count == 2) Notify(w, 1503, -2);
-        };
-        string screen = Driver.Type("menu 34401", "show", "show", "cancel", "show");
+        Driver.OnWait = w => { if (w.Kind == "dialog") radios.Add(string.Concat(new[] { 1684, 1685, 1686 }.Select(id => Win.Child(w.Handle, id).Check))); };
+        string screen = Driver.Type("menu 34401", "click 1177", "click 1503", "cancel", "show");
         Assert.Equal(new[] { "000", "010", "001" }, radios);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
