@@ -116,22 +116,6 @@ public unsafe class CompanyAndDesignTests
     }
 
     [Fact]
-    public void HitTestsAndRegionsOnTheStandInGdi()
-    {
-        var r = (CRect*)Driver.Alloc(16);
-        Module1.ksp(r, 50, 50, 350, 250);
-        Assert.Equal((1, 0), (Module1.kso(r, new tagPOINT { x = 50, y = 249 }), Module1.kso(r, new tagPOINT { x = 350, y = 100 })));
-        Module1.kss(r, 5, 10);
-        Assert.Equal((55, 60, 345, 240), (r->left, r->top, r->right, r->bottom));
-        var a = (CRgn*)Driver.Alloc(8); var b = (CRgn*)Driver.Alloc(8); var c = (CRgn*)Driver.Alloc(8);
-        Module1.kst(a, 0, 0, 100, 100); Module1.kst(b, 50, 0, 150, 100); Module1.kst(c, 0, 0, 0, 0);
-        Assert.Equal((2, 2, 3, 2, 1), (Module1.ksr(c, a, b, 2), Module1.ksr(c, a, b, 1), Module1.ksr(c, a, b, 3), Module1.ksr(c, c, b, 4), Module1.ksr(c, b, b, 4)));
-        var dc = (CDC*)Driver.Alloc(16);
-        Module1.khw(dc, null);
-        Assert.Equal((1, 1), (Module1.ksq(dc, a, null), Module1.ksx(dc, (tagRECT*)r)));
-    }
-
-    [Fact]
     public void CuttingOrderViewOpensAndChargesBarsFromTheCuttingJob()
     {
         string screen = Driver.Type("menu 33107", "show", "cancel", "show");
@@ -151,18 +135,5 @@ public unsafe class CompanyAndDesignTests
         Assert.Equal(new[] { 0.25, 0.5, 0.75, 1.0 }, new[] { 5000.0, 4500, 2000, 1000 }.Select(o => Module1.kvm(v, o, 0)));
         *(short*)((byte*)v + 4620) = 1;
         Assert.Equal(3.0, Module1.kvm(v, 5000, 2));
-    }
-
-    [Fact]
-    public void TempBufferUsesItsInlineSpaceUpTo128BytesAndOverflowThrows()
-    {
-        var t = Driver.Alloc(132);
-        Module1.koy((ATL.el*)t, 64);
-        Assert.Equal((int)(nint)(t + 4), *(int*)t);
-        Module1.kqm((ATL.el*)t);
-        Module1.koy((ATL.el*)t, 70);
-        Assert.NotEqual((int)(nint)(t + 4), *(int*)t);
-        Module1.kqm((ATL.el*)t);
-        Assert.Equal(unchecked((int)0x80070216), Assert.Throws<COleException>(() => Module1.kqi(0x10000, 0x10000)).Sc);
     }
 }

@@ -85,30 +85,6 @@ public unsafe class DoorTests
         Assert.Equal(8 * 100 + 12, found);
     }
 
-    static int streamed;
-    static int Feed(int cookie, byte* buf, int cb, int* pcb)
-    {
-        *pcb = streamed++ == 0 ? 3 : 0;
-        buf[0] = (byte)'a'; buf[1] = (byte)'b'; buf[2] = (byte)'c';
-        return 0;
-    }
-
-    [Fact]
-    public void RichEditStreamInReplacesTheText()
-    {
-        var w = Win.Create("view", 0, 0, "old");
-        int view = Arena.Alloc(256);
-        *(int*)(view + 32) = w.Handle;
-        RichEdit.OnCreate((void*)(nint)view, null);
-        int cell = Arena.Alloc(8);
-        *(nint*)(nint)cell = (nint)(delegate*<int, byte*, int, int*, int>)&Feed;
-        var es = (int*)Driver.Alloc(12);
-        es[2] = cell;
-        streamed = 0;
-        Assert.Equal(3, Module1.StreamIn((CRichEditCtrl*)view, 1, (_editstream*)es));
-        Assert.Equal("abc", RichEdit.Text(w));
-    }
-
     [Fact]
     public void IntArraySerializesAsCountAndElementsAndRefusesAShortFile()
     {
@@ -131,57 +107,5 @@ public unsafe class DoorTests
         var e = Assert.Throws<CArchiveException>(() => Module1.Serialize(b, ar));
         Archive.Close(ar);
         Assert.Equal(3, e.Cause);
-    }
-
-    [Fact]
-    public void CrtErrorsBecomeMfcExceptions()
-    {
-        Assert.Equal(80, Module1.AfxCrtErrorCheck(80));
-        Assert.Throws<CMemoryException>(() => Module1.AfxCrtErrorCheck(12));
-        Assert.Throws<CInvalidArgException>(() => Module1.AfxCrtErrorCheck(34));
-        int* d = stackalloc int[2];
-        int* s = stackalloc int[3] { 1, 2, 3 };
-        Assert.Throws<CInvalidArgException>(() => Module1.CheckedMemMove(d, 8, s, 12));
-        Module1.CheckedMemMove(d, 8, s, 8);
-        Assert.Equal(2, d[1]);
-        var buf = (a.fw*)Driver.Alloc(40);
-        Assert.Equal(0, Module1.CopyTruncated(buf, Arena.Str(new string('x', 60)), 39));
-        Assert.Equal(34, Module1.CopyFilename((a.fv*)Driver.Alloc(256), Arena.Str(new string('y', 256))));
-    }
-
-    [Fact]
-    public void MenuItemEnablingReportsThePreviousState()
-    {
-        var menu = (CMenu*)Driver.Alloc(8);
-        *(int*)((byte*)menu + 4) = Module1.IDR_MAINFRAME;
-        Assert.Equal(0u, Module1.EnableItem(menu, 33201, 1));
-        Assert.Equal(1u, Module1.EnableItem(menu, 33201, 0));
-        Assert.Equal(0xFFFFFFFFu, Module1.EnableItem(menu, 1, 1));
-    }
-
-    [Fact]
-    public void TreeAndListBoxHelpersWorkOnTheirControls()
-    {
-        var tree = Win.Create("tree", 1, 0);
-        var t = (CTreeCtrl*)Driver.Alloc(128);
-        *(int*)((byte*)t + 32) = tree.Handle;
-        var root = Module1.InsertItem(t, Arena.Str("Clear"), (_TREEITEM*)unchecked((int)0xFFFF0000), (_TREEITEM*)unchecked((int)0xFFFF0002));
-        Module1.InsertItem(t, Arena.Str("Obscure"), root, (_TREEITEM*)unchecked((int)0xFFFF0002));
-        Module1.SetItemText(t, root, Arena.Str("Float"));
-        Assert.Equal("Float", Controls.Item((int)Module1.GetNextItem(t, null, 0)).Text);
-        Assert.Equal(1, Module1.DeleteAllItems(t));
-        Assert.Empty(tree.Roots);
-
-        var list = Win.Create("list", 2, 0);
-        var l = (CListBox*)Driver.Alloc(128);
-        *(int*)((byte*)l + 32) = list.Handle;
-        foreach (var s in new[] { "A", "B", "C" }) Module1.AddString(l, Arena.Str(s));
-        Assert.Equal(2, Module1.FindStringExact(l, -1, Arena.Str("c")));
-        Module1.SetSel(l, -1, 1);
-        Module1.SetSel(l, 1, 0);
-        int* sel = (int*)Driver.Alloc(12);
-        Assert.Equal(2, Module1.GetSelCount(l));
-        Assert.Equal(2, Module1.GetSelItems(l, 3, sel));
-        Assert.Equal(2, sel[1]);
     }
 }

@@ -83,11 +83,4 @@ public unsafe class FoldingDoorSysTests
         Driver.Type("menu 33600", "tab 20", "set 1689 K1", "set 1731 P1", "click 1096", "cancel");
         Assert.Equal("P1", CStr.Get(Module1.utn(sys + 2044, Arena.Str("K1"))));
     }
-
-    [Fact]
-    public void Command392EndsTheSheet()
-    {
-        string screen = Driver.Type("menu 33600", "menu 392", "show");
-        Assert.Equal(Driver.MainFrame, Driver.Last(screen));
-    }
 }

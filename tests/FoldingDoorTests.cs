@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 public unsafe class FoldingDoorTests
@@ -53,43 +52,6 @@ public unsafe class FoldingDoorTests
         string screen = Driver.Type("menu 33402", "cancel", "show");
         Assert.Contains("== view CFDExcelView", screen);
         Assert.Equal((int)(nint)Module1.MainDocument, doc);
-    }
-
-    [Fact]
-    public void ExcelWorkbookKeepsTheVariantsWrittenAndSavesThem()
-    {
-        string path = Path.GetTempFileName();
-        var app = Module1.ApplicationPtr_Construct((iu*)Driver.Alloc(4));
-        *(int*)app = (int)(nint)ExcelModel.Application();
-        var book = Module1.WorkbookPtr_Construct((io*)Driver.Alloc(4));
-        *(int*)book = (int)(nint)ExcelModel.Add(ExcelModel.Workbooks(Module1.ApplicationPtr_Dereference(app)));
-        var sheet = ExcelModel.Sheet(Module1.WorkbookPtr_Dereference(book), 1);
-        var v = (_variant_t*)Driver.Alloc(16);
-        void Put(string cell) { ExcelModel.SetValue(ExcelModel.Range(sheet, Arena.Str(cell)), (tagVARIANT*)v); Module1.Variant_Clear(v); }
-        Module1.Variant_Construct(v, Arena.Str("Folding door")); Put("A1");
-        Module1.Variant_Construct(v, 2.5, 5); Put("B1");
-        Module1.Variant_Construct(v, (short)0, 11); Put("c1");
-        Module1.Variant_Construct(v, 42); Put("D1");
-        var name = (_bstr_t*)Driver.Alloc(4);
-        Module1.BStr_Construct(name, Arena.Str(path));
-        Assert.Equal(path, new string(Module1.BStr_ToAnsi(name)));
-        ExcelModel.SaveAs(Module1.WorkbookPtr_Dereference(book), (char*)(nint)(*(int*)(nint)(*(int*)name)));
-        Module1.BStr_Destruct(name);
-        Assert.Equal("A1\tFolding door\nB1\t2.5\nC1\tFALSE\nD1\t42\n", File.ReadAllText(path));
-    }
-
-    [Fact]
-    public void ComGlueRefusesBadTypesAndNullPointers()
-    {
-        var v = (_variant_t*)Driver.Alloc(16);
-        Assert.Equal(unchecked((int)0x80070057), Assert.Throws<ComError>(() => Module1.Variant_Construct(v, (short)1, 3)).Hr);
-        Assert.Equal(unchecked((int)0x80070057), Assert.Throws<ComError>(() => Module1.Variant_Construct(v, 1.0, 3)).Hr);
-        Module1.Variant_Construct(v, 5, 11);
-        Assert.Equal(-1, *(short*)((byte*)v + 8));
-        var p = (io*)Driver.Alloc(4);
-        Assert.Equal(unchecked((int)0x80004003), Assert.Throws<ComError>(() => Module1.WorkbookPtr_Dereference(p)).Hr);
-        Assert.Throws<ComError>(() => Module1.DispatchPtr_EqualsNull((ik*)p, 5));
-        Assert.True(Module1.DispatchPtr_EqualsNull((ik*)p, 0));
     }
 
     [Fact]

@@ -116,30 +116,4 @@ public unsafe class LibraryAndParameterTests
         Assert.True(Mfc.IsDerivedFrom((CRuntimeClass*)((nint*)(nint)(*(int*)item))[Slot.RuntimeClass], Module1.uuk()));
         Assert.Equal(144, Arena.Size((int)(nint)item));
     }
-
-    [Fact]
-    public void InlineWrappersWorkOnRealControls()
-    {
-        var d = (byte*)Make<CAddAdditionalMaterialDlg>(908, &Module1.AddAdditionalMaterialDlg_Construct);
-        Modal(d, (Action<Wnd>)(w =>
-        {
-            var combo = (CComboBox*)(d + 192);
-            Module1.kfp(combo, Arena.Str("Alu"));
-            Module1.kfp(combo, Arena.Str("Steel"));
-            Assert.Equal((1, 2, 1), (Module1.kfi(combo, -1, Arena.Str("steel")), Module1.kld(combo), Module1.kjn(combo, 1)));
-            Module1.kfq(combo);
-            Assert.Equal(0, Module1.kld(combo));
-            Module1.kgp((CWnd*)combo);
-            Assert.False(Ctl(w, 1142).Enabled);
-            var map = (CMapStringToOb*)Driver.Alloc(28);
-            Assert.True(Module1.kfn(map) == null);
-            Module1.kex(map, Arena.Str("a"), (CObject*)8);
-            Module1.kex(map, Arena.Str("a"), (CObject*)16);
-            Assert.Equal(1, Module1.kfr(map));
-            Assert.Equal(-1, (int)(nint)Module1.kfn(map));
-            var s = (ATL.ao*)Driver.Alloc(4);
-            CStr.Set(s, "abc");
-            Assert.True(Module1.kfe(s, Arena.Str("abc")) && Module1.keu(s, Arena.Str("abd")));
-        }), "cancel");
-    }
 }

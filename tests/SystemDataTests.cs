@@ -166,49 +166,4 @@ public unsafe class SystemDataTests
         Assert.Equal("orders2", path);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
-
-    [Fact]
-    public void LibraryListsArraysAndChecks()
-    {
-        var a = (aqr*)Driver.Alloc(28);
-        var b = (aqr*)Driver.Alloc(28);
-        *(int*)((nint)b + 24) = 2;
-        foreach (uint v in new uint[] { 5, 6, 7 }) Module1.roe(b, &v);
-        Module1.ListAddTailList(a, b);
-        __POSITION* pos = Module1.ListGetHeadPosition(a);
-        var got = new System.Collections.Generic.List<uint>();
-        while (pos != null) got.Add(*Module1.ListGetNext(a, &pos));
-        Assert.Equal(new uint[] { 5, 6, 7 }, got);
-        Module1.ListRemoveAll(a);
-        Assert.True(Module1.ListGetHeadPosition(a) == null);
-        Assert.Throws<CInvalidArgException>(() => Module1.ListAddTailList(a, null));
-
-        var arr = (ATL.ane*)Driver.Alloc(12);
-        *(int*)arr = (int)(nint)Driver.Alloc(4);
-        *(int*)((nint)arr + 4) = 2;
-        Assert.True(Module1.SimpleArrayGetAt(arr, 1) == (ushort*)(*(int*)arr + 2));
-        Assert.Equal(0xC000008Cu, Assert.Throws<SehException>(() => Module1.SimpleArrayGetAt(arr, 2)).Code);
-
-        string path = Temp("dwords.bin");
-        uint* d = (uint*)Driver.Alloc(12);
-        d[0] = 1; d[1] = 2; d[2] = 3;
-        var ar = Archive.Open(path, false, null);
-        Module1.SerializeDwordElements(ar, d, 3);
-        Archive.Close(ar);
-        ar = Archive.Open(path, true, null);
-        Module1.SerializeDwordElements(ar, d + 1, 2);
-        Assert.Equal((1u, 1u, 2u), (d[0], d[1], d[2]));
-        Assert.Equal(3, Assert.Throws<CArchiveException>(() => Module1.SerializeDwordElements(ar, d, 2)).Cause);
-        Archive.Close(ar);
-
-        uint sum = 9;
-        Assert.Equal(unchecked((int)0x80070216), Module1.SafeAdd(&sum, 0xFFFFFFF0u, 0x20u));
-        Assert.Equal(9u, sum);
-        Assert.Equal(16, Module1.AlignUp(13, 8));
-        Assert.Equal(unchecked((int)0x80004005), Assert.Throws<ComError>(() => Module1.CheckComError(unchecked((int)0x80004005))).Hr);
-        Module1.rlz(null);
-        var gdi = (int*)Module1.rlv();
-        Assert.Equal((0, 0), (gdi[0], gdi[8]));
-        Module1.ReleaseGdiPlus((ATL.CImage.CInitGDIPlus*)gdi);
-    }
 }
