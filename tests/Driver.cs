@@ -48,6 +48,14 @@ internal static unsafe class Driver
         get { if (!started) started = Module1.Start(); return (CMainFrame*)Mfc.MainWnd; }
     }
 
+    /// <summary>Writes the object's class tag and its Serialize's bytes, as CArchive::WriteObject does for a new class.</summary>
+    public static void WriteObject(CArchive* ar, string cls, void* ob)
+    {
+        Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, (ushort)1); Archive.Put(ar, (ushort)cls.Length);
+        foreach (char c in cls) Archive.Put(ar, (byte)c);
+        ((delegate*<void*, CArchive*, void>)Mfc.Fn(ob, Slot.Serialize))(ob, ar);
+    }
+
     /// <summary>A zeroed object of the given size in the program's arena.</summary>
     public static byte* Alloc(int size) => (byte*)Module1.@new((uint)size);
 }

@@ -87,9 +87,7 @@ public unsafe class SystemDataTests
             var a = written[k] = (byte*)Mfc.Find(name)->m_pfnCreateObject();
             foreach (int at in strings) CStr.Set(a + at, name + at);
             foreach (var (at, n) in numbers) for (int i = at; i < at + n; i++) a[i] = (byte)(i * 7 + 1);
-            Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, (ushort)1); Archive.Put(ar, (ushort)name.Length);
-            foreach (char c in name) Archive.Put(ar, (byte)c);
-            ((delegate*<void*, CArchive*, void>)Mfc.Fn(a, Slot.Serialize))(a, ar);
+            Driver.WriteObject(ar, name, a);
         }
         Archive.Close(ar);
         int* got = (int*)Driver.Alloc(4 * cases.Length);

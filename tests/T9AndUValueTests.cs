@@ -6,16 +6,6 @@ public unsafe class T9AndUValueTests
 {
     static string Temp(string name) => Path.Combine(Path.GetTempPath(), "h3-" + name);
 
-    /// <summary>Writes the object's class tag and its Serialize's bytes, as CArchive::WriteObject does for a new class.</summary>
-    static void Store(string path, string cls, void* ob, delegate*<void*, CArchive*, void> serialize)
-    {
-        var ar = Archive.Open(path, false, null);
-        Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, (ushort)1); Archive.Put(ar, (ushort)cls.Length);
-        foreach (char c in cls) Archive.Put(ar, (byte)c);
-        serialize(ob, ar);
-        Archive.Close(ar);
-    }
-
     [Fact]
     public void COParamObjectRoundTripsItsElevenBytes()
     {
@@ -23,9 +13,11 @@ public unsafe class T9AndUValueTests
         var co = Module1.rxe();
         for (int i = 4; i <= 14; i++) ((byte*)co)[i] = (byte)(100 + i);
         string path = Temp("co.bin");
-        Store(path, "CCOParamObject", co, (delegate*<void*, CArchive*, void>)Mfc.Fn(co, Slot.Serialize));
+        var ar = Archive.Open(path, false, null);
+        Driver.WriteObject(ar, "CCOParamObject", co);
+        Archive.Close(ar);
         CCOParamObject* got;
-        var ar = Archive.Open(path, true, null);
+        ar = Archive.Open(path, true, null);
         Module1.knm(ar, &got);
         Archive.Close(ar);
         for (int i = 4; i <= 14; i++) Assert.Equal((byte)(100 + i), ((byte*)got)[i]);

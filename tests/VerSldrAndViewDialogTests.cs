@@ -40,12 +40,17 @@ public unsafe class VerSldrAndViewDialogTests
     public void SystemSheetRefusesANonNumberAndCancelCopiesNothing()
     {
         CVerSldrSystemObject* sys = null;
-        Driver.OnWait = w => { if (w.Kind == "sheet") sys = (CVerSldrSystemObject*)((CVerSldrSysSheet*)(nint)w.Obj)->m_pVerSldrSys; };
+        (double, string) before = default;
+        Driver.OnWait = w =>
+        {
+            if (w.Kind != "sheet" || sys != null) return;
+            sys = (CVerSldrSystemObject*)((CVerSldrSysSheet*)(nint)w.Obj)->m_pVerSldrSys;
+            before = (sys->m_SldrHgtLmt, CStr.Get(&sys->m_sCurSldrClass));
+        };
         string screen = Driver.Type("menu 34300", "set 1721 x", "ok", "set 1721 12.75", "set 1408 Cancelled", "cancel", "show");
         Assert.Contains("!! Please enter a number.", screen);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
-        Assert.NotEqual(12.75, sys->m_SldrHgtLmt);
-        Assert.NotEqual("Cancelled", CStr.Get(&sys->m_sCurSldrClass));
+        Assert.Equal(before, (sys->m_SldrHgtLmt, CStr.Get(&sys->m_sCurSldrClass)));
     }
 
     [Fact]
