@@ -216,7 +216,7 @@ internal unsafe partial class Module1
             "edit:1613 edit:1615 edit:1610 edit:1611 edit:1614 button:1:OK button:2:Cancel"),
         [IDD_VERSLDR_ORDER_PARAM] = ("Order Parameters",
             "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1035 edit:1455 edit:1466 combo:1241 edit:1042 " +
-            "check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 check:1584 combo:1020 combo:1021 edit:1622"),
+            "check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 check:1584 combo:1020 combo:1021 edit!:1622"),
         [IDD_VERSLDR_ATTACH_RULES] = ("Attachment Rules",
             "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
         [IDD_VERSLDR_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),

@@ -217,20 +217,14 @@ internal static unsafe class Mfc
         return 1;
     }
 
-    /// <summary>CFrameWnd::OnCmdMsg: the frame's map, then the app's.</summary>
+    /// <summary>CFrameWnd/CView::OnCmdMsg: the window's own map, then its parent's routing (a view's frame,
+    /// a child frame's main frame), and the app's at the top, as MFC routes a command.</summary>
     static int FrameOnCmdMsg(void* obj, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* info)
     {
         if (OnCmdMsg(obj, nID, nCode, pExtra, info) != 0) return 1;
-        void* app = (void*)(nint)App;
-        return app != null && app != obj ? ((delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)Fn(app, Slot.OnCmdMsg))(app, nID, nCode, pExtra, info) : 0;
-    }
-
-    /// <summary>CView::OnCmdMsg: the view's map, then its frame's routing, as MFC routes a command.</summary>
-    static int ViewOnCmdMsg(void* obj, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* info)
-    {
-        if (OnCmdMsg(obj, nID, nCode, pExtra, info) != 0) return 1;
-        void* frame = FromHandle(Win.Get(*(int*)((nint)obj + 32)).Parent);
-        return frame != null ? ((delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)Fn(frame, Slot.OnCmdMsg))(frame, nID, nCode, pExtra, info) : 0;
+        int parent = Win.Get(*(int*)((nint)obj + 32))?.Parent ?? 0;
+        void* next = parent != 0 ? FromHandle(parent) : (void*)(nint)App;
+        return next != null && next != obj ? ((delegate*<void*, uint, int, void*, AFX_CMDHANDLERINFO*, int>)Fn(next, Slot.OnCmdMsg))(next, nID, nCode, pExtra, info) : 0;
     }
 
     // ---- module state and app ----
@@ -306,7 +300,7 @@ internal static unsafe class Mfc
         (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.uze)));
     public static int ViewVtbl => Vtbl("CView", WndVtbl, "", (Slot.RuntimeClass, (nint)ViewClass()),
         (Slot.GetMessageMap, nameof(ViewMapOf)), (Slot.OnDraw, nameof(NoDraw)), (Slot.OnInitialUpdate, nameof(Nothing)),
-        (Slot.OnCmdMsg, nameof(ViewOnCmdMsg)));
+        (Slot.OnCmdMsg, nameof(FrameOnCmdMsg)));
     public static int DocumentVtbl => Vtbl("CDocument", CmdTargetVtbl, "s32 s36 z72", (Slot.RuntimeClass, (nint)DocumentClass()),
         (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.uuu)),
         (Slot.OnOpenDocument, nameof(Module1.uur)), (Slot.OnSaveDocument, nameof(Module1.uuq)), (Slot.DeleteContents, nameof(Nothing)));
@@ -499,7 +493,7 @@ internal static unsafe class Mfc
         try
         {
             if (((delegate*<void*, tagCREATESTRUCTA*, int>)Fn(frame, Slot.PreCreateWindow))(frame, cs) == 0) return 0;
-            var w = Win.Create("frame", 0, 0, title);
+            var w = Win.Create("frame", 0, MainWnd != 0 && MainWnd != (int)(nint)frame ? *(int*)(nint)(MainWnd + 32) : 0, title);   // a child frame sits in the main one
             w.Template = resourceId;
             w.Obj = (int)(nint)frame;
             *(int*)((nint)frame + 32) = w.Handle;

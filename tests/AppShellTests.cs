@@ -39,11 +39,13 @@ public unsafe class AppShellTests
     }
 
     [Fact]
-    public void ViewOpensOnTheMainDocumentMadeThroughItsRuntimeClassAndHandsMenuCommandsToItsFrame()
+    public void ViewOpensOnTheMainDocumentMadeThroughItsRuntimeClassAndAViewOrChildFrameHandsMenuCommandsOn()
     {
-        string screen = Driver.Type("menu 34002", "menu 34000", "ok", "cancel", "show");
+        string screen = Driver.Type("menu 34002", "menu 34000", "ok", "cancel", "menu 33009", "menu 34000", "ok", "cancel", "show");
         Assert.Contains("== view CIXVETRAView", screen);
-        Assert.Contains("== dialog CDialog \"About\"", screen);
+        var afterView = screen.Split("== view CIXVETRAView")[1];
+        Assert.Contains("== dialog CDialog \"About\"", afterView.Split("== frame CChildFrame")[0]);
+        Assert.Contains("== dialog CDialog \"About\"", screen.Split("== frame CChildFrame")[1]);
         void* doc = Module1.MainDocument;
         Assert.Equal("CIXVETRADoc", ClassOf(doc));
         Assert.Equal(0, *(int*)((nint)doc + 72));

@@ -73,9 +73,9 @@ public unsafe class VerSldrAndViewDialogTests
             var page = Mfc.ActivePage(w);
             seen.Add(string.Join(" ", new[] { 1035, 1622 }.Select(id => Win.Child(page.Handle, id)).Select(c => c.Text + (c.ReadOnly ? "r" : ""))));
         };
-        string screen = Driver.Type("menu 34301", "set 1036 1000", "click 1584", "click 1584", "click 1467", "click 1467", "cancel", "show");
-        // With an empty system object the meeting-rail centre is half the height.
-        Assert.Equal(new[] { "0 0", "0 0", "500r 0", "500 0", "500 0", "500 0r" }, seen);
+        string screen = Driver.Type("menu 34301", "set 1036 1000", "click 1584", "click 1584", "set 1622 4.5", "click 1467", "set 1622 4.5", "click 1467", "cancel", "show");
+        // With an empty system object the meeting-rail centre is half the height; 1622 starts read-only.
+        Assert.Equal(new[] { "0 0r", "0 0r", "500r 0r", "500 0r", "500 0r", "500 0", "500 4.5", "500 4.5r" }, seen);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
