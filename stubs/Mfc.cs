@@ -493,7 +493,7 @@ internal static unsafe class Mfc
         try
         {
             if (((delegate*<void*, tagCREATESTRUCTA*, int>)Fn(frame, Slot.PreCreateWindow))(frame, cs) == 0) return 0;
-            var w = Win.Create("frame", 0, MainWnd != 0 && MainWnd != (int)(nint)frame ? *(int*)(nint)(MainWnd + 32) : 0, title);   // a child frame sits in the main one
+            var w = Win.Create("frame", 0, MainWnd != (int)(nint)frame ? ParentOfModal : 0, title);   // a child frame sits in the main one
             w.Template = resourceId;
             w.Obj = (int)(nint)frame;
             *(int*)((nint)frame + 32) = w.Handle;
