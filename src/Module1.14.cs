@@ -932,13 +932,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Offset 496 is the field of radio group 1452, so writing 1 selects that group's second
-	/// button.
+	/// Offset 496 is the field of radio group 1452, so writing 1 and loading the controls selects
+	/// that group's second button.
 	/// </summary>
 	internal static unsafe void tvi(CWinSFSystemPage* pThis)
 	{
 		*(int*)((nint)pThis + 496) = 1;
-		usd((CWnd*)pThis, 1);
+		usd((CWnd*)pThis, 0);
 		uwo((CPropertyPage*)pThis);
 	}
 

@@ -736,7 +736,7 @@ internal unsafe partial class Module1
         *pResult = 0;
     }
 
-    internal static Int32 TreeCtrl_EnsureVisible(CTreeCtrl* b, _TREEITEM* hItem)
+    internal static Int32 TreeCtrl_SortChildren(CTreeCtrl* b, _TREEITEM* hItem)
     {
         return SendMessageA(*(Int32*)((nint)b + 32), 4371u, 0u, (Int32)hItem);
     }

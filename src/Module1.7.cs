@@ -450,7 +450,7 @@ internal partial class Module1
                 remaining -= fitting;
                 moved = true;
             }
-            else if (!moved)
+            else
             {
                 return index;
             }

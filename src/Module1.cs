@@ -460,9 +460,12 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1402, (int*)(checked(unchecked((nint)b) + 2316)));
         DDX_Text(pDX, 1183, (ATL.ao*)(checked(unchecked((nint)b) + 2416)));
         // Despite its type, limitedValue points at the int field at offset 2320. It is exchanged
-        // with control 1118 and range-checked to 1..100 further down.
+        // with control 1118 and range-checked to 1..100 right after it.
         CBasicParamDlg* limitedValue = (CBasicParamDlg*)(checked(unchecked((nint)b) + 2320));
         DDX_Text(pDX, 1118, (int*)limitedValue);
+        // Reads the field at offset 2320 after exchange, so the bound applies to the value just
+        // taken from control 1118.
+        DDV_MinMaxLong(pDX, *(int*)limitedValue, 1, 100);
         DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 1512)));
         DDX_CBString(pDX, 1142, (ATL.ao*)(checked(unchecked((nint)b) + 2420)));
         DDX_CBString(pDX, 1019, (ATL.ao*)(checked(unchecked((nint)b) + 2424)));
@@ -482,9 +485,6 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1641, (CWnd*)(checked(unchecked((nint)b) + 3040)));
         DDX_Text(pDX, 1631, (ATL.ao*)(checked(unchecked((nint)b) + 2448)));
         DDX_Control(pDX, 1019, (CWnd*)(checked(unchecked((nint)b) + 2152)));
-        // Reads the field at offset 2320 after exchange, so the bound applies to the value just
-        // taken from control 1118.
-        DDV_MinMaxLong(pDX, *(int*)limitedValue, 1, 100);
         DDX_Control(pDX, 1665, (CWnd*)(checked(unchecked((nint)b) + 3168)));
         DDX_Control(pDX, 1667, (CWnd*)(checked(unchecked((nint)b) + 3296)));
         DDX_Check(pDX, 1668, (int*)(checked(unchecked((nint)b) + 2340)));

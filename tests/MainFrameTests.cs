@@ -48,6 +48,7 @@ public unsafe class MainFrameTests
         var c = Cutting(4000, 3000, 1500, 2500);
         Assert.Equal(2, Module1.MainFrame_FitCuttingLengthsToBar(F, 0, 6000, c));
         Assert.Equal(new[] { 4000, 1500, 3000, 2500 }, Lengths(c));
+        Assert.Equal(2, Module1.MainFrame_FitCuttingLengthsToBar(F, 0, 6000, Cutting(4000, 3000, 1500)));
 
         var all = Cutting(4000, 3000, 1500, 2500, 2000);
         Module1.MainFrame_ArrangeLengthsForBars(F, 6000, all);

@@ -29,12 +29,13 @@ public unsafe class WinSFAndViewSystemTests
     }
 
     [Fact]
-    public void WinSFSystemPageOkTakesRadio1452FromTheControls()
+    public void WinSFSystemPageOkSelectsTheSecondButtonOfRadio1452()
     {
         int page = 0;
         Driver.OnWait = w => { if (w.Kind == "sheet") page = Mfc.ActivePage(w).Obj; };
-        string screen = Driver.Type("menu 34404", "check 1453", "ok", "show");
+        string screen = Driver.Type("menu 34404", "check 1452", "ok", "menu 34404", "cancel", "show");
         Assert.Equal(1, *(int*)(nint)(page + 496));
+        Assert.Contains("1452 radio [ ]\n  1453 radio [x]", screen);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
