@@ -418,7 +418,6 @@ internal partial class Module1
     {
         int* lengths = (int*)((nint)pCOb + 8);
         int remaining = lLenSize;
-        bool moved = false;
         int index = iStartAt;
         while (index < *(int*)((nint)pCOb + 4))
         {
@@ -448,7 +447,6 @@ internal partial class Module1
                 }
                 lengths[index] = fitting;
                 remaining -= fitting;
-                moved = true;
             }
             else
             {
