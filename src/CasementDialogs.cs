@@ -7,24 +7,24 @@ internal unsafe partial class Module1
 
     internal static CCashmentCheckDlg* CashmentCheckDlg_Construct(CCashmentCheckDlg* b) =>
         (CCashmentCheckDlg*)Mfc.New(b, Mfc.Vtbl("CCashmentCheckDlg", Mfc.DialogVtbl, "r244",
-            (Slot.DoDataExchange, nameof(klv)), (Slot.GetMessageMap, nameof(klw)),
+            (Slot.DoDataExchange, nameof(CashmentCheckDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CashmentCheckDlg_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_CASHMENT_CHECK);
 
-    /// <summary>klz, kma, kmb, kmg take the radio group at 1203 (the ids after 1203 and their order are a guess).</summary>
-    internal static AFX_MSGMAP* klx() => Mfc.Map(nameof(klx), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(kmh)),
-        Mfc.Command(1203, nameof(klz)), Mfc.Command(1204, nameof(kma)), Mfc.Command(1205, nameof(kmb)), Mfc.Command(1206, nameof(kmg)));
+    /// <summary>CashmentCheckDlg_OnClicked1203, CashmentCheckDlg_OnClicked1204, CashmentCheckDlg_OnClicked1205, CashmentCheckDlg_OnClicked1206 take the radio group at 1203 (the ids after 1203 and their order are a guess).</summary>
+    internal static AFX_MSGMAP* CashmentCheckDlg_GetThisMessageMap() => Mfc.Map(nameof(CashmentCheckDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CashmentCheckDlg_OnTimer)),
+        Mfc.Command(1203, nameof(CashmentCheckDlg_OnClicked1203)), Mfc.Command(1204, nameof(CashmentCheckDlg_OnClicked1204)), Mfc.Command(1205, nameof(CashmentCheckDlg_OnClicked1205)), Mfc.Command(1206, nameof(CashmentCheckDlg_OnClicked1206)));
 
     /// <summary>Step after the fourth option is chosen on timer 90. The pieces hold no trace of its body.</summary>
-    internal static void kmd(CCashmentCheckDlg* b) { }
+    internal static void CashmentCheckDlg_FourthOptionStep(CCashmentCheckDlg* b) { }
 
     /// <summary>Set-up on the first tick of timer 50. The pieces hold no trace of its body.</summary>
-    internal static void kmf(CCashmentCheckDlg* b) { }
+    internal static void CashmentCheckDlg_SetUpStep(CCashmentCheckDlg* b) { }
 
     /// <summary>The upper bound at +220 is left 0: the caller sets it.</summary>
     internal static CCashmentGrid* CashmentGrid_Construct(CCashmentGrid* b) =>
         (CCashmentGrid*)Mfc.New(b, Mfc.Vtbl("CCashmentGrid", Mfc.DialogVtbl, "",
-            (Slot.Destructor, nameof(kmn)), (Slot.DoDataExchange, nameof(kmo)), (Slot.GetMessageMap, nameof(kmp)),
-            (Slot.OnOK, nameof(kms))), IDD_CASHMENT_GRID);
+            (Slot.Destructor, nameof(CashmentGrid_Destruct)), (Slot.DoDataExchange, nameof(CashmentGrid_DoDataExchange)), (Slot.GetMessageMap, nameof(CashmentGrid_GetMessageMap)),
+            (Slot.OnOK, nameof(CashmentGrid_OnOK))), IDD_CASHMENT_GRID);
 
-    internal static AFX_MSGMAP* kmq() => Mfc.Map(nameof(kmq), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* CashmentGrid_GetThisMessageMap() => Mfc.Map(nameof(CashmentGrid_GetThisMessageMap), &Mfc.DialogMap);
 }

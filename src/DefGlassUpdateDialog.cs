@@ -10,8 +10,8 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, Ovl<CDefGlassUpdateDlg>(&DoDataExchange)), (Slot.GetMessageMap, Ovl<CDefGlassUpdateDlg>(&GetMessageMap)),
             (Slot.OnInitDialog, Ovl<CDefGlassUpdateDlg>(&OnInitDialog))), IDD_DEF_GLASS_UPDATE);
 
-    internal static AFX_MSGMAP* kyy() => Mfc.Map(nameof(kyy), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* DefGlassUpdateDlg_GetThisMessageMap() => Mfc.Map(nameof(DefGlassUpdateDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     /// <summary>The dialog's first fill after OnInitDialog. The pieces hold no trace of its body.</summary>
-    internal static void kza(CDefGlassUpdateDlg* b) { }
+    internal static void DefGlassUpdateDlg_InitDialogStep(CDefGlassUpdateDlg* b) { }
 }

@@ -9,9 +9,9 @@ internal unsafe partial class Module1
             (Slot.RuntimeClass, (nint)Mfc.Class("CDoorCategoryDlg", 304, 0xFFFF, null, &RuntimeClassCDoorCategoryDlg)),
             (Slot.DoDataExchange, Ovl<CDoorCategoryDlg>(&DoDataExchange)), (Slot.GetMessageMap, Ovl<CDoorCategoryDlg>(&GetMessageMap))), IDD_DOOR_CATEGORY);
 
-    internal static AFX_MSGMAP* ldq() => Mfc.Map(nameof(ldq), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* DoorCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(DoorCategoryDlg_GetThisMessageMap), &Mfc.DialogMap);
 
-    internal static CDoorOrderParameterPage* lkv(CDoorOrderParameterPage* b) => (CDoorOrderParameterPage*)Mfc.New(b, Mfc.Vtbl("CDoorOrderParameterPage", Mfc.PageVtbl,
+    internal static CDoorOrderParameterPage* DoorOrderParameterPage_Construct(CDoorOrderParameterPage* b) => (CDoorOrderParameterPage*)Mfc.New(b, Mfc.Vtbl("CDoorOrderParameterPage", Mfc.PageVtbl,
         "c216 c360 c488 c616 c744 c872 c1000 c1128 c1256 c1384 c1512 c1856 s1644 s1648 s1652 s1660 s1664 s1668 s1672 s1680 s1684",
         (Slot.RuntimeClass, (nint)Mfc.Class("CDoorOrderParameterPage", 1984, 0xFFFF, &CreateDoorOrderParameterPageObject, &RuntimeClassCDoorOrderParameterPage)),
         (Slot.DoDataExchange, nameof(DoorOrderParameterPage_DoDataExchange)), (Slot.GetMessageMap, nameof(DoorOrderParameterPage_GetMessageMap)),
@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     internal const int IDD_DOOR_ORDER_SPECIAL_REQ = 2311, IDD_DOOR_SELECT = 2312, SizeofDoorSelectDlg = 2368, SizeofDoorOrderSheet = 172;
     internal const uint ID_DOOR_ORDER = 33300;
 
-    internal static AFX_MSGMAP* lla() => Mfc.Map(nameof(lla), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(DoorOrderParameterPage_OnTimer)),
+    internal static AFX_MSGMAP* DoorOrderParameterPage_GetThisMessageMap() => Mfc.Map(nameof(DoorOrderParameterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(DoorOrderParameterPage_OnTimer)),
         Mfc.Command(1066, nameof(DoorOrderParameterPage_OnCheckOption2)));
 
     /// <summary>CDoorOrderSheet::CDoorOrderSheet: the order parameter and special requirement pages.</summary>
@@ -37,15 +37,15 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static AFX_MSGMAP* llx() => Mfc.Map(nameof(llx), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* DoorOrderSheet_GetThisMessageMap() => Mfc.Map(nameof(DoorOrderSheet_GetThisMessageMap), &Mfc.SheetMap);
 
-    internal static CDoorOrderSpecialReqPage* lmf(CDoorOrderSpecialReqPage* b) => (CDoorOrderSpecialReqPage*)Mfc.New(b, Mfc.Vtbl("CDoorOrderSpecialReqPage", Mfc.PageVtbl,
+    internal static CDoorOrderSpecialReqPage* DoorOrderSpecialReqPage_Construct(CDoorOrderSpecialReqPage* b) => (CDoorOrderSpecialReqPage*)Mfc.New(b, Mfc.Vtbl("CDoorOrderSpecialReqPage", Mfc.PageVtbl,
         "c192 c320 c448 s576", (Slot.RuntimeClass, (nint)Mfc.Class("CDoorOrderSpecialReqPage", 648, 0xFFFF, &DoorOrderSpecialReqPage_CreateObject, &DoorOrderSpecialReqPage_GetBaseClass)),
         (Slot.DoDataExchange, nameof(DoorOrderSpecialReqPage_DoDataExchange)), (Slot.GetMessageMap, nameof(DoorOrderSpecialReqPage_GetMessageMap)),
         (Slot.OnInitDialog, nameof(DoorOrderSpecialReqPage_OnInitDialog))), IDD_DOOR_ORDER_SPECIAL_REQ);
 
     /// <summary>The empty handler is taken as the click of 1464, the one check with no handler (guess).</summary>
-    internal static AFX_MSGMAP* lmk() => Mfc.Map(nameof(lmk), &Mfc.PageMap, Mfc.Command(1441, nameof(DoorOrderSpecialReqPage_OnCheckOption1)),
+    internal static AFX_MSGMAP* DoorOrderSpecialReqPage_GetThisMessageMap() => Mfc.Map(nameof(DoorOrderSpecialReqPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1441, nameof(DoorOrderSpecialReqPage_OnCheckOption1)),
         Mfc.Command(1066, nameof(DoorOrderSpecialReqPage_OnCheckOption2)), Mfc.Command(1464, nameof(DoorOrderSpecialReqPage_OnUnusedNotification)));
 
     /// <summary>CDoorSelectDlg::CDoorSelectDlg: 16 CBitmaps (+192, 8 bytes each; no bitmap resources here, so
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
         (Slot.OnInitDialog, nameof(DoorSelectDlg_OnInitDialog))), IDD_DOOR_SELECT);
 
     /// <summary>Door N is taken as the button paired with bitmap N in OnInitDialog (1145 is door 1; guess).</summary>
-    internal static AFX_MSGMAP* lou() => Mfc.Map(nameof(lou), &Mfc.DialogMap,
+    internal static AFX_MSGMAP* DoorSelectDlg_GetThisMessageMap() => Mfc.Map(nameof(DoorSelectDlg_GetThisMessageMap), &Mfc.DialogMap,
         Mfc.Command(1145, nameof(DoorSelectDlg_OnSelectDoor1)), Mfc.Command(1146, nameof(DoorSelectDlg_OnSelectDoor2)),
         Mfc.Command(1147, nameof(DoorSelectDlg_OnSelectDoor3)), Mfc.Command(1148, nameof(DoorSelectDlg_OnSelectDoor4)),
         Mfc.Command(1149, nameof(DoorSelectDlg_OnSelectDoor5)), Mfc.Command(1150, nameof(DoorSelectDlg_OnSelectDoor6)),
@@ -67,7 +67,7 @@ internal unsafe partial class Module1
         Mfc.Command(1406, nameof(DoorSelectDlg_OnSelectDoor15)), Mfc.Command(1407, nameof(DoorSelectDlg_OnSelectDoor16)));
 
     /// <summary>Ends the door choice as CDialog::OnOK does, so the caller can read the door at +184.</summary>
-    internal static void lpn(CDoorSelectDlg* b) => uyg((CDialog*)b);
+    internal static void DoorSelectDlg_OnOK(CDoorSelectDlg* b) => Dialog_OnOK((CDialog*)b);
 
     /// <summary>Door order: the door is chosen first; its number is the special requirement page's door mode (+580, a guess).</summary>
     static void MainFrame_OnDoorOrder(CMainFrame* b, uint nID)

@@ -9,5 +9,5 @@ internal unsafe partial class Module1
             (Slot.RuntimeClass, (nint)Mfc.Class("CExternalMaterialDlg", SizeofExternalMaterialDlg, 0xFFFF, null, &CExternalMaterialDlg_GetBaseClass)),
             (Slot.DoDataExchange, nameof(CExternalMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CExternalMaterialDlg_GetMessageMap))), IDD_EXTERNAL_MATERIAL);
 
-    internal static AFX_MSGMAP* lsi() => Mfc.Map(nameof(lsi), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* ExternalMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(ExternalMaterialDlg_GetThisMessageMap), &Mfc.DialogMap);
 }

@@ -12,14 +12,14 @@ internal unsafe partial class Module1
             (Slot.OnInitDialog, nameof(CFoldingDoorLibraryDlg_OnInitDialog))), IDD_FD_LIBRARY);
 
     /// <summary>The tree notification is taken as NM_CLICK (-2) on tree 1261 (guess).</summary>
-    internal static AFX_MSGMAP* lxp() => Mfc.Map(nameof(lxp), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorLibraryDlg_OnTimer)),
+    internal static AFX_MSGMAP* FoldingDoorLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorLibraryDlg_OnTimer)),
         Mfc.Notify(unchecked((uint)-2), 1261, nameof(CFoldingDoorLibraryDlg_OnTreeNotify)));
 
     /// <summary>The deferred action after a tree click. The pieces hold no trace of its body.</summary>
-    internal static void lxy(CFoldingDoorLibraryDlg* b) { }
+    internal static void FoldingDoorLibraryDlg_RefreshStep(CFoldingDoorLibraryDlg* b) { }
 
     /// <summary>The library's first fill. The pieces hold no trace of its body.</summary>
-    internal static void lya(CFoldingDoorLibraryDlg* b) { }
+    internal static void FoldingDoorLibraryDlg_InitDialogStep(CFoldingDoorLibraryDlg* b) { }
 
     internal static CFoldingDoorOrderParamPage* FoldingDoorOrderParamPage_Construct(CFoldingDoorOrderParamPage* b) =>
         (CFoldingDoorOrderParamPage*)Mfc.New(b, Mfc.Vtbl("CFoldingDoorOrderParamPage", Mfc.PageVtbl,
@@ -29,12 +29,12 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, nameof(CFoldingDoorOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorOrderParamPage_GetMessageMap))), IDD_FD_ORDER_PARAM);
 
     /// <summary>The three change handlers are taken as selection changes of combos 1702, 1706 and 1709 (guess).</summary>
-    internal static AFX_MSGMAP* lyo() => Mfc.Map(nameof(lyo), &Mfc.PageMap, Mfc.Command(1467, nameof(CFoldingDoorOrderParamPage_OnCheckChanged)),
+    internal static AFX_MSGMAP* FoldingDoorOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1467, nameof(CFoldingDoorOrderParamPage_OnCheckChanged)),
         Mfc.Control(1, 1702, nameof(CFoldingDoorOrderParamPage_OnControlChanged1)), Mfc.Control(1, 1706, nameof(CFoldingDoorOrderParamPage_OnControlChanged2)),
         Mfc.Control(1, 1709, nameof(CFoldingDoorOrderParamPage_OnControlChanged3)));
 
     /// <summary>The shared reaction to the three folding-door choices. The pieces hold no trace of its body.</summary>
-    internal static void lzf(CFoldingDoorOrderParamPage* b) { }
+    internal static void FoldingDoorOrderParamPage_ControlChangedStep(CFoldingDoorOrderParamPage* b) { }
 
     /// <summary>CFoldingDoorOrderSheet::CFoldingDoorOrderSheet: its order parameter page.</summary>
     internal static CFoldingDoorOrderSheet* FoldingDoorOrderSheet_Construct(CFoldingDoorOrderSheet* b)
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static AFX_MSGMAP* lzo() => Mfc.Map(nameof(lzo), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* FoldingDoorOrderSheet_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorOrderSheet_GetThisMessageMap), &Mfc.SheetMap);
 
     static void MainFrame_OnFoldingDoorOrder(CMainFrame* b, uint nID)
     {
@@ -62,8 +62,8 @@ internal unsafe partial class Module1
     static void BitmapList_Construct(nint list) => *(int*)(list + 24) = 10;
 
     /// <summary>CFoldingDoorSysAttchRulesPage::CFoldingDoorSysAttchRulesPage; the main frame (+200), which OnDestroy
-    /// hands to nwm, is taken from the app here (guess: the library dialog does so in its OnInitDialog).</summary>
-    internal static CFoldingDoorSysAttchRulesPage* lzv(CFoldingDoorSysAttchRulesPage* b)
+    /// hands to MainFrame_DeleteBitmapList, is taken from the app here (guess: the library dialog does so in its OnInitDialog).</summary>
+    internal static CFoldingDoorSysAttchRulesPage* FoldingDoorSysAttchRulesPage_Construct(CFoldingDoorSysAttchRulesPage* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysAttchRulesPage", 944, 0xFFFF, &CFoldingDoorSysAttchRulesPage_CreateObject, &CFoldingDoorSysAttchRulesPage_GetBaseClass)),
@@ -75,20 +75,20 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The empty handlers are taken as the clicks of 1429 and 1433 (guess, as in the door twin).</summary>
-    internal static AFX_MSGMAP* maa() => Mfc.Map(nameof(maa), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorSysAttchRulesPage_OnTimer)),
+    internal static AFX_MSGMAP* FoldingDoorSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorSysAttchRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(CFoldingDoorSysAttchRulesPage_OnDestroy)),
         Mfc.Command(1429, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler1)), Mfc.Command(1433, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler2)));
 
     /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
-    internal static void mae(CFoldingDoorSysAttchRulesPage* b) { }
+    internal static void FoldingDoorSysAttchRulesPage_SetUpStep(CFoldingDoorSysAttchRulesPage* b) { }
 
     /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange, map and timer-50 set-up are in Module1.5. The main frame
     /// (+888) is taken from the app here, as for the attachment-rules page (guess).</summary>
-    internal static CFoldingDoorSysBeadPage* mbt(CFoldingDoorSysBeadPage* b)
+    internal static CFoldingDoorSysBeadPage* FoldingDoorSysBeadPage_Construct(CFoldingDoorSysBeadPage* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
             (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &CFoldingDoorSysBeadPage_CreateObject, &CFoldingDoorSysBeadPage_GetBaseClass)),
-            (Slot.DoDataExchange, nameof(mbw)), (Slot.GetMessageMap, nameof(mbx)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
+            (Slot.DoDataExchange, nameof(FoldingDoorSysBeadPage_DoDataExchange)), (Slot.GetMessageMap, nameof(FoldingDoorSysBeadPage_GetMessageMap)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
             IDD_FD_SYS_BEAD);
         BitmapList_Construct((nint)b + 196);
         *(int*)((nint)b + 888) = Mfc.MainWnd;

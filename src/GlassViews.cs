@@ -7,28 +7,28 @@ internal unsafe partial class Module1
 
     // Sizes: no own member of CGgianGlassView, CGlassLabelView or CIndGlassView is seen, so they are
     // CRichEditView's; CGlassDView ends at its int at 7320; CIndDetQuotView has CSalesView's offsets and size.
-    static CRuntimeClass* GgianGlassView_Class() => Mfc.Class("CGgianGlassView", 144, 0xFFFF, &GgianGlassView_CreateObject, &nao);
-    static CRuntimeClass* GlassDView_Class() => Mfc.Class("CGlassDView", 7324, 0xFFFF, &GlassDView_CreateObject, &ndt);
-    static CRuntimeClass* GlassLabelView_Class() => Mfc.Class("CGlassLabelView", 144, 0xFFFF, &GlassLabelView_CreateObject, &nfr);
-    static CRuntimeClass* IndDetQuotView_Class() => Mfc.Class("CIndDetQuotView", 398944, 0xFFFF, &IndDetQuotView_CreateObject, &nhf);
-    static CRuntimeClass* IndGlassView_Class() => Mfc.Class("CIndGlassView", 144, 0xFFFF, &IndGlassView_CreateObject, &nmw);
+    static CRuntimeClass* GgianGlassView_Class() => Mfc.Class("CGgianGlassView", 144, 0xFFFF, &GgianGlassView_CreateObject, &GgianGlassView_GetBaseClass);
+    static CRuntimeClass* GlassDView_Class() => Mfc.Class("CGlassDView", 7324, 0xFFFF, &GlassDView_CreateObject, &GlassDView_GetBaseClass);
+    static CRuntimeClass* GlassLabelView_Class() => Mfc.Class("CGlassLabelView", 144, 0xFFFF, &GlassLabelView_CreateObject, &GlassLabelView_GetBaseClass);
+    static CRuntimeClass* IndDetQuotView_Class() => Mfc.Class("CIndDetQuotView", 398944, 0xFFFF, &IndDetQuotView_CreateObject, &IndDetQuotView_GetBaseClass);
+    static CRuntimeClass* IndGlassView_Class() => Mfc.Class("CIndGlassView", 144, 0xFFFF, &IndGlassView_CreateObject, &IndGlassView_GetBaseClass);
 
     /// <summary>A view of the class made in place: the CRichEditView part, the class's vptr.</summary>
     static CObject* RichView(CRuntimeClass* c, string map, string preCreate) =>
         (CObject*)Mfc.New(@new((uint)c->m_nObjectSize), Mfc.Vtbl(new string((sbyte*)(nint)c->m_lpszClassName), RichEditViewVtbl, "",
             (Slot.RuntimeClass, (nint)c), (Slot.GetMessageMap, map), (Slot.PreCreateWindow, preCreate)));
 
-    static CObject* GgianGlassView_CreateObject() => RichView(GgianGlassView_Class(), nameof(nar), nameof(nay));
-    static CObject* GlassDView_CreateObject() => RichView(GlassDView_Class(), nameof(ndw), nameof(nec));
-    static CObject* GlassLabelView_CreateObject() => RichView(GlassLabelView_Class(), nameof(nfu), nameof(nga));
-    static CObject* IndDetQuotView_CreateObject() => RichView(IndDetQuotView_Class(), nameof(nhi), nameof(nho));
-    static CObject* IndGlassView_CreateObject() => RichView(IndGlassView_Class(), nameof(nmz), nameof(nnf));
+    static CObject* GgianGlassView_CreateObject() => RichView(GgianGlassView_Class(), nameof(GgianGlassView_GetMessageMap), nameof(GgianGlassView_PreCreateWindow));
+    static CObject* GlassDView_CreateObject() => RichView(GlassDView_Class(), nameof(GlassDView_GetMessageMap), nameof(GlassDView_PreCreateWindow));
+    static CObject* GlassLabelView_CreateObject() => RichView(GlassLabelView_Class(), nameof(GlassLabelView_GetMessageMap), nameof(GlassLabelView_PreCreateWindow));
+    static CObject* IndDetQuotView_CreateObject() => RichView(IndDetQuotView_Class(), nameof(IndDetQuotView_GetMessageMap), nameof(IndDetQuotView_PreCreateWindow));
+    static CObject* IndGlassView_CreateObject() => RichView(IndGlassView_Class(), nameof(IndGlassView_GetMessageMap), nameof(IndGlassView_PreCreateWindow));
 
-    internal static AFX_MSGMAP* nas() => Mfc.Map(nameof(nas), &RichEditViewMap);
-    internal static AFX_MSGMAP* ndx() => Mfc.Map(nameof(ndx), &RichEditViewMap);
-    internal static AFX_MSGMAP* nfv() => Mfc.Map(nameof(nfv), &RichEditViewMap);
-    internal static AFX_MSGMAP* nhj() => Mfc.Map(nameof(nhj), &RichEditViewMap);
-    internal static AFX_MSGMAP* nna() => Mfc.Map(nameof(nna), &RichEditViewMap);
+    internal static AFX_MSGMAP* GgianGlassView_GetThisMessageMap() => Mfc.Map(nameof(GgianGlassView_GetThisMessageMap), &RichEditViewMap);
+    internal static AFX_MSGMAP* GlassDView_GetThisMessageMap() => Mfc.Map(nameof(GlassDView_GetThisMessageMap), &RichEditViewMap);
+    internal static AFX_MSGMAP* GlassLabelView_GetThisMessageMap() => Mfc.Map(nameof(GlassLabelView_GetThisMessageMap), &RichEditViewMap);
+    internal static AFX_MSGMAP* IndDetQuotView_GetThisMessageMap() => Mfc.Map(nameof(IndDetQuotView_GetThisMessageMap), &RichEditViewMap);
+    internal static AFX_MSGMAP* IndGlassView_GetThisMessageMap() => Mfc.Map(nameof(IndGlassView_GetThisMessageMap), &RichEditViewMap);
 
     /// <summary>No piece opens these views: each command opens its view on the program's document.</summary>
     static void MainFrame_OpenGlassView(CMainFrame* b, uint nID) => Mfc.OpenView(nID switch

@@ -14,7 +14,7 @@ internal unsafe partial class Module1
             (Slot.GetMessageMap, nameof(MainFrame_GetMessageMap)), (Slot.PreCreateWindow, nameof(MainFrame_PreCreateWindow)),
             (Slot.DestroyWindow, nameof(MainFrame_CallWindowBase))));
 
-    internal static AFX_MSGMAP* nsy() => Mfc.Map(nameof(nsy), &Mfc.MDIFrameMap,
+    internal static AFX_MSGMAP* MainFrame_GetThisMessageMap() => Mfc.Map(nameof(MainFrame_GetThisMessageMap), &Mfc.MDIFrameMap,
         Mfc.On(Win.WM_CREATE, Sig.Create, nameof(MainFrame_OnCreate)),
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(MainFrame_OnTimer)),
         Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_CallFrameBase)),
@@ -33,11 +33,11 @@ internal unsafe partial class Module1
         KillTimer(*(int*)((nint)b + 32), nIDEvent);
     }
 
-    /// <summary>nwm is CMainFrame::DeleteBitmapList, called with the frame kept as an int.</summary>
-    internal static void nwm(int frame, yo* list) => MainFrame_DeleteBitmapList((CMainFrame*)frame, list);
+    /// <summary>MainFrame_DeleteBitmapList is CMainFrame::DeleteBitmapList, called with the frame kept as an int.</summary>
+    internal static void MainFrame_DeleteBitmapList(int frame, CBitmapHandleList* list) => MainFrame_DeleteBitmapList((CMainFrame*)frame, list);
 
-    /// <summary>mbj is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
-    internal static void mbj(yo* list) => HandleList_RemoveAll(list);
+    /// <summary>BitmapList_RemoveAll is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
+    internal static void BitmapList_RemoveAll(CBitmapHandleList* list) => HandleList_RemoveAll(list);
 
     /// <summary>The system sheets: each made on first use and kept for the program's life, so that DoModal
     /// runs again on the same sheet and shows what was entered.</summary>
@@ -76,7 +76,7 @@ internal unsafe partial class Module1
         get
         {
             if (mainDocument != null) return mainDocument;
-            mainDocument = ret();
+            mainDocument = IXVETRADoc_CreateObject();
             ((delegate*<void*, int>)Mfc.Fn(mainDocument, Slot.OnNewDocument))(mainDocument);
             return mainDocument;
         }

@@ -3,14 +3,14 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-	internal unsafe static void qvj(CSecGlzSysRailPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysRailPage_DoDataExchange(CSecGlzSysRailPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1320, (CWnd*)((nint)b + 192));
 		DDX_Control(pDX, 1322, (CWnd*)((nint)b + 320));
 		DDX_Control(pDX, 1323, (CWnd*)((nint)b + 448));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 576));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 704));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 832));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 832));
 		DDX_Text(pDX, 1321, (int*)((nint)b + 836));
 		DDX_Text(pDX, 1324, (int*)((nint)b + 840));
 		DDX_Text(pDX, 1325, (int*)((nint)b + 844));
@@ -18,37 +18,37 @@ internal unsafe partial class Module1
 		DDX_Text(pDX, 1427, (double*)((nint)b + 856));
 	}
 
-	internal unsafe static AFX_MSGMAP* qvk(CSecGlzSysRailPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysRailPage_GetMessageMap(CSecGlzSysRailPage* b)
 	{
-		return qvl();
+		return SecGlzSysRailPage_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Timer 50 is used as a one-shot deferred initialisation. It is killed after the work runs so
-	/// the handlers do not repeat every tick. Other timer IDs go to urx.
+	/// the handlers do not repeat every tick. Other timer IDs go to Wnd_Default.
 	/// </summary>
-	internal unsafe static void qvx(CSecGlzSysRailPage* b, uint nIDEvent)
+	internal unsafe static void SecGlzSysRailPage_OnTimer(CSecGlzSysRailPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50)
 		{
-			qvs(b);
-			qvv(b);
-			qwa(b);
-			qwj(b);
+			SecGlzSysRailPage_SetUpStep1(b);
+			SecGlzSysRailPage_SetUpStep2(b);
+			SecGlzSysRailPage_SetUpStep3(b);
+			SecGlzSysRailPage_SetUpStep4(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
-	internal unsafe static void qwi(CSecGlzSysRailPage* b)
+	internal unsafe static void SecGlzSysRailPage_OnDestroy(CSecGlzSysRailPage* b)
 	{
-		urz((CImageList*)((nint)b + 876));
+		ImageList_DeleteImageList((CImageList*)((nint)b + 876));
 		SendMessageA(*(int*)((nint)b + 736), 4105u, 0u, 0);
-		nwm(*(int*)((nint)b + 864), (yo*)((nint)b + 884));
-		uxs((CWnd*)b);
+		MainFrame_DeleteBitmapList(*(int*)((nint)b + 864), (CBitmapHandleList*)((nint)b + 884));
+		Wnd_OnDestroy((CWnd*)b);
 	}
 
 	/// <summary>
@@ -56,32 +56,32 @@ internal unsafe partial class Module1
 	/// frees the raw allocation through the unwind deleter instead of leaking it. A failed
 	/// allocation yields null without calling the constructor.
 	/// </summary>
-	internal unsafe static CObject* qwl()
+	internal unsafe static CObject* SecGlzSysReportPage_CreateObject()
 	{
 		CSecGlzSysReportPage* ptr = (CSecGlzSysReportPage*)@new(416u);
 		bool constructed = false;
 		CSecGlzSysReportPage* result;
 		try
 		{
-			result = (ptr != null) ? qwp(ptr) : null;
+			result = (ptr != null) ? SecGlzSysReportPage_Construct(ptr) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* qwm()
+	internal unsafe static CRuntimeClass* SecGlzSysReportPage_GetBaseClass()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
-	internal unsafe static void qws(CSecGlzSysReportPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysReportPage_DoDataExchange(CSecGlzSysReportPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1227, (CWnd*)((nint)b + 264));
 		DDX_Check(pDX, 1369, (int*)((nint)b + 392));
@@ -89,21 +89,21 @@ internal unsafe partial class Module1
 		DDX_Check(pDX, 1575, (int*)((nint)b + 400));
 	}
 
-	internal unsafe static AFX_MSGMAP* qwt(CSecGlzSysReportPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysReportPage_GetMessageMap(CSecGlzSysReportPage* b)
 	{
-		return qwu();
+		return SecGlzSysReportPage_GetThisMessageMap();
 	}
 
-	internal unsafe static CRuntimeClass* qxg()
+	internal unsafe static CRuntimeClass* SecGlzSysRLenPage_GetBaseClass()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
-	internal unsafe static void qxm(CSecGlzSysRLenPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysRLenPage_DoDataExchange(CSecGlzSysRLenPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 192));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 328));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 456));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 456));
 		DDX_Text(pDX, 1485, (double*)((nint)b + 536));
 		DDX_Text(pDX, 1100, (double*)((nint)b + 544));
 		DDX_Text(pDX, 1111, (double*)((nint)b + 552));
@@ -116,243 +116,243 @@ internal unsafe partial class Module1
 		DDX_Control(pDX, 1438, (CWnd*)((nint)b + 720));
 	}
 
-	internal unsafe static AFX_MSGMAP* qxn(CSecGlzSysRLenPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysRLenPage_GetMessageMap(CSecGlzSysRLenPage* b)
 	{
-		return qxo();
+		return SecGlzSysRLenPage_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Same one-shot pattern as the rail page, with its own set of steps before KillTimer.
 	/// </summary>
-	internal unsafe static void qxs(CSecGlzSysRLenPage* b, uint nIDEvent)
+	internal unsafe static void SecGlzSysRLenPage_OnTimer(CSecGlzSysRLenPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50)
 		{
-			qxy(b);
-			qxv(b);
-			qyg(b);
+			SecGlzSysRLenPage_SetUpStep1(b);
+			SecGlzSysRLenPage_SetUpStep2(b);
+			SecGlzSysRLenPage_SetUpStep3(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
-	internal unsafe static void qyf(CSecGlzSysRLenPage* b)
+	internal unsafe static void SecGlzSysRLenPage_OnDestroy(CSecGlzSysRLenPage* b)
 	{
-		urz((CImageList*)((nint)b + 496));
+		ImageList_DeleteImageList((CImageList*)((nint)b + 496));
 		SendMessageA(*(int*)((nint)b + 224), 4105u, 0u, 0);
-		nwm(*(int*)((nint)b + 320), (yo*)((nint)b + 460));
-		uxs((CWnd*)b);
+		MainFrame_DeleteBitmapList(*(int*)((nint)b + 320), (CBitmapHandleList*)((nint)b + 460));
+		Wnd_OnDestroy((CWnd*)b);
 	}
 
-	internal unsafe static CRuntimeClass* qyj()
+	internal unsafe static CRuntimeClass* SecGlzSysSheet_GetBaseClass()
 	{
-		return uxb();
+		return PropertySheet_GetThisClass();
 	}
 
-	internal unsafe static AFX_MSGMAP* qyp(CSecGlzSysSheet* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysSheet_GetMessageMap(CSecGlzSysSheet* b)
 	{
-		return qyq();
+		return SecGlzSysSheet_GetThisMessageMap();
 	}
 
 	/// <summary>
-	/// Command 392 with notification code 0 runs uxf first. It is still routed to uxc afterwards,
+	/// Command 392 with notification code 0 runs PropertySheet_Close first. It is still routed to PropertySheet_OnCmdMsg afterwards,
 	/// so other handlers also see it.
 	/// </summary>
-	internal unsafe static int qys(CSecGlzSysSheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+	internal unsafe static int SecGlzSysSheet_OnCmdMsg(CSecGlzSysSheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
 	{
 		if (nID == 392 && nCode == 0)
 		{
-			uxf((CPropertySheet*)b);
+			PropertySheet_Close((CPropertySheet*)b);
 		}
 
-		return uxc((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
+		return PropertySheet_OnCmdMsg((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
 	}
 
-	internal unsafe static CObject* qyt()
+	internal unsafe static CObject* SecGlzSysStyleRulesPage_CreateObject()
 	{
 		CSecGlzSysStyleRulesPage* ptr = (CSecGlzSysStyleRulesPage*)@new(1080u);
 		bool constructed = false;
 		CSecGlzSysStyleRulesPage* result;
 		try
 		{
-			result = (ptr != null) ? qyx(ptr) : null;
+			result = (ptr != null) ? SecGlzSysStyleRulesPage_Construct(ptr) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* qyu()
+	internal unsafe static CRuntimeClass* SecGlzSysStyleRulesPage_GetBaseClass()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
-	internal unsafe static void qza(CSecGlzSysStyleRulesPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysStyleRulesPage_DoDataExchange(CSecGlzSysStyleRulesPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1429, (CWnd*)((nint)b + 232));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 360));
 		DDX_Control(pDX, 1052, (CWnd*)((nint)b + 488));
 		DDX_Control(pDX, 1433, (CWnd*)((nint)b + 616));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 744));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 872));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 872));
 		DDX_Text(pDX, 1118, (int*)((nint)b + 876));
 		DDX_Text(pDX, 1121, (int*)((nint)b + 936));
 		DDX_Control(pDX, 1689, (CWnd*)((nint)b + 944));
-		DDX_CBString(pDX, 1689, (ATL.ao*)((nint)b + 1072));
+		DDX_CBString(pDX, 1689, (ATL.CStringT*)((nint)b + 1072));
 	}
 
-	internal unsafe static AFX_MSGMAP* qzb(CSecGlzSysStyleRulesPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysStyleRulesPage_GetMessageMap(CSecGlzSysStyleRulesPage* b)
 	{
-		return qzc();
+		return SecGlzSysStyleRulesPage_GetThisMessageMap();
 	}
 
-	internal unsafe static void qzk(CSecGlzSysStyleRulesPage* b)
+	internal unsafe static void SecGlzSysStyleRulesPage_OnClicked1429(CSecGlzSysStyleRulesPage* b)
 	{
 	}
 
-	internal unsafe static void qzn(CSecGlzSysStyleRulesPage* b)
+	internal unsafe static void SecGlzSysStyleRulesPage_OnClicked1433(CSecGlzSysStyleRulesPage* b)
 	{
 	}
 
 	/// <summary>
 	/// One-shot on timer 50, as on the other pages.
 	/// </summary>
-	internal unsafe static void qzt(CSecGlzSysStyleRulesPage* b, uint nIDEvent)
+	internal unsafe static void SecGlzSysStyleRulesPage_OnTimer(CSecGlzSysStyleRulesPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50)
 		{
-			qzg(b);
+			SecGlzSysStyleRulesPage_SetUpStep1(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
-	internal unsafe static void qzz(CSecGlzSysStyleRulesPage* b)
+	internal unsafe static void SecGlzSysStyleRulesPage_OnOK(CSecGlzSysStyleRulesPage* b)
 	{
-		uwo((CPropertyPage*)b);
+		PropertyPage_OnOK((CPropertyPage*)b);
 	}
 
-	internal unsafe static void rad(CSecGlzSysStyleRulesPage* b)
+	internal unsafe static void SecGlzSysStyleRulesPage_OnDestroy(CSecGlzSysStyleRulesPage* b)
 	{
-		urz((CImageList*)((nint)b + 888));
+		ImageList_DeleteImageList((CImageList*)((nint)b + 888));
 		SendMessageA(*(int*)((nint)b + 776), 4105u, 0u, 0);
-		nwm(*(int*)((nint)b + 200), (yo*)((nint)b + 204));
-		uxs((CWnd*)b);
+		MainFrame_DeleteBitmapList(*(int*)((nint)b + 200), (CBitmapHandleList*)((nint)b + 204));
+		Wnd_OnDestroy((CWnd*)b);
 	}
 
-	internal unsafe static CObject* raf()
+	internal unsafe static CObject* SecGlzSysVORulesPage_CreateObject()
 	{
 		CSecGlzSysVORulesPage* ptr = (CSecGlzSysVORulesPage*)@new(744u);
 		bool constructed = false;
 		CSecGlzSysVORulesPage* result;
 		try
 		{
-			result = (ptr != null) ? raj(ptr) : null;
+			result = (ptr != null) ? SecGlzSysVORulesPage_Construct(ptr) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* rag()
+	internal unsafe static CRuntimeClass* SecGlzSysVORulesPage_GetBaseClass()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
-	internal unsafe static void ram(CSecGlzSysVORulesPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysVORulesPage_DoDataExchange(CSecGlzSysVORulesPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1310, (CWnd*)((nint)b + 208));
 		DDX_Control(pDX, 1298, (CWnd*)((nint)b + 336));
 		DDX_Control(pDX, 1293, (CWnd*)((nint)b + 464));
 		DDX_Control(pDX, 1292, (CWnd*)((nint)b + 592));
 		DDX_Radio(pDX, 1290, (int*)((nint)b + 720));
-		DDX_Text(pDX, 1294, (ATL.ao*)((nint)b + 724));
-		DDX_Text(pDX, 1299, (ATL.ao*)((nint)b + 728));
-		DDX_CBString(pDX, 1310, (ATL.ao*)((nint)b + 732));
+		DDX_Text(pDX, 1294, (ATL.CStringT*)((nint)b + 724));
+		DDX_Text(pDX, 1299, (ATL.CStringT*)((nint)b + 728));
+		DDX_CBString(pDX, 1310, (ATL.CStringT*)((nint)b + 732));
 	}
 
-	internal unsafe static AFX_MSGMAP* ran(CSecGlzSysVORulesPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysVORulesPage_GetMessageMap(CSecGlzSysVORulesPage* b)
 	{
-		return rao();
+		return SecGlzSysVORulesPage_GetThisMessageMap();
 	}
 
-	internal unsafe static void raw(CSecGlzSysVORulesPage* b)
+	internal unsafe static void SecGlzSysVORulesPage_OnClicked1290(CSecGlzSysVORulesPage* b)
 	{
-		usd((CWnd*)b, 1);
-		rat(b);
-		usd((CWnd*)b, 0);
+		Wnd_UpdateData((CWnd*)b, 1);
+		SecGlzSysVORulesPage_RefreshStep(b);
+		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
-	internal unsafe static void rax(CSecGlzSysVORulesPage* b)
+	internal unsafe static void SecGlzSysVORulesPage_OnClicked1291(CSecGlzSysVORulesPage* b)
 	{
-		usd((CWnd*)b, 1);
-		rat(b);
-		usd((CWnd*)b, 0);
+		Wnd_UpdateData((CWnd*)b, 1);
+		SecGlzSysVORulesPage_RefreshStep(b);
+		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
-	internal unsafe static CRuntimeClass* rbl()
+	internal unsafe static CRuntimeClass* SecGlzSysWOPicPage_GetBaseClass()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
-	internal unsafe static void rbr(CSecGlzSysWOPicPage* b, CDataExchange* pDX)
+	internal unsafe static void SecGlzSysWOPicPage_DoDataExchange(CSecGlzSysWOPicPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1689, (CWnd*)((nint)b + 208));
-		DDX_CBString(pDX, 1689, (ATL.ao*)((nint)b + 336));
+		DDX_CBString(pDX, 1689, (ATL.CStringT*)((nint)b + 336));
 		DDX_Control(pDX, 1096, (CWnd*)((nint)b + 352));
-		DDX_CBString(pDX, 1731, (ATL.ao*)((nint)b + 344));
+		DDX_CBString(pDX, 1731, (ATL.CStringT*)((nint)b + 344));
 	}
 
-	internal unsafe static AFX_MSGMAP* rbs(CSecGlzSysWOPicPage* b)
+	internal unsafe static AFX_MSGMAP* SecGlzSysWOPicPage_GetMessageMap(CSecGlzSysWOPicPage* b)
 	{
-		return rbt();
+		return SecGlzSysWOPicPage_GetThisMessageMap();
 	}
 
-	internal unsafe static void rbx(CSecGlzSysWOPicPage* b)
+	internal unsafe static void SecGlzSysWOPicPage_OnAssignPicture(CSecGlzSysWOPicPage* b)
 	{
-		usd((CWnd*)b, 1);
-		sbyte* text = (sbyte*)ust((ATL.au*)((nint)b + 344));
-		sbyte* text2 = (sbyte*)ust((ATL.au*)((nint)b + 336));
-		usc(utn(*(int*)((nint)b + 192) + 1480, text2), text);
-		usd((CWnd*)b, 0);
+		Wnd_UpdateData((CWnd*)b, 1);
+		sbyte* text = (sbyte*)SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 344));
+		sbyte* text2 = (sbyte*)SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 336));
+		String_Assign(MapStringToString_ValueAt(*(int*)((nint)b + 192) + 1480, text2), text);
+		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
-	internal unsafe static AFX_MSGMAP* rby(CIXVETRAApp* b)
+	internal unsafe static AFX_MSGMAP* IXVETRAApp_GetMessageMap(CIXVETRAApp* b)
 	{
-		return rbz();
+		return IXVETRAApp_GetThisMessageMap();
 	}
 
-	internal unsafe static void rcc(COleTemplateServer* b)
+	internal unsafe static void OleTemplateServer_Destruct(COleTemplateServer* b)
 	{
-		vah((COleObjectFactory*)b);
+		OleObjectFactory_Destruct((COleObjectFactory*)b);
 	}
 
-	internal unsafe static void rcm(CAboutDlg* b, CDataExchange* pDX)
+	internal unsafe static void AboutDlg_DoDataExchange(CAboutDlg* b, CDataExchange* pDX)
 	{
-		DDX_Text(pDX, 1719, (ATL.ao*)((nint)b + 168));
+		DDX_Text(pDX, 1719, (ATL.CStringT*)((nint)b + 168));
 	}
 
-	internal unsafe static AFX_MSGMAP* rcn(CAboutDlg* b)
+	internal unsafe static AFX_MSGMAP* AboutDlg_GetMessageMap(CAboutDlg* b)
 	{
-		return rco();
+		return AboutDlg_GetThisMessageMap();
 	}
 
 	/// <summary>
@@ -360,7 +360,7 @@ internal unsafe partial class Module1
 	/// second time is later, -1 when it is earlier and 0 when equal. No field is range-checked, so
 	/// a month of 13 simply counts as later than 12.
 	/// </summary>
-	internal unsafe static short rcs(CIXVETRAApp* b, short iYr1, short iMnth1, short iDy1, short iHr1, short iMin1, short iSec1, short iYr2, short iMnth2, short iDy2, short iHr2, short iMin2, short iSec2)
+	internal unsafe static short IXVETRAApp_CompareTimestamps(CIXVETRAApp* b, short iYr1, short iMnth1, short iDy1, short iHr1, short iMin1, short iSec1, short iYr2, short iMnth2, short iDy2, short iHr2, short iMin2, short iSec2)
 	{
 		if (iYr2 > iYr1)
 		{
@@ -421,7 +421,7 @@ internal unsafe partial class Module1
 	/// The destination size is fixed at 6 bytes including the terminator. A copy that does not fit
 	/// is reported as an error rather than silently truncated.
 	/// </summary>
-	internal unsafe static int rdq(a.ajl* _Destination, sbyte* _Source, uint _Count)
+	internal unsafe static int strncpy_s(CharArray6* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncpy_s((sbyte*)_Destination, 6u, _Source, _Count);
 	}
@@ -429,7 +429,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Same rule with a 20-byte destination.
 	/// </summary>
-	internal unsafe static int rdr(a.ajm* _Destination, sbyte* _Source, uint _Count)
+	internal unsafe static int strncpy_s(CharArray20* _Destination, sbyte* _Source, uint _Count)
 	{
 		return strncpy_s((sbyte*)_Destination, 20u, _Source, _Count);
 	}
@@ -437,7 +437,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// The 40-byte destination must hold the whole source plus its terminator.
 	/// </summary>
-	internal unsafe static int rds(a.fw* _Destination, sbyte* _Source)
+	internal unsafe static int strcpy_s(CharArray40* _Destination, sbyte* _Source)
 	{
 		return strcpy_s((sbyte*)_Destination, 40u, _Source);
 	}
@@ -445,26 +445,26 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// The existing text, the appended text and the terminator must all fit in 40 bytes.
 	/// </summary>
-	internal unsafe static int rdt(a.fw* _Destination, sbyte* _Source)
+	internal unsafe static int strcat_s(CharArray40* _Destination, sbyte* _Source)
 	{
 		return strcat_s((sbyte*)_Destination, 40u, _Source);
 	}
 
-	internal static void rdu()
+	internal static void EmptyStaticAfterStringTemplates()
 	{
 	}
 
-	internal unsafe static uint rdv(CWinApp* b)
+	internal unsafe static uint WinApp_GetApplicationRecoveryPingInterval(CWinApp* b)
 	{
 		return 5000u;
 	}
 
-	internal unsafe static void* rdw(CWinApp* b)
+	internal unsafe static void* WinApp_GetApplicationRecoveryParameter(CWinApp* b)
 	{
 		return null;
 	}
 
-	internal unsafe static uint rdx(CWinApp* b)
+	internal unsafe static uint WinApp_GetApplicationRestartFlags(CWinApp* b)
 	{
 		return 0u;
 	}
@@ -473,42 +473,42 @@ internal unsafe partial class Module1
 	/// These return the masked bit, not 0 or 1. This one yields 32 or 0, so callers must test for
 	/// nonzero rather than compare with 1.
 	/// </summary>
-	internal unsafe static int rdy(CWinApp* b)
+	internal unsafe static int WinApp_SupportsRestoreBackupFiles(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 0x20;
 	}
 
-	internal unsafe static int rdz(CWinApp* b)
+	internal unsafe static int WinApp_SupportsReopenPreviousFiles(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 0x10;
 	}
 
-	internal unsafe static int rea(CWinApp* b)
+	internal unsafe static int WinApp_SupportsAutosaveAtInterval(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 8;
 	}
 
-	internal unsafe static int reb(CWinApp* b)
+	internal unsafe static int WinApp_SupportsAutosaveAtRestart(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 4;
 	}
 
-	internal unsafe static int rec(CWinApp* b)
+	internal unsafe static int WinApp_SupportsApplicationRecovery(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 2;
 	}
 
-	internal unsafe static int red(CWinApp* b)
+	internal unsafe static int WinApp_SupportsRestartManager(CWinApp* b)
 	{
 		return *(int*)((nint)b + 172) & 1;
 	}
 
 	internal unsafe static sbyte* strstr(sbyte* _String, sbyte* _SubString)
 	{
-		return vby(_String, _SubString);
+		return CrtStrstr(_String, _SubString);
 	}
 
-	internal unsafe static long ree(long* _Time)
+	internal unsafe static long time(long* _Time)
 	{
 		return _time64(_Time);
 	}
@@ -517,7 +517,7 @@ internal unsafe partial class Module1
 	/// Clears the handle only after closing it, so a second call does nothing and returns 0. The
 	/// field at offset 4 is cleared even when no key was open.
 	/// </summary>
-	internal unsafe static int rej(ATL.CRegKey* b)
+	internal unsafe static int RegKey_Close(ATL.CRegKey* b)
 	{
 		int result = 0;
 		uint handle = (uint)(*(int*)b);
@@ -533,7 +533,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Same as the close above, but the RegCloseKey result is dropped.
 	/// </summary>
-	internal unsafe static void rek(ATL.CRegKey* b)
+	internal unsafe static void RegKey_Destruct(ATL.CRegKey* b)
 	{
 		uint handle = (uint)(*(int*)b);
 		if (handle != 0)
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Starts with no key and no flags, keeping only the transaction manager.
 	/// </summary>
-	internal unsafe static ATL.CRegKey* rel(ATL.CRegKey* b, ATL.CAtlTransactionManager* pTM)
+	internal unsafe static ATL.CRegKey* RegKey_Construct(ATL.CRegKey* b, ATL.CAtlTransactionManager* pTM)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -555,50 +555,50 @@ internal unsafe partial class Module1
 		return b;
 	}
 
-	internal unsafe static void rer(CWnd* b, uint nFlags, CPoint point)
+	internal unsafe static void Wnd_OnMouseMessage2(CWnd* b, uint nFlags, CPoint point)
 	{
-		urx(b);
+		Wnd_Default(b);
 	}
 
-	internal unsafe static void res(CWnd* b)
+	internal unsafe static void Wnd_UpdateWindow(CWnd* b)
 	{
 		UpdateWindow(*(int*)((nint)b + 32));
 	}
 
-	internal unsafe static CObject* ret()
+	internal unsafe static CObject* IXVETRADoc_CreateObject()
 	{
 		CIXVETRADoc* ptr = (CIXVETRADoc*)@new(416u);
 		bool constructed = false;
 		CIXVETRADoc* result;
 		try
 		{
-			result = (ptr != null) ? rfe(ptr) : null;
+			result = (ptr != null) ? IXVETRADoc_Construct(ptr) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* reu()
+	internal unsafe static CRuntimeClass* IXVETRADoc_GetBaseClass()
 	{
-		return vaq();
+		return RichEditDoc_GetThisClass();
 	}
 
-	internal unsafe static AFX_MSGMAP* rex(CIXVETRADoc* b)
+	internal unsafe static AFX_MSGMAP* IXVETRADoc_GetMessageMap(CIXVETRADoc* b)
 	{
-		return rey();
+		return IXVETRADoc_GetThisMessageMap();
 	}
 
-	internal unsafe static int rfh(CIXVETRADoc* b)
+	internal unsafe static int IXVETRADoc_OnNewDocument(CIXVETRADoc* b)
 	{
 		int result;
-		if (vam((COleLinkingDoc*)b) != 0)
+		if (OleLinkingDoc_OnNewDocument((COleLinkingDoc*)b) != 0)
 		{
 			result = 1;
 		}
@@ -609,197 +609,197 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal unsafe static CRichEditCntrItem* rfi(CIXVETRADoc* b, _reobject* preo)
+	internal unsafe static CRichEditCntrItem* IXVETRADoc_CreateClientItem(CIXVETRADoc* b, _reobject* preo)
 	{
 		CIXVETRACntrItem* ptr = (CIXVETRACntrItem*)@new(144u);
 		bool constructed = false;
 		CIXVETRACntrItem* result;
 		try
 		{
-			result = (ptr != null) ? knn(ptr, preo, b) : null;
+			result = (ptr != null) ? IXVETRACntrItem_Construct(ptr, preo, b) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CRichEditCntrItem*)result;
 	}
 
-	internal unsafe static void rfj(CIXVETRADoc* b, CArchive* ar)
+	internal unsafe static void IXVETRADoc_Serialize(CIXVETRADoc* b, CArchive* ar)
 	{
 	}
 
-	internal unsafe static void rfk(CIXVETRADoc* b)
+	internal unsafe static void IXVETRADoc_CallServerDocBase(CIXVETRADoc* b)
 	{
-		val((COleServerDoc*)b);
+		OleServerDoc_OnCloseDocument((COleServerDoc*)b);
 	}
 
-	internal unsafe static void rfl(CRichEditDoc* b)
+	internal unsafe static void RichEditDoc_Destruct(CRichEditDoc* b)
 	{
-		vao((COleServerDoc*)b);
+		OleServerDoc_Destruct((COleServerDoc*)b);
 	}
 
-	internal unsafe static CIXVETRADoc* rfm(CIXVETRAView* b)
+	internal unsafe static CIXVETRADoc* IXVETRAView_GetDocument(CIXVETRAView* b)
 	{
 		return (CIXVETRADoc*)(*(int*)((nint)b + 128));
 	}
 
-	internal unsafe static CObject* rfn()
+	internal unsafe static CObject* IXVETRAView_CreateObject()
 	{
 		CIXVETRAView* ptr = (CIXVETRAView*)@new(136u);
 		bool constructed = false;
 		CIXVETRAView* result;
 		try
 		{
-			result = (ptr != null) ? rft(ptr) : null;
+			result = (ptr != null) ? IXVETRAView_Construct(ptr) : null;
 			constructed = true;
 		}
 		finally
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* rfo()
+	internal unsafe static CRuntimeClass* IXVETRAView_GetBaseClass()
 	{
-		return vav();
+		return View_GetThisClass();
 	}
 
-	internal unsafe static AFX_MSGMAP* rfr(CIXVETRAView* b)
+	internal unsafe static AFX_MSGMAP* IXVETRAView_GetMessageMap(CIXVETRAView* b)
 	{
-		return rfs();
+		return IXVETRAView_GetThisMessageMap();
 	}
 
-	internal unsafe static int rfw(CIXVETRAView* b, tagCREATESTRUCTA* cs)
+	internal unsafe static int IXVETRAView_PreCreateWindow(CIXVETRAView* b, tagCREATESTRUCTA* cs)
 	{
-		return vas((CView*)b, cs);
+		return View_PreCreateWindow((CView*)b, cs);
 	}
 
-	internal unsafe static void rfx(CIXVETRAView* b, CDC* pDC)
-	{
-	}
-
-	internal unsafe static int rfy(CIXVETRAView* b, CPrintInfo* pInfo)
-	{
-		return uwa((CView*)b, pInfo);
-	}
-
-	internal unsafe static void rfz(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
+	internal unsafe static void IXVETRAView_OnDraw(CIXVETRAView* b, CDC* pDC)
 	{
 	}
 
-	internal unsafe static void rga(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
+	internal unsafe static int IXVETRAView_OnPreparePrinting(CIXVETRAView* b, CPrintInfo* pInfo)
+	{
+		return View_DoPreparePrinting((CView*)b, pInfo);
+	}
+
+	internal unsafe static void IXVETRAView_OnBeginPrinting(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
 	{
 	}
 
-	internal unsafe static void rge(CShopFrontMaterialDlg* b, CDataExchange* pDX)
+	internal unsafe static void IXVETRAView_OnEndPrinting(CIXVETRAView* b, CDC* pDC, CPrintInfo* pInfo)
+	{
+	}
+
+	internal unsafe static void ShopFrontMaterialDlg_DoDataExchange(CShopFrontMaterialDlg* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1271, (CWnd*)((nint)b + 28984));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 29112));
 		DDX_Control(pDX, 1433, (CWnd*)((nint)b + 29240));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 29368));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 29496));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 29496));
 		DDX_Text(pDX, 1041, (int*)((nint)b + 29500));
 	}
 
-	internal unsafe static AFX_MSGMAP* rgf(CShopFrontMaterialDlg* b)
+	internal unsafe static AFX_MSGMAP* ShopFrontMaterialDlg_GetMessageMap(CShopFrontMaterialDlg* b)
 	{
-		return rgg();
+		return ShopFrontMaterialDlg_GetThisMessageMap();
 	}
 
 	/// <summary>
-	/// The integer bound to control 1041 is reset to 0 between the two usd calls, and rgs runs only
+	/// The integer bound to control 1041 is reset to 0 between the two Wnd_UpdateData calls, and ShopFrontMaterialDlg_RefreshStep runs only
 	/// after both.
 	/// </summary>
-	internal unsafe static void rgo(CShopFrontMaterialDlg* b)
+	internal unsafe static void ShopFrontMaterialDlg_OnRefresh(CShopFrontMaterialDlg* b)
 	{
-		usd((CWnd*)b, 1);
+		Wnd_UpdateData((CWnd*)b, 1);
 		SendMessageA(*(int*)((nint)b + 29272), 4105u, 0u, 0);
 		*(int*)((nint)b + 29500) = 0;
-		usd((CWnd*)b, 0);
-		rgs(b);
+		Wnd_UpdateData((CWnd*)b, 0);
+		ShopFrontMaterialDlg_RefreshStep(b);
 	}
 
-	internal unsafe static void rgr(CShopFrontMaterialDlg* b)
+	internal unsafe static void ShopFrontMaterialDlg_OnCancel(CShopFrontMaterialDlg* b)
 	{
-		uru((CDialog*)b);
+		Dialog_OnCancel((CDialog*)b);
 	}
 
-	internal unsafe static void rgv(CShopFrontMaterialDlg* b)
+	internal unsafe static void ShopFrontMaterialDlg_OnClearList(CShopFrontMaterialDlg* b)
 	{
 		SendMessageA(*(int*)((nint)b + 29272), 4105u, 0u, 0);
 	}
 
-	internal unsafe static AFX_MSGMAP* rhd(CSplashWnd* b)
+	internal unsafe static AFX_MSGMAP* SplashWnd_GetMessageMap(CSplashWnd* b)
 	{
-		return rhe();
+		return SplashWnd_GetThisMessageMap();
 	}
 
-	internal static void rhf(int bEnable)
+	internal static void SplashWnd_EnableSplashScreen(int bEnable)
 	{
-		hcw = bEnable;
+		SplashWnd_Enabled = bEnable;
 	}
 
-	internal unsafe static int rhh(tagMSG* pMsg)
+	internal unsafe static int SplashWnd_PreTranslateAppMessage(tagMSG* pMsg)
 	{
 		return 0;
 	}
 
-	internal unsafe static int rhl(CSplashWnd* b, tagCREATESTRUCTA* lpCreateStruct)
+	internal unsafe static int SplashWnd_OnCreate(CSplashWnd* b, tagCREATESTRUCTA* lpCreateStruct)
 	{
-		if (urx((CWnd*)b) == -1)
+		if (Wnd_Default((CWnd*)b) == -1)
 		{
 			return -1;
 		}
-		vax((CWnd*)b, 0);
+		Wnd_CenterWindow((CWnd*)b, 0);
 		return 0;
 	}
 
-	internal unsafe static void rho(int bEnable)
+	internal unsafe static void SplashWnd_SetVisible(int bEnable)
 	{
 		if (bEnable != 0)
 		{
-			utw((CWnd*)hcv, 0u, 268435456u, 0u);
+			Wnd_ModifyStyle((CWnd*)SplashWnd_Instance, 0u, 268435456u, 0u);
 		}
 		else
 		{
-			usk((CWnd*)hcv, 0);
+			Wnd_ShowWindow((CWnd*)SplashWnd_Instance, 0);
 		}
-		RedrawWindow(*(int*)((nint)hcv + 32), null, null, 261u);
+		RedrawWindow(*(int*)((nint)SplashWnd_Instance + 32), null, null, 261u);
 	}
 
 	/// <summary>
 	/// Timer 50 fires after 3000 ms. The receiving window's handler decides what happens then.
 	/// </summary>
-	internal unsafe static void rhp()
+	internal unsafe static void SplashWnd_StartHideTimer()
 	{
-		SetTimer(*(int*)((nint)hcv + 32), 50u, 3000u, null);
+		SetTimer(*(int*)((nint)SplashWnd_Instance + 32), 50u, 3000u, null);
 	}
 
-	internal unsafe static int rhq(CListBox* b)
+	internal unsafe static int ListBox_GetCount(CListBox* b)
 	{
 		return SendMessageA(*(int*)((nint)b + 32), 395u, 0u, 0);
 	}
 
-	internal unsafe static int rhr(CListBox* b, uint attr, sbyte* lpszWildCard)
+	internal unsafe static int ListBox_Dir(CListBox* b, uint attr, sbyte* lpszWildCard)
 	{
 		return SendMessageA(*(int*)((nint)b + 32), 397u, attr, lpszWildCard);
 	}
 
-	internal unsafe static int rhs(CWnd* b, tagCREATESTRUCTA* lpCreateStruct)
+	internal unsafe static int Wnd_OnCreate(CWnd* b, tagCREATESTRUCTA* lpCreateStruct)
 	{
-		return urx(b);
+		return Wnd_Default(b);
 	}
 
-	internal unsafe static HICON__* rht(CWinApp* b, sbyte* lpszCursorName)
+	internal unsafe static HICON__* WinApp_LoadStandardCursor(CWinApp* b, sbyte* lpszCursorName)
 	{
 		return LoadCursorA(null, lpszCursorName);
 	}
@@ -807,7 +807,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// A null window gives a null HWND instead of reading through a null pointer.
 	/// </summary>
-	internal unsafe static HWND__* rhu(CWnd* b)
+	internal unsafe static HWND__* Wnd_GetSafeHwnd(CWnd* b)
 	{
 		int result;
 		if (b == null)
@@ -826,7 +826,7 @@ internal unsafe partial class Module1
 	/// which exceeds uint.MaxValue, so the negative code is returned and *piResult is left
 	/// unwritten.
 	/// </summary>
-	internal unsafe static int rhv(uint* piResult, uint iLeft, uint iRight)
+	internal unsafe static int AtlMultiplyULong(uint* piResult, uint iLeft, uint iRight)
 	{
 		ulong product = (ulong)iLeft * (ulong)iRight;
 		if (product > uint.MaxValue)
@@ -837,12 +837,12 @@ internal unsafe partial class Module1
 		return 0;
 	}
 
-	internal unsafe static void rhw(uint dwExceptionCode, uint dwExceptionFlags)
+	internal unsafe static void AtlRaiseException(uint dwExceptionCode, uint dwExceptionFlags)
 	{
 		RaiseException(dwExceptionCode, dwExceptionFlags, 0u, null);
 	}
 
-	internal unsafe static void rhy(ATL.CComCriticalSection* b)
+	internal unsafe static void ComCriticalSection_Destruct(ATL.CComCriticalSection* b)
 	{
 	}
 
@@ -851,10 +851,10 @@ internal unsafe partial class Module1
 	/// one with the top bit set passes through unchanged. Any other value keeps its low 16 bits
 	/// under 0x80070000, so error 5 becomes 0x80070005.
 	/// </summary>
-	internal unsafe static int rhz(ATL.CComCriticalSection* b)
+	internal unsafe static int ComCriticalSection_Init(ATL.CComCriticalSection* b)
 	{
 		int hr = 0;
-		if (vay((_RTL_CRITICAL_SECTION*)b, 0u, 0u) == 0)
+		if (_AtlInitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)b, 0u, 0u) == 0)
 		{
 			uint error = GetLastError();
 			int code;
@@ -872,18 +872,18 @@ internal unsafe partial class Module1
 		return hr;
 	}
 
-	internal unsafe static int ria(ATL.CComCriticalSection* b)
+	internal unsafe static int ComCriticalSection_Term(ATL.CComCriticalSection* b)
 	{
 		DeleteCriticalSection((_RTL_CRITICAL_SECTION*)b);
 		return 0;
 	}
 
-	internal unsafe static HINSTANCE__* rib(ATL.CAtlBaseModule* b)
+	internal unsafe static HINSTANCE__* AtlBaseModule_GetModuleInstance(ATL.CAtlBaseModule* b)
 	{
 		return (HINSTANCE__*)(*(int*)((nint)b + 4));
 	}
 
-	internal unsafe static void* rie(ATL.CWin32Heap* b, uint nBytes)
+	internal unsafe static void* Win32Heap_Allocate(ATL.CWin32Heap* b, uint nBytes)
 	{
 		return HeapAlloc(*(int*)((nint)b + 4), 0u, nBytes);
 	}
@@ -891,7 +891,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// A null pointer is skipped so freeing nothing is harmless.
 	/// </summary>
-	internal unsafe static void rif(ATL.CWin32Heap* b, void* p)
+	internal unsafe static void Win32Heap_Free(ATL.CWin32Heap* b, void* p)
 	{
 		if (p != null)
 		{
@@ -899,25 +899,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal unsafe static uint rih(ATL.CWin32Heap* b, void* p)
+	internal unsafe static uint Win32Heap_GetSize(ATL.CWin32Heap* b, void* p)
 	{
 		return HeapSize(*(int*)((nint)b + 4), 0u, p);
 	}
 
 	/// <summary>
-	/// A null source gives a null copy and is not an error. kqv is reached only when the source was
+	/// A null source gives a null copy and is not an error. AtlThrowImpl is reached only when the source was
 	/// set but the copy came back null.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static ATL.CComBSTR* rim(ATL.CComBSTR* b, ATL.CComBSTR* src)
+	internal unsafe static ATL.CComBSTR* ComBSTR_CopyConstruct(ATL.CComBSTR* b, ATL.CComBSTR* src)
 	{
-		char* ptr = rin(src);
+		char* ptr = ComBSTR_Copy(src);
 		*(int*)b = (int)ptr;
 		int sourceSet = ((*(int*)src != 0) ? 1 : 0);
 		int copyFailed = ((ptr == null) ? 1 : 0);
 		if (sourceSet != 0 && copyFailed != 0)
 		{
-			kqv(-2147024882);
+			AtlThrowImpl(-2147024882);
 		}
 		return b;
 	}
@@ -925,7 +925,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// The copy uses the byte length, so embedded nulls and odd byte counts survive.
 	/// </summary>
-	internal unsafe static char* rin(ATL.CComBSTR* b)
+	internal unsafe static char* ComBSTR_Copy(ATL.CComBSTR* b)
 	{
 		uint handle = (uint)(*(int*)b);
 		if (handle == 0)
@@ -940,7 +940,7 @@ internal unsafe partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool rio(ATL.CComBSTR* b)
+	internal unsafe static bool ComBSTR_IsNull(ATL.CComBSTR* b)
 	{
 		return *(int*)b == 0;
 	}
@@ -948,10 +948,10 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// vt is set to 0 before VariantCopy because VariantCopy clears the destination first.
 	/// Uninitialised bytes must not be taken as a live value. On failure the variant holds type 10
-	/// with the HRESULT as its scode before kqv is called.
+	/// with the HRESULT as its scode before AtlThrowImpl is called.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static ATL.CComVariant* rjv(ATL.CComVariant* b, ATL.CComVariant* varSrc)
+	internal unsafe static ATL.CComVariant* ComVariant_CopyConstruct(ATL.CComVariant* b, ATL.CComVariant* varSrc)
 	{
 		*(short*)b = 0;
 		int hr = VariantCopy((tagVARIANT*)b, (tagVARIANT*)varSrc);
@@ -959,12 +959,12 @@ internal unsafe partial class Module1
 		{
 			*(short*)b = 10;
 			*(int*)((nint)b + 8) = hr;
-			kqv(hr);
+			AtlThrowImpl(hr);
 		}
 		return b;
 	}
 
-	internal unsafe static int rjw(ATL.CComVariant* b, tagVARIANT* pSrc)
+	internal unsafe static int ComVariant_Copy(ATL.CComVariant* b, tagVARIANT* pSrc)
 	{
 		return VariantCopy((tagVARIANT*)b, pSrc);
 	}
@@ -972,18 +972,18 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// No reset here: b already holds a valid variant, which VariantCopy releases before copying.
 	/// </summary>
-	internal unsafe static void rjx(ATL.CComVariant* b, tagVARIANT* pSrc)
+	internal unsafe static void ComVariant_InternalCopy(ATL.CComVariant* b, tagVARIANT* pSrc)
 	{
 		int hr = VariantCopy((tagVARIANT*)b, pSrc);
 		if (hr < 0)
 		{
 			*(short*)b = 10;
 			*(int*)((nint)b + 8) = hr;
-			kqv(hr);
+			AtlThrowImpl(hr);
 		}
 	}
 
-	internal unsafe static ATL.CNilStringData* rjz(ATL.CNilStringData* b)
+	internal unsafe static ATL.CNilStringData* NilStringData_Construct(ATL.CNilStringData* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 12) = 2;
@@ -994,7 +994,7 @@ internal unsafe partial class Module1
 		return b;
 	}
 
-	internal unsafe static void rka(ATL.CNilStringData* b, ATL.IAtlStringMgr* pMgr)
+	internal unsafe static void NilStringData_SetManager(ATL.CNilStringData* b, ATL.IAtlStringMgr* pMgr)
 	{
 		*(int*)b = (int)pMgr;
 	}
@@ -1003,7 +1003,7 @@ internal unsafe partial class Module1
 	/// Copies the whole 64-bit span in one write.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static ATL.CFileTimeSpan* rkb(ATL.CFileTimeSpan* b, ATL.CFileTimeSpan* span)
+	internal unsafe static ATL.CFileTimeSpan* FileTimeSpan_CopyConstruct(ATL.CFileTimeSpan* b, ATL.CFileTimeSpan* span)
 	{
 		*(long*)b = *(long*)span;
 		return b;
@@ -1015,14 +1015,14 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static CArchive* rkc(CArchive* b, CArchive* arSrc)
+	internal unsafe static CArchive* Archive_CopyConstruct(CArchive* b, CArchive* arSrc)
 	{
-		usi((ATL.ao*)((nint)b + 20));
+		String_Construct((ATL.CStringT*)((nint)b + 20));
 		return b;
 	}
 
 	[SpecialName]
-	internal unsafe static CDumpContext* rkd(CDumpContext* b, CDumpContext* dcSrc)
+	internal unsafe static CDumpContext* DumpContext_CopyConstruct(CDumpContext* b, CDumpContext* dcSrc)
 	{
 		return b;
 	}
@@ -1031,7 +1031,7 @@ internal unsafe partial class Module1
 	/// Takes ownership from h and zeroes it, so the handle is never held twice.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static ATL.CHandle* rke(ATL.CHandle* b, ATL.CHandle* h)
+	internal unsafe static ATL.CHandle* Handle_CopyConstruct(ATL.CHandle* b, ATL.CHandle* h)
 	{
 		void* ptr = (void*)(*(int*)h);
 		*(int*)h = 0;
@@ -1039,7 +1039,7 @@ internal unsafe partial class Module1
 		return b;
 	}
 
-	internal unsafe static void rkf(ATL.CHandle* b, void* h)
+	internal unsafe static void Handle_Attach(ATL.CHandle* b, void* h)
 	{
 		*(int*)b = (int)h;
 	}
@@ -1047,21 +1047,21 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Detaches: the caller becomes responsible for closing the returned handle.
 	/// </summary>
-	internal unsafe static void* rkg(ATL.CHandle* b)
+	internal unsafe static void* Handle_Detach(ATL.CHandle* b)
 	{
 		int result = *(int*)b;
 		*(int*)b = 0;
 		return (void*)result;
 	}
 
-	internal unsafe static ATL.CAtlReleaseManagedClassFactories* rkq(ATL.CAtlReleaseManagedClassFactories* b)
+	internal unsafe static ATL.CAtlReleaseManagedClassFactories* AtlReleaseManagedClassFactories_Construct(ATL.CAtlReleaseManagedClassFactories* b)
 	{
 		return b;
 	}
 
-	internal unsafe static void rks()
+	internal unsafe static void InitAtlReleaseManagedClassFactories()
 	{
-		_atexit_m((delegate*<void>)(&rkt));
+		_atexit_m((delegate*<void>)(&AtlReleaseManagedClassFactories_Destruct));
 	}
 
 	/// <summary>
@@ -1069,7 +1069,7 @@ internal unsafe partial class Module1
 	/// source. Only one object then closes the handle.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static ATL.CRegKey* rel(ATL.CRegKey* b, ATL.CRegKey* key)
+	internal unsafe static ATL.CRegKey* RegKey_Construct(ATL.CRegKey* b, ATL.CRegKey* key)
 	{
 		HKEY__* ptr = (HKEY__*)(*(int*)key);
 		uint samWOW64 = (uint)(*(int*)((nint)key + 4));
@@ -1086,7 +1086,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Detaches without closing; the caller now owns the returned handle.
 	/// </summary>
-	internal unsafe static HKEY__* rku(ATL.CRegKey* b)
+	internal unsafe static HKEY__* RegKey_Detach(ATL.CRegKey* b)
 	{
 		int result = *(int*)b;
 		*(int*)b = 0;
@@ -1098,7 +1098,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Overwrites any handle already held without closing it.
 	/// </summary>
-	internal unsafe static void rkv(ATL.CRegKey* b, HKEY__* hKey)
+	internal unsafe static void RegKey_Attach(ATL.CRegKey* b, HKEY__* hKey)
 	{
 		*(int*)b = (int)hKey;
 		*(int*)((nint)b + 4) = 0;
@@ -1109,7 +1109,7 @@ internal unsafe partial class Module1
 	/// The structure must be non-null and report a size of 44. Otherwise the same negative code is
 	/// returned and nothing is touched.
 	/// </summary>
-	internal unsafe static int rkx(ATL._ATL_WIN_MODULE70* pWinModule)
+	internal unsafe static int AtlWinModuleInit(ATL._ATL_WIN_MODULE70* pWinModule)
 	{
 		if (pWinModule == null)
 		{
@@ -1121,35 +1121,35 @@ internal unsafe partial class Module1
 			return -2147024809;
 		}
 		*(int*)((nint)ptr + 28) = 0;
-		return rhz((ATL.CComCriticalSection*)((nint)ptr + 4));
+		return ComCriticalSection_Init((ATL.CComCriticalSection*)((nint)ptr + 4));
 	}
 
-	internal unsafe static ATL.IAtlStringMgr* rle(ATL.CAtlStringMgr* b)
+	internal unsafe static ATL.IAtlStringMgr* AtlStringMgr_Clone(ATL.CAtlStringMgr* b)
 	{
 		return (ATL.IAtlStringMgr*)b;
 	}
 
-	internal static void rlf()
+	internal static void EmptyStaticAfterAtlStringMgrClone()
 	{
 	}
 
-	internal unsafe static void rli(ATL.CAtlStringMgr* b)
+	internal unsafe static void AtlStringMgr_Destruct(ATL.CAtlStringMgr* b)
 	{
 	}
 
-	internal unsafe static ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* rlj(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* b)
+	internal unsafe static ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* AtlStringMgrStaticInitializer_Construct(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* b)
 	{
-		rkz();
+		AtlStringMgr_GetInstance();
 		return b;
 	}
 
-	internal unsafe static void rlk()
+	internal unsafe static void InitAtlStringMgrStaticInitializer()
 	{
-		rkz();
+		AtlStringMgr_GetInstance();
 	}
 
 	[SpecialName]
-	internal unsafe static Gdiplus.SizeF* rln(Gdiplus.SizeF* b, Gdiplus.SizeF* size)
+	internal unsafe static Gdiplus.SizeF* SizeF_CopyConstruct(Gdiplus.SizeF* b, Gdiplus.SizeF* size)
 	{
 		*(float*)b = *(float*)size;
 		*(float*)((nint)b + 4) = *(float*)((nint)size + 4);
@@ -1157,7 +1157,7 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Gdiplus.Size* rlo(Gdiplus.Size* b, Gdiplus.Size* size)
+	internal unsafe static Gdiplus.Size* Size_CopyConstruct(Gdiplus.Size* b, Gdiplus.Size* size)
 	{
 		*(int*)b = *(int*)size;
 		*(int*)((nint)b + 4) = *(int*)((nint)size + 4);
@@ -1165,7 +1165,7 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Gdiplus.PointF* rlp(Gdiplus.PointF* b, Gdiplus.PointF* point)
+	internal unsafe static Gdiplus.PointF* PointF_CopyConstruct(Gdiplus.PointF* b, Gdiplus.PointF* point)
 	{
 		*(float*)b = *(float*)point;
 		*(float*)((nint)b + 4) = *(float*)((nint)point + 4);
@@ -1173,7 +1173,7 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Gdiplus.Point* rlq(Gdiplus.Point* b, Gdiplus.Point* point)
+	internal unsafe static Gdiplus.Point* Point_CopyConstruct(Gdiplus.Point* b, Gdiplus.Point* point)
 	{
 		*(int*)b = *(int*)point;
 		*(int*)((nint)b + 4) = *(int*)((nint)point + 4);
@@ -1185,14 +1185,14 @@ internal unsafe partial class Module1
 	/// pointer. The clone status is stored at offset 4.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static Gdiplus.StringFormat* rlr(Gdiplus.StringFormat* b, Gdiplus.StringFormat* source)
+	internal unsafe static Gdiplus.StringFormat* StringFormat_CopyConstruct(Gdiplus.StringFormat* b, Gdiplus.StringFormat* source)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)GdipCloneStringFormat(*(int*)source, (Gdiplus.GpStringFormat**)b);
 		return b;
 	}
 
-	internal unsafe static void rlt(Gdiplus.GraphicsPath* b, Gdiplus.GpPath* nativePath)
+	internal unsafe static void GraphicsPath_SetNativePath(Gdiplus.GraphicsPath* b, Gdiplus.GpPath* nativePath)
 	{
 		*(int*)b = (int)nativePath;
 	}
@@ -1200,7 +1200,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Only a nonzero status is recorded, so a later success never hides an earlier error.
 	/// </summary>
-	internal unsafe static Gdiplus.Status rlu(Gdiplus.GraphicsPath* b, Gdiplus.Status status)
+	internal unsafe static Gdiplus.Status GraphicsPath_SetStatus(Gdiplus.GraphicsPath* b, Gdiplus.Status status)
 	{
 		if ((int)status != 0)
 		{
@@ -1210,10 +1210,10 @@ internal unsafe partial class Module1
 		return (Gdiplus.Status)0;
 	}
 
-	internal unsafe static ATL.ATLImplementationDetails.CImageStaticInitializer* rlz(ATL.ATLImplementationDetails.CImageStaticInitializer* b)
+	internal unsafe static ATL.ATLImplementationDetails.CImageStaticInitializer* ImageStaticInitializer_Construct(ATL.ATLImplementationDetails.CImageStaticInitializer* b)
 	{
-		rlv();
-		rlw();
+		Image_GetInitGDIPlusInstance();
+		Image_GetCDCCacheInstance();
 		return b;
 	}
 }

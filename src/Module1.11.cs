@@ -28,7 +28,7 @@ internal partial class Module1
         *(int*)((nint)gdiPlus + 32) = 0;
         // When the critical section at offset 4 cannot be set up, the failure is kept as an
         // HRESULT at offset 32 instead of being thrown. The object still comes back constructed.
-        if (vay((_RTL_CRITICAL_SECTION*)((nint)gdiPlus + 4), 0u, 0u) == 0)
+        if (_AtlInitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)((nint)gdiPlus + 4), 0u, 0u) == 0)
         {
             uint error = GetLastError();
             int status;
@@ -116,7 +116,7 @@ internal partial class Module1
         return variant;
     }
 
-    internal static unsafe ushort* SimpleArrayGetAt(ATL.ane* array, int nIndex)
+    internal static unsafe ushort* SimpleArrayGetAt(ATL.CSimpleArray* array, int nIndex)
     {
         // The size at offset 4 bounds the index, so only 0 up to size-1 returns an element
         // pointer.
@@ -126,11 +126,11 @@ internal partial class Module1
         }
         // Out-of-range access raises the array-bounds code as a non-continuable exception. The
         // null return below is reached only if that call comes back.
-        rhw(ArrayBoundsExceeded, NonContinuableException);
+        AtlRaiseException(ArrayBoundsExceeded, NonContinuableException);
         return null;
     }
 
-    internal static unsafe void SimpleArrayRemoveAll(ATL.ane* array)
+    internal static unsafe void SimpleArrayRemoveAll(ATL.CSimpleArray* array)
     {
         // The buffer pointer, the size and the field at +8 all end at zero, the same state the
         // constructor leaves. Calling this twice is therefore harmless.
@@ -144,12 +144,12 @@ internal partial class Module1
         *(int*)((nint)array + 8) = 0;
     }
 
-    internal static unsafe int SimpleArrayGetSize(ATL.ane* array)
+    internal static unsafe int SimpleArrayGetSize(ATL.CSimpleArray* array)
     {
         return *(int*)((nint)array + 4);
     }
 
-    internal static unsafe ATL.ane* SimpleArrayConstruct(ATL.ane* array)
+    internal static unsafe ATL.CSimpleArray* SimpleArrayConstruct(ATL.CSimpleArray* array)
     {
         *(int*)array = 0;
         *(int*)((nint)array + 4) = 0;
@@ -161,117 +161,117 @@ internal partial class Module1
     /// The category name is not stored. These constructors only hand back the pointer they were
     /// given.
     /// </summary>
-    internal static unsafe ATL.ant* CategoryConstruct(ATL.ant* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory1* CategoryConstruct(ATL.CTraceCategory1* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.anv* CategoryConstruct(ATL.anv* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory2* CategoryConstruct(ATL.CTraceCategory2* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.anx* CategoryConstruct(ATL.anx* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory3* CategoryConstruct(ATL.CTraceCategory3* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.anz* CategoryConstruct(ATL.anz* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory4* CategoryConstruct(ATL.CTraceCategory4* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aob* CategoryConstruct(ATL.aob* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory5* CategoryConstruct(ATL.CTraceCategory5* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aod* CategoryConstruct(ATL.aod* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory6* CategoryConstruct(ATL.CTraceCategory6* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aof* CategoryConstruct(ATL.aof* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory7* CategoryConstruct(ATL.CTraceCategory7* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aoh* CategoryConstruct(ATL.aoh* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory8* CategoryConstruct(ATL.CTraceCategory8* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aoj* CategoryConstruct(ATL.aoj* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory9* CategoryConstruct(ATL.CTraceCategory9* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aol* CategoryConstruct(ATL.aol* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory10* CategoryConstruct(ATL.CTraceCategory10* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aon* CategoryConstruct(ATL.aon* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory11* CategoryConstruct(ATL.CTraceCategory11* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aop* CategoryConstruct(ATL.aop* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory12* CategoryConstruct(ATL.CTraceCategory12* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aor* CategoryConstruct(ATL.aor* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory13* CategoryConstruct(ATL.CTraceCategory13* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aot* CategoryConstruct(ATL.aot* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory14* CategoryConstruct(ATL.CTraceCategory14* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aov* CategoryConstruct(ATL.aov* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory15* CategoryConstruct(ATL.CTraceCategory15* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aox* CategoryConstruct(ATL.aox* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory16* CategoryConstruct(ATL.CTraceCategory16* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aoz* CategoryConstruct(ATL.aoz* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory17* CategoryConstruct(ATL.CTraceCategory17* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.apb* CategoryConstruct(ATL.apb* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory18* CategoryConstruct(ATL.CTraceCategory18* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.apd* CategoryConstruct(ATL.apd* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory19* CategoryConstruct(ATL.CTraceCategory19* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.apf* CategoryConstruct(ATL.apf* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory20* CategoryConstruct(ATL.CTraceCategory20* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.aph* CategoryConstruct(ATL.aph* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory21* CategoryConstruct(ATL.CTraceCategory21* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.apj* CategoryConstruct(ATL.apj* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory22* CategoryConstruct(ATL.CTraceCategory22* category, sbyte* pszCategoryName)
     {
         return category;
     }
 
-    internal static unsafe ATL.apl* CategoryConstruct(ATL.apl* category, sbyte* pszCategoryName)
+    internal static unsafe ATL.CTraceCategory23* CategoryConstruct(ATL.CTraceCategory23* category, sbyte* pszCategoryName)
     {
         return category;
     }
@@ -300,7 +300,7 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe void SimpleArrayDestruct(ATL.ane* array)
+    internal static unsafe void SimpleArrayDestruct(ATL.CSimpleArray* array)
     {
         SimpleArrayRemoveAll(array);
     }
@@ -314,7 +314,7 @@ internal partial class Module1
         return (int)nAlign + n - 1 & ~((int)nAlign - 1);
     }
 
-    internal static unsafe void ListAddTailList(aqr* list, aqr* pNewList)
+    internal static unsafe void ListAddTailList(CDWordList* list, CDWordList* pNewList)
     {
         // A null source list raises the invalid-argument exception before any node is touched.
         if (pNewList == null)
@@ -326,13 +326,13 @@ internal partial class Module1
         __POSITION* position = (__POSITION*)*(int*)((nint)pNewList + 4);
         while (position != null)
         {
-            aqr.CNode* node = (aqr.CNode*)position;
+            CDWordList.CNode* node = (CDWordList.CNode*)position;
             position = (__POSITION*)*(int*)node;
-            roe(list, (uint*)((nint)node + 8));
+            DWordList_AddTail(list, (uint*)((nint)node + 8));
         }
     }
 
-    internal static unsafe void ListRemoveAll(aqr* list)
+    internal static unsafe void ListRemoveAll(CDWordList* list)
     {
         *(int*)((nint)list + 12) = 0;
         *(int*)((nint)list + 16) = 0;
@@ -340,16 +340,16 @@ internal partial class Module1
         *(int*)((nint)list + 4) = 0;
         // The header fields are zeroed before the block chain at +20 is released. Every node lives
         // inside those blocks, so no per-node free is done.
-        uxq((CPlex*)*(int*)((nint)list + 20));
+        Plex_FreeDataChain((CPlex*)*(int*)((nint)list + 20));
         *(int*)((nint)list + 20) = 0;
     }
 
     internal static unsafe void RestoredTabInfoDestruct(CMFCRestoredTabInfo* tabInfo)
     {
-        usu((ATL.ao*)tabInfo);
+        String_Destruct((ATL.CStringT*)tabInfo);
     }
 
-    internal static unsafe __POSITION* ListGetHeadPosition(aqr* list)
+    internal static unsafe __POSITION* ListGetHeadPosition(CDWordList* list)
     {
         return (__POSITION*)*(int*)((nint)list + 4);
     }
@@ -358,9 +358,9 @@ internal partial class Module1
     /// rPosition must be non-null on entry. It is advanced to the next node, becoming null after
     /// the tail, and the pointer returned is to the current node's payload.
     /// </summary>
-    internal static unsafe uint* ListGetNext(aqr* list, __POSITION** rPosition)
+    internal static unsafe uint* ListGetNext(CDWordList* list, __POSITION** rPosition)
     {
-        aqr.CNode* node = *(aqr.CNode**)rPosition;
+        CDWordList.CNode* node = *(CDWordList.CNode**)rPosition;
         *rPosition = (__POSITION*)*(int*)node;
         return (uint*)((nint)node + 8);
     }
@@ -385,7 +385,7 @@ internal partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= MaxElementsPerChunk ? MaxElementsPerChunk : remaining;
-                uun(ar, (void*)current, chunk * 4u);
+                Archive_Write(ar, (void*)current, chunk * 4u);
                 remaining -= chunk;
                 current += chunk;
             }
@@ -398,7 +398,7 @@ internal partial class Module1
                 uint byteCount = chunk * 4u;
                 // A short read means the archive ended early. It raises the end-of-file archive
                 // exception rather than leaving the rest of the buffer unfilled.
-                if (uum(ar, (void*)current, byteCount) != byteCount)
+                if (Archive_Read(ar, (void*)current, byteCount) != byteCount)
                 {
                     AfxThrowArchiveException(ArchiveEndOfFile, null);
                     return;
@@ -411,26 +411,26 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* SwitchOrderPathDlgBaseClass()
     {
-        return utr();
+        return Dialog_GetThisClass();
     }
 
     internal static unsafe void SwitchOrderPathDlgDoDataExchange(CSwitchOrderPathDlg* dialog, CDataExchange* pDX)
     {
         // Control 1623 exchanges its text with the field at +172 in both directions, depending on
         // whether the exchange is saving or loading.
-        DDX_Text(pDX, OrderPathControlId, (ATL.ao*)((nint)dialog + 172));
+        DDX_Text(pDX, OrderPathControlId, (ATL.CStringT*)((nint)dialog + 172));
     }
 
     internal static unsafe AFX_MSGMAP* SwitchOrderPathDlgMessageMap(CSwitchOrderPathDlg* dialog)
     {
-        return rox();
+        return SwitchOrderPathDlg_GetThisMessageMap();
     }
 
     internal static unsafe int SwitchOrderPathDlgOnInitDialog(CSwitchOrderPathDlg* dialog)
     {
         // The base initialisation runs first, then the int at offset 32 of the application object
         // is copied to +168.
-        usm((CDialog*)dialog);
+        Dialog_OnInitDialog((CDialog*)dialog);
         CWinApp* app = (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
         *(int*)((nint)dialog + 168) = *(int*)((nint)app + 32);
         // Returning 1 leaves focus placement to the default dialog handling.
@@ -447,14 +447,14 @@ internal partial class Module1
         CSystemDoc* created;
         try
         {
-            created = memory != null ? rpe(memory) : null;
+            created = memory != null ? SystemDoc_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -462,33 +462,33 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* SystemDocBaseClass()
     {
-        return uuz();
+        return Document_GetThisClass();
     }
 
     internal static unsafe int SystemDocOnNewDocument(CSystemDoc* document)
     {
         // Any nonzero result from the base handler is reported as exactly 1.
-        return uuu((CDocument*)document) != 0 ? 1 : 0;
+        return Document_OnNewDocument((CDocument*)document) != 0 ? 1 : 0;
     }
 
     internal static unsafe AFX_MSGMAP* SystemDocMessageMap(CSystemDoc* document)
     {
-        return rpj();
+        return SystemDoc_GetThisMessageMap();
     }
 
     internal static unsafe int SystemDocOnOpenDocument(CSystemDoc* document, sbyte* lpszPathName)
     {
         // The path argument is ignored. The document opens from the path held at +768.
-        sbyte* systemPath = ust((ATL.au*)((nint)document + 768));
-        return uur((CDocument*)document, systemPath) != 0 ? 1 : 0;
+        sbyte* systemPath = SimpleString_GetString((ATL.CSimpleStringT*)((nint)document + 768));
+        return Document_OnOpenDocument((CDocument*)document, systemPath) != 0 ? 1 : 0;
     }
 
     internal static unsafe int SystemDocOnSaveDocument(CSystemDoc* document, sbyte* lpszPathName)
     {
         // Saving also goes to the path held at +768, not to lpszPathName, and the base result is
         // returned as is.
-        sbyte* systemPath = ust((ATL.au*)((nint)document + 768));
-        return uuq((CDocument*)document, systemPath);
+        sbyte* systemPath = SimpleString_GetString((ATL.CSimpleStringT*)((nint)document + 768));
+        return Document_OnSaveDocument((CDocument*)document, systemPath);
     }
 
     internal static unsafe CObject* CreateSystemObject()
@@ -499,14 +499,14 @@ internal partial class Module1
         CSystemObject* created;
         try
         {
-            created = memory != null ? rps(memory) : null;
+            created = memory != null ? SystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -514,19 +514,19 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* SystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitSystemObjectClass()
     {
         // Registers the runtime class with the module's class list so archive reads can create it
         // by name.
-        AfxClassInit(rpp());
+        AfxClassInit(SystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rpp());
+        *(int*)pOb = Archive_ReadObject(ar, SystemObject_GetThisClass());
         return ar;
     }
 
@@ -538,14 +538,14 @@ internal partial class Module1
         CDoorSystemObject* created;
         try
         {
-            created = memory != null ? rqb(memory) : null;
+            created = memory != null ? DoorSystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -553,17 +553,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* DoorSystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitDoorSystemObjectClass()
     {
-        AfxClassInit(rpy());
+        AfxClassInit(DoorSystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CDoorSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rpy());
+        *(int*)pOb = Archive_ReadObject(ar, DoorSystemObject_GetThisClass());
         return ar;
     }
 
@@ -574,14 +574,14 @@ internal partial class Module1
         CFoldingDoorSystemObject* created;
         try
         {
-            created = memory != null ? rqk(memory) : null;
+            created = memory != null ? FoldingDoorSystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -589,17 +589,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* FoldingDoorSystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitFoldingDoorSystemObjectClass()
     {
-        AfxClassInit(rqh());
+        AfxClassInit(FoldingDoorSystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CFoldingDoorSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rqh());
+        *(int*)pOb = Archive_ReadObject(ar, FoldingDoorSystemObject_GetThisClass());
         return ar;
     }
 
@@ -610,14 +610,14 @@ internal partial class Module1
         CSecGlzSystemObject* created;
         try
         {
-            created = memory != null ? rqt(memory) : null;
+            created = memory != null ? SecGlzSystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -625,17 +625,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* SecGlzSystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitSecGlzSystemObjectClass()
     {
-        AfxClassInit(rqq());
+        AfxClassInit(SecGlzSystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSecGlzSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rqq());
+        *(int*)pOb = Archive_ReadObject(ar, SecGlzSystemObject_GetThisClass());
         return ar;
     }
 
@@ -646,14 +646,14 @@ internal partial class Module1
         CPatioSystemObject* created;
         try
         {
-            created = memory != null ? rrc(memory) : null;
+            created = memory != null ? PatioSystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -661,17 +661,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* PatioSystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitPatioSystemObjectClass()
     {
-        AfxClassInit(rqz());
+        AfxClassInit(PatioSystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CPatioSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rqz());
+        *(int*)pOb = Archive_ReadObject(ar, PatioSystemObject_GetThisClass());
         return ar;
     }
 
@@ -682,14 +682,14 @@ internal partial class Module1
         CVerSldrSystemObject* created;
         try
         {
-            created = memory != null ? rrl(memory) : null;
+            created = memory != null ? VerSldrSystemObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -697,17 +697,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* VerSldrSystemObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitVerSldrSystemObjectClass()
     {
-        AfxClassInit(rri());
+        AfxClassInit(VerSldrSystemObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CVerSldrSystemObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rri());
+        *(int*)pOb = Archive_ReadObject(ar, VerSldrSystemObject_GetThisClass());
         return ar;
     }
 
@@ -720,14 +720,14 @@ internal partial class Module1
         CUValueObject* created;
         try
         {
-            created = memory != null ? rru(memory) : null;
+            created = memory != null ? UValueObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -735,17 +735,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* UValueObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitUValueObjectClass()
     {
-        AfxClassInit(rrr());
+        AfxClassInit(UValueObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CUValueObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rrr());
+        *(int*)pOb = Archive_ReadObject(ar, UValueObject_GetThisClass());
         return ar;
     }
 
@@ -755,19 +755,19 @@ internal partial class Module1
         // exactly the write order, or every later value in the archive shifts.
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
-            kqt(ar, *(double*)((nint)record + 16));
-            kqt(ar, *(double*)((nint)record + 24));
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
-            kow(ar, (ATL.ao*)((nint)record + 12));
+            Archive_Store(ar, *(double*)((nint)record + 16));
+            Archive_Store(ar, *(double*)((nint)record + 24));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 12));
         }
         else
         {
-            kqs(ar, (double*)((nint)record + 16));
-            kqs(ar, (double*)((nint)record + 24));
-            kox(ar, (ATL.ao*)((nint)record + 4));
-            kox(ar, (ATL.ao*)((nint)record + 8));
-            kox(ar, (ATL.ao*)((nint)record + 12));
+            Archive_Load(ar, (double*)((nint)record + 16));
+            Archive_Load(ar, (double*)((nint)record + 24));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 12));
         }
     }
 
@@ -780,14 +780,14 @@ internal partial class Module1
         CSysTableObject* created;
         try
         {
-            created = memory != null ? rsd(memory) : null;
+            created = memory != null ? SysTableObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -795,17 +795,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* SysTableObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitSysTableObjectClass()
     {
-        AfxClassInit(rsa());
+        AfxClassInit(SysTableObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CSysTableObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rsa());
+        *(int*)pOb = Archive_ReadObject(ar, SysTableObject_GetThisClass());
         return ar;
     }
 
@@ -815,19 +815,19 @@ internal partial class Module1
         // store must keep this same order.
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
-            kqt(ar, *(double*)((nint)record + 16));
-            kqt(ar, *(double*)((nint)record + 24));
-            kqt(ar, *(double*)((nint)record + 32));
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
+            Archive_Store(ar, *(double*)((nint)record + 16));
+            Archive_Store(ar, *(double*)((nint)record + 24));
+            Archive_Store(ar, *(double*)((nint)record + 32));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
         }
         else
         {
-            kqs(ar, (double*)((nint)record + 16));
-            kqs(ar, (double*)((nint)record + 24));
-            kqs(ar, (double*)((nint)record + 32));
-            kox(ar, (ATL.ao*)((nint)record + 4));
-            kox(ar, (ATL.ao*)((nint)record + 8));
+            Archive_Load(ar, (double*)((nint)record + 16));
+            Archive_Load(ar, (double*)((nint)record + 24));
+            Archive_Load(ar, (double*)((nint)record + 32));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
         }
     }
 
@@ -838,14 +838,14 @@ internal partial class Module1
         CReportObject* created;
         try
         {
-            created = memory != null ? rsm(memory) : null;
+            created = memory != null ? ReportObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -853,17 +853,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* ReportObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitReportObjectClass()
     {
-        AfxClassInit(rsj());
+        AfxClassInit(ReportObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CReportObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rsj());
+        *(int*)pOb = Archive_ReadObject(ar, ReportObject_GetThisClass());
         return ar;
     }
 
@@ -874,14 +874,14 @@ internal partial class Module1
         CColourReportParamObject* created;
         try
         {
-            created = memory != null ? rsv(memory) : null;
+            created = memory != null ? ColourReportParamObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -889,17 +889,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* ColourReportParamObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitColourReportParamObjectClass()
     {
-        AfxClassInit(rss());
+        AfxClassInit(ColourReportParamObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CColourReportParamObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rss());
+        *(int*)pOb = Archive_ReadObject(ar, ColourReportParamObject_GetThisClass());
         return ar;
     }
 
@@ -909,21 +909,21 @@ internal partial class Module1
         // branches must change together.
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
-            kow(ar, (ATL.ao*)((nint)record + 12));
-            kow(ar, (ATL.ao*)((nint)record + 16));
-            kow(ar, (ATL.ao*)((nint)record + 20));
-            kow(ar, (ATL.ao*)((nint)record + 24));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 12));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 16));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 20));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 24));
         }
         else
         {
-            kox(ar, (ATL.ao*)((nint)record + 4));
-            kox(ar, (ATL.ao*)((nint)record + 8));
-            kox(ar, (ATL.ao*)((nint)record + 12));
-            kox(ar, (ATL.ao*)((nint)record + 16));
-            kox(ar, (ATL.ao*)((nint)record + 20));
-            kox(ar, (ATL.ao*)((nint)record + 24));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 12));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 16));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 20));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 24));
         }
     }
 
@@ -936,14 +936,14 @@ internal partial class Module1
         CBalanceRuleObject* created;
         try
         {
-            created = memory != null ? rte(memory) : null;
+            created = memory != null ? BalanceRuleObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -951,17 +951,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* BalanceRuleObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitBalanceRuleObjectClass()
     {
-        AfxClassInit(rtb());
+        AfxClassInit(BalanceRuleObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CBalanceRuleObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rtb());
+        *(int*)pOb = Archive_ReadObject(ar, BalanceRuleObject_GetThisClass());
         return ar;
     }
 
@@ -972,13 +972,13 @@ internal partial class Module1
         CIXVETRAApp* app = (CIXVETRAApp*)*(int*)((nint)AfxGetModuleState() + 4);
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
-            kow(ar, (ATL.ao*)((nint)record + 12));
-            kqt(ar, *(double*)((nint)record + 16));
-            kqt(ar, *(double*)((nint)record + 24));
-            kqt(ar, *(double*)((nint)record + 32));
-            kqt(ar, *(double*)((nint)record + 40));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 12));
+            Archive_Store(ar, *(double*)((nint)record + 16));
+            Archive_Store(ar, *(double*)((nint)record + 24));
+            Archive_Store(ar, *(double*)((nint)record + 32));
+            Archive_Store(ar, *(double*)((nint)record + 40));
         }
         else
         {
@@ -987,14 +987,14 @@ internal partial class Module1
             // writes it. Read order must stay in step with the write order above.
             if (*(int*)((nint)app + 276) > 74)
             {
-                kox(ar, (ATL.ao*)((nint)record + 4));
+                Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
             }
-            kox(ar, (ATL.ao*)((nint)record + 8));
-            kox(ar, (ATL.ao*)((nint)record + 12));
-            kqs(ar, (double*)((nint)record + 16));
-            kqs(ar, (double*)((nint)record + 24));
-            kqs(ar, (double*)((nint)record + 32));
-            kqs(ar, (double*)((nint)record + 40));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 12));
+            Archive_Load(ar, (double*)((nint)record + 16));
+            Archive_Load(ar, (double*)((nint)record + 24));
+            Archive_Load(ar, (double*)((nint)record + 32));
+            Archive_Load(ar, (double*)((nint)record + 40));
         }
     }
 
@@ -1005,14 +1005,14 @@ internal partial class Module1
         CMatInPieceQObject* created;
         try
         {
-            created = memory != null ? rtn(memory) : null;
+            created = memory != null ? MatInPieceQObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1020,17 +1020,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* MatInPieceQObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitMatInPieceQObjectClass()
     {
-        AfxClassInit(rtk());
+        AfxClassInit(MatInPieceQObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatInPieceQObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rtk());
+        *(int*)pOb = Archive_ReadObject(ar, MatInPieceQObject_GetThisClass());
         return ar;
     }
 
@@ -1040,17 +1040,17 @@ internal partial class Module1
         // field's type changes the byte layout of existing files.
         if ((*(int*)((nint)ar + 24) & 1) == 0)
         {
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
-            kqt(ar, *(ushort*)((nint)record + 12));
-            kqt(ar, *(int*)((nint)record + 16));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Store(ar, *(ushort*)((nint)record + 12));
+            Archive_Store(ar, *(int*)((nint)record + 16));
         }
         else
         {
-            kox(ar, (ATL.ao*)((nint)record + 4));
-            kox(ar, (ATL.ao*)((nint)record + 8));
-            kqs(ar, (ushort*)((nint)record + 12));
-            kqs(ar, (int*)((nint)record + 16));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Load(ar, (ushort*)((nint)record + 12));
+            Archive_Load(ar, (int*)((nint)record + 16));
         }
     }
 
@@ -1063,14 +1063,14 @@ internal partial class Module1
         CMatInLenQObject* created;
         try
         {
-            created = memory != null ? rtx(memory) : null;
+            created = memory != null ? MatInLenQObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1078,17 +1078,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* MatInLenQObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitMatInLenQObjectClass()
     {
-        AfxClassInit(rtu());
+        AfxClassInit(MatInLenQObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatInLenQObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rtu());
+        *(int*)pOb = Archive_ReadObject(ar, MatInLenQObject_GetThisClass());
         return ar;
     }
 
@@ -1100,34 +1100,34 @@ internal partial class Module1
         {
             // Five ushorts, two ints and one double follow the two leading fields. Each is written
             // at its own width.
-            kow(ar, (ATL.ao*)((nint)record + 4));
-            kow(ar, (ATL.ao*)((nint)record + 8));
-            kqt(ar, *(ushort*)((nint)record + 12));
-            kqt(ar, *(ushort*)((nint)record + 14));
-            kqt(ar, *(ushort*)((nint)record + 16));
-            kqt(ar, *(ushort*)((nint)record + 18));
-            kqt(ar, *(ushort*)((nint)record + 20));
-            kqt(ar, *(int*)((nint)record + 24));
-            kqt(ar, *(int*)((nint)record + 28));
-            kqt(ar, *(double*)((nint)record + 32));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Store(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Store(ar, *(ushort*)((nint)record + 12));
+            Archive_Store(ar, *(ushort*)((nint)record + 14));
+            Archive_Store(ar, *(ushort*)((nint)record + 16));
+            Archive_Store(ar, *(ushort*)((nint)record + 18));
+            Archive_Store(ar, *(ushort*)((nint)record + 20));
+            Archive_Store(ar, *(int*)((nint)record + 24));
+            Archive_Store(ar, *(int*)((nint)record + 28));
+            Archive_Store(ar, *(double*)((nint)record + 32));
         }
         else
         {
-            kox(ar, (ATL.ao*)((nint)record + 4));
-            kox(ar, (ATL.ao*)((nint)record + 8));
-            kqs(ar, (ushort*)((nint)record + 12));
-            kqs(ar, (ushort*)((nint)record + 14));
-            kqs(ar, (ushort*)((nint)record + 16));
-            kqs(ar, (ushort*)((nint)record + 18));
-            kqs(ar, (ushort*)((nint)record + 20));
-            kqs(ar, (int*)((nint)record + 24));
-            kqs(ar, (int*)((nint)record + 28));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 4));
+            Archive_Load(ar, (ATL.CStringT*)((nint)record + 8));
+            Archive_Load(ar, (ushort*)((nint)record + 12));
+            Archive_Load(ar, (ushort*)((nint)record + 14));
+            Archive_Load(ar, (ushort*)((nint)record + 16));
+            Archive_Load(ar, (ushort*)((nint)record + 18));
+            Archive_Load(ar, (ushort*)((nint)record + 20));
+            Archive_Load(ar, (int*)((nint)record + 24));
+            Archive_Load(ar, (int*)((nint)record + 28));
             // The double at +32 is read only when the application's int at offset 276 is above 50,
             // but it is always written. If the record layout changes, this condition must move
             // with the field.
             if (*(int*)((nint)app + 276) > 50)
             {
-                kqs(ar, (double*)((nint)record + 32));
+                Archive_Load(ar, (double*)((nint)record + 32));
             }
         }
     }
@@ -1139,14 +1139,14 @@ internal partial class Module1
         CMatLowThresholdQObject* created;
         try
         {
-            created = memory != null ? rug(memory) : null;
+            created = memory != null ? MatLowThresholdQObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1154,17 +1154,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* MatLowThresholdQObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitMatLowThresholdQObjectClass()
     {
-        AfxClassInit(rud());
+        AfxClassInit(MatLowThresholdQObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatLowThresholdQObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rud());
+        *(int*)pOb = Archive_ReadObject(ar, MatLowThresholdQObject_GetThisClass());
         return ar;
     }
 
@@ -1175,14 +1175,14 @@ internal partial class Module1
         CGlassRuleObject* created;
         try
         {
-            created = memory != null ? rup(memory) : null;
+            created = memory != null ? GlassRuleObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1190,17 +1190,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GlassRuleObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitGlassRuleObjectClass()
     {
-        AfxClassInit(rum());
+        AfxClassInit(GlassRuleObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CGlassRuleObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rum());
+        *(int*)pOb = Archive_ReadObject(ar, GlassRuleObject_GetThisClass());
         return ar;
     }
 
@@ -1211,14 +1211,14 @@ internal partial class Module1
         CMatRuleObject* created;
         try
         {
-            created = memory != null ? ruy(memory) : null;
+            created = memory != null ? MatRuleObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1226,17 +1226,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* MatRuleObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitMatRuleObjectClass()
     {
-        AfxClassInit(ruv());
+        AfxClassInit(MatRuleObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CMatRuleObject** pOb)
     {
-        *(int*)pOb = uuj(ar, ruv());
+        *(int*)pOb = Archive_ReadObject(ar, MatRuleObject_GetThisClass());
         return ar;
     }
 
@@ -1247,14 +1247,14 @@ internal partial class Module1
         CRuleObject* created;
         try
         {
-            created = memory != null ? rvh(memory) : null;
+            created = memory != null ? RuleObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1262,17 +1262,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* RuleObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitRuleObjectClass()
     {
-        AfxClassInit(rve());
+        AfxClassInit(RuleObject_GetThisClass());
     }
 
     internal static unsafe CArchive* ReadObject(CArchive* ar, CRuleObject** pOb)
     {
-        *(int*)pOb = uuj(ar, rve());
+        *(int*)pOb = Archive_ReadObject(ar, RuleObject_GetThisClass());
         return ar;
     }
 
@@ -1283,14 +1283,14 @@ internal partial class Module1
         CLenAdjRuleObject* created;
         try
         {
-            created = memory != null ? rvq(memory) : null;
+            created = memory != null ? LenAdjRuleObject_Construct(memory) : null;
             constructed = true;
         }
         finally
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)memory);
             }
         }
         return (CObject*)created;
@@ -1298,11 +1298,11 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* LenAdjRuleObjectBaseClass()
     {
-        return uup();
+        return Object_GetThisClass();
     }
 
     internal static unsafe void InitLenAdjRuleObjectClass()
     {
-        AfxClassInit(rvn());
+        AfxClassInit(LenAdjRuleObject_GetThisClass());
     }
 }

@@ -2,37 +2,37 @@ internal partial class Module1
 {
     /// <summary>
     /// Timer 50 is handled as a one-shot. The setup calls run in this order on its first tick, and
-    /// then the timer is killed. Any other timer ID goes to urx.
+    /// then the timer is killed. Any other timer ID goes to Wnd_Default.
     /// </summary>
-    internal static unsafe void sme(CVerSldrSysBeadPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysBeadPage_OnTimer(CVerSldrSysBeadPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            smk(b);
-            smj(b);
-            smi(b);
-            slw(b);
+            VerSldrSysBeadPage_SetUpStep1(b);
+            VerSldrSysBeadPage_SetUpStep2(b);
+            VerSldrSysBeadPage_SetUpStep3(b);
+            VerSldrSysBeadPage_SetUpStep4(b);
             // The timer is killed only after all four calls return.
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            // Timer IDs other than 50 are passed on to urx unchanged.
-            urx((CWnd*)b);
+            // Timer IDs other than 50 are passed on to Wnd_Default unchanged.
+            Wnd_Default((CWnd*)b);
         }
     }
 
-    internal static unsafe void smq(CVerSldrSysBeadPage* b)
+    internal static unsafe void VerSldrSysBeadPage_OnDestroy(CVerSldrSysBeadPage* b)
     {
-        // This runs in order: urz on the image list, the message to the m_hSLOT2 window, nwm with
-        // the slider position and image rect, and finally uxs.
-        urz(&b->m_bactimages);
+        // This runs in order: ImageList_DeleteImageList on the image list, the message to the m_hSLOT2 window, MainFrame_DeleteBitmapList with
+        // the slider position and image rect, and finally Wnd_OnDestroy.
+        ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        nwm(b->m_nSldrPos, &b->m_SldrBVImgRct);
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static unsafe CObject* sms()
+    internal static unsafe CObject* VerSldrSysBVPage_CreateObject()
     {
         // Creates the page object. The 1144-byte allocation must match the class layout. A null
         // allocation yields null without calling the constructor.
@@ -41,30 +41,30 @@ internal partial class Module1
         CVerSldrSysBVPage* ptr;
         try
         {
-            ptr = (val != null) ? smw(val) : null;
-            // flag becomes true only once smw has returned. If smw throws, the finally block frees
-            // the raw block through kgj, so nothing leaks.
+            ptr = (val != null) ? VerSldrSysBVPage_Construct(val) : null;
+            // flag becomes true only once VerSldrSysBVPage_Construct has returned. If VerSldrSysBVPage_Construct throws, the finally block frees
+            // the raw block through Object_OperatorDelete, so nothing leaks.
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* smt()
+    internal static unsafe CRuntimeClass* VerSldrSysBVPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void smz(CVerSldrSysBVPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysBVPage_DoDataExchange(CVerSldrSysBVPage* b, CDataExchange* pDX)
     {
         // Control IDs 1142 and 1428 are bound here and also in the other pages' maps. This map
-        // matches spv and sut in both IDs and members.
+        // matches VerSldrSysOuterPage_DoDataExchange and VerSldrSysTVPage_DoDataExchange in both IDs and members.
         DDX_Control(pDX, 1438, (CWnd*)&b->m_CmdStepBtn);
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
         DDX_Control(pDX, 1274, (CWnd*)&b->m_ComboBVLnc);
@@ -82,71 +82,71 @@ internal partial class Module1
         DDX_Text(pDX, 1126, &b->m_nMirrTEdge);
     }
 
-    internal static unsafe AFX_MSGMAP* sna(CVerSldrSysBVPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysBVPage_GetMessageMap(CVerSldrSysBVPage* b)
     {
-        return snb();
+        return VerSldrSysBVPage_GetThisMessageMap();
     }
 
     /// <summary>
-    /// This is the same one-shot timer 50 pattern as sme, with five setup calls in a fixed order
+    /// This is the same one-shot timer 50 pattern as VerSldrSysBeadPage_OnTimer, with five setup calls in a fixed order
     /// before the kill.
     /// </summary>
-    internal static unsafe void sno(CVerSldrSysBVPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysBVPage_OnTimer(CVerSldrSysBVPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            snm(b);
-            snl(b);
-            sob(b);
-            sns(b);
-            sod(b);
+            VerSldrSysBVPage_SetUpStep1(b);
+            VerSldrSysBVPage_SetUpStep2(b);
+            VerSldrSysBVPage_SetUpStep3(b);
+            VerSldrSysBVPage_SetUpStep4(b);
+            VerSldrSysBVPage_SetUpStep5(b);
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     /// <summary>
-    /// This sequence is identical to smq, sqy and svw.
+    /// This sequence is identical to VerSldrSysBeadPage_OnDestroy, VerSldrSysOuterPage_OnDestroy and VerSldrSysTVPage_OnDestroy.
     /// </summary>
-    internal static unsafe void soc(CVerSldrSysBVPage* b)
+    internal static unsafe void VerSldrSysBVPage_OnDestroy(CVerSldrSysBVPage* b)
     {
-        urz(&b->m_bactimages);
+        ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        nwm(b->m_nSldrPos, &b->m_SldrBVImgRct);
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static unsafe CObject* sog()
+    internal static unsafe CObject* VerSldrSysMatQuestPage_CreateObject()
     {
-        // The 784-byte allocation must match CVerSldrSysMatQuestPage. If sok throws, the block is
-        // freed through kgj.
+        // The 784-byte allocation must match CVerSldrSysMatQuestPage. If VerSldrSysMatQuestPage_Construct throws, the block is
+        // freed through Object_OperatorDelete.
         CVerSldrSysMatQuestPage* val = (CVerSldrSysMatQuestPage*)@new(784u);
         bool flag = false;
         CVerSldrSysMatQuestPage* ptr;
         try
         {
-            ptr = (val != null) ? sok(val) : null;
+            ptr = (val != null) ? VerSldrSysMatQuestPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* soh()
+    internal static unsafe CRuntimeClass* VerSldrSysMatQuestPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void son(CVerSldrSysMatQuestPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysMatQuestPage_DoDataExchange(CVerSldrSysMatQuestPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1529, (CWnd*)&b->m_CmdQOK);
         DDX_Control(pDX, 1285, (CWnd*)&b->m_ComboLength);
@@ -169,77 +169,77 @@ internal partial class Module1
         DDX_Check(pDX, 1305, &b->m_bMatIsCurved);
     }
 
-    internal static unsafe AFX_MSGMAP* soo(CVerSldrSysMatQuestPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysMatQuestPage_GetMessageMap(CVerSldrSysMatQuestPage* b)
     {
-        return sop();
+        return VerSldrSysMatQuestPage_GetThisMessageMap();
     }
 
     /// <summary>
-    /// One-shot timer 50. sot is the last step here, and sow and sox also call it.
+    /// One-shot timer 50. VerSldrSysMatQuestPage_RefreshStep is the last step here, and VerSldrSysMatQuestPage_OnClicked1283 and VerSldrSysMatQuestPage_OnClicked1284 also call it.
     /// </summary>
-    internal static unsafe void sov(CVerSldrSysMatQuestPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysMatQuestPage_OnTimer(CVerSldrSysMatQuestPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            spk(b);
-            spl(b);
-            sot(b);
+            VerSldrSysMatQuestPage_SetUpStep1(b);
+            VerSldrSysMatQuestPage_SetUpStep2(b);
+            VerSldrSysMatQuestPage_RefreshStep(b);
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     /// <summary>
-    /// sot runs between usd with 1 and usd with 0. sox does exactly the same.
+    /// VerSldrSysMatQuestPage_RefreshStep runs between Wnd_UpdateData with 1 and Wnd_UpdateData with 0. VerSldrSysMatQuestPage_OnClicked1284 does exactly the same.
     /// </summary>
-    internal static unsafe void sow(CVerSldrSysMatQuestPage* b)
+    internal static unsafe void VerSldrSysMatQuestPage_OnClicked1283(CVerSldrSysMatQuestPage* b)
     {
-        usd((CWnd*)b, 1);
-        sot(b);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        VerSldrSysMatQuestPage_RefreshStep(b);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe void sox(CVerSldrSysMatQuestPage* b)
+    internal static unsafe void VerSldrSysMatQuestPage_OnClicked1284(CVerSldrSysMatQuestPage* b)
     {
-        usd((CWnd*)b, 1);
-        sot(b);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        VerSldrSysMatQuestPage_RefreshStep(b);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe CObject* spo()
+    internal static unsafe CObject* VerSldrSysOuterPage_CreateObject()
     {
-        // Uses the same 1144 bytes as the BV and TV pages. If sps throws, the block is freed
-        // through kgj.
+        // Uses the same 1144 bytes as the BV and TV pages. If VerSldrSysOuterPage_Construct throws, the block is freed
+        // through Object_OperatorDelete.
         CVerSldrSysOuterPage* val = (CVerSldrSysOuterPage*)@new(1144u);
         bool flag = false;
         CVerSldrSysOuterPage* ptr;
         try
         {
-            ptr = (val != null) ? sps(val) : null;
+            ptr = (val != null) ? VerSldrSysOuterPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* spp()
+    internal static unsafe CRuntimeClass* VerSldrSysOuterPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
     /// <summary>
-    /// Same control IDs and members as smz and sut.
+    /// Same control IDs and members as VerSldrSysBVPage_DoDataExchange and VerSldrSysTVPage_DoDataExchange.
     /// </summary>
-    internal static unsafe void spv(CVerSldrSysOuterPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysOuterPage_DoDataExchange(CVerSldrSysOuterPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1438, (CWnd*)&b->m_CmdStepBtn);
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
@@ -257,66 +257,66 @@ internal partial class Module1
         DDX_Text(pDX, 1126, &b->m_nMirrTEdge);
     }
 
-    internal static unsafe AFX_MSGMAP* spw(CVerSldrSysOuterPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysOuterPage_GetMessageMap(CVerSldrSysOuterPage* b)
     {
-        return spx();
+        return VerSldrSysOuterPage_GetThisMessageMap();
     }
 
     /// <summary>
-    /// One-shot timer 50 with five setup calls in a fixed order, the same shape as sno and svi.
+    /// One-shot timer 50 with five setup calls in a fixed order, the same shape as VerSldrSysBVPage_OnTimer and VerSldrSysTVPage_OnTimer.
     /// </summary>
-    internal static unsafe void sqk(CVerSldrSysOuterPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysOuterPage_OnTimer(CVerSldrSysOuterPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            sqi(b);
-            sqh(b);
-            sqx(b);
-            sqo(b);
-            sqz(b);
+            VerSldrSysOuterPage_SetUpStep1(b);
+            VerSldrSysOuterPage_SetUpStep2(b);
+            VerSldrSysOuterPage_SetUpStep3(b);
+            VerSldrSysOuterPage_SetUpStep4(b);
+            VerSldrSysOuterPage_SetUpStep5(b);
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
-    internal static unsafe void sqy(CVerSldrSysOuterPage* b)
+    internal static unsafe void VerSldrSysOuterPage_OnDestroy(CVerSldrSysOuterPage* b)
     {
-        urz(&b->m_bactimages);
+        ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        nwm(b->m_nSldrPos, &b->m_SldrBVImgRct);
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static unsafe CObject* srd()
+    internal static unsafe CObject* VerSldrSysPage_CreateObject()
     {
-        // 1312 bytes for CVerSldrSysPage. If srh throws, the block is freed through kgj.
+        // 1312 bytes for CVerSldrSysPage. If VerSldrSysPage_Construct throws, the block is freed through Object_OperatorDelete.
         CVerSldrSysPage* val = (CVerSldrSysPage*)@new(1312u);
         bool flag = false;
         CVerSldrSysPage* ptr;
         try
         {
-            ptr = (val != null) ? srh(val) : null;
+            ptr = (val != null) ? VerSldrSysPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* sre()
+    internal static unsafe CRuntimeClass* VerSldrSysPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void srk(CVerSldrSysPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysPage_DoDataExchange(CVerSldrSysPage* b, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1408, &b->m_CurSldrClass);
         DDX_Text(pDX, 1436, &b->m_sCurSldrSched);
@@ -351,25 +351,25 @@ internal partial class Module1
         DDX_CBString(pDX, 1732, &b->m_sComboSldrClass);
     }
 
-    internal static unsafe AFX_MSGMAP* srl(CVerSldrSysPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysPage_GetMessageMap(CVerSldrSysPage* b)
     {
-        return srm();
+        return VerSldrSysPage_GetThisMessageMap();
     }
 
     /// <summary>
     /// Copies every page field into the system object reached through the parent sheet's
-    /// m_SolvePropSheet. uwo runs only after the copy.
+    /// m_SolvePropSheet. PropertyPage_OnOK runs only after the copy.
     /// </summary>
-    internal static unsafe void srn(CVerSldrSysPage* b)
+    internal static unsafe void VerSldrSysPage_OnOK(CVerSldrSysPage* b)
     {
-        // The parent window must resolve through uwp to a sheet that holds m_pVerSldrSys, or ptr
+        // The parent window must resolve through Wnd_FromHandle to a sheet that holds m_pVerSldrSys, or ptr
         // cannot be used.
-        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)((CVerSldrSysSheet*)uwp(GetParent(b->m_hWnd)))->m_pVerSldrSys;
-        // The copy reads the page members only after usd with 1 has run. Moving the copy above
+        CVerSldrSystemObject* ptr = (CVerSldrSystemObject*)((CVerSldrSysSheet*)Wnd_FromHandle(GetParent(b->m_hWnd)))->m_pVerSldrSys;
+        // The copy reads the page members only after Wnd_UpdateData with 1 has run. Moving the copy above
         // that call would read the members as they were before it.
-        usd((CWnd*)b, 1);
-        usc(&ptr->m_sCurSldrSchedName, &b->m_sCurSldrSched);
-        usc(&ptr->m_sCurSldrClass, &b->m_CurSldrClass);
+        Wnd_UpdateData((CWnd*)b, 1);
+        String_Assign(&ptr->m_sCurSldrSchedName, &b->m_sCurSldrSched);
+        String_Assign(&ptr->m_sCurSldrClass, &b->m_CurSldrClass);
         ptr->m_CurSldrWeight = b->m_wtspace1;
         // The page and object names do not line up one to one. m_HgtMin feeds m_SldrHgtLmt and
         // m_HgtLow feeds m_SldrHgtMin. Likewise m_HgtHigh feeds m_SldrHgtMax and m_HgtMax feeds
@@ -383,13 +383,13 @@ internal partial class Module1
         ptr->m_SldrHgtAvg = b->m_HgtAvg;
         ptr->m_SldrHgtSpace3 = b->m_HgtSpace03;
         ptr->m_LiveLoad = b->m_LiveLoad;
-        usc(&ptr->m_SashOpenV, &b->m_SashOpenV);
-        usc(&ptr->m_SashSys, &b->m_SashSys);
+        String_Assign(&ptr->m_SashOpenV, &b->m_SashOpenV);
+        String_Assign(&ptr->m_SashSys, &b->m_SashSys);
         // The class combo string m_sComboSldrClass goes to m_sCompClassName, not to
         // m_sCurSldrClass, which is filled from m_CurSldrClass.
-        usc(&ptr->m_sCompClassName, &b->m_sComboSldrClass);
-        usc(&ptr->m_sReplaceSashName, &b->m_sReplaceMe);
-        usc(&ptr->m_sReplaceSashDesc, &b->m_sReplaceDesc);
+        String_Assign(&ptr->m_sCompClassName, &b->m_sComboSldrClass);
+        String_Assign(&ptr->m_sReplaceSashName, &b->m_sReplaceMe);
+        String_Assign(&ptr->m_sReplaceSashDesc, &b->m_sReplaceDesc);
         ptr->m_CompQualRes = b->m_CompQualRes;
         // The wtspace fields carry the spacing and second-score values: m_wtspace2 feeds
         // m_CompQualSpace and m_wtspace3 feeds m_CompQualScoreSldr2.
@@ -400,47 +400,47 @@ internal partial class Module1
         ptr->m_SldrSpace08 = b->m_SldrSpace08;
         ptr->m_SldrSpace02 = b->m_SldrSpace02;
         ptr->m_SldrSpace10 = b->m_SldrSpace10;
-        uwo((CPropertyPage*)b);
+        PropertyPage_OnOK((CPropertyPage*)b);
     }
 
-    internal static unsafe void srp(CVerSldrSysPage* b)
+    internal static unsafe void VerSldrSysPage_OnSelChange1732(CVerSldrSysPage* b)
     {
-        usd((CWnd*)b, 1);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe void srq(CVerSldrSysPage* b)
+    internal static unsafe void VerSldrSysPage_OnSelChange1701(CVerSldrSysPage* b)
     {
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe CObject* sru()
+    internal static unsafe CObject* VerSldrSysReportPage_CreateObject()
     {
-        // 376 bytes for the report page. If sry throws, the block is freed through kgj.
+        // 376 bytes for the report page. If VerSldrSysReportPage_Construct throws, the block is freed through Object_OperatorDelete.
         CVerSldrSysReportPage* val = (CVerSldrSysReportPage*)@new(376u);
         bool flag = false;
         CVerSldrSysReportPage* ptr;
         try
         {
-            ptr = (val != null) ? sry(val) : null;
+            ptr = (val != null) ? VerSldrSysReportPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* srv()
+    internal static unsafe CRuntimeClass* VerSldrSysReportPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void ssb(CVerSldrSysReportPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysReportPage_DoDataExchange(CVerSldrSysReportPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1227, (CWnd*)&b->m_CmdFormSldr);
         DDX_Check(pDX, 1369, &b->m_bSaveBVs);
@@ -448,61 +448,61 @@ internal partial class Module1
         DDX_Check(pDX, 1575, &b->m_bSaveMullions);
     }
 
-    internal static unsafe AFX_MSGMAP* ssc(CVerSldrSysReportPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysReportPage_GetMessageMap(CVerSldrSysReportPage* b)
     {
-        return ssd();
+        return VerSldrSysReportPage_GetThisMessageMap();
     }
 
-    internal static unsafe CRuntimeClass* ssp()
+    internal static unsafe CRuntimeClass* VerSldrSysSheet_GetBaseClass()
     {
-        return uxb();
+        return PropertySheet_GetThisClass();
     }
 
-    internal static unsafe AFX_MSGMAP* ssv(CVerSldrSysSheet* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysSheet_GetMessageMap(CVerSldrSysSheet* b)
     {
-        return ssw();
+        return VerSldrSysSheet_GetThisMessageMap();
     }
 
     /// <summary>
-    /// For command 392 with code 0, uxf runs first. Routing then still goes through uxc for every
-    /// command, this one included, and uxc's result is what is returned.
+    /// For command 392 with code 0, PropertySheet_Close runs first. Routing then still goes through PropertySheet_OnCmdMsg for every
+    /// command, this one included, and PropertySheet_OnCmdMsg's result is what is returned.
     /// </summary>
-    internal static unsafe int ssy(CVerSldrSysSheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+    internal static unsafe int VerSldrSysSheet_OnCmdMsg(CVerSldrSysSheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
     {
         if (nID == 392 && nCode == 0)
         {
-            uxf((CPropertySheet*)b);
+            PropertySheet_Close((CPropertySheet*)b);
         }
-        return uxc((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
+        return PropertySheet_OnCmdMsg((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
     }
 
-    internal static unsafe CObject* ssz()
+    internal static unsafe CObject* VerSldrSysStyleRulesPage_CreateObject()
     {
-        // 1080 bytes for the style rules page. If std throws, the block is freed through kgj.
+        // 1080 bytes for the style rules page. If VerSldrSysStyleRulesPage_Construct throws, the block is freed through Object_OperatorDelete.
         CVerSldrSysStyleRulesPage* val = (CVerSldrSysStyleRulesPage*)@new(1080u);
         bool flag = false;
         CVerSldrSysStyleRulesPage* ptr;
         try
         {
-            ptr = (val != null) ? std(val) : null;
+            ptr = (val != null) ? VerSldrSysStyleRulesPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* sta()
+    internal static unsafe CRuntimeClass* VerSldrSysStyleRulesPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void stg(CVerSldrSysStyleRulesPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysStyleRulesPage_DoDataExchange(CVerSldrSysStyleRulesPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1429, (CWnd*)&b->m_List);
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboStyle);
@@ -516,79 +516,79 @@ internal partial class Module1
         DDX_CBString(pDX, 1689, &b->m_LocationType);
     }
 
-    internal static unsafe AFX_MSGMAP* sth(CVerSldrSysStyleRulesPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysStyleRulesPage_GetMessageMap(CVerSldrSysStyleRulesPage* b)
     {
-        return sti();
+        return VerSldrSysStyleRulesPage_GetThisMessageMap();
     }
 
-    internal static unsafe void stq(CVerSldrSysStyleRulesPage* b)
+    internal static unsafe void VerSldrSysStyleRulesPage_OnClicked1433(CVerSldrSysStyleRulesPage* b)
     {
     }
 
-    internal static unsafe void stu(CVerSldrSysStyleRulesPage* b)
+    internal static unsafe void VerSldrSysStyleRulesPage_OnSelChange1142(CVerSldrSysStyleRulesPage* b)
     {
     }
 
     /// <summary>
-    /// One-shot timer 50 with a single call, stm.
+    /// One-shot timer 50 with a single call, VerSldrSysStyleRulesPage_SetUpStep.
     /// </summary>
-    internal static unsafe void sua(CVerSldrSysStyleRulesPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysStyleRulesPage_OnTimer(CVerSldrSysStyleRulesPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            stm(b);
+            VerSldrSysStyleRulesPage_SetUpStep(b);
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
-    internal static unsafe void sug(CVerSldrSysStyleRulesPage* b)
+    internal static unsafe void VerSldrSysStyleRulesPage_OnOK(CVerSldrSysStyleRulesPage* b)
     {
-        uwo((CPropertyPage*)b);
+        PropertyPage_OnOK((CPropertyPage*)b);
     }
 
     /// <summary>
     /// Same shape as the bead pages, but it uses m_aptMenu, m_hSLOT1 and m_pSldrSchedImgRctv.
     /// </summary>
-    internal static unsafe void suk(CVerSldrSysStyleRulesPage* b)
+    internal static unsafe void VerSldrSysStyleRulesPage_OnDestroy(CVerSldrSysStyleRulesPage* b)
     {
-        urz(&b->m_aptMenu);
+        ImageList_DeleteImageList(&b->m_aptMenu);
         SendMessageA(b->m_hSLOT1, 4105u, 0u, 0);
-        nwm(b->m_nSldrPos, &b->m_pSldrSchedImgRctv);
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_pSldrSchedImgRctv);
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static unsafe CObject* sum()
+    internal static unsafe CObject* VerSldrSysTVPage_CreateObject()
     {
-        // 1144 bytes, shared with the BV and outer pages. If suq throws, the block is freed
-        // through kgj.
+        // 1144 bytes, shared with the BV and outer pages. If VerSldrSysTVPage_Construct throws, the block is freed
+        // through Object_OperatorDelete.
         CVerSldrSysTVPage* val = (CVerSldrSysTVPage*)@new(1144u);
         bool flag = false;
         CVerSldrSysTVPage* ptr;
         try
         {
-            ptr = (val != null) ? suq(val) : null;
+            ptr = (val != null) ? VerSldrSysTVPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* sun()
+    internal static unsafe CRuntimeClass* VerSldrSysTVPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void sut(CVerSldrSysTVPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysTVPage_DoDataExchange(CVerSldrSysTVPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1438, (CWnd*)&b->m_CmdStepBtn);
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
@@ -606,66 +606,66 @@ internal partial class Module1
         DDX_Text(pDX, 1126, &b->m_nMirrTEdge);
     }
 
-    internal static unsafe AFX_MSGMAP* suu(CVerSldrSysTVPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysTVPage_GetMessageMap(CVerSldrSysTVPage* b)
     {
-        return suv();
+        return VerSldrSysTVPage_GetThisMessageMap();
     }
 
     /// <summary>
-    /// One-shot timer 50 with five setup calls, the same as sno and sqk.
+    /// One-shot timer 50 with five setup calls, the same as VerSldrSysBVPage_OnTimer and VerSldrSysOuterPage_OnTimer.
     /// </summary>
-    internal static unsafe void svi(CVerSldrSysTVPage* b, uint nIDEvent)
+    internal static unsafe void VerSldrSysTVPage_OnTimer(CVerSldrSysTVPage* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
-            svg(b);
-            svf(b);
-            svv(b);
-            svm(b);
-            svx(b);
+            VerSldrSysTVPage_SetUpStep1(b);
+            VerSldrSysTVPage_SetUpStep2(b);
+            VerSldrSysTVPage_SetUpStep3(b);
+            VerSldrSysTVPage_SetUpStep4(b);
+            VerSldrSysTVPage_SetUpStep5(b);
             KillTimer(b->m_hWnd, 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
-    internal static unsafe void svw(CVerSldrSysTVPage* b)
+    internal static unsafe void VerSldrSysTVPage_OnDestroy(CVerSldrSysTVPage* b)
     {
-        urz(&b->m_bactimages);
+        ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        nwm(b->m_nSldrPos, &b->m_SldrBVImgRct);
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static unsafe CObject* swa()
+    internal static unsafe CObject* VerSldrSysVORulesPage_CreateObject()
     {
-        // 744 bytes for the VO rules page. If swe throws, the block is freed through kgj.
+        // 744 bytes for the VO rules page. If VerSldrSysVORulesPage_Construct throws, the block is freed through Object_OperatorDelete.
         CVerSldrSysVORulesPage* val = (CVerSldrSysVORulesPage*)@new(744u);
         bool flag = false;
         CVerSldrSysVORulesPage* ptr;
         try
         {
-            ptr = (val != null) ? swe(val) : null;
+            ptr = (val != null) ? VerSldrSysVORulesPage_Construct(val) : null;
             flag = true;
         }
         finally
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, val);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, val);
             }
         }
         return (CObject*)ptr;
     }
 
-    internal static unsafe CRuntimeClass* swb()
+    internal static unsafe CRuntimeClass* VerSldrSysVORulesPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void swh(CVerSldrSysVORulesPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysVORulesPage_DoDataExchange(CVerSldrSysVORulesPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1310, (CWnd*)&b->m_ChkAllowUO);
         DDX_Control(pDX, 1298, (CWnd*)&b->m_CmdVOOK);
@@ -679,95 +679,95 @@ internal partial class Module1
         DDX_CBString(pDX, 1310, &b->m_sManVOOPDir);
     }
 
-    internal static unsafe AFX_MSGMAP* swi(CVerSldrSysVORulesPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysVORulesPage_GetMessageMap(CVerSldrSysVORulesPage* b)
     {
-        return swj();
+        return VerSldrSysVORulesPage_GetThisMessageMap();
     }
 
     /// <summary>
-    /// swo is run between usd with 1 and usd with 0. sws is identical.
+    /// VerSldrSysVORulesPage_RefreshStep is run between Wnd_UpdateData with 1 and Wnd_UpdateData with 0. VerSldrSysVORulesPage_OnClicked1291 is identical.
     /// </summary>
-    internal static unsafe void swr(CVerSldrSysVORulesPage* b)
+    internal static unsafe void VerSldrSysVORulesPage_OnClicked1290(CVerSldrSysVORulesPage* b)
     {
-        usd((CWnd*)b, 1);
-        swo(b);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        VerSldrSysVORulesPage_RefreshStep(b);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe void sws(CVerSldrSysVORulesPage* b)
+    internal static unsafe void VerSldrSysVORulesPage_OnClicked1291(CVerSldrSysVORulesPage* b)
     {
-        usd((CWnd*)b, 1);
-        swo(b);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        VerSldrSysVORulesPage_RefreshStep(b);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static unsafe CRuntimeClass* sxg()
+    internal static unsafe CRuntimeClass* VerSldrSysWOPicPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
-    internal static unsafe void sxm(CVerSldrSysWOPicPage* b, CDataExchange* pDX)
+    internal static unsafe void VerSldrSysWOPicPage_DoDataExchange(CVerSldrSysWOPicPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1689, (CWnd*)&b->m_ComboLocType);
         DDX_CBString(pDX, 1689, &b->m_LocationType);
         DDX_Control(pDX, 1096, (CWnd*)&b->m_TB3Space);
     }
 
-    internal static unsafe AFX_MSGMAP* sxn(CVerSldrSysWOPicPage* b)
+    internal static unsafe AFX_MSGMAP* VerSldrSysWOPicPage_GetMessageMap(CVerSldrSysWOPicPage* b)
     {
-        return sxo();
+        return VerSldrSysWOPicPage_GetThisMessageMap();
     }
 
-    internal static unsafe void sxu(CViewCustomerDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewCustomerDlg_DoDataExchange(CViewCustomerDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1448, (CWnd*)&b->List);
     }
 
-    internal static unsafe AFX_MSGMAP* sxv(CViewCustomerDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewCustomerDlg_GetMessageMap(CViewCustomerDlg* b)
     {
-        return sxw();
+        return ViewCustomerDlg_GetThisMessageMap();
     }
 
-    internal static unsafe void syb(CViewCustomerDlg* b)
+    internal static unsafe void ViewCustomerDlg_OnOK(CViewCustomerDlg* b)
     {
-        uyg((CDialog*)b);
+        Dialog_OnOK((CDialog*)b);
     }
 
-    internal static unsafe void syi(CViewGlassRulesListDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewGlassRulesListDlg_DoDataExchange(CViewGlassRulesListDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1177, (CWnd*)&b->List);
     }
 
-    internal static unsafe AFX_MSGMAP* syj(CViewGlassRulesListDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewGlassRulesListDlg_GetMessageMap(CViewGlassRulesListDlg* b)
     {
-        return syk();
+        return ViewGlassRulesListDlg_GetThisMessageMap();
     }
 
     /// <summary>
-    /// m_deleteFont is passed to nun before the base handler uru runs.
+    /// m_deleteFont is passed to MainFrame_StartTimer59 before the base handler Dialog_OnCancel runs.
     /// </summary>
-    internal static unsafe void sys(CViewGlassRulesListDlg* b)
+    internal static unsafe void ViewGlassRulesListDlg_OnCancel(CViewGlassRulesListDlg* b)
     {
-        nun(b->m_deleteFont);
-        uru((CDialog*)b);
+        MainFrame_StartTimer59(b->m_deleteFont);
+        Dialog_OnCancel((CDialog*)b);
     }
 
-    internal static unsafe ATL.IAtlStringMgr* syv()
+    internal static unsafe ATL.IAtlStringMgr* StrTraitMFC_GetDefaultManager()
     {
         return AfxGetStringManager();
     }
 
-    internal static unsafe void syy(CViewLengthRulesDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewLengthRulesDlg_DoDataExchange(CViewLengthRulesDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1177, (CWnd*)&b->List);
     }
 
-    internal static unsafe AFX_MSGMAP* syz(CViewLengthRulesDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewLengthRulesDlg_GetMessageMap(CViewLengthRulesDlg* b)
     {
-        return sza();
+        return ViewLengthRulesDlg_GetThisMessageMap();
     }
 
-    internal static unsafe void szm(CViewLibraryDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewLibraryDlg_DoDataExchange(CViewLibraryDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1261, (CWnd*)&b->m_Tree);
         DDX_Control(pDX, 1153, (CWnd*)&b->m_List1);
@@ -790,46 +790,46 @@ internal partial class Module1
         DDX_Text(pDX, 1165, &b->m_sMsg9);
     }
 
-    internal static unsafe AFX_MSGMAP* szn(CViewLibraryDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewLibraryDlg_GetMessageMap(CViewLibraryDlg* b)
     {
-        return szo();
+        return ViewLibraryDlg_GetThisMessageMap();
     }
 
-    internal static unsafe int szp(CViewLibraryDlg* b)
+    internal static unsafe int ViewLibraryDlg_OnInitDialog(CViewLibraryDlg* b)
     {
-        usm((CDialog*)b);
-        tad(b);
+        Dialog_OnInitDialog((CDialog*)b);
+        ViewLibraryDlg_InitDialogStep(b);
         return 1;
     }
 
     /// <summary>
-    /// Here the timer is killed before taa runs, so taa is reached once for each time tab starts
+    /// Here the timer is killed before ViewLibraryDlg_RefreshStep runs, so ViewLibraryDlg_RefreshStep is reached once for each time ViewLibraryDlg_OnTreeNotify starts
     /// the timer.
     /// </summary>
-    internal static unsafe void szz(CViewLibraryDlg* b, uint nIDEvent)
+    internal static unsafe void ViewLibraryDlg_OnTimer(CViewLibraryDlg* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
             KillTimer(b->m_hWnd, 50u);
-            taa(b);
+            ViewLibraryDlg_RefreshStep(b);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     /// <summary>
-    /// Defers the work through timer 50 with a 1 ms interval, so it runs from szz after this
+    /// Defers the work through timer 50 with a 1 ms interval, so it runs from ViewLibraryDlg_OnTimer after this
     /// notification handler has returned.
     /// </summary>
-    internal static unsafe void tab(CViewLibraryDlg* b, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void ViewLibraryDlg_OnTreeNotify(CViewLibraryDlg* b, tagNMHDR* pNMHDR, int* pResult)
     {
         SetTimer(b->m_hWnd, 50u, 1u, null);
         *pResult = 0;
     }
 
-    internal static unsafe void tah(CViewMaterialDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewMaterialDlg_DoDataExchange(CViewMaterialDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboMat);
         DDX_Control(pDX, 1113, (CWnd*)&b->m_CmdMatDelete);
@@ -840,20 +840,20 @@ internal partial class Module1
         DDX_Check(pDX, 1581, &b->m_bUseMinSpacer);
     }
 
-    internal static unsafe AFX_MSGMAP* tai(CViewMaterialDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewMaterialDlg_GetMessageMap(CViewMaterialDlg* b)
     {
-        return taj();
+        return ViewMaterialDlg_GetThisMessageMap();
     }
 
     /// <summary>
     /// Releases m_hMatHandle through three calls, frees each nonzero item, and then calls the base
-    /// uyg. A zero entry is skipped. A count of zero or less frees nothing.
+    /// Dialog_OnOK. A zero entry is skipped. A count of zero or less frees nothing.
     /// </summary>
-    internal static unsafe void tar(CViewMaterialDlg* b)
+    internal static unsafe void ViewMaterialDlg_OnOK(CViewMaterialDlg* b)
     {
-        nwi(b->m_hMatHandle);
-        nuj(b->m_hMatHandle);
-        nuk(b->m_hMatHandle);
+        MainFrame_StartTimer63(b->m_hMatHandle);
+        MainFrame_StartTimer61(b->m_hMatHandle);
+        MainFrame_StartTimer67(b->m_hMatHandle);
         for (int i = 0; i < b->m_nMatCount; i++)
         {
             uint item = b->m_aMatItems[i];
@@ -864,14 +864,14 @@ internal partial class Module1
                 delete(item, 20u);
             }
         }
-        uyg((CDialog*)b);
+        Dialog_OnOK((CDialog*)b);
     }
 
     /// <summary>
     /// Frees the items and then sets the count to 0, so a later call or close skips the already
     /// freed entries. The array slots themselves are left holding the old values.
     /// </summary>
-    internal static unsafe void tas(CViewMaterialDlg* b)
+    internal static unsafe void ViewMaterialDlg_FreeItems(CViewMaterialDlg* b)
     {
         for (int i = 0; i < b->m_nMatCount; i++)
         {
@@ -885,30 +885,30 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// One-shot timer 50, killed before tan runs.
+    /// One-shot timer 50, killed before ViewMaterialDlg_SetUpStep runs.
     /// </summary>
-    internal static unsafe void taz(CViewMaterialDlg* b, uint nIDEvent)
+    internal static unsafe void ViewMaterialDlg_OnTimer(CViewMaterialDlg* b, uint nIDEvent)
     {
         if (nIDEvent == 50)
         {
             KillTimer(b->m_hWnd, 50u);
-            tan(b);
+            ViewMaterialDlg_SetUpStep(b);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     /// <summary>
-    /// Same release sequence as tar, but it ends in uru instead of uyg. Like tar, it leaves
+    /// Same release sequence as ViewMaterialDlg_OnOK, but it ends in Dialog_OnCancel instead of Dialog_OnOK. Like ViewMaterialDlg_OnOK, it leaves
     /// m_nMatCount unchanged.
     /// </summary>
-    internal static unsafe void tbb(CViewMaterialDlg* b)
+    internal static unsafe void ViewMaterialDlg_OnCancel(CViewMaterialDlg* b)
     {
-        nwi(b->m_hMatHandle);
-        nuj(b->m_hMatHandle);
-        nuk(b->m_hMatHandle);
+        MainFrame_StartTimer63(b->m_hMatHandle);
+        MainFrame_StartTimer61(b->m_hMatHandle);
+        MainFrame_StartTimer67(b->m_hMatHandle);
         for (int i = 0; i < b->m_nMatCount; i++)
         {
             uint item = b->m_aMatItems[i];
@@ -917,17 +917,17 @@ internal partial class Module1
                 delete(item, 20u);
             }
         }
-        uru((CDialog*)b);
+        Dialog_OnCancel((CDialog*)b);
     }
 
-    internal static unsafe void tbi(CViewMaterialDlg* b, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void ViewMaterialDlg_OnColumnClick(CViewMaterialDlg* b, tagNMHDR* pNMHDR, int* pResult)
     {
-        // Flips iyb between 0 and 1. Any nonzero value becomes 0.
-        var num = ((iyb == 0) ? 1 : 0);
-        iyb = num;
+        // Flips ViewMaterialDlg_SortDirection between 0 and 1. Any nonzero value becomes 0.
+        var num = ((ViewMaterialDlg_SortDirection == 0) ? 1 : 0);
+        ViewMaterialDlg_SortDirection = num;
         // Reads the int at byte offset 12 of the notification. On 32-bit builds this is the first
         // field past the three 4-byte NMHDR fields.
-        SendMessageA(b->m_SliderPtr, 4144u, (uint)(*(int*)((byte*)pNMHDR + 12)), iyc);
+        SendMessageA(b->m_SliderPtr, 4144u, (uint)(*(int*)((byte*)pNMHDR + 12)), ViewMaterialDlg_CompareItems);
         *pResult = 0;
     }
 
@@ -935,7 +935,7 @@ internal partial class Module1
     /// The destination must hold at least 32768 bytes. If the source does not fit, strcpy_s returns
     /// a nonzero error code instead of writing past that size.
     /// </summary>
-    internal static unsafe int tbj(a.bbo* _Destination, sbyte* _Source)
+    internal static unsafe int strcpy_s(CharArray32768* _Destination, sbyte* _Source)
     {
         return strcpy_s((sbyte*)_Destination, 32768u, _Source);
     }
@@ -944,12 +944,12 @@ internal partial class Module1
     /// dwData is reinterpreted as int, so values of 0x80000000 and above arrive negative. For
     /// example, 0x80000000 becomes -2147483648, and the bits are kept.
     /// </summary>
-    internal static unsafe int tbl(CListCtrl* b, int nItem, uint dwData)
+    internal static unsafe int ListCtrl_SetItemData(CListCtrl* b, int nItem, uint dwData)
     {
-        return kfs(b, nItem, 0, 4u, null, 0, 0u, 0u, (int)dwData);
+        return ListCtrl_SetItem(b, nItem, 0, 4u, null, 0, 0u, 0u, (int)dwData);
     }
 
-    internal static unsafe void tbo(CViewOrderDlg* b, CDataExchange* pDX)
+    internal static unsafe void ViewOrderDlg_DoDataExchange(CViewOrderDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1412, (CWnd*)&b->m_Tab);
         DDX_Control(pDX, 1097, (CWnd*)&b->m_HorzSldrOption);
@@ -960,29 +960,29 @@ internal partial class Module1
         DDX_Control(pDX, 1110, (CWnd*)&b->m_HConfiguration);
     }
 
-    internal static unsafe AFX_MSGMAP* tbp(CViewOrderDlg* b)
+    internal static unsafe AFX_MSGMAP* ViewOrderDlg_GetMessageMap(CViewOrderDlg* b)
     {
-        return tbq();
+        return ViewOrderDlg_GetThisMessageMap();
     }
 
-    internal static unsafe void tci(CViewOrderDlg* b)
+    internal static unsafe void ViewOrderDlg_OnClicked1097(CViewOrderDlg* b)
     {
-        tck(b);
+        ViewOrderDlg_ClickStep(b);
     }
 
     /// <summary>
-    /// This page uses timer 60, not 50. It is killed before tbz runs.
+    /// This page uses timer 60, not 50. It is killed before ViewOrderDlg_TimerStep runs.
     /// </summary>
-    internal static unsafe void tcl(CViewOrderDlg* b, uint nIDEvent)
+    internal static unsafe void ViewOrderDlg_OnTimer(CViewOrderDlg* b, uint nIDEvent)
     {
         if (nIDEvent == 60)
         {
             KillTimer(b->m_hWnd, 60u);
-            tbz(b);
+            ViewOrderDlg_TimerStep(b);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 }

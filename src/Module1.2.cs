@@ -7,7 +7,7 @@ internal partial class Module1
 {
 	internal static unsafe int CreateFont(CFont* b, int nHeight, int nWidth, int nEscapement, int nOrientation, int nWeight, byte bItalic, byte bUnderline, byte cStrikeOut, byte nCharSet, byte nOutPrecision, byte nClipPrecision, byte nQuality, byte nPitchAndFamily, sbyte* lpszFacename)
 	{
-		return usg((CGdiObject*)b, (void*)CreateFontA(nHeight, nWidth, nEscapement, nOrientation, nWeight, bItalic, bUnderline, cStrikeOut, nCharSet, nOutPrecision, nClipPrecision, nQuality, nPitchAndFamily, lpszFacename));
+		return GdiObject_Attach((CGdiObject*)b, (void*)CreateFontA(nHeight, nWidth, nEscapement, nOrientation, nWeight, bItalic, bUnderline, cStrikeOut, nCharSet, nOutPrecision, nClipPrecision, nQuality, nPitchAndFamily, lpszFacename));
 	}
 
 	internal static unsafe void ReplaceSel(CRichEditCtrl* b, sbyte* lpszNewText, int bCanUndo)
@@ -65,7 +65,7 @@ internal partial class Module1
 
 	internal static unsafe CWaitCursor* ConstructWaitCursor(CWaitCursor* b)
 	{
-		uvy(*(int*)((nint)AfxGetModuleState() + 4));
+		CmdTarget_BeginWaitCursor(*(int*)((nint)AfxGetModuleState() + 4));
 		return b;
 	}
 
@@ -83,7 +83,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDefGlassUpdateDlg()
 	{
-		return utr();
+		return Dialog_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDefGlassUpdateDlg* b, CDataExchange* pDX)
@@ -92,31 +92,31 @@ internal partial class Module1
 		DDX_Control(pDX, 1241, (CWnd*)((nint)b + 7504));
 		// Control 1241 is bound twice, once as a control and once for its text, so both stay in
 		// step.
-		DDX_CBString(pDX, 1241, (ATL.ao*)((nint)b + 7632));
+		DDX_CBString(pDX, 1241, (ATL.CStringT*)((nint)b + 7632));
 		DDX_Control(pDX, 1589, (CWnd*)((nint)b + 7640));
 		DDX_Check(pDX, 1314, (int*)((nint)b + 7768));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDefGlassUpdateDlg* b)
 	{
-		return kyy();
+		return DefGlassUpdateDlg_GetThisMessageMap();
 	}
 
 	internal static unsafe int OnInitDialog(CDefGlassUpdateDlg* b)
 	{
-		// The int at offset 32 of the application object is copied into the dialog before usm and
-		// kza run, so both see it.
+		// The int at offset 32 of the application object is copied into the dialog before Dialog_OnInitDialog and
+		// DefGlassUpdateDlg_InitDialogStep run, so both see it.
 		CWinApp* pApp = (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
 		*(int*)((nint)b + 7772) = *(int*)((nint)pApp + 32);
-		usm((CDialog*)b);
-		kza(b);
+		Dialog_OnInitDialog((CDialog*)b);
+		DefGlassUpdateDlg_InitDialogStep(b);
 		// Returning nonzero lets Windows set the initial focus.
 		return 1;
 	}
 
 	internal static unsafe _TREEITEM* InsertItem(CTreeCtrl* b, sbyte* lpszItem, _TREEITEM* hParent, _TREEITEM* hInsertAfter)
 	{
-		return kzc(b, 1u, lpszItem, 0, 0, 0u, 0u, 0, hParent, hInsertAfter);
+		return TreeCtrl_InsertItem(b, 1u, lpszItem, 0, 0, 0u, 0u, 0, hParent, hInsertAfter);
 	}
 
 	internal static unsafe int DeleteAllItems(CTreeCtrl* b)
@@ -131,7 +131,7 @@ internal partial class Module1
 
 	internal static unsafe int SetItemText(CTreeCtrl* b, _TREEITEM* hItem, sbyte* lpszItem)
 	{
-		return uwh(b, hItem, 1u, lpszItem, 0, 0, 0u, 0u, 0);
+		return TreeCtrl_SetItem(b, hItem, 1u, lpszItem, 0, 0, 0u, 0u, 0);
 	}
 
 	internal static unsafe _TREEITEM* GetFirstVisibleItem(CTreeCtrl* b)
@@ -145,9 +145,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The flag is set only after kzq returns. If kzq throws, the finally hands the raw 52096-byte
-	/// block to the unwind delete through kgj, so it is not leaked. A failed allocation returns
-	/// null without running kzq.
+	/// The flag is set only after DelvView_Construct returns. If DelvView_Construct throws, the finally hands the raw 52096-byte
+	/// block to the unwind delete through Object_OperatorDelete, so it is not leaked. A failed allocation returns
+	/// null without running DelvView_Construct.
 	/// </summary>
 	internal static unsafe CObject* CreateDelvViewObject()
 	{
@@ -158,7 +158,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = kzq(obj);
+				result = DelvView_Construct(obj);
 				flag = true;
 			}
 			else
@@ -171,7 +171,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -179,27 +179,27 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDelvView()
 	{
-		return uwf();
+		return RichEditView_GetThisClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDelvView* b)
 	{
-		return kzp();
+		return DelvView_GetThisMessageMap();
 	}
 
 	internal static unsafe int PreCreateWindow(CDelvView* b, tagCREATESTRUCTA* cs)
 	{
-		return uwb((CRichEditView*)b, cs);
+		return RichEditView_PreCreateWindow((CRichEditView*)b, cs);
 	}
 
-	internal static unsafe int CopyFilename(a.fv* _Destination, sbyte* _Source)
+	internal static unsafe int CopyFilename(CharArray256* _Destination, sbyte* _Source)
 	{
 		// strcpy_s fails instead of truncating, so the source must fit in 255 characters plus the
 		// terminator.
 		return strcpy_s((sbyte*)_Destination, 256u, _Source);
 	}
 
-	internal static unsafe int CopyTruncated(a.fw* _Destination, sbyte* _Source, uint _Count)
+	internal static unsafe int CopyTruncated(CharArray40* _Destination, sbyte* _Source, uint _Count)
 	{
 		// At most _Count characters are copied, and the copy plus its terminator must still fit in
 		// 40 bytes.
@@ -213,7 +213,7 @@ internal partial class Module1
 
 	internal static unsafe int CreateBitmapObject(CBitmap* b, int nWidth, int nHeight, uint nPlanes, uint nBitcount, void* lpBits)
 	{
-		return usg((CGdiObject*)b, (void*)CreateBitmap(nWidth, nHeight, nPlanes, nBitcount, lpBits));
+		return GdiObject_Attach((CGdiObject*)b, (void*)CreateBitmap(nWidth, nHeight, nPlanes, nBitcount, lpBits));
 	}
 
 	internal static unsafe int BitBltDC(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc, int ySrc, uint dwRop)
@@ -243,7 +243,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The ownership rule matches CreateDelvViewObject, here for a 768-byte block built by lbc.
+	/// The ownership rule matches CreateDelvViewObject, here for a 768-byte block built by DoorBarPage_Construct.
 	/// </summary>
 	internal static unsafe CObject* CreateDoorBarPageObject()
 	{
@@ -254,7 +254,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lbc(obj);
+				result = DoorBarPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -267,7 +267,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -275,7 +275,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorBarPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorBarPage* b, CDataExchange* pDX)
@@ -284,42 +284,42 @@ internal partial class Module1
 		DDX_Control(pDX, 1348, (CWnd*)((nint)b + 320));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 448));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 576));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 704));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 704));
 		DDX_Text(pDX, 1347, (int*)((nint)b + 708));
 		DDX_Text(pDX, 1351, (int*)((nint)b + 712));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorBarPage* b)
 	{
-		return lbh();
+		return DoorBarPage_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Timer 50 fires once. The refresh steps run first, and then KillTimer stops it from firing
-	/// again. Any other id goes to urx.
+	/// again. Any other id goes to Wnd_Default.
 	/// </summary>
 	internal static unsafe void OnTimer(CDoorBarPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50u)
 		{
-			lbq(b);
-			lbt(b);
-			lbl(b);
+			DoorBarPage_SetUpStep1(b);
+			DoorBarPage_SetUpStep2(b);
+			DoorBarPage_SetUpStep3(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
 	internal static unsafe CWnd* GetParentWnd(CWnd* b)
 	{
-		return uwp(GetParent(*(int*)((nint)b + 32)));
+		return Wnd_FromHandle(GetParent(*(int*)((nint)b + 32)));
 	}
 
 	/// <summary>
-	/// The ownership rule matches CreateDelvViewObject, here for a 912-byte block built by lcf.
+	/// The ownership rule matches CreateDelvViewObject, here for a 912-byte block built by DoorBeadDripPage_Construct.
 	/// </summary>
 	internal static unsafe CObject* CreateDoorBeadDripPageObject()
 	{
@@ -330,7 +330,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lcf(obj);
+				result = DoorBeadDripPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -343,7 +343,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -351,7 +351,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorBeadDripPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorBeadDripPage* b, CDataExchange* pDX)
@@ -361,7 +361,7 @@ internal partial class Module1
 		DDX_Control(pDX, 1545, (CWnd*)((nint)b + 448));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 576));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 704));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 832));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 832));
 		DDX_Text(pDX, 1515, (int*)((nint)b + 836));
 		DDX_Text(pDX, 1355, (int*)((nint)b + 840));
 		DDX_Text(pDX, 1359, (int*)((nint)b + 844));
@@ -369,7 +369,7 @@ internal partial class Module1
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorBeadDripPage* b)
 	{
-		return lck();
+		return DoorBeadDripPage_GetThisMessageMap();
 	}
 
 	/// <summary>
@@ -379,21 +379,21 @@ internal partial class Module1
 	{
 		if (nIDEvent == 50u)
 		{
-			lct(b);
-			lcw(b);
-			ldb(b);
-			lco(b);
+			DoorBeadDripPage_SetUpStep1(b);
+			DoorBeadDripPage_SetUpStep2(b);
+			DoorBeadDripPage_SetUpStep3(b);
+			DoorBeadDripPage_SetUpStep4(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorCategoryDlg()
 	{
-		return utr();
+		return Dialog_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorCategoryDlg* b, CDataExchange* pDX)
@@ -403,13 +403,13 @@ internal partial class Module1
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorCategoryDlg* b)
 	{
-		return ldq();
+		return DoorCategoryDlg_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// The bounds rule matches the CDWordArray version, with the elements read as ints.
 	/// </summary>
-	internal static unsafe int* GetAt(gf* b, int nIndex)
+	internal static unsafe int* GetAt(CIntArray* b, int nIndex)
 	{
 		if (nIndex >= 0 && nIndex < *(int*)((nint)b + 8))
 		{
@@ -419,7 +419,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe int* GetData(gf* b)
+	internal static unsafe int* GetData(CIntArray* b)
 	{
 		return (int*)*(int*)((nint)b + 4);
 	}
@@ -456,11 +456,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This applies the same error mapping to the result of lej. Only 0 and 80 return normally.
+	/// This applies the same error mapping to the result of memmove_s. Only 0 and 80 return normally.
 	/// </summary>
 	internal static unsafe void CheckedMemMove(void* _S1, uint _S1max, void* _S2, uint _N)
 	{
-		switch (lej(_S1, _S1max, _S2, _N))
+		switch (memmove_s(_S1, _S1max, _S2, _N))
 		{
 			case 0:
 			case 80:
@@ -493,7 +493,7 @@ internal partial class Module1
 	internal static unsafe void ReadArchive(CArchive* b, void* lpBuf, uint nCount)
 	{
 		// Any read returning fewer than nCount bytes raises an archive exception.
-		if (uum(b, lpBuf, nCount) != nCount)
+		if (Archive_Read(b, lpBuf, nCount) != nCount)
 		{
 			AfxThrowArchiveException(3, null);
 		}
@@ -507,7 +507,7 @@ internal partial class Module1
 			AfxThrowInvalidArgException();
 		}
 		// Bit 0 of the int at offset 24 picks the direction. When it is clear, the elements are
-		// written through uun. When it is set, they are read through uum.
+		// written through Archive_Write. When it is set, they are read through Archive_Read.
 		if ((*(int*)((nint)ar + 24) & 1) == 0)
 		{
 			uint count = (uint)nCount;
@@ -527,7 +527,7 @@ internal partial class Module1
 					{
 						chunk = count;
 					}
-					uun(ar, (void*)pElements, chunk * 4u);
+					Archive_Write(ar, (void*)pElements, chunk * 4u);
 					count -= chunk;
 					pElements = (int*)((int)(chunk * 4u) + (nint)pElements);
 				}
@@ -554,7 +554,7 @@ internal partial class Module1
 				}
 				// A short read raises an archive exception, so no partly filled buffer is
 				// returned. For 3 elements the call must return 12 bytes.
-				if (uum(ar, (void*)pElements, chunk * 4u) != chunk * 4u)
+				if (Archive_Read(ar, (void*)pElements, chunk * 4u) != chunk * 4u)
 				{
 					AfxThrowArchiveException(3, null);
 					break;
@@ -566,19 +566,19 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void Serialize(gf* b, CArchive* ar)
+	internal static unsafe void Serialize(CIntArray* b, CArchive* ar)
 	{
 		// When writing, the count is stored before the elements. When reading, the count is taken
-		// back first and the array is resized through ldz. This way the data pointer and size at
+		// back first and the array is resized through IntArray_SetSize. This way the data pointer and size at
 		// offsets 4 and 8 are read only after the resize.
 		if ((*(int*)((nint)ar + 24) & 1) == 0)
 		{
-			uwu(ar, (uint)(*(int*)((nint)b + 8)));
+			Archive_WriteCount(ar, (uint)(*(int*)((nint)b + 8)));
 		}
 		else
 		{
-			uint nNewSize = uwv(ar);
-			ldz(b, (int)nNewSize, -1);
+			uint nNewSize = Archive_ReadCount(ar);
+			IntArray_SetSize(b, (int)nNewSize, -1);
 		}
 		SerializeElements(ar, (int*)*(int*)((nint)b + 4), *(int*)((nint)b + 8));
 	}
@@ -620,7 +620,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = leq(obj);
+				result = DoorGenQuestionPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -633,7 +633,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -641,19 +641,19 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorGenQuestionPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorGenQuestionPage* b, CDataExchange* pDX)
 	{
 		DDX_Control(pDX, 1227, (CWnd*)((nint)b + 192));
-		DDX_Text(pDX, 1133, (ATL.ao*)((nint)b + 320));
-		DDX_Text(pDX, 1182, (ATL.ao*)((nint)b + 324));
+		DDX_Text(pDX, 1133, (ATL.CStringT*)((nint)b + 320));
+		DDX_Text(pDX, 1182, (ATL.CStringT*)((nint)b + 324));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorGenQuestionPage* b)
 	{
-		return lew();
+		return DoorGenQuestionPage_GetThisMessageMap();
 	}
 
 	internal static unsafe CObject* CreateDoorGlassPageObject()
@@ -665,7 +665,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lfl(obj);
+				result = DoorGlassPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -678,7 +678,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -686,7 +686,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorGlassPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorGlassPage* b, CDataExchange* pDX)
@@ -695,25 +695,25 @@ internal partial class Module1
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 352));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 480));
 		DDX_Text(pDX, 1118, (int*)((nint)b + 608));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 612));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 612));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorGlassPage* b)
 	{
-		return lfq();
+		return DoorGlassPage_GetThisMessageMap();
 	}
 
 	internal static unsafe void OnTimer(CDoorGlassPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50u)
 		{
-			lga(b);
-			lft(b);
+			DoorGlassPage_SetUpStep1(b);
+			DoorGlassPage_SetUpStep2(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
@@ -726,7 +726,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lgj(obj);
+				result = DoorLengthRulesPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -739,7 +739,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -747,7 +747,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorLengthRulesPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorLengthRulesPage* b, CDataExchange* pDX)
@@ -755,13 +755,13 @@ internal partial class Module1
 		DDX_Control(pDX, 1310, (CWnd*)((nint)b + 200));
 		DDX_Control(pDX, 1293, (CWnd*)((nint)b + 328));
 		DDX_Control(pDX, 1292, (CWnd*)((nint)b + 456));
-		DDX_Text(pDX, 1294, (ATL.ao*)((nint)b + 584));
-		DDX_CBString(pDX, 1310, (ATL.ao*)((nint)b + 588));
+		DDX_Text(pDX, 1294, (ATL.CStringT*)((nint)b + 584));
+		DDX_CBString(pDX, 1310, (ATL.CStringT*)((nint)b + 588));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorLengthRulesPage* b)
 	{
-		return lgo();
+		return DoorLengthRulesPage_GetThisMessageMap();
 	}
 
 	internal static unsafe CObject* CreateDoorMatAttachRulesPageObject()
@@ -773,7 +773,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lhf(obj);
+				result = DoorMatAttachRulesPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -786,7 +786,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -794,7 +794,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatAttachRulesPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorMatAttachRulesPage* b, CDataExchange* pDX)
@@ -804,15 +804,15 @@ internal partial class Module1
 		DDX_Control(pDX, 1052, (CWnd*)((nint)b + 456));
 		DDX_Control(pDX, 1433, (CWnd*)((nint)b + 584));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 712));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 840));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 840));
 		DDX_Text(pDX, 1118, (int*)((nint)b + 844));
-		DDX_Text(pDX, 1262, (ATL.ao*)((nint)b + 848));
+		DDX_Text(pDX, 1262, (ATL.CStringT*)((nint)b + 848));
 		DDX_Text(pDX, 1121, (int*)((nint)b + 908));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorMatAttachRulesPage* b)
 	{
-		return lhk();
+		return DoorMatAttachRulesPage_GetThisMessageMap();
 	}
 
 	internal static unsafe void OnClickedButton11(CDoorMatAttachRulesPage* b)
@@ -827,23 +827,23 @@ internal partial class Module1
 	{
 		if (nIDEvent == 50u)
 		{
-			lho(b);
+			DoorMatAttachRulesPage_SetUpStep(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
 	internal static unsafe void OnClickedButtonRcm(CDoorMatAttachRulesPage* b)
 	{
-		uwo((CPropertyPage*)b);
+		PropertyPage_OnOK((CPropertyPage*)b);
 	}
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatLowTresholdPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorMatLowTresholdPage* b, CDataExchange* pDX)
@@ -851,8 +851,8 @@ internal partial class Module1
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 192));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 448));
 		DDX_Control(pDX, 1680, (CWnd*)((nint)b + 320));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 576));
-		DDX_Text(pDX, 1676, (ATL.ao*)((nint)b + 604));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 576));
+		DDX_Text(pDX, 1676, (ATL.CStringT*)((nint)b + 604));
 		// DDX_Text on a double rejects non-numeric text when saving and stops the exchange at that
 		// field.
 		DDX_Text(pDX, 1677, (double*)((nint)b + 608));
@@ -863,24 +863,24 @@ internal partial class Module1
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorMatLowTresholdPage* b)
 	{
-		return liu();
+		return DoorMatLowTresholdPage_GetThisMessageMap();
 	}
 
 	internal static unsafe void OnTimer(CDoorMatLowTresholdPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50u)
 		{
-			lji(b);
-			liz(b);
+			DoorMatLowTresholdPage_SetUpStep1(b);
+			DoorMatLowTresholdPage_SetUpStep2(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
-	internal static unsafe int CopyLongText(a.gs* _Destination, sbyte* _Source)
+	internal static unsafe int CopyLongText(CharArray8192* _Destination, sbyte* _Source)
 	{
 		// The rule matches CopyFilename, with an 8192-byte destination.
 		return strcpy_s((sbyte*)_Destination, 8192u, _Source);
@@ -895,7 +895,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = ljo(obj);
+				result = DoorMatQuestionPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -908,7 +908,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -916,7 +916,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatQuestionPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static unsafe void DoDataExchange(CDoorMatQuestionPage* b, CDataExchange* pDX)
@@ -925,11 +925,11 @@ internal partial class Module1
 		DDX_Control(pDX, 1285, (CWnd*)((nint)b + 320));
 		DDX_Control(pDX, 1142, (CWnd*)((nint)b + 448));
 		DDX_Control(pDX, 1428, (CWnd*)((nint)b + 576));
-		DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 704));
+		DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 704));
 		// DDX_Radio stores the index of the checked button in the group that starts at 1283.
 		DDX_Radio(pDX, 1283, (int*)((nint)b + 708));
-		DDX_Text(pDX, 1286, (ATL.ao*)((nint)b + 712));
-		DDX_Text(pDX, 1496, (ATL.ao*)((nint)b + 716));
+		DDX_Text(pDX, 1286, (ATL.CStringT*)((nint)b + 712));
+		DDX_Text(pDX, 1496, (ATL.CStringT*)((nint)b + 716));
 		DDX_Check(pDX, 1306, (int*)((nint)b + 720));
 		DDX_Text(pDX, 1494, (int*)((nint)b + 724));
 		DDX_Check(pDX, 1304, (int*)((nint)b + 728));
@@ -943,41 +943,41 @@ internal partial class Module1
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(CDoorMatQuestionPage* b)
 	{
-		return ljt();
+		return DoorMatQuestionPage_GetThisMessageMap();
 	}
 
 	internal static unsafe void OnTimer(CDoorMatQuestionPage* b, uint nIDEvent)
 	{
 		if (nIDEvent == 50u)
 		{
-			lko(b);
-			lkp(b);
-			ljx(b);
+			DoorMatQuestionPage_SetUpStep1(b);
+			DoorMatQuestionPage_SetUpStep2(b);
+			DoorMatQuestionPage_RefreshStep(b);
 			KillTimer(*(int*)((nint)b + 32), 50u);
 		}
 		else
 		{
-			urx((CWnd*)b);
+			Wnd_Default((CWnd*)b);
 		}
 	}
 
 	internal static unsafe void OnClickedR10(CDoorMatQuestionPage* b)
 	{
-		// ljx runs between usd(...,1) and usd(...,0). Keep both calls paired around it.
-		usd((CWnd*)b, 1);
-		ljx(b);
-		usd((CWnd*)b, 0);
+		// DoorMatQuestionPage_RefreshStep runs between Wnd_UpdateData(...,1) and Wnd_UpdateData(...,0). Keep both calls paired around it.
+		Wnd_UpdateData((CWnd*)b, 1);
+		DoorMatQuestionPage_RefreshStep(b);
+		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
 	internal static unsafe void OnClickedR9(CDoorMatQuestionPage* b)
 	{
-		usd((CWnd*)b, 1);
-		ljx(b);
-		usd((CWnd*)b, 0);
+		Wnd_UpdateData((CWnd*)b, 1);
+		DoorMatQuestionPage_RefreshStep(b);
+		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
 	/// <summary>
-	/// The ownership rule matches CreateDelvViewObject, here for a 1984-byte block built by lkv.
+	/// The ownership rule matches CreateDelvViewObject, here for a 1984-byte block built by DoorOrderParameterPage_Construct.
 	/// </summary>
 	internal static unsafe CObject* CreateDoorOrderParameterPageObject()
 	{
@@ -988,7 +988,7 @@ internal partial class Module1
 		{
 			if (obj != null)
 			{
-				result = lkv(obj);
+				result = DoorOrderParameterPage_Construct(obj);
 				flag = true;
 			}
 			else
@@ -1001,7 +1001,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -1009,6 +1009,6 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* RuntimeClassCDoorOrderParameterPage()
 	{
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 }

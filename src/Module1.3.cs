@@ -34,7 +34,7 @@ unsafe partial class Module1 {
 	}
 
 	static void SetEditReadOnly(CWnd* dialog, int id, bool readOnly) {
-		SetEditReadOnly(utl(dialog, id), readOnly);
+		SetEditReadOnly(Wnd_GetDlgItem(dialog, id), readOnly);
 	}
 
 	internal static void DoorOrderParameterPage_DoDataExchange(CDoorOrderParameterPage* page, CDataExchange* pDX) {
@@ -46,7 +46,7 @@ unsafe partial class Module1 {
 		// 1832 and 1840, and strings at 1644 to 1684 are not interchangeable.
 		DDX_Text(pDX, 1032, At<int>(page, 1732));
 		DDX_Text(pDX, 1036, At<int>(page, 1736));
-		DDX_CBString(pDX, 1030, At<ATL.ao>(page, 1644));
+		DDX_CBString(pDX, 1030, At<ATL.CStringT>(page, 1644));
 		DDX_Text(pDX, 1455, At<int>(page, 1748));
 		DDX_Text(pDX, 1459, At<int>(page, 1740));
 		DDX_Text(pDX, 1460, At<int>(page, 1744));
@@ -59,58 +59,58 @@ unsafe partial class Module1 {
 		DDX_Text(pDX, 1376, At<int>(page, 1768));
 		DDX_Text(pDX, 1447, At<int>(page, 1772));
 		DDX_Text(pDX, 1000, At<int>(page, 1776));
-		DDX_Text(pDX, 1042, At<ATL.ao>(page, 1648));
+		DDX_Text(pDX, 1042, At<ATL.CStringT>(page, 1648));
 		DDX_Text(pDX, 1044, At<int>(page, 1756));
 		DDX_Text(pDX, 1046, At<int>(page, 1760));
 		DDX_Check(pDX, 1441, At<int>(page, 1688));
 		DDX_Check(pDX, 1066, At<int>(page, 1692));
 		DDX_Control(pDX, 1241, At<CWnd>(page, 1128));
-		DDX_CBString(pDX, 1241, At<ATL.ao>(page, 1652));
+		DDX_CBString(pDX, 1241, At<ATL.CStringT>(page, 1652));
 		DDX_Text(pDX, 1466, At<int>(page, 1780));
 		DDX_Text(pDX, 1490, At<int>(page, 1788));
 		DDX_Text(pDX, 1502, At<int>(page, 1792));
 		DDX_Text(pDX, 1513, At<int>(page, 1796));
 		DDX_Text(pDX, 1521, At<int>(page, 1800));
 		DDX_Text(pDX, 1523, At<int>(page, 1804));
-		DDX_CBString(pDX, 1375, At<ATL.ao>(page, 1664));
-		DDX_CBString(pDX, 1019, At<ATL.ao>(page, 1668));
-		DDX_CBString(pDX, 1552, At<ATL.ao>(page, 1672));
+		DDX_CBString(pDX, 1375, At<ATL.CStringT>(page, 1664));
+		DDX_CBString(pDX, 1019, At<ATL.CStringT>(page, 1668));
+		DDX_CBString(pDX, 1552, At<ATL.CStringT>(page, 1672));
 		DDX_Control(pDX, 1664, At<CWnd>(page, 872));
 		// Check 1664 is stored at 204, apart from the other check flags at 1688 to 1700.
 		DDX_Check(pDX, 1664, At<int>(page, 204));
 		DDX_Control(pDX, 1021, At<CWnd>(page, 1256));
-		DDX_CBString(pDX, 1021, At<ATL.ao>(page, 1660));
+		DDX_CBString(pDX, 1021, At<ATL.CStringT>(page, 1660));
 		DDX_Text(pDX, 1514, At<double>(page, 1832));
 		DDX_Text(pDX, 1516, At<double>(page, 1840));
 		DDX_Control(pDX, 1096, At<CWnd>(page, 216));
 		DDX_Control(pDX, 1020, At<CWnd>(page, 1384));
-		DDX_CBString(pDX, 1020, At<ATL.ao>(page, 1680));
+		DDX_CBString(pDX, 1020, At<ATL.CStringT>(page, 1680));
 		DDX_Control(pDX, 1022, At<CWnd>(page, 1512));
-		DDX_CBString(pDX, 1022, At<ATL.ao>(page, 1684));
+		DDX_CBString(pDX, 1022, At<ATL.CStringT>(page, 1684));
 	}
 
 	internal static AFX_MSGMAP* DoorOrderParameterPage_GetMessageMap(CDoorOrderParameterPage* page) {
-		return lla();
+		return DoorOrderParameterPage_GetThisMessageMap();
 	}
 
 	internal static void DoorOrderParameterPage_OnCheckOption2(CDoorOrderParameterPage* page) {
-		CWnd* edit = utl((CWnd*)page, 1046);
-		usd((CWnd*)page, 1);
-		// The flag is tested between the two usd calls. The zero written when the option is
-		// unticked is set before usd(page, 0), so the cleared value goes out in that call.
+		CWnd* edit = Wnd_GetDlgItem((CWnd*)page, 1046);
+		Wnd_UpdateData((CWnd*)page, 1);
+		// The flag is tested between the two Wnd_UpdateData calls. The zero written when the option is
+		// unticked is set before Wnd_UpdateData(page, 0), so the cleared value goes out in that call.
 		if (*At<int>(page, 1692) != 0) {
 			SetEditReadOnly(edit, false);
 		} else {
 			SetEditReadOnly(edit, true);
 			*At<int>(page, 1760) = 0;
 		}
-		usd((CWnd*)page, 0);
+		Wnd_UpdateData((CWnd*)page, 0);
 	}
 
 	/// <summary>
 	/// Timer 50 fires once per SetTimer, because it is killed before anything else runs. The double
 	/// at 1840 is truncated toward zero before it is added to 1824: 2.7 adds 2 and -2.7 adds -2.
-	/// Ticking 1692 and then calling OnCheckOption2 leaves edit 1046 writable. urx runs for every
+	/// Ticking 1692 and then calling OnCheckOption2 leaves edit 1046 writable. Wnd_Default runs for every
 	/// timer id, including 50.
 	/// </summary>
 	internal static void DoorOrderParameterPage_OnTimer(CDoorOrderParameterPage* page, uint nIDEvent) {
@@ -118,22 +118,22 @@ unsafe partial class Module1 {
 			KillTimer(Hwnd(page), DeferredUpdateTimerId);
 			*At<int>(page, 1824) += (int)*At<double>(page, 1840);
 			*At<int>(page, 1692) = 1;
-			usd((CWnd*)page, 0);
+			Wnd_UpdateData((CWnd*)page, 0);
 			DoorOrderParameterPage_OnCheckOption2(page);
 		}
-		urx((CWnd*)page);
+		Wnd_Default((CWnd*)page);
 	}
 
 	internal static CRuntimeClass* DoorOrderSheet_GetBaseClass() {
-		return uxb();
+		return PropertySheet_GetThisClass();
 	}
 
 	internal static AFX_MSGMAP* DoorOrderSheet_GetMessageMap(CDoorOrderSheet* sheet) {
-		return llx();
+		return DoorOrderSheet_GetThisMessageMap();
 	}
 
 	internal static int DoorOrderSheet_OnInitDialog(CDoorOrderSheet* sheet) {
-		return uwx((CPropertySheet*)sheet);
+		return PropertySheet_OnInitDialog((CPropertySheet*)sheet);
 	}
 
 	internal static int PropertySheet_DefaultTrue(CPropertySheet* sheet) {
@@ -145,25 +145,25 @@ unsafe partial class Module1 {
 	}
 
 	internal static CObject* DoorOrderSpecialReqPage_CreateObject() {
-		// The size passed to @new must cover the whole page object, because lmf constructs in
+		// The size passed to @new must cover the whole page object, because DoorOrderSpecialReqPage_Construct constructs in
 		// place. The flag is set only after construction returns. If construction throws, the
 		// finally block frees the raw block through the unwind path. If @new yields null, the
 		// method returns null without constructing.
 		CDoorOrderSpecialReqPage* page = (CDoorOrderSpecialReqPage*)@new(648u);
 		bool constructed = false;
 		try {
-			CDoorOrderSpecialReqPage* result = page != null ? lmf(page) : null;
+			CDoorOrderSpecialReqPage* result = page != null ? DoorOrderSpecialReqPage_Construct(page) : null;
 			constructed = true;
 			return (CObject*)result;
 		} finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, page);
 			}
 		}
 	}
 
 	internal static CRuntimeClass* DoorOrderSpecialReqPage_GetBaseClass() {
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static void DoorOrderSpecialReqPage_DoDataExchange(CDoorOrderSpecialReqPage* page, CDataExchange* pDX) {
@@ -175,7 +175,7 @@ unsafe partial class Module1 {
 		DDX_Text(pDX, 1071, At<double>(page, 624));
 		DDX_Text(pDX, 1447, At<double>(page, 632));
 		DDX_Text(pDX, 1000, At<double>(page, 640));
-		DDX_Text(pDX, 1042, At<ATL.ao>(page, 576));
+		DDX_Text(pDX, 1042, At<ATL.CStringT>(page, 576));
 		DDX_Text(pDX, 1044, At<double>(page, 600));
 		DDX_Text(pDX, 1046, At<double>(page, 608));
 		DDX_Check(pDX, 1441, At<int>(page, 584));
@@ -183,23 +183,23 @@ unsafe partial class Module1 {
 	}
 
 	internal static AFX_MSGMAP* DoorOrderSpecialReqPage_GetMessageMap(CDoorOrderSpecialReqPage* page) {
-		return lmk();
+		return DoorOrderSpecialReqPage_GetThisMessageMap();
 	}
 
 	internal static int DoorOrderSpecialReqPage_OnInitDialog(CDoorOrderSpecialReqPage* page) {
-		usm((CDialog*)page);
+		Dialog_OnInitDialog((CDialog*)page);
 		CWnd* dialog = (CWnd*)page;
-		CWnd* edit = utl(dialog, 1044);
+		CWnd* edit = Wnd_GetDlgItem(dialog, 1044);
 		// Init only unlocks edits whose option is already ticked. An unticked option leaves its
 		// edit as created, and its value is not cleared here.
 		if (*At<int>(page, 584) != 0) {
 			SetEditReadOnly(edit, false);
 		}
-		edit = utl(dialog, 1046);
+		edit = Wnd_GetDlgItem(dialog, 1046);
 		if (*At<int>(page, 588) != 0) {
 			SetEditReadOnly(edit, false);
 		}
-		// Modes 1 to 16 come in four groups of four. The control at 320 gets utk(…, 0) in 1 to 8,
+		// Modes 1 to 16 come in four groups of four. The control at 320 gets Wnd_EnableWindow(…, 0) in 1 to 8,
 		// and the control at 192 gets it in 1 to 4 and 9 to 12. Edits 1071 and 1000 are unlocked
 		// in every group, and 1073 and 1447 only in 5 to 8 and 13 to 16. Any other value,
 		// including 0, changes nothing.
@@ -208,8 +208,8 @@ unsafe partial class Module1 {
 		case 2:
 		case 3:
 		case 4:
-			utk(At<CWnd>(page, 320), 0);
-			utk(At<CWnd>(page, 192), 0);
+			Wnd_EnableWindow(At<CWnd>(page, 320), 0);
+			Wnd_EnableWindow(At<CWnd>(page, 192), 0);
 			SetEditReadOnly(dialog, 1071, false);
 			SetEditReadOnly(dialog, 1000, false);
 			break;
@@ -217,7 +217,7 @@ unsafe partial class Module1 {
 		case 6:
 		case 7:
 		case 8:
-			utk(At<CWnd>(page, 320), 0);
+			Wnd_EnableWindow(At<CWnd>(page, 320), 0);
 			SetEditReadOnly(dialog, 1073, false);
 			SetEditReadOnly(dialog, 1071, false);
 			SetEditReadOnly(dialog, 1447, false);
@@ -227,7 +227,7 @@ unsafe partial class Module1 {
 		case 10:
 		case 11:
 		case 12:
-			utk(At<CWnd>(page, 192), 0);
+			Wnd_EnableWindow(At<CWnd>(page, 192), 0);
 			SetEditReadOnly(dialog, 1071, false);
 			SetEditReadOnly(dialog, 1000, false);
 			break;
@@ -245,27 +245,27 @@ unsafe partial class Module1 {
 	}
 
 	internal static void DoorOrderSpecialReqPage_OnCheckOption1(CDoorOrderSpecialReqPage* page) {
-		CWnd* edit = utl((CWnd*)page, 1044);
-		usd((CWnd*)page, 1);
+		CWnd* edit = Wnd_GetDlgItem((CWnd*)page, 1044);
+		Wnd_UpdateData((CWnd*)page, 1);
 		if (*At<int>(page, 584) != 0) {
 			SetEditReadOnly(edit, false);
 		} else {
 			SetEditReadOnly(edit, true);
 			*At<double>(page, 600) = 0d;
 		}
-		usd((CWnd*)page, 0);
+		Wnd_UpdateData((CWnd*)page, 0);
 	}
 
 	internal static void DoorOrderSpecialReqPage_OnCheckOption2(CDoorOrderSpecialReqPage* page) {
-		CWnd* edit = utl((CWnd*)page, 1046);
-		usd((CWnd*)page, 1);
+		CWnd* edit = Wnd_GetDlgItem((CWnd*)page, 1046);
+		Wnd_UpdateData((CWnd*)page, 1);
 		if (*At<int>(page, 588) != 0) {
 			SetEditReadOnly(edit, false);
 		} else {
 			SetEditReadOnly(edit, true);
 			*At<double>(page, 608) = 0d;
 		}
-		usd((CWnd*)page, 0);
+		Wnd_UpdateData((CWnd*)page, 0);
 	}
 
 	internal static void DoorOrderSpecialReqPage_OnUnusedNotification(CDoorOrderSpecialReqPage* page) {
@@ -275,18 +275,18 @@ unsafe partial class Module1 {
 		CDoorRailPage* page = (CDoorRailPage*)@new(912u);
 		bool constructed = false;
 		try {
-			CDoorRailPage* result = page != null ? lmt(page) : null;
+			CDoorRailPage* result = page != null ? DoorRailPage_Construct(page) : null;
 			constructed = true;
 			return (CObject*)result;
 		} finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, page);
 			}
 		}
 	}
 
 	internal static CRuntimeClass* DoorRailPage_GetBaseClass() {
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static void DoorRailPage_DoDataExchange(CDoorRailPage* page, CDataExchange* pDX) {
@@ -297,29 +297,29 @@ unsafe partial class Module1 {
 		DDX_Control(pDX, 1323, At<CWnd>(page, 448));
 		DDX_Control(pDX, 1142, At<CWnd>(page, 576));
 		DDX_Control(pDX, 1428, At<CWnd>(page, 704));
-		DDX_CBString(pDX, 1142, At<ATL.ao>(page, 832));
+		DDX_CBString(pDX, 1142, At<ATL.CStringT>(page, 832));
 		DDX_Text(pDX, 1321, At<int>(page, 836));
 		DDX_Text(pDX, 1324, At<int>(page, 840));
 		DDX_Text(pDX, 1325, At<int>(page, 844));
 	}
 
 	internal static AFX_MSGMAP* DoorRailPage_GetMessageMap(CDoorRailPage* page) {
-		return lmy();
+		return DoorRailPage_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Unlike the order parameter page, this page kills timer 50 only after the four page calls,
-	/// and it hands only other timer ids to urx.
+	/// and it hands only other timer ids to Wnd_Default.
 	/// </summary>
 	internal static void DoorRailPage_OnTimer(CDoorRailPage* page, uint nIDEvent) {
 		if (nIDEvent == DeferredUpdateTimerId) {
-			lnh(page);
-			lnk(page);
-			lnp(page);
-			lnc(page);
+			DoorRailPage_SetUpStep1(page);
+			DoorRailPage_SetUpStep2(page);
+			DoorRailPage_SetUpStep3(page);
+			DoorRailPage_SetUpStep4(page);
 			KillTimer(Hwnd(page), DeferredUpdateTimerId);
 		} else {
-			urx((CWnd*)page);
+			Wnd_Default((CWnd*)page);
 		}
 	}
 
@@ -327,18 +327,18 @@ unsafe partial class Module1 {
 		CDoorReportPage* page = (CDoorReportPage*)@new(400u);
 		bool constructed = false;
 		try {
-			CDoorReportPage* result = page != null ? loa(page) : null;
+			CDoorReportPage* result = page != null ? DoorReportPage_Construct(page) : null;
 			constructed = true;
 			return (CObject*)result;
 		} finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, page);
 			}
 		}
 	}
 
 	internal static CRuntimeClass* DoorReportPage_GetBaseClass() {
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static void DoorReportPage_DoDataExchange(CDoorReportPage* page, CDataExchange* pDX) {
@@ -349,7 +349,7 @@ unsafe partial class Module1 {
 	}
 
 	internal static AFX_MSGMAP* DoorReportPage_GetMessageMap(CDoorReportPage* page) {
-		return lof();
+		return DoorReportPage_GetThisMessageMap();
 	}
 
 	internal static void DoorSelectDlg_DoDataExchange(CDoorSelectDlg* dlg, CDataExchange* pDX) {
@@ -372,7 +372,7 @@ unsafe partial class Module1 {
 	}
 
 	internal static AFX_MSGMAP* DoorSelectDlg_GetMessageMap(CDoorSelectDlg* dlg) {
-		return lou();
+		return DoorSelectDlg_GetThisMessageMap();
 	}
 
 	static void SetButtonBitmap(CDoorSelectDlg* dlg, int buttonOffset, int bitmapOffset) {
@@ -384,7 +384,7 @@ unsafe partial class Module1 {
 	}
 
 	internal static int DoorSelectDlg_OnInitDialog(CDoorSelectDlg* dlg) {
-		usm((CDialog*)dlg);
+		Dialog_OnInitDialog((CDialog*)dlg);
 		// Buttons are paired with bitmaps in the order listed, not in control id order. The button
 		// at 2240 (id 1145) takes the first bitmap at 192.
 		SetButtonBitmap(dlg, 2240, 192);
@@ -408,7 +408,7 @@ unsafe partial class Module1 {
 
 	static void SelectDoor(CDoorSelectDlg* dlg, int door) {
 		*At<int>(dlg, 184) = door;
-		lpn(dlg);
+		DoorSelectDlg_OnOK(dlg);
 	}
 
 	internal static void DoorSelectDlg_OnSelectDoor1(CDoorSelectDlg* dlg) {
@@ -479,18 +479,18 @@ unsafe partial class Module1 {
 		CDoorStilePage* page = (CDoorStilePage*)@new(912u);
 		bool constructed = false;
 		try {
-			CDoorStilePage* result = page != null ? lps(page) : null;
+			CDoorStilePage* result = page != null ? DoorStilePage_Construct(page) : null;
 			constructed = true;
 			return (CObject*)result;
 		} finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, page);
 			}
 		}
 	}
 
 	internal static CRuntimeClass* DoorStilePage_GetBaseClass() {
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 
 	internal static void DoorStilePage_DoDataExchange(CDoorStilePage* page, CDataExchange* pDX) {
@@ -499,25 +499,25 @@ unsafe partial class Module1 {
 		DDX_Control(pDX, 1340, At<CWnd>(page, 448));
 		DDX_Control(pDX, 1142, At<CWnd>(page, 576));
 		DDX_Control(pDX, 1428, At<CWnd>(page, 704));
-		DDX_CBString(pDX, 1142, At<ATL.ao>(page, 832));
+		DDX_CBString(pDX, 1142, At<ATL.CStringT>(page, 832));
 		DDX_Text(pDX, 1335, At<int>(page, 836));
 		DDX_Text(pDX, 1339, At<int>(page, 840));
 		DDX_Text(pDX, 1343, At<int>(page, 844));
 	}
 
 	internal static AFX_MSGMAP* DoorStilePage_GetMessageMap(CDoorStilePage* page) {
-		return lpy();
+		return DoorStilePage_GetThisMessageMap();
 	}
 
 	internal static void DoorStilePage_OnTimer(CDoorStilePage* page, uint nIDEvent) {
 		if (nIDEvent == DeferredUpdateTimerId) {
-			lqh(page);
-			lqk(page);
-			lqp(page);
-			lqc(page);
+			DoorStilePage_SetUpStep1(page);
+			DoorStilePage_SetUpStep2(page);
+			DoorStilePage_SetUpStep3(page);
+			DoorStilePage_SetUpStep4(page);
 			KillTimer(Hwnd(page), DeferredUpdateTimerId);
 		} else {
-			urx((CWnd*)page);
+			Wnd_Default((CWnd*)page);
 		}
 	}
 
@@ -525,17 +525,17 @@ unsafe partial class Module1 {
 		CDoorSystemPage* page = (CDoorSystemPage*)@new(952u);
 		bool constructed = false;
 		try {
-			CDoorSystemPage* result = page != null ? lra(page) : null;
+			CDoorSystemPage* result = page != null ? DoorSystemPage_Construct(page) : null;
 			constructed = true;
 			return (CObject*)result;
 		} finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, page);
 			}
 		}
 	}
 
 	internal static CRuntimeClass* DoorSystemPage_GetBaseClass() {
-		return uws();
+		return PropertyPage_GetThisClass();
 	}
 }

@@ -10,13 +10,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void CDoorSystemPage_DoDataExchange(CDoorSystemPage* b, CDataExchange* pDX)
     {
-        DDX_Text(pDX, 1436, (ao*)((nint)b + 192));
+        DDX_Text(pDX, 1436, (CStringT*)((nint)b + 192));
         DDX_Check(pDX, 1449, (Int32*)((nint)b + 200));
         DDX_Text(pDX, 1470, (Double*)((nint)b + 208));
         DDX_Text(pDX, 1076, (Double*)((nint)b + 216));
         DDX_Text(pDX, 1084, (Double*)((nint)b + 224));
         DDX_Text(pDX, 1028, (Double*)((nint)b + 240));
-        DDX_Text(pDX, 1408, (ao*)((nint)b + 196));
+        DDX_Text(pDX, 1408, (CStringT*)((nint)b + 196));
         DDX_Text(pDX, 1423, (Double*)((nint)b + 344));
         DDX_Text(pDX, 1048, (Double*)((nint)b + 304));
         DDX_Text(pDX, 1016, (Double*)((nint)b + 320));
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1458, (Int32*)((nint)b + 384));
         DDX_Text(pDX, 1079, (Int32*)((nint)b + 388));
         DDX_Control(pDX, 1241, (CWnd*)((nint)b + 400));
-        DDX_CBString(pDX, 1241, (ao*)((nint)b + 528));
+        DDX_CBString(pDX, 1241, (CStringT*)((nint)b + 528));
         DDX_Text(pDX, 1461, (Int32*)((nint)b + 352));
         DDX_Text(pDX, 1081, (Int32*)((nint)b + 364));
         DDX_Text(pDX, 1468, (Int32*)((nint)b + 356));
@@ -43,46 +43,46 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1472, (Int32*)((nint)b + 372));
         DDX_Text(pDX, 1247, (Int32*)((nint)b + 392));
         DDX_Text(pDX, 1248, (Int32*)((nint)b + 396));
-        DDX_Text(pDX, 1577, (ao*)((nint)b + 532));
+        DDX_Text(pDX, 1577, (CStringT*)((nint)b + 532));
         DDX_Text(pDX, 1082, (Int32*)((nint)b + 368));
-        DDX_CBString(pDX, 1552, (ao*)((nint)b + 536));
+        DDX_CBString(pDX, 1552, (CStringT*)((nint)b + 536));
         DDX_Control(pDX, 1552, (CWnd*)((nint)b + 544));
         DDX_Text(pDX, 1093, (Double*)((nint)b + 328));
         DDX_Control(pDX, 1554, (CWnd*)((nint)b + 672));
-        DDX_CBString(pDX, 1554, (ao*)((nint)b + 800));
+        DDX_CBString(pDX, 1554, (CStringT*)((nint)b + 800));
         DDX_Control(pDX, 1096, (CWnd*)((nint)b + 808));
     }
 
     internal static AFX_MSGMAP* CDoorSystemPage_GetMessageMap(CDoorSystemPage* b)
     {
-        return lrf();
+        return DoorSystemPage_GetThisMessageMap();
     }
 
     internal static void CDoorSystemPage_ForwardToPropertyPage(CDoorSystemPage* b)
     {
-        uwo((CPropertyPage*)b);
+        PropertyPage_OnOK((CPropertyPage*)b);
     }
 
     internal static CRuntimeClass* CDoorSystemSheet_GetBaseClass()
     {
-        return uxb();
+        return PropertySheet_GetThisClass();
     }
 
     internal static AFX_MSGMAP* CDoorSystemSheet_GetMessageMap(CDoorSystemSheet* b)
     {
-        return lrt();
+        return DoorSystemSheet_GetThisMessageMap();
     }
 
     internal static CFont* CFont_FromHandle(HFONT__* hFont)
     {
-        return (CFont*)uvb((void*)hFont);
+        return (CFont*)GdiObject_FromHandle((void*)hFont);
     }
 
     internal static CFont* CWnd_GetFont(CWnd* b)
     {
         // Message 49 is WM_GETFONT. +32 is the window handle; like every pointer in this module,
         // it is read as 32 bits, so the code assumes a 32-bit process.
-        return (CFont*)uvb((void*)SendMessageA(*(Int32*)((nint)b + 32), 49u, 0u, 0));
+        return (CFont*)GdiObject_FromHandle((void*)SendMessageA(*(Int32*)((nint)b + 32), 49u, 0u, 0));
     }
 
     internal static void CWnd_GetWindowRect(CWnd* b, tagRECT* lpRect)
@@ -92,26 +92,26 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CExternalMaterialDlg_GetBaseClass()
     {
-        return utr();
+        return Dialog_GetThisClass();
     }
 
     internal static void CExternalMaterialDlg_DoDataExchange(CExternalMaterialDlg* b, CDataExchange* pDX)
     {
-        DDX_Text(pDX, 1115, (ao*)((nint)b + 168));
-        DDX_Text(pDX, 1074, (ao*)((nint)b + 172));
+        DDX_Text(pDX, 1115, (CStringT*)((nint)b + 168));
+        DDX_Text(pDX, 1074, (CStringT*)((nint)b + 172));
         DDX_Text(pDX, 1118, (Int32*)((nint)b + 196));
-        DDX_Text(pDX, 1129, (ao*)((nint)b + 176));
+        DDX_Text(pDX, 1129, (CStringT*)((nint)b + 176));
         DDX_Text(pDX, 1498, (Double*)((nint)b + 200));
         DDX_Control(pDX, 1394, (CWnd*)((nint)b + 208));
         DDX_Control(pDX, 1396, (CWnd*)((nint)b + 336));
-        DDX_Text(pDX, 1137, (ao*)((nint)b + 180));
+        DDX_Text(pDX, 1137, (CStringT*)((nint)b + 180));
         DDX_Control(pDX, 1142, (CWnd*)((nint)b + 464));
-        DDX_CBString(pDX, 1142, (ao*)((nint)b + 184));
+        DDX_CBString(pDX, 1142, (CStringT*)((nint)b + 184));
     }
 
     internal static AFX_MSGMAP* CExternalMaterialDlg_GetMessageMap(CExternalMaterialDlg* b)
     {
-        return lsi();
+        return ExternalMaterialDlg_GetThisMessageMap();
     }
 
     internal static CIXVETRADoc* CFDExcelView_GetDocument(CFDExcelView* b)
@@ -121,17 +121,17 @@ internal unsafe partial class Module1
 
     internal static void RegisterFirstExitHandler()
     {
-        _atexit_m(&ltr);
+        _atexit_m(&FirstExitHandler);
     }
 
     internal static void RegisterSecondExitHandler()
     {
-        _atexit_m(&ltt);
+        _atexit_m(&SecondExitHandler);
     }
 
     internal static CObject* CFDExcelView_CreateObject()
     {
-        // A null allocation yields a null object. If lty throws, the finally block unwinds through
+        // A null allocation yields a null object. If FDExcelView_Construct throws, the finally block unwinds through
         // ___CxxCallUnwindDelDtor to free the 4592-byte block.
         CFDExcelView* cFDExcelView = (CFDExcelView*)@new(4592u);
         bool flag = false;
@@ -140,7 +140,7 @@ internal unsafe partial class Module1
         {
             if (cFDExcelView != null)
             {
-                result = lty(cFDExcelView);
+                result = FDExcelView_Construct(cFDExcelView);
             }
             else
             {
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor(&kgj, cFDExcelView);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, cFDExcelView);
             }
         }
         return (CObject*)result;
@@ -160,15 +160,15 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CFDExcelView_GetBaseClass()
     {
-        return uwf();
+        return RichEditView_GetThisClass();
     }
 
     internal static AFX_MSGMAP* CFDExcelView_GetMessageMap(CFDExcelView* b)
     {
-        return luc();
+        return FDExcelView_GetThisMessageMap();
     }
 
-    internal static Excel._Application* ApplicationPtr_Dereference(iu* b)
+    internal static Excel._Application* ApplicationPtr_Dereference(_ApplicationPtr* b)
     {
         // A null interface raises E_POINTER through _com_issue_error rather than handing null to
         // the caller. Every *_Dereference below follows the same rule.
@@ -184,13 +184,13 @@ internal unsafe partial class Module1
     /// Starts the wrapper empty so that a dereference before assignment raises E_POINTER. The other
     /// *_Construct methods do the same.
     /// </summary>
-    internal static iu* ApplicationPtr_Construct(iu* b)
+    internal static _ApplicationPtr* ApplicationPtr_Construct(_ApplicationPtr* b)
     {
         *(Int32*)b = 0;
         return b;
     }
 
-    internal static Excel.Workbooks* WorkbooksPtr_Dereference(ip* b)
+    internal static Excel.Workbooks* WorkbooksPtr_Dereference(WorkbooksPtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -200,7 +200,7 @@ internal unsafe partial class Module1
         return (Excel.Workbooks*)num;
     }
 
-    internal static Excel._Workbook* WorkbookPtr_Dereference(io* b)
+    internal static Excel._Workbook* WorkbookPtr_Dereference(_WorkbookPtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -210,18 +210,18 @@ internal unsafe partial class Module1
         return (Excel._Workbook*)num;
     }
 
-    internal static io* WorkbookPtr_Construct(io* b)
+    internal static _WorkbookPtr* WorkbookPtr_Construct(_WorkbookPtr* b)
     {
         *(Int32*)b = 0;
         return b;
     }
 
-    internal static Excel._Worksheet** WorksheetPtr_GetAddress(jc* b)
+    internal static Excel._Worksheet** WorksheetPtr_GetAddress(_WorksheetPtr* b)
     {
         return (Excel._Worksheet**)b;
     }
 
-    internal static Excel._Worksheet* WorksheetPtr_Dereference(jc* b)
+    internal static Excel._Worksheet* WorksheetPtr_Dereference(_WorksheetPtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -231,13 +231,13 @@ internal unsafe partial class Module1
         return (Excel._Worksheet*)num;
     }
 
-    internal static jc* WorksheetPtr_Construct(jc* b)
+    internal static _WorksheetPtr* WorksheetPtr_Construct(_WorksheetPtr* b)
     {
         *(Int32*)b = 0;
         return b;
     }
 
-    internal static Excel.Sheets* SheetsPtr_Dereference(im* b)
+    internal static Excel.Sheets* SheetsPtr_Dereference(SheetsPtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -247,7 +247,7 @@ internal unsafe partial class Module1
         return (Excel.Sheets*)num;
     }
 
-    internal static Excel.Range* RangePtr_Dereference(il* b)
+    internal static Excel.Range* RangePtr_Dereference(RangePtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -257,14 +257,14 @@ internal unsafe partial class Module1
         return (Excel.Range*)num;
     }
 
-    internal static il* RangePtr_Construct(il* b)
+    internal static RangePtr* RangePtr_Construct(RangePtr* b)
     {
         *(Int32*)b = 0;
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool DispatchPtr_NotEqualsNull(ik* b, Int32 @null)
+    internal static bool DispatchPtr_NotEqualsNull(IDispatchPtr* b, Int32 @null)
     {
         // Only a comparison with a literal null (0) is allowed; any other integer raises
         // E_POINTER.
@@ -275,7 +275,7 @@ internal unsafe partial class Module1
         return *(Int32*)b != 0;
     }
 
-    internal static IDispatch* DispatchPtr_Dereference(ik* b)
+    internal static IDispatch* DispatchPtr_Dereference(IDispatchPtr* b)
     {
         UInt32 num = *(UInt32*)b;
         if (num == 0u)
@@ -286,7 +286,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool DispatchPtr_EqualsNull(ik* b, Int32 @null)
+    internal static bool DispatchPtr_EqualsNull(IDispatchPtr* b, Int32 @null)
     {
         if (@null != 0)
         {
@@ -402,7 +402,7 @@ internal unsafe partial class Module1
             {
                 *(Int32*)((nint)ptr + 4) = 0;
                 *(Int32*)((nint)ptr + 8) = 1;
-                *(Int32*)ptr = (Int32)uxl(s);
+                *(Int32*)ptr = (Int32)ConvertStringToBSTR(s);
                 value = ptr;
             }
             else
@@ -436,7 +436,7 @@ internal unsafe partial class Module1
     internal static _variant_t* Variant_Construct(_variant_t* b, SByte* pSrc)
     {
         *(Int16*)b = 8;
-        *(Int32*)((nint)b + 8) = (Int32)uxl(pSrc);
+        *(Int32*)((nint)b + 8) = (Int32)ConvertStringToBSTR(pSrc);
         return b;
     }
 
@@ -446,7 +446,7 @@ internal unsafe partial class Module1
         // same buffer.
         if (*(Int32*)((nint)b + 4) == 0)
         {
-            *(Int32*)((nint)b + 4) = (Int32)uxk((Char*)(*(Int32*)b));
+            *(Int32*)((nint)b + 4) = (Int32)ConvertBSTRToString((Char*)(*(Int32*)b));
         }
         return (SByte*)(*(Int32*)((nint)b + 4));
     }
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
         {
             if (*(Int32*)((nint)ptr + 4) == 0)
             {
-                *(Int32*)((nint)ptr + 4) = (Int32)uxk((Char*)(*(Int32*)ptr));
+                *(Int32*)((nint)ptr + 4) = (Int32)ConvertBSTRToString((Char*)(*(Int32*)ptr));
             }
             result = (SByte*)(*(Int32*)((nint)ptr + 4));
         }
@@ -474,7 +474,7 @@ internal unsafe partial class Module1
     {
         *(Int32*)((nint)b + 4) = 0;
         *(Int32*)((nint)b + 8) = 1;
-        *(Int32*)b = (Int32)uxl(s);
+        *(Int32*)b = (Int32)ConvertStringToBSTR(s);
         return b;
     }
 
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
             {
                 if (*(Int32*)((nint)ptr + 4) == 0)
                 {
-                    *(Int32*)((nint)ptr + 4) = (Int32)uxk((Char*)(*(Int32*)ptr));
+                    *(Int32*)((nint)ptr + 4) = (Int32)ConvertBSTRToString((Char*)(*(Int32*)ptr));
                 }
                 ptr2 = (SByte*)(*(Int32*)((nint)ptr + 4));
             }
@@ -497,7 +497,7 @@ internal unsafe partial class Module1
                 ptr2 = null;
             }
             // Assigning the string's own cached ANSI buffer returns early. The old data is handed
-            // to lxg and detached before the new copy is made from s, so s must not point into it.
+            // to BStrData_Release and detached before the new copy is made from s, so s must not point into it.
             // A null s skips this check.
             if (ptr2 == s)
             {
@@ -507,7 +507,7 @@ internal unsafe partial class Module1
         ptr = (_bstr_t.Data_t*)(*(Int32*)b);
         if (ptr != null)
         {
-            lxg(ptr);
+            BStrData_Release(ptr);
             *(Int32*)b = 0;
         }
         _bstr_t.Data_t* ptr4 = (_bstr_t.Data_t*)@new(12u);
@@ -519,7 +519,7 @@ internal unsafe partial class Module1
             {
                 *(Int32*)((nint)ptr4 + 4) = 0;
                 *(Int32*)((nint)ptr4 + 8) = 1;
-                *(Int32*)ptr4 = (Int32)uxl(s);
+                *(Int32*)ptr4 = (Int32)ConvertStringToBSTR(s);
                 value = ptr4;
             }
             else
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
         SByte* ansi = (SByte*)(*(Int32*)((nint)b + 4));
         if (ansi != null)
         {
-            usy(ansi);
+            DeleteArray(ansi);
             *(Int32*)((nint)b + 4) = 0;
         }
     }
@@ -608,7 +608,7 @@ internal unsafe partial class Module1
         _bstr_t.Data_t* data = (_bstr_t.Data_t*)(*(Int32*)b);
         if (data != null)
         {
-            lxg(data);
+            BStrData_Release(data);
             *(Int32*)b = 0;
         }
     }
@@ -618,7 +618,7 @@ internal unsafe partial class Module1
         _bstr_t.Data_t* data = (_bstr_t.Data_t*)(*(Int32*)b);
         if (data != null)
         {
-            lxg(data);
+            BStrData_Release(data);
             *(Int32*)b = 0;
         }
     }
@@ -690,41 +690,41 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1147, (CWnd*)((nint)b + 784));
         DDX_Control(pDX, 1146, (CWnd*)((nint)b + 912));
         DDX_Control(pDX, 1145, (CWnd*)((nint)b + 1040));
-        DDX_Text(pDX, 1157, (ao*)((nint)b + 1168));
-        DDX_Text(pDX, 1158, (ao*)((nint)b + 1172));
-        DDX_Text(pDX, 1159, (ao*)((nint)b + 1176));
-        DDX_Text(pDX, 1160, (ao*)((nint)b + 1180));
-        DDX_Text(pDX, 1161, (ao*)((nint)b + 1184));
-        DDX_Text(pDX, 1162, (ao*)((nint)b + 1188));
+        DDX_Text(pDX, 1157, (CStringT*)((nint)b + 1168));
+        DDX_Text(pDX, 1158, (CStringT*)((nint)b + 1172));
+        DDX_Text(pDX, 1159, (CStringT*)((nint)b + 1176));
+        DDX_Text(pDX, 1160, (CStringT*)((nint)b + 1180));
+        DDX_Text(pDX, 1161, (CStringT*)((nint)b + 1184));
+        DDX_Text(pDX, 1162, (CStringT*)((nint)b + 1188));
     }
 
     internal static AFX_MSGMAP* CFoldingDoorLibraryDlg_GetMessageMap(CFoldingDoorLibraryDlg* b)
     {
-        return lxp();
+        return FoldingDoorLibraryDlg_GetThisMessageMap();
     }
 
     internal static Int32 CFoldingDoorLibraryDlg_OnInitDialog(CFoldingDoorLibraryDlg* b)
     {
         CWinApp* ptr = (CWinApp*)(*(Int32*)((nint)AfxGetModuleState() + 4));
         *(Int32*)((nint)b + 264) = *(Int32*)((nint)ptr + 32);
-        usm((CDialog*)b);
-        lya(b);
+        Dialog_OnInitDialog((CDialog*)b);
+        FoldingDoorLibraryDlg_InitDialogStep(b);
         // Returning 1 lets Windows give focus to the first control.
         return 1;
     }
 
     internal static void CFoldingDoorLibraryDlg_OnTimer(CFoldingDoorLibraryDlg* b, UInt32 nIDEvent)
     {
-        // Timer 50 is one-shot: it is killed before lxy runs, so each SetTimer leads to a single
+        // Timer 50 is one-shot: it is killed before FoldingDoorLibraryDlg_RefreshStep runs, so each SetTimer leads to a single
         // call.
         if (nIDEvent == 50u)
         {
             KillTimer(*(Int32*)((nint)b + 32), 50u);
-            lxy(b);
+            FoldingDoorLibraryDlg_RefreshStep(b);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
@@ -763,7 +763,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CFoldingDoorOrderParamPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
     /// <summary>
@@ -780,115 +780,115 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1032, (Int32*)((nint)b + 2156));
         DDX_Text(pDX, 1036, (Int32*)((nint)b + 2160));
         DDX_Text(pDX, 1455, (Int32*)((nint)b + 2164));
-        DDX_CBString(pDX, 1030, (ao*)((nint)b + 2204));
+        DDX_CBString(pDX, 1030, (CStringT*)((nint)b + 2204));
         DDX_Text(pDX, 1457, (Int32*)((nint)b + 2168));
         DDX_Text(pDX, 1459, (Int32*)((nint)b + 2172));
         DDX_Text(pDX, 1460, (Int32*)((nint)b + 2176));
         DDX_Text(pDX, 1466, (Int32*)((nint)b + 2180));
         DDX_Control(pDX, 1241, (CWnd*)((nint)b + 864));
-        DDX_CBString(pDX, 1241, (ao*)((nint)b + 2208));
-        DDX_Text(pDX, 1042, (ao*)((nint)b + 2212));
+        DDX_CBString(pDX, 1241, (CStringT*)((nint)b + 2208));
+        DDX_Text(pDX, 1042, (CStringT*)((nint)b + 2212));
         DDX_Control(pDX, 1664, (CWnd*)((nint)b + 608));
         DDX_Check(pDX, 1664, (Int32*)((nint)b + 2144));
-        DDX_Text(pDX, 1157, (ao*)((nint)b + 2216));
+        DDX_Text(pDX, 1157, (CStringT*)((nint)b + 2216));
         DDX_Control(pDX, 1275, (CWnd*)((nint)b + 992));
-        DDX_CBString(pDX, 1275, (ao*)((nint)b + 2200));
+        DDX_CBString(pDX, 1275, (CStringT*)((nint)b + 2200));
         DDX_Text(pDX, 1688, (Int32*)((nint)b + 2192));
         DDX_Text(pDX, 1477, (Double*)((nint)b + 2256));
         DDX_Control(pDX, 1277, (CWnd*)((nint)b + 1120));
-        DDX_CBString(pDX, 1277, (ao*)((nint)b + 2220));
+        DDX_CBString(pDX, 1277, (CStringT*)((nint)b + 2220));
         DDX_Control(pDX, 1019, (CWnd*)((nint)b + 1248));
-        DDX_CBString(pDX, 1019, (ao*)((nint)b + 2224));
+        DDX_CBString(pDX, 1019, (CStringT*)((nint)b + 2224));
         DDX_Control(pDX, 1278, (CWnd*)((nint)b + 1632));
-        DDX_CBString(pDX, 1278, (ao*)((nint)b + 2236));
+        DDX_CBString(pDX, 1278, (CStringT*)((nint)b + 2236));
         DDX_Text(pDX, 1691, (Double*)((nint)b + 2264));
         DDX_Control(pDX, 1096, (CWnd*)((nint)b + 2280));
         DDX_Control(pDX, 1702, (CWnd*)((nint)b + 1760));
         DDX_Control(pDX, 1706, (CWnd*)((nint)b + 1888));
         DDX_Control(pDX, 1709, (CWnd*)((nint)b + 2016));
-        DDX_CBString(pDX, 1702, (ao*)((nint)b + 2240));
-        DDX_CBString(pDX, 1706, (ao*)((nint)b + 2244));
-        DDX_CBString(pDX, 1709, (ao*)((nint)b + 2248));
+        DDX_CBString(pDX, 1702, (CStringT*)((nint)b + 2240));
+        DDX_CBString(pDX, 1706, (CStringT*)((nint)b + 2244));
+        DDX_CBString(pDX, 1709, (CStringT*)((nint)b + 2248));
         DDX_Control(pDX, 1020, (CWnd*)((nint)b + 1376));
-        DDX_CBString(pDX, 1020, (ao*)((nint)b + 2228));
+        DDX_CBString(pDX, 1020, (CStringT*)((nint)b + 2228));
         DDX_Control(pDX, 1021, (CWnd*)((nint)b + 1504));
-        DDX_CBString(pDX, 1021, (ao*)((nint)b + 2232));
+        DDX_CBString(pDX, 1021, (CStringT*)((nint)b + 2232));
     }
 
     internal static AFX_MSGMAP* CFoldingDoorOrderParamPage_GetMessageMap(CFoldingDoorOrderParamPage* b)
     {
-        return lyo();
+        return FoldingDoorOrderParamPage_GetThisMessageMap();
     }
 
     internal static void CFoldingDoorOrderParamPage_OnCheckChanged(CFoldingDoorOrderParamPage* b)
     {
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         // +2272 is the member DDX_Check binds to check box 1467, so it reflects the click only
-        // after the usd(b, 1) call above.
+        // after the Wnd_UpdateData(b, 1) call above.
         if (*(Int32*)((nint)b + 2272) != 0)
         {
             // Message 207 is EM_SETREADONLY. With the box checked, wParam 0 makes edits 1459, 1460
             // and 1457 editable; unchecked, wParam 1 makes them read-only.
-            SendMessageA(*(Int32*)((nint)utl((CWnd*)b, 1459) + 32), 207u, 0u, 0);
-            SendMessageA(*(Int32*)((nint)utl((CWnd*)b, 1460) + 32), 207u, 0u, 0);
-            CEdit* ptr = (CEdit*)utl((CWnd*)b, 1457);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 0u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), 207u, 0u, 0);
+            CEdit* ptr = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
             SendMessageA(*(Int32*)((nint)ptr + 32), 207u, 0u, 0);
         }
         else
         {
-            SendMessageA(*(Int32*)((nint)utl((CWnd*)b, 1459) + 32), 207u, 1u, 0);
-            SendMessageA(*(Int32*)((nint)utl((CWnd*)b, 1460) + 32), 207u, 1u, 0);
-            CEdit* ptr = (CEdit*)utl((CWnd*)b, 1457);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 1u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), 207u, 1u, 0);
+            CEdit* ptr = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
             SendMessageA(*(Int32*)((nint)ptr + 32), 207u, 1u, 0);
         }
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
     internal static void CFoldingDoorOrderParamPage_OnControlChanged1(CFoldingDoorOrderParamPage* b)
     {
-        lzf(b);
+        FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
 
     internal static void CFoldingDoorOrderParamPage_OnControlChanged2(CFoldingDoorOrderParamPage* b)
     {
-        lzf(b);
+        FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
 
     internal static void CFoldingDoorOrderParamPage_OnControlChanged3(CFoldingDoorOrderParamPage* b)
     {
-        lzf(b);
+        FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
 
     internal static CEdit* ListCtrl_EditLabel(CListCtrl* b, Int32 nItem)
     {
         // Message 4119 is LVM_EDITLABELA. The returned edit handle is null if label editing could
         // not start.
-        return (CEdit*)uwp((HWND__*)SendMessageA(*(Int32*)((nint)b + 32), 4119u, (UInt32)nItem, 0));
+        return (CEdit*)Wnd_FromHandle((HWND__*)SendMessageA(*(Int32*)((nint)b + 32), 4119u, (UInt32)nItem, 0));
     }
 
     internal static CRuntimeClass* CFoldingDoorOrderSheet_GetBaseClass()
     {
-        return uxb();
+        return PropertySheet_GetThisClass();
     }
 
     internal static AFX_MSGMAP* CFoldingDoorOrderSheet_GetMessageMap(CFoldingDoorOrderSheet* b)
     {
-        return lzo();
+        return FoldingDoorOrderSheet_GetThisMessageMap();
     }
 
     internal static Int32 CFoldingDoorOrderSheet_OnInitDialog(CFoldingDoorOrderSheet* b)
     {
-        return uwx((CPropertySheet*)b);
+        return PropertySheet_OnInitDialog((CPropertySheet*)b);
     }
 
     internal static Int32 CFoldingDoorOrderSheet_OnCmdMsg(CFoldingDoorOrderSheet* b, UInt32 nID, Int32 nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
     {
-        return uxc((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
+        return PropertySheet_OnCmdMsg((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
     }
 
     internal static CObject* CFoldingDoorSysAttchRulesPage_CreateObject()
     {
-        // Same pattern as CFDExcelView_CreateObject, with a 944-byte block and lzv as the
+        // Same pattern as CFDExcelView_CreateObject, with a 944-byte block and FoldingDoorSysAttchRulesPage_Construct as the
         // constructor.
         CFoldingDoorSysAttchRulesPage* cFoldingDoorSysAttchRulesPage = (CFoldingDoorSysAttchRulesPage*)@new(944u);
         bool flag = false;
@@ -897,7 +897,7 @@ internal unsafe partial class Module1
         {
             if (cFoldingDoorSysAttchRulesPage != null)
             {
-                result = lzv(cFoldingDoorSysAttchRulesPage);
+                result = FoldingDoorSysAttchRulesPage_Construct(cFoldingDoorSysAttchRulesPage);
             }
             else
             {
@@ -909,7 +909,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor(&kgj, cFoldingDoorSysAttchRulesPage);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, cFoldingDoorSysAttchRulesPage);
             }
         }
         return (CObject*)result;
@@ -917,7 +917,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CFoldingDoorSysAttchRulesPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 
     internal static void CFoldingDoorSysAttchRulesPage_DoDataExchange(CFoldingDoorSysAttchRulesPage* b, CDataExchange* pDX)
@@ -927,15 +927,15 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1052, (CWnd*)((nint)b + 488));
         DDX_Control(pDX, 1433, (CWnd*)((nint)b + 616));
         DDX_Control(pDX, 1428, (CWnd*)((nint)b + 744));
-        DDX_CBString(pDX, 1142, (ao*)((nint)b + 872));
+        DDX_CBString(pDX, 1142, (CStringT*)((nint)b + 872));
         DDX_Text(pDX, 1118, (Int32*)((nint)b + 876));
-        DDX_Text(pDX, 1262, (ao*)((nint)b + 880));
+        DDX_Text(pDX, 1262, (CStringT*)((nint)b + 880));
         DDX_Text(pDX, 1121, (Int32*)((nint)b + 940));
     }
 
     internal static AFX_MSGMAP* CFoldingDoorSysAttchRulesPage_GetMessageMap(CFoldingDoorSysAttchRulesPage* b)
     {
-        return maa();
+        return FoldingDoorSysAttchRulesPage_GetThisMessageMap();
     }
 
     internal static void CFoldingDoorSysAttchRulesPage_OnEmptyHandler1(CFoldingDoorSysAttchRulesPage* b)
@@ -950,37 +950,37 @@ internal unsafe partial class Module1
     {
         if (nIDEvent == 50u)
         {
-            mae(b);
-            // The timer is killed only after mae has run.
+            FoldingDoorSysAttchRulesPage_SetUpStep(b);
+            // The timer is killed only after FoldingDoorSysAttchRulesPage_SetUpStep has run.
             KillTimer(*(Int32*)((nint)b + 32), 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     internal static void CFoldingDoorSysAttchRulesPage_ForwardToPropertyPage(CFoldingDoorSysAttchRulesPage* b)
     {
-        uwo((CPropertyPage*)b);
+        PropertyPage_OnOK((CPropertyPage*)b);
     }
 
     internal static void CFoldingDoorSysAttchRulesPage_OnDestroy(CFoldingDoorSysAttchRulesPage* b)
     {
-        urz((CImageList*)((nint)b + 892));
+        ImageList_DeleteImageList((CImageList*)((nint)b + 892));
         // Message 4105 is LVM_DELETEALLITEMS. It goes to the window handle of the list control at
         // +744 (control 1428), so the list is emptied while its window still exists.
         SendMessageA(*(Int32*)((nint)b + 776), 4105u, 0u, 0);
-        nwm(*(Int32*)((nint)b + 200), (yo*)((nint)b + 204));
-        uxs((CWnd*)b);
+        MainFrame_DeleteBitmapList(*(Int32*)((nint)b + 200), (CBitmapHandleList*)((nint)b + 204));
+        Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static void HandleList_RemoveAll(yo* b)
+    internal static void HandleList_RemoveAll(CBitmapHandleList* b)
     {
-        yo.CNode* ptr = (yo.CNode*)(*(Int32*)((nint)b + 4));
+        CBitmapHandleList.CNode* ptr = (CBitmapHandleList.CNode*)(*(Int32*)((nint)b + 4));
         while (ptr != null)
         {
-            ptr = (yo.CNode*)(*(Int32*)ptr);
+            ptr = (CBitmapHandleList.CNode*)(*(Int32*)ptr);
         }
         *(Int32*)((nint)b + 12) = 0;
         *(Int32*)((nint)b + 16) = 0;
@@ -989,7 +989,7 @@ internal unsafe partial class Module1
         // Nodes live inside the block chain, so resetting head, tail, count and free list and then
         // freeing the blocks releases every node at once. The handle values stored in the nodes
         // are not freed here.
-        uxq((CPlex*)(*(Int32*)((nint)b + 20)));
+        Plex_FreeDataChain((CPlex*)(*(Int32*)((nint)b + 20)));
         *(Int32*)((nint)b + 20) = 0;
     }
 
@@ -1014,7 +1014,7 @@ internal unsafe partial class Module1
                 // Chunks are capped at 536870911 elements so the byte count fits in 32 bits and in
                 // the signed Int32 used to advance ptr: 536870911 * 4 = 2147483644.
                 UInt32 num3 = num >= 536870911u ? 536870911u : num;
-                uun(ar, (void*)ptr, num3 * 4u);
+                Archive_Write(ar, (void*)ptr, num3 * 4u);
                 num -= num3;
                 ptr = (HBITMAP__**)((nint)ptr + (Int32)(num3 * 4u));
             }
@@ -1027,7 +1027,7 @@ internal unsafe partial class Module1
                 UInt32 num4 = num3 * 4u;
                 // A short read means the archive ended early. An archive exception is thrown
                 // instead of leaving the rest of the array unfilled.
-                if (uum(ar, (void*)ptr, num4) != num4)
+                if (Archive_Read(ar, (void*)ptr, num4) != num4)
                 {
                     AfxThrowArchiveException(3, null);
                     break;
@@ -1045,17 +1045,17 @@ internal unsafe partial class Module1
 
     internal static void CWnd_OnShowWindow(CWnd* b, Int32 bShow, UInt32 nStatus)
     {
-        urx(b);
+        Wnd_Default(b);
     }
 
     internal static CBitmap* CBitmap_FromHandle(HBITMAP__* hBitmap)
     {
-        return (CBitmap*)uvb((void*)hBitmap);
+        return (CBitmap*)GdiObject_FromHandle((void*)hBitmap);
     }
 
     internal static CObject* CFoldingDoorSysBeadPage_CreateObject()
     {
-        // Same pattern again, with a 976-byte block and mbt as the constructor.
+        // Same pattern again, with a 976-byte block and FoldingDoorSysBeadPage_Construct as the constructor.
         CFoldingDoorSysBeadPage* cFoldingDoorSysBeadPage = (CFoldingDoorSysBeadPage*)@new(976u);
         bool flag = false;
         CFoldingDoorSysBeadPage* result;
@@ -1063,7 +1063,7 @@ internal unsafe partial class Module1
         {
             if (cFoldingDoorSysBeadPage != null)
             {
-                result = mbt(cFoldingDoorSysBeadPage);
+                result = FoldingDoorSysBeadPage_Construct(cFoldingDoorSysBeadPage);
             }
             else
             {
@@ -1075,7 +1075,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor(&kgj, cFoldingDoorSysBeadPage);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, cFoldingDoorSysBeadPage);
             }
         }
         return (CObject*)result;
@@ -1083,6 +1083,6 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CFoldingDoorSysBeadPage_GetBaseClass()
     {
-        return uws();
+        return PropertyPage_GetThisClass();
     }
 }

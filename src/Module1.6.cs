@@ -1,15 +1,15 @@
 internal partial class Module1
 {
-    internal static unsafe AFX_MSGMAP* mrb(CFoldingDoorSysReportPage* self) => mrc();
-    internal static unsafe CRuntimeClass* mro() => uws();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysReportPage_GetMessageMap(CFoldingDoorSysReportPage* self) => FoldingDoorSysReportPage_GetThisMessageMap();
+    internal static unsafe CRuntimeClass* FoldingDoorSysRLenPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void mru(CFoldingDoorSysRLenPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysRLenPage_DoDataExchange(CFoldingDoorSysRLenPage* self, CDataExchange* pDX)
     {
         // Ids 1142 and 1428 share their member offsets with the SLLen and SSLen pages. Only the
         // doubles and ints differ in layout.
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 192));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 328));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 456));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 456));
         DDX_Text(pDX, 1100, (double*)((nint)self + 536));
         DDX_Text(pDX, 1111, (double*)((nint)self + 544));
         DDX_Text(pDX, 1103, (double*)((nint)self + 552));
@@ -21,62 +21,62 @@ internal partial class Module1
         DDX_Control(pDX, 1438, (CWnd*)((nint)self + 712));
     }
 
-    internal static unsafe AFX_MSGMAP* mrv(CFoldingDoorSysRLenPage* self) => mrw();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysRLenPage_GetMessageMap(CFoldingDoorSysRLenPage* self) => FoldingDoorSysRLenPage_GetThisMessageMap();
 
     /// <summary>
     /// Timer 50 runs its refresh once and then is killed, so it acts as a one-shot delayed refresh.
-    /// Any other timer id goes to urx.
+    /// Any other timer id goes to Wnd_Default.
     /// </summary>
-    internal static unsafe void msa(CFoldingDoorSysRLenPage* self, uint nIDEvent)
+    internal static unsafe void FoldingDoorSysRLenPage_OnTimer(CFoldingDoorSysRLenPage* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            msg(self);
-            msd(self);
-            mso(self);
+            FoldingDoorSysRLenPage_SetUpStep1(self);
+            FoldingDoorSysRLenPage_SetUpStep2(self);
+            FoldingDoorSysRLenPage_SetUpStep3(self);
             // The int at offset 32 is used as this window's handle here.
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
 
-    internal static unsafe void msn(CFoldingDoorSysRLenPage* self)
+    internal static unsafe void FoldingDoorSysRLenPage_OnDestroy(CFoldingDoorSysRLenPage* self)
     {
-        urz((CImageList*)((nint)self + 496));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 496));
         SendMessageA(*(int*)((nint)self + 224), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 320), (yo*)((nint)self + 460));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 320), (CBitmapHandleList*)((nint)self + 460));
+        Wnd_OnDestroy((CWnd*)self);
     }
-    internal static unsafe CRuntimeClass* msr() => uxb();
-    internal static unsafe AFX_MSGMAP* msx(CFoldingDoorSysSheet* self) => msy();
+    internal static unsafe CRuntimeClass* FoldingDoorSysSheet_GetBaseClass() => PropertySheet_GetThisClass();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysSheet_GetMessageMap(CFoldingDoorSysSheet* self) => FoldingDoorSysSheet_GetThisMessageMap();
 
     /// <summary>
-    /// Command 392 with notification code 0 runs uxf first. It still falls through to normal
+    /// Command 392 with notification code 0 runs PropertySheet_Close first. It still falls through to normal
     /// routing, so both handlers see it.
     /// </summary>
-    internal static unsafe int mta(CFoldingDoorSysSheet* self, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+    internal static unsafe int FoldingDoorSysSheet_OnCmdMsg(CFoldingDoorSysSheet* self, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
     {
         if (nID == 392u && nCode == 0)
         {
-            uxf((CPropertySheet*)self);
+            PropertySheet_Close((CPropertySheet*)self);
         }
-        return uxc((CPropertySheet*)self, nID, nCode, pExtra, pHandlerInfo);
+        return PropertySheet_OnCmdMsg((CPropertySheet*)self, nID, nCode, pExtra, pHandlerInfo);
     }
 
-    internal static unsafe CRuntimeClass* mtb() => uws();
+    internal static unsafe CRuntimeClass* FoldingDoorSysSLLenPage_GetBaseClass() => PropertyPage_GetThisClass();
 
     /// <summary>
     /// This page binds field 1485 as its first double, so the doubles after it sit 8 bytes later
-    /// than the same ids do in mru.
+    /// than the same ids do in FoldingDoorSysRLenPage_DoDataExchange.
     /// </summary>
-    internal static unsafe void mth(CFoldingDoorSysSLLenPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysSLLenPage_DoDataExchange(CFoldingDoorSysSLLenPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 192));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 328));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 456));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 456));
         DDX_Text(pDX, 1485, (double*)((nint)self + 536));
         DDX_Text(pDX, 1100, (double*)((nint)self + 544));
         DDX_Text(pDX, 1111, (double*)((nint)self + 552));
@@ -89,37 +89,37 @@ internal partial class Module1
         DDX_Control(pDX, 1438, (CWnd*)((nint)self + 720));
     }
 
-    internal static unsafe AFX_MSGMAP* mti(CFoldingDoorSysSLLenPage* self) => mtj();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysSLLenPage_GetMessageMap(CFoldingDoorSysSLLenPage* self) => FoldingDoorSysSLLenPage_GetThisMessageMap();
 
-    internal static unsafe void mtn(CFoldingDoorSysSLLenPage* self, uint nIDEvent)
+    internal static unsafe void FoldingDoorSysSLLenPage_OnTimer(CFoldingDoorSysSLLenPage* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            mtt(self);
-            mtq(self);
-            mub(self);
+            FoldingDoorSysSLLenPage_SetUpStep1(self);
+            FoldingDoorSysSLLenPage_SetUpStep2(self);
+            FoldingDoorSysSLLenPage_SetUpStep3(self);
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
 
-    internal static unsafe void mua(CFoldingDoorSysSLLenPage* self)
+    internal static unsafe void FoldingDoorSysSLLenPage_OnDestroy(CFoldingDoorSysSLLenPage* self)
     {
-        urz((CImageList*)((nint)self + 496));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 496));
         SendMessageA(*(int*)((nint)self + 224), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 320), (yo*)((nint)self + 460));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 320), (CBitmapHandleList*)((nint)self + 460));
+        Wnd_OnDestroy((CWnd*)self);
     }
-    internal static unsafe CRuntimeClass* mue() => uws();
+    internal static unsafe CRuntimeClass* FoldingDoorSysSSLenPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void muk(CFoldingDoorSysSSLenPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysSSLenPage_DoDataExchange(CFoldingDoorSysSSLenPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 192));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 328));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 456));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 456));
         DDX_Text(pDX, 1485, (double*)((nint)self + 536));
         DDX_Text(pDX, 1100, (double*)((nint)self + 544));
         DDX_Text(pDX, 1111, (double*)((nint)self + 552));
@@ -132,45 +132,45 @@ internal partial class Module1
         DDX_Control(pDX, 1438, (CWnd*)((nint)self + 720));
     }
 
-    internal static unsafe AFX_MSGMAP* mul(CFoldingDoorSysSSLenPage* self) => mum();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysSSLenPage_GetMessageMap(CFoldingDoorSysSSLenPage* self) => FoldingDoorSysSSLenPage_GetThisMessageMap();
 
-    internal static unsafe void muq(CFoldingDoorSysSSLenPage* self, uint nIDEvent)
+    internal static unsafe void FoldingDoorSysSSLenPage_OnTimer(CFoldingDoorSysSSLenPage* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            muw(self);
-            mut(self);
-            mve(self);
+            FoldingDoorSysSSLenPage_SetUpStep1(self);
+            FoldingDoorSysSSLenPage_SetUpStep2(self);
+            FoldingDoorSysSSLenPage_SetUpStep3(self);
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
 
-    internal static unsafe void mvd(CFoldingDoorSysSSLenPage* self)
+    internal static unsafe void FoldingDoorSysSSLenPage_OnDestroy(CFoldingDoorSysSSLenPage* self)
     {
-        urz((CImageList*)((nint)self + 496));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 496));
         SendMessageA(*(int*)((nint)self + 224), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 320), (yo*)((nint)self + 460));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 320), (CBitmapHandleList*)((nint)self + 460));
+        Wnd_OnDestroy((CWnd*)self);
     }
 
-    internal static unsafe CRuntimeClass* mvi() => uws();
+    internal static unsafe CRuntimeClass* FoldingDoorSysStyleLenRulesPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void mvo(CFoldingDoorSysStyleLenRulesPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_DoDataExchange(CFoldingDoorSysStyleLenRulesPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1429, (CWnd*)((nint)self + 232));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 360));
         DDX_Control(pDX, 1052, (CWnd*)((nint)self + 488));
         DDX_Control(pDX, 1433, (CWnd*)((nint)self + 616));
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 744));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 1004));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 1004));
         DDX_Text(pDX, 1118, (int*)((nint)self + 1008));
         DDX_Text(pDX, 1121, (int*)((nint)self + 1012));
         DDX_Control(pDX, 1689, (CWnd*)((nint)self + 872));
-        DDX_CBString(pDX, 1689, (ATL.ao*)((nint)self + 1000));
+        DDX_CBString(pDX, 1689, (ATL.CStringT*)((nint)self + 1000));
         int* secondLimit;
         // Each DDV_MinMaxLong must directly follow the DDX_Text for its field. MFC reports a range
         // failure against the control exchanged last, so moving either call would point the error
@@ -183,138 +183,138 @@ internal partial class Module1
         DDV_MinMaxLong(pDX, *secondLimit, 0, 10000);
     }
 
-    internal static unsafe AFX_MSGMAP* mvp(CFoldingDoorSysStyleLenRulesPage* self) => mvq();
-    internal static unsafe void mvy(CFoldingDoorSysStyleLenRulesPage* self) { }
-    internal static unsafe void mwb(CFoldingDoorSysStyleLenRulesPage* self) { }
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysStyleLenRulesPage_GetMessageMap(CFoldingDoorSysStyleLenRulesPage* self) => FoldingDoorSysStyleLenRulesPage_GetThisMessageMap();
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnClicked1429(CFoldingDoorSysStyleLenRulesPage* self) { }
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnClicked1052(CFoldingDoorSysStyleLenRulesPage* self) { }
 
-    internal static unsafe void mwh(CFoldingDoorSysStyleLenRulesPage* self, uint nIDEvent)
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnTimer(CFoldingDoorSysStyleLenRulesPage* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            mvu(self);
+            FoldingDoorSysStyleLenRulesPage_SetUpStep(self);
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
-    internal static unsafe void mwn(CFoldingDoorSysStyleLenRulesPage* self) => uwo((CPropertyPage*)self);
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnOK(CFoldingDoorSysStyleLenRulesPage* self) => PropertyPage_OnOK((CPropertyPage*)self);
 
-    internal static unsafe void mwr(CFoldingDoorSysStyleLenRulesPage* self)
+    internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnDestroy(CFoldingDoorSysStyleLenRulesPage* self)
     {
-        urz((CImageList*)((nint)self + 1032));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 1032));
         SendMessageA(*(int*)((nint)self + 776), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 200), (yo*)((nint)self + 204));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 200), (CBitmapHandleList*)((nint)self + 204));
+        Wnd_OnDestroy((CWnd*)self);
     }
 
-    internal static unsafe CRuntimeClass* mwu() => uws();
+    internal static unsafe CRuntimeClass* FoldingDoorSysStyleRulesPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void mxa(CFoldingDoorSysStyleRulesPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysStyleRulesPage_DoDataExchange(CFoldingDoorSysStyleRulesPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1429, (CWnd*)((nint)self + 232));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 360));
         DDX_Control(pDX, 1052, (CWnd*)((nint)self + 488));
         DDX_Control(pDX, 1433, (CWnd*)((nint)self + 616));
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 744));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 872));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 872));
         DDX_Text(pDX, 1118, (int*)((nint)self + 876));
         DDX_Text(pDX, 1121, (int*)((nint)self + 936));
         DDX_Control(pDX, 1689, (CWnd*)((nint)self + 944));
-        DDX_CBString(pDX, 1689, (ATL.ao*)((nint)self + 1072));
+        DDX_CBString(pDX, 1689, (ATL.CStringT*)((nint)self + 1072));
     }
 
-    internal static unsafe AFX_MSGMAP* mxb(CFoldingDoorSysStyleRulesPage* self) => mxc();
-    internal static unsafe void mxk(CFoldingDoorSysStyleRulesPage* self) { }
-    internal static unsafe void mxn(CFoldingDoorSysStyleRulesPage* self) { }
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysStyleRulesPage_GetMessageMap(CFoldingDoorSysStyleRulesPage* self) => FoldingDoorSysStyleRulesPage_GetThisMessageMap();
+    internal static unsafe void FoldingDoorSysStyleRulesPage_OnClicked1429(CFoldingDoorSysStyleRulesPage* self) { }
+    internal static unsafe void FoldingDoorSysStyleRulesPage_OnClicked1052(CFoldingDoorSysStyleRulesPage* self) { }
 
-    internal static unsafe void mxt(CFoldingDoorSysStyleRulesPage* self, uint nIDEvent)
+    internal static unsafe void FoldingDoorSysStyleRulesPage_OnTimer(CFoldingDoorSysStyleRulesPage* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            mxg(self);
+            FoldingDoorSysStyleRulesPage_SetUpStep(self);
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
-    internal static unsafe void mxz(CFoldingDoorSysStyleRulesPage* self) => uwo((CPropertyPage*)self);
+    internal static unsafe void FoldingDoorSysStyleRulesPage_OnOK(CFoldingDoorSysStyleRulesPage* self) => PropertyPage_OnOK((CPropertyPage*)self);
 
-    internal static unsafe void myd(CFoldingDoorSysStyleRulesPage* self)
+    internal static unsafe void FoldingDoorSysStyleRulesPage_OnDestroy(CFoldingDoorSysStyleRulesPage* self)
     {
-        urz((CImageList*)((nint)self + 888));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 888));
         SendMessageA(*(int*)((nint)self + 776), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 200), (yo*)((nint)self + 204));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 200), (CBitmapHandleList*)((nint)self + 204));
+        Wnd_OnDestroy((CWnd*)self);
     }
-    internal static unsafe CRuntimeClass* myf() => uws();
+    internal static unsafe CRuntimeClass* FoldingDoorSysWOPicPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void myl(CFoldingDoorSysWOPicPage* self, CDataExchange* pDX)
+    internal static unsafe void FoldingDoorSysWOPicPage_DoDataExchange(CFoldingDoorSysWOPicPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1689, (CWnd*)((nint)self + 208));
-        DDX_CBString(pDX, 1689, (ATL.ao*)((nint)self + 336));
+        DDX_CBString(pDX, 1689, (ATL.CStringT*)((nint)self + 336));
         DDX_Control(pDX, 1096, (CWnd*)((nint)self + 352));
         // Id 1731 is exchanged as a string with no control member bound for it, unlike 1689 and
         // 1096.
-        DDX_CBString(pDX, 1731, (ATL.ao*)((nint)self + 344));
+        DDX_CBString(pDX, 1731, (ATL.CStringT*)((nint)self + 344));
     }
 
-    internal static unsafe AFX_MSGMAP* mym(CFoldingDoorSysWOPicPage* self) => myn();
+    internal static unsafe AFX_MSGMAP* FoldingDoorSysWOPicPage_GetMessageMap(CFoldingDoorSysWOPicPage* self) => FoldingDoorSysWOPicPage_GetThisMessageMap();
 
     /// <summary>
-    /// usd is called with 1 before the store and with 0 after it, so the store happens between the
+    /// Wnd_UpdateData is called with 1 before the store and with 0 after it, so the store happens between the
     /// two calls.
     /// </summary>
-    internal static unsafe void myr(CFoldingDoorSysWOPicPage* self)
+    internal static unsafe void FoldingDoorSysWOPicPage_OnStorePicture(CFoldingDoorSysWOPicPage* self)
     {
-        usd((CWnd*)self, 1);
+        Wnd_UpdateData((CWnd*)self, 1);
         sbyte* key;
-        sbyte* value = ust((ATL.au*)((nint)self + 344));
-        key = ust((ATL.au*)((nint)self + 336));
+        sbyte* value = SimpleString_GetString((ATL.CSimpleStringT*)((nint)self + 344));
+        key = SimpleString_GetString((ATL.CSimpleStringT*)((nint)self + 336));
         // The string from combo 1689 is the key and the string from field 1731 is the value. Both
-        // are read from the members filled by myl.
-        usc(utn(*(int*)((nint)self + 192) + 2044, key), value);
-        usd((CWnd*)self, 0);
+        // are read from the members filled by FoldingDoorSysWOPicPage_DoDataExchange.
+        String_Assign(MapStringToString_ValueAt(*(int*)((nint)self + 192) + 2044, key), value);
+        Wnd_UpdateData((CWnd*)self, 0);
     }
 
-    internal static unsafe void myu(CGenParamDlg* self, CDataExchange* pDX)
+    internal static unsafe void GenParamDlg_DoDataExchange(CGenParamDlg* self, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1012, (int*)((nint)self + 168));
         DDX_Text(pDX, 1002, (int*)((nint)self + 172));
         DDX_Text(pDX, 1003, (int*)((nint)self + 176));
         DDX_Text(pDX, 1010, (int*)((nint)self + 180));
         DDX_Text(pDX, 1004, (int*)((nint)self + 184));
-        DDX_CBString(pDX, 1019, (ATL.ao*)((nint)self + 188));
+        DDX_CBString(pDX, 1019, (ATL.CStringT*)((nint)self + 188));
     }
 
-    internal static unsafe AFX_MSGMAP* myv(CGenParamDlg* self) => myw();
+    internal static unsafe AFX_MSGMAP* GenParamDlg_GetMessageMap(CGenParamDlg* self) => GenParamDlg_GetThisMessageMap();
     /// <summary>
-    /// Returns 1 after usm, whatever usm did.
+    /// Returns 1 after Dialog_OnInitDialog, whatever Dialog_OnInitDialog did.
     /// </summary>
-    internal static unsafe int myx(CGenParamDlg* self) { usm((CDialog*)self); return 1; }
-    internal static unsafe void myz(CGenParamDlg* self) { }
+    internal static unsafe int GenParamDlg_OnInitDialog(CGenParamDlg* self) { Dialog_OnInitDialog((CDialog*)self); return 1; }
+    internal static unsafe void GenParamDlg_OnSelChange1019(CGenParamDlg* self) { }
 
-    internal static unsafe CRuntimeClass* mzb() => uws();
+    internal static unsafe CRuntimeClass* GenQuestionPage_GetBaseClass() => PropertyPage_GetThisClass();
 
-    internal static unsafe void mzh(CGenQuestionPage* self, CDataExchange* pDX)
+    internal static unsafe void GenQuestionPage_DoDataExchange(CGenQuestionPage* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1227, (CWnd*)((nint)self + 192));
-        DDX_Text(pDX, 1133, (ATL.ao*)((nint)self + 320));
-        DDX_Text(pDX, 1182, (ATL.ao*)((nint)self + 324));
+        DDX_Text(pDX, 1133, (ATL.CStringT*)((nint)self + 320));
+        DDX_Text(pDX, 1182, (ATL.CStringT*)((nint)self + 324));
     }
 
-    internal static unsafe AFX_MSGMAP* mzi(CGenQuestionPage* self) => mzj();
+    internal static unsafe AFX_MSGMAP* GenQuestionPage_GetMessageMap(CGenQuestionPage* self) => GenQuestionPage_GetThisMessageMap();
 
-    internal static unsafe CRuntimeClass* mzv() => utr();
+    internal static unsafe CRuntimeClass* GeorgianGuideDlg_GetBaseClass() => Dialog_GetThisClass();
 
-    internal static unsafe void nab(CGeorgianGuideDlg* self, CDataExchange* pDX)
+    internal static unsafe void GeorgianGuideDlg_DoDataExchange(CGeorgianGuideDlg* self, CDataExchange* pDX)
     {
         int* secondCount;
         // Both counts must be 1 through 16. Each check sits right after its own exchange, for the
-        // same reason as in mvo.
+        // same reason as in FoldingDoorSysStyleLenRulesPage_DoDataExchange.
         int* firstCount = (int*)((nint)self + 172);
         DDX_Text(pDX, 1726, firstCount);
         DDV_MinMaxLong(pDX, *firstCount, 1, 16);
@@ -322,96 +322,96 @@ internal partial class Module1
         DDX_Text(pDX, 1727, secondCount);
         DDV_MinMaxLong(pDX, *secondCount, 1, 16);
         DDX_Control(pDX, 1639, (CWnd*)((nint)self + 184));
-        DDX_CBString(pDX, 1639, (ATL.ao*)((nint)self + 312));
+        DDX_CBString(pDX, 1639, (ATL.CStringT*)((nint)self + 312));
         DDX_Check(pDX, 1669, (int*)((nint)self + 316));
         DDX_Text(pDX, 1410, (int*)((nint)self + 180));
     }
 
-    internal static unsafe AFX_MSGMAP* nac(CGeorgianGuideDlg* self) => nad();
+    internal static unsafe AFX_MSGMAP* GeorgianGuideDlg_GetMessageMap(CGeorgianGuideDlg* self) => GeorgianGuideDlg_GetThisMessageMap();
 
     /// <summary>
     /// All five handlers set the same flag at offset 324. Nothing shown here clears it.
     /// </summary>
-    internal static unsafe void nah(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
-    internal static unsafe void nai(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
-    internal static unsafe void naj(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
-    internal static unsafe void nak(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
-    internal static unsafe void nal(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
-    internal static unsafe CIXVETRADoc* nam(CGgianGlassView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
+    internal static unsafe void GeorgianGuideDlg_OnChange1726(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
+    internal static unsafe void GeorgianGuideDlg_OnChange1727(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
+    internal static unsafe void GeorgianGuideDlg_OnSelChange1639(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
+    internal static unsafe void GeorgianGuideDlg_OnClicked1669(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
+    internal static unsafe void GeorgianGuideDlg_OnChange1410(CGeorgianGuideDlg* self) { *(int*)((nint)self + 324) = 1; }
+    internal static unsafe CIXVETRADoc* GgianGlassView_GetDocument(CGgianGlassView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
 
-    internal static unsafe CRuntimeClass* nao() => uwf();
+    internal static unsafe CRuntimeClass* GgianGlassView_GetBaseClass() => RichEditView_GetThisClass();
 
-    internal static unsafe AFX_MSGMAP* nar(CGgianGlassView* self) => nas();
+    internal static unsafe AFX_MSGMAP* GgianGlassView_GetMessageMap(CGgianGlassView* self) => GgianGlassView_GetThisMessageMap();
 
-    internal static unsafe int nay(CGgianGlassView* self, tagCREATESTRUCTA* cs)
+    internal static unsafe int GgianGlassView_PreCreateWindow(CGgianGlassView* self, tagCREATESTRUCTA* cs)
     {
-        return uwb((CRichEditView*)self, cs);
+        return RichEditView_PreCreateWindow((CRichEditView*)self, cs);
     }
 
-    internal static unsafe CRuntimeClass* nbz() => utr();
+    internal static unsafe CRuntimeClass* GlassAttachmentRuleDlg_GetBaseClass() => Dialog_GetThisClass();
 
     /// <summary>
     /// Member offsets don't follow the order of the ids. For example 1121 is at 1100 while 1118 is
     /// at 1112, so check the offset and not the neighbouring line when editing.
     /// </summary>
-    internal static unsafe void ncf(CGlassAttachmentRuleDlg* self, CDataExchange* pDX)
+    internal static unsafe void GlassAttachmentRuleDlg_DoDataExchange(CGlassAttachmentRuleDlg* self, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1429, (CWnd*)((nint)self + 200));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 328));
         DDX_Control(pDX, 1052, (CWnd*)((nint)self + 456));
         DDX_Control(pDX, 1433, (CWnd*)((nint)self + 584));
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 968));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)self + 1096));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 1096));
         DDX_Text(pDX, 1118, (int*)((nint)self + 1112));
-        DDX_Text(pDX, 1262, (ATL.ao*)((nint)self + 1116));
+        DDX_Text(pDX, 1262, (ATL.CStringT*)((nint)self + 1116));
         DDX_Text(pDX, 1121, (int*)((nint)self + 1100));
-        DDX_Text(pDX, 1263, (ATL.ao*)((nint)self + 1120));
+        DDX_Text(pDX, 1263, (ATL.CStringT*)((nint)self + 1120));
         DDX_Control(pDX, 1435, (CWnd*)((nint)self + 712));
         DDX_Control(pDX, 1053, (CWnd*)((nint)self + 840));
         DDX_Text(pDX, 1120, (int*)((nint)self + 1108));
         DDX_Text(pDX, 1124, (int*)((nint)self + 1104));
     }
 
-    internal static unsafe AFX_MSGMAP* ncg(CGlassAttachmentRuleDlg* self) => nch();
+    internal static unsafe AFX_MSGMAP* GlassAttachmentRuleDlg_GetMessageMap(CGlassAttachmentRuleDlg* self) => GlassAttachmentRuleDlg_GetThisMessageMap();
 
-    internal static unsafe void ncy(CGlassAttachmentRuleDlg* self, uint nIDEvent)
+    internal static unsafe void GlassAttachmentRuleDlg_OnTimer(CGlassAttachmentRuleDlg* self, uint nIDEvent)
     {
         if (nIDEvent == 50u)
         {
-            ncl(self);
+            GlassAttachmentRuleDlg_SetUpStep(self);
             KillTimer(*(int*)((nint)self + 32), 50u);
         }
         else
         {
-            urx((CWnd*)self);
+            Wnd_Default((CWnd*)self);
         }
     }
-    internal static unsafe void ndf(CGlassAttachmentRuleDlg* self) => uru((CDialog*)self);
+    internal static unsafe void GlassAttachmentRuleDlg_OnCancel(CGlassAttachmentRuleDlg* self) => Dialog_OnCancel((CDialog*)self);
 
-    internal static unsafe void ndp(CGlassAttachmentRuleDlg* self)
+    internal static unsafe void GlassAttachmentRuleDlg_OnDestroy(CGlassAttachmentRuleDlg* self)
     {
         // The offsets here differ from the rule pages: this dialog keeps its list at 1132 and 168.
-        urz((CImageList*)((nint)self + 1148));
+        ImageList_DeleteImageList((CImageList*)((nint)self + 1148));
         SendMessageA(*(int*)((nint)self + 1000), 4105u, 0u, 0);
-        nwm(*(int*)((nint)self + 1132), (yo*)((nint)self + 168));
-        uxs((CWnd*)self);
+        MainFrame_DeleteBitmapList(*(int*)((nint)self + 1132), (CBitmapHandleList*)((nint)self + 168));
+        Wnd_OnDestroy((CWnd*)self);
     }
-    internal static unsafe CIXVETRADoc* ndr(CGlassDView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
+    internal static unsafe CIXVETRADoc* GlassDView_GetDocument(CGlassDView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
 
-    internal static unsafe CRuntimeClass* ndt() => uwf();
+    internal static unsafe CRuntimeClass* GlassDView_GetBaseClass() => RichEditView_GetThisClass();
 
-    internal static unsafe AFX_MSGMAP* ndw(CGlassDView* self) => ndx();
+    internal static unsafe AFX_MSGMAP* GlassDView_GetMessageMap(CGlassDView* self) => GlassDView_GetThisMessageMap();
 
-    internal static unsafe int nec(CGlassDView* self, tagCREATESTRUCTA* cs)
+    internal static unsafe int GlassDView_PreCreateWindow(CGlassDView* self, tagCREATESTRUCTA* cs)
     {
-        return uwb((CRichEditView*)self, cs);
+        return RichEditView_PreCreateWindow((CRichEditView*)self, cs);
     }
 
     /// <summary>
-    /// Same charging as nkt, but with no 0.75 tier. Any offcut of half a bar or less costs a whole
+    /// Same charging as IndDetQuotView_ChargeOffCutInFourBands, but with no 0.75 tier. Any offcut of half a bar or less costs a whole
     /// bar. With bar 6000, offcut 5000 adds 0.25 and 3000 adds 1.
     /// </summary>
-    internal static unsafe double nel(CGlassDView* self, int lOffCut, double fnBars)
+    internal static unsafe double GlassDView_ChargeOffCut(CGlassDView* self, int lOffCut, double fnBars)
     {
         // When this short is 1, every call charges a full bar whatever the offcut.
         if (*(short*)((nint)self + 4772) == 1)
@@ -452,38 +452,38 @@ internal partial class Module1
         return fnBars;
     }
 
-    internal static unsafe int nfo(CRichEditCtrl* self, int nIndex)
+    internal static unsafe int RichEditCtrl_LineFromChar(CRichEditCtrl* self, int nIndex)
     {
         return SendMessageA(*(int*)((nint)self + 32), 1078u, 0u, nIndex);
     }
 
-    internal static unsafe CIXVETRADoc* nfp(CGlassLabelView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
+    internal static unsafe CIXVETRADoc* GlassLabelView_GetDocument(CGlassLabelView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
 
-    internal static unsafe CRuntimeClass* nfr() => uwf();
+    internal static unsafe CRuntimeClass* GlassLabelView_GetBaseClass() => RichEditView_GetThisClass();
 
-    internal static unsafe AFX_MSGMAP* nfu(CGlassLabelView* self) => nfv();
+    internal static unsafe AFX_MSGMAP* GlassLabelView_GetMessageMap(CGlassLabelView* self) => GlassLabelView_GetThisMessageMap();
 
-    internal static unsafe int nga(CGlassLabelView* self, tagCREATESTRUCTA* cs)
+    internal static unsafe int GlassLabelView_PreCreateWindow(CGlassLabelView* self, tagCREATESTRUCTA* cs)
     {
-        return uwb((CRichEditView*)self, cs);
+        return RichEditView_PreCreateWindow((CRichEditView*)self, cs);
     }
 
-    internal static unsafe CIXVETRADoc* nhd(CIndDetQuotView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
+    internal static unsafe CIXVETRADoc* IndDetQuotView_GetDocument(CIndDetQuotView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
 
-    internal static unsafe CRuntimeClass* nhf() => uwf();
+    internal static unsafe CRuntimeClass* IndDetQuotView_GetBaseClass() => RichEditView_GetThisClass();
 
-    internal static unsafe AFX_MSGMAP* nhi(CIndDetQuotView* self) => nhj();
+    internal static unsafe AFX_MSGMAP* IndDetQuotView_GetMessageMap(CIndDetQuotView* self) => IndDetQuotView_GetThisMessageMap();
 
-    internal static unsafe int nho(CIndDetQuotView* self, tagCREATESTRUCTA* cs)
+    internal static unsafe int IndDetQuotView_PreCreateWindow(CIndDetQuotView* self, tagCREATESTRUCTA* cs)
     {
-        return uwb((CRichEditView*)self, cs);
+        return RichEditView_PreCreateWindow((CRichEditView*)self, cs);
     }
 
     /// <summary>
-    /// Same rules as nel, read from this view's own fields. nkt is the variant that has the extra
+    /// Same rules as GlassDView_ChargeOffCut, read from this view's own fields. IndDetQuotView_ChargeOffCutInFourBands is the variant that has the extra
     /// 0.75 tier.
     /// </summary>
-    internal static unsafe double nid(CIndDetQuotView* self, int lOffCut, double fnBars)
+    internal static unsafe double IndDetQuotView_ChargeOffCut(CIndDetQuotView* self, int lOffCut, double fnBars)
     {
         if (*(short*)((nint)self + 252296) == 1)
         {
@@ -523,11 +523,11 @@ internal partial class Module1
 
     /// <summary>
     /// Counts stock bars for the cutting list in pCOb. The list has an int count at offset 4 and
-    /// int piece lengths from offset 8. The partly used last bar is charged through nkt. With an
+    /// int piece lengths from offset 8. The partly used last bar is charged through IndDetQuotView_ChargeOffCutInFourBands. With an
     /// empty or zero count the loop is skipped, so the remainder is a whole bar: with a 6000 bar,
-    /// nkt then returns 0.25, not 0.
+    /// IndDetQuotView_ChargeOffCutInFourBands then returns 0.25, not 0.
     /// </summary>
-    internal static unsafe double nks(CIndDetQuotView* self, CCuttingObject* pCOb)
+    internal static unsafe double IndDetQuotView_CountBarsOfCuttingList(CIndDetQuotView* self, CCuttingObject* pCOb)
     {
         int remainder, barLength;
         double bars = 0;
@@ -584,7 +584,7 @@ internal partial class Module1
             }
             while (left > 0u);
         }
-        return nkt(self, remainder, bars);
+        return IndDetQuotView_ChargeOffCutInFourBands(self, remainder, bars);
     }
 
     /// <summary>
@@ -592,7 +592,7 @@ internal partial class Module1
     /// left. With bar 6000: offcut 5000 adds 0.25, 4000 adds 0.5, 2000 adds 0.75, and 1500 or less
     /// adds 1. The tests are strict, so exactly 4500 falls to the 0.5 tier.
     /// </summary>
-    internal static unsafe double nkt(CIndDetQuotView* self, int lOffCut, double fnBars)
+    internal static unsafe double IndDetQuotView_ChargeOffCutInFourBands(CIndDetQuotView* self, int lOffCut, double fnBars)
     {
         double barLength;
         double offCut = lOffCut;
@@ -619,15 +619,15 @@ internal partial class Module1
     /// <summary>
     /// The status is the int at offset 8, after the 8-byte date value.
     /// </summary>
-    internal static unsafe ATL.COleDateTime.DateTimeStatus nmh(ATL.COleDateTime* self)
+    internal static unsafe ATL.COleDateTime.DateTimeStatus OleDateTime_GetStatus(ATL.COleDateTime* self)
     {
         return (ATL.COleDateTime.DateTimeStatus)(*(int*)((nint)self + 8));
     }
 
     /// <summary>
-    /// Starts the buffer list empty. nmq links every node from this head.
+    /// Starts the buffer list empty. AtlSafeAllocBufferManager_Allocate links every node from this head.
     /// </summary>
-    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.acg* nmj(ATL._ATL_SAFE_ALLOCA_IMPL.acg* self)
+    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* AtlSafeAllocBufferManager_Construct(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* self)
     {
         *(int*)self = 0;
         return self;
@@ -637,7 +637,7 @@ internal partial class Module1
     /// Signed 32-bit multiply. It returns 0 and writes the product, or returns the failure code and
     /// leaves *piResult untouched.
     /// </summary>
-    internal static unsafe int nml(int* piResult, int iLeft, int iRight)
+    internal static unsafe int AtlMultiply(int* piResult, int iLeft, int iRight)
     {
         // Both operands are widened first, so the product itself can't overflow: any two int
         // values multiply within long range.
@@ -656,7 +656,7 @@ internal partial class Module1
     /// Unsigned add that reports overflow instead of wrapping. 0xFFFFFFFF + 1 fails and leaves
     /// *ptResult unchanged.
     /// </summary>
-    internal static unsafe int nmn(uint* ptResult, uint tLeft, uint tRight)
+    internal static unsafe int AtlAdd(uint* ptResult, uint tLeft, uint tRight)
     {
         if (uint.MaxValue - tLeft < tRight)
         {
@@ -667,10 +667,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// On overflow the failure code goes to kqv. If that returns, the result is 0, not a wrapped
+    /// On overflow the failure code goes to AtlThrowImpl. If that returns, the result is 0, not a wrapped
     /// sum.
     /// </summary>
-    internal static uint nmo(uint tLeft, uint tRight)
+    internal static uint AtlAddThrow(uint tLeft, uint tRight)
     {
         uint sum = default;
         if (uint.MaxValue - tLeft >= tRight)
@@ -679,26 +679,26 @@ internal partial class Module1
         }
         else
         {
-            kqv(-2147024362);
+            AtlThrowImpl(-2147024362);
         }
         return sum;
     }
 
-    internal static unsafe void* nmp(ATL._ATL_SAFE_ALLOCA_IMPL.acg.CAtlSafeAllocBufferNode* self)
+    internal static unsafe void* AtlSafeAllocBufferNode_GetData(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager.CAtlSafeAllocBufferNode* self)
     {
         return (void*)((nint)self + 8);
     }
 
     /// <summary>
     /// Allocates a buffer with an 8-byte header and pushes it onto the list headed at self. The
-    /// caller gets the address just past the header, which is the same address nmp gives for the
+    /// caller gets the address just past the header, which is the same address AtlSafeAllocBufferNode_GetData gives for the
     /// node.
     /// </summary>
-    internal static unsafe void* nmq(ATL._ATL_SAFE_ALLOCA_IMPL.acg* self, uint nRequestedSize)
+    internal static unsafe void* AtlSafeAllocBufferManager_Allocate(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* self, uint nRequestedSize)
     {
-        // The header size goes through nmo, so a request near uint.MaxValue can't wrap into a
+        // The header size goes through AtlAddThrow, so a request near uint.MaxValue can't wrap into a
         // small allocation. A zero request still allocates the 8-byte header.
-        ATL._ATL_SAFE_ALLOCA_IMPL.acg.CAtlSafeAllocBufferNode* node = (ATL._ATL_SAFE_ALLOCA_IMPL.acg.CAtlSafeAllocBufferNode*)malloc(nmo(nRequestedSize, 8u));
+        ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager.CAtlSafeAllocBufferNode* node = (ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager.CAtlSafeAllocBufferNode*)malloc(AtlAddThrow(nRequestedSize, 8u));
         if (node == null)
         {
             // On allocation failure the list head is left as it was.
@@ -713,27 +713,27 @@ internal partial class Module1
     /// Resets the date to 0.0 and the status to 0 together, so the two fields never disagree after
     /// construction.
     /// </summary>
-    internal static unsafe ATL.COleDateTime* nms(ATL.COleDateTime* self)
+    internal static unsafe ATL.COleDateTime* OleDateTime_Construct(ATL.COleDateTime* self)
     {
         *(double*)self = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
-    internal static uint nmt() => 3u;
-    internal static unsafe CIXVETRADoc* nmu(CIndGlassView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
+    internal static uint _AtlGetConversionACP() => 3u;
+    internal static unsafe CIXVETRADoc* IndGlassView_GetDocument(CIndGlassView* self) => (CIXVETRADoc*)*(int*)((nint)self + 128);
 
-    internal static unsafe CRuntimeClass* nmw() => uwf();
+    internal static unsafe CRuntimeClass* IndGlassView_GetBaseClass() => RichEditView_GetThisClass();
 
-    internal static unsafe AFX_MSGMAP* nmz(CIndGlassView* self) => nna();
+    internal static unsafe AFX_MSGMAP* IndGlassView_GetMessageMap(CIndGlassView* self) => IndGlassView_GetThisMessageMap();
 
-    internal static unsafe int nnf(CIndGlassView* self, tagCREATESTRUCTA* cs)
+    internal static unsafe int IndGlassView_PreCreateWindow(CIndGlassView* self, tagCREATESTRUCTA* cs)
     {
-        return uwb((CRichEditView*)self, cs);
+        return RichEditView_PreCreateWindow((CRichEditView*)self, cs);
     }
 
-    internal static unsafe CRuntimeClass* nor() => uyf();
+    internal static unsafe CRuntimeClass* LabourPxUpdateExtDlg_GetBaseClass() => DialogEx_GetThisClass();
 
-    internal static unsafe void noz(CLabourPxUpdateExtDlg* self, CDataExchange* pDX)
+    internal static unsafe void LabourPxUpdateExtDlg_DoDataExchange(CLabourPxUpdateExtDlg* self, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1734, (double*)((nint)self + 216));
         DDX_Text(pDX, 1735, (double*)((nint)self + 224));
@@ -759,5 +759,5 @@ internal partial class Module1
         DDX_Control(pDX, 1733, (CWnd*)((nint)self + 1584));
     }
 
-    internal static unsafe AFX_MSGMAP* npa(CLabourPxUpdateExtDlg* self) => npb();
+    internal static unsafe AFX_MSGMAP* LabourPxUpdateExtDlg_GetMessageMap(CLabourPxUpdateExtDlg* self) => LabourPxUpdateExtDlg_GetThisMessageMap();
 }

@@ -12,31 +12,31 @@ internal partial class Module1
         DDX_Control(pDX, 1142, (CWnd*)((nint)b + 432));
         DDX_Control(pDX, 1428, (CWnd*)((nint)b + 688));
         DDX_Control(pDX, 1433, (CWnd*)((nint)b + 560));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 816));
-        DDX_CBString(pDX, 1534, (ATL.ao*)((nint)b + 820));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 816));
+        DDX_CBString(pDX, 1534, (ATL.CStringT*)((nint)b + 820));
         DDX_Text(pDX, 1121, (int*)((nint)b + 828));
         DDX_Text(pDX, 1479, (double*)((nint)b + 832));
-        DDX_Text(pDX, 1262, (ATL.ao*)((nint)b + 824));
+        DDX_Text(pDX, 1262, (ATL.CStringT*)((nint)b + 824));
     }
 
     internal static unsafe AFX_MSGMAP* LengthAdjOnLenRuleCategoryDlg_GetMessageMap(CLengthAdjOnLenRuleCategoryDlg* b)
     {
-        return npk();
+        return LengthAdjOnLenRuleCategoryDlg_GetThisMessageMap();
     }
 
     internal static unsafe void LengthAdjOnLenRuleCategoryDlg_OnTimer(CLengthAdjOnLenRuleCategoryDlg* b, uint nIDEvent)
     {
         // Timer 50 is one-shot. Its work runs once and then the timer is killed, so it does not
-        // fire again. Other timer ids go to urx.
+        // fire again. Other timer ids go to Wnd_Default.
         if (nIDEvent == 50u)
         {
-            npy(b);
-            nps(b);
+            LengthAdjOnLenRuleCategoryDlg_SetUpStep1(b);
+            LengthAdjOnLenRuleCategoryDlg_SetUpStep2(b);
             KillTimer(*(int*)((nint)b + 32), 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
@@ -47,20 +47,20 @@ internal partial class Module1
         DDX_Control(pDX, 1142, (CWnd*)((nint)b + 432));
         DDX_Control(pDX, 1052, (CWnd*)((nint)b + 560));
         DDX_Control(pDX, 1428, (CWnd*)((nint)b + 688));
-        DDX_CBString(pDX, 1142, (ATL.ao*)((nint)b + 816));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 816));
         DDX_Text(pDX, 1118, (int*)((nint)b + 820));
-        DDX_CBString(pDX, 1534, (ATL.ao*)((nint)b + 824));
+        DDX_CBString(pDX, 1534, (ATL.CStringT*)((nint)b + 824));
         DDX_Text(pDX, 1500, (int*)((nint)b + 828));
         DDX_Text(pDX, 1479, (int*)((nint)b + 832));
-        DDX_Text(pDX, 1262, (ATL.ao*)((nint)b + 836));
+        DDX_Text(pDX, 1262, (ATL.CStringT*)((nint)b + 836));
     }
 
     internal static unsafe AFX_MSGMAP* LengthRuleCategoryDlg_GetMessageMap(CLengthRuleCategoryDlg* b)
     {
-        return nqj();
+        return LengthRuleCategoryDlg_GetThisMessageMap();
     }
 
-    internal static unsafe void LengthRuleCategoryDlg_UpdateState(CLengthRuleCategoryDlg* b)
+    internal static unsafe void LengthRuleCategoryDlg_SetUpStep2(CLengthRuleCategoryDlg* b)
     {
     }
 
@@ -68,48 +68,48 @@ internal partial class Module1
     {
         if (nIDEvent == 50u)
         {
-            nqx(b);
-            LengthRuleCategoryDlg_UpdateState(b);
-            nqn(b);
+            LengthRuleCategoryDlg_SetUpStep1(b);
+            LengthRuleCategoryDlg_SetUpStep2(b);
+            LengthRuleCategoryDlg_SetUpStep3(b);
             KillTimer(*(int*)((nint)b + 32), 50u);
         }
         else
         {
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
         }
     }
 
     internal static unsafe void LoadDlg_DoDataExchange(CLoadDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1011, (CWnd*)((nint)b + 168));
-        DDX_CBString(pDX, 1011, (ATL.ao*)((nint)b + 296));
+        DDX_CBString(pDX, 1011, (ATL.CStringT*)((nint)b + 296));
     }
 
     internal static unsafe AFX_MSGMAP* LoadDlg_GetMessageMap(CLoadDlg* b)
     {
-        return nrj();
+        return LoadDlg_GetThisMessageMap();
     }
 
     internal static unsafe void LoadDlg_OnOK(CLoadDlg* b)
     {
-        uyg((CDialog*)b);
+        Dialog_OnOK((CDialog*)b);
     }
 
     internal static unsafe void LoadDlg_OnCancel(CLoadDlg* b)
     {
-        uru((CDialog*)b);
+        Dialog_OnCancel((CDialog*)b);
     }
 
     internal static unsafe void LoadOrderDlg_DoDataExchange(CLoadOrderDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1029, (CWnd*)((nint)b + 336));
         DDX_Control(pDX, 1621, (CWnd*)((nint)b + 200));
-        DDX_Text(pDX, 1737, (ATL.ao*)((nint)b + 328));
+        DDX_Text(pDX, 1737, (ATL.CStringT*)((nint)b + 328));
     }
 
     internal static unsafe AFX_MSGMAP* LoadOrderDlg_GetMessageMap(CLoadOrderDlg* b)
     {
-        return nrs();
+        return LoadOrderDlg_GetThisMessageMap();
     }
 
     internal static unsafe int CreateDirectory(sbyte* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes)
@@ -130,12 +130,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* LogonIdDlg_GetBaseClass()
     {
-        return utr();
+        return Dialog_GetThisClass();
     }
 
     internal static unsafe void LogonIdDlg_DoDataExchange(CLogonIdDlg* b, CDataExchange* pDX)
     {
-        ATL.ao* logonId = (ATL.ao*)((nint)b + 168);
+        ATL.CStringT* logonId = (ATL.CStringT*)((nint)b + 168);
         DDX_Text(pDX, 1624, logonId);
         // The logon id is limited to 3 characters. The DDV call has to follow its DDX so that it
         // checks the value just exchanged.
@@ -144,32 +144,32 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* LogonIdDlg_GetMessageMap(CLogonIdDlg* b)
     {
-        return nsq();
+        return LogonIdDlg_GetThisMessageMap();
     }
 
     internal static unsafe CRuntimeClass* MainFrame_GetBaseClass()
     {
-        return uzp();
+        return MDIFrameWnd_GetThisClass();
     }
 
     internal static unsafe AFX_MSGMAP* MainFrame_GetMessageMap(CMainFrame* b)
     {
-        return nsy();
+        return MainFrame_GetThisMessageMap();
     }
 
     internal static unsafe void MdiFrame_CallFrameBase(CMDIFrameWnd* b)
     {
-        uue((CFrameWnd*)b);
+        FrameWnd_Destruct((CFrameWnd*)b);
     }
 
     internal static unsafe int MainFrame_PreCreateWindow(CMainFrame* b, tagCREATESTRUCTA* cs)
     {
-        return uze((CMDIFrameWnd*)b, cs) != 0 ? 1 : 0;
+        return MDIFrameWnd_PreCreateWindow((CMDIFrameWnd*)b, cs) != 0 ? 1 : 0;
     }
 
     internal static unsafe int MainFrame_CallWindowBase(CMainFrame* b)
     {
-        return uzd((CWnd*)b);
+        return Wnd_DestroyWindow((CWnd*)b);
     }
 
     /// <summary>
@@ -238,9 +238,9 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe void MainFrame_DeleteBitmapList(CMainFrame* b, yo* pBitmapHandleList)
+    internal static unsafe void MainFrame_DeleteBitmapList(CMainFrame* b, CBitmapHandleList* pBitmapHandleList)
     {
-        // An empty list is left alone. Otherwise every handle is deleted before mbj clears the
+        // An empty list is left alone. Otherwise every handle is deleted before BitmapList_RemoveAll clears the
         // nodes, so no bitmap is leaked.
         if (*(int*)((nint)pBitmapHandleList + 12) > 0)
         {
@@ -253,7 +253,7 @@ internal partial class Module1
                 position = (__POSITION*)*(int*)position;
                 DeleteObject(*(int*)((nint)node + 8));
             }
-            mbj(pBitmapHandleList);
+            BitmapList_RemoveAll(pBitmapHandleList);
         }
     }
 
@@ -594,46 +594,46 @@ internal partial class Module1
 
     internal static unsafe void MainFrame_CallFrameBase(CMainFrame* b)
     {
-        uub((CFrameWnd*)b);
+        FrameWnd_OnClose((CFrameWnd*)b);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringGreaterThan(sbyte* psz1, ATL.ao* str2)
+    internal static unsafe bool StringGreaterThan(sbyte* psz1, ATL.CStringT* str2)
     {
         // The operands are swapped, so a negative result means psz1 sorts after str2.
-        return usa(str2, psz1) < 0;
+        return String_Compare(str2, psz1) < 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringGreaterThan(ATL.ao* str1, ATL.ao* str2)
+    internal static unsafe bool StringGreaterThan(ATL.CStringT* str1, ATL.CStringT* str2)
     {
-        return usa(str1, ust((ATL.au*)str2)) > 0;
+        return String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) > 0;
     }
 
-    internal static unsafe int BitmapList_GetCount(yo* b)
+    internal static unsafe int BitmapList_GetCount(CBitmapHandleList* b)
     {
         return *(int*)((nint)b + 12);
     }
 
-    internal static unsafe __POSITION* BitmapList_GetHeadPosition(yo* b)
+    internal static unsafe __POSITION* BitmapList_GetHeadPosition(CBitmapHandleList* b)
     {
         return (__POSITION*)*(int*)((nint)b + 4);
     }
 
-    internal static unsafe HBITMAP__** BitmapList_GetNext(yo* b, __POSITION** rPosition)
+    internal static unsafe HBITMAP__** BitmapList_GetNext(CBitmapHandleList* b, __POSITION** rPosition)
     {
-        yo.CNode* node = (yo.CNode*)*rPosition;
+        CBitmapHandleList.CNode* node = (CBitmapHandleList.CNode*)*rPosition;
         *rPosition = (__POSITION*)*(int*)node;
         return (HBITMAP__**)((nint)node + 8);
     }
 
-    internal static unsafe int CopyPathString(a.adr* _Destination, sbyte* _Source)
+    internal static unsafe int CopyPathString(CharArray260* _Destination, sbyte* _Source)
     {
         // The destination size is fixed at 260 bytes, so the buffer must be at least that large.
         return strcpy_s((sbyte*)_Destination, 260u, _Source);
     }
 
-    internal static unsafe int CopyBufferString(a.cg* _Destination, sbyte* _Source, uint _Count)
+    internal static unsafe int CopyBufferString(CharArray512* _Destination, sbyte* _Source, uint _Count)
     {
         // At most _Count characters are copied into a 512-byte buffer.
         return strncpy_s((sbyte*)_Destination, 512u, _Source, _Count);
@@ -651,7 +651,7 @@ internal partial class Module1
 
     internal static unsafe __POSITION* FileDialog_GetStartPosition(CFileDialog* b)
     {
-        return (__POSITION*)*(int*)((nint)uyo(b) + 28);
+        return (__POSITION*)*(int*)((nint)FileDialog_GetOFN(b) + 28);
     }
 
     internal static unsafe int Wnd_ReleaseDC(CWnd* b, CDC* pDC)
@@ -661,7 +661,7 @@ internal partial class Module1
 
     internal static unsafe CDC* Wnd_GetDC(CWnd* b)
     {
-        return uys(GetDC(*(int*)((nint)b + 32)));
+        return DC_FromHandle(GetDC(*(int*)((nint)b + 32)));
     }
 
     internal static unsafe int GdiObject_GetObject(CGdiObject* b, int nCount, void* lpObject)
@@ -693,37 +693,37 @@ internal partial class Module1
 
     internal static unsafe int ToolBar_LoadToolBar(CToolBar* b, uint nIDResource)
     {
-        return oaw(b, (ushort)nIDResource);
+        return ToolBar_LoadToolBarResource(b, (ushort)nIDResource);
     }
 
     internal static unsafe CRuntimeClass* MatColourDlg_GetBaseClass()
     {
-        return utr();
+        return Dialog_GetThisClass();
     }
 
     internal static unsafe void MatColourDlg_DoDataExchange(CMatColourDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1591, (CWnd*)((nint)b + 176));
-        DDX_Text(pDX, 1592, (ATL.ao*)((nint)b + 304));
-        DDX_Text(pDX, 1593, (ATL.ao*)((nint)b + 308));
+        DDX_Text(pDX, 1592, (ATL.CStringT*)((nint)b + 304));
+        DDX_Text(pDX, 1593, (ATL.CStringT*)((nint)b + 308));
         DDX_Text(pDX, 1594, (double*)((nint)b + 312));
-        DDX_Text(pDX, 1595, (ATL.ao*)((nint)b + 324));
+        DDX_Text(pDX, 1595, (ATL.CStringT*)((nint)b + 324));
     }
 
     internal static unsafe AFX_MSGMAP* MatColourDlg_GetMessageMap(CMatColourDlg* b)
     {
-        return obf();
+        return MatColourDlg_GetThisMessageMap();
     }
 
     internal static unsafe void MaterialDBDlg_DoDataExchange(CMaterialDBDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1096, (CWnd*)((nint)b + 192));
-        ATL.ao* materialCode = (ATL.ao*)((nint)b + 320);
+        ATL.CStringT* materialCode = (ATL.CStringT*)((nint)b + 320);
         DDX_Text(pDX, 1115, materialCode);
         // The material code is limited to 12 characters.
         DDV_MaxChars(pDX, materialCode, 12);
         DDX_Text(pDX, 1130, (double*)((nint)b + 392));
-        DDX_Text(pDX, 1074, (ATL.ao*)((nint)b + 324));
+        DDX_Text(pDX, 1074, (ATL.CStringT*)((nint)b + 324));
         DDX_Text(pDX, 1118, (int*)((nint)b + 384));
         DDX_Text(pDX, 1122, (double*)((nint)b + 400));
         int* rangedValue = (int*)((nint)b + 380);
@@ -733,30 +733,30 @@ internal partial class Module1
         DDV_MinMaxInt(pDX, *rangedValue, 0, 99);
         DDX_Text(pDX, 1043, (double*)((nint)b + 408));
         DDX_Check(pDX, 1102, (int*)((nint)b + 364));
-        DDX_Text(pDX, 1137, (ATL.ao*)((nint)b + 328));
+        DDX_Text(pDX, 1137, (ATL.CStringT*)((nint)b + 328));
         DDX_Check(pDX, 1175, (int*)((nint)b + 368));
         DDX_Text(pDX, 1140, (double*)((nint)b + 416));
         DDX_Text(pDX, 1141, (double*)((nint)b + 424));
         DDX_Text(pDX, 1134, (double*)((nint)b + 432));
         DDX_Text(pDX, 1518, (double*)((nint)b + 440));
         DDX_Text(pDX, 1192, (double*)((nint)b + 448));
-        DDX_Text(pDX, 1188, (ATL.ao*)((nint)b + 332));
-        DDX_Text(pDX, 1190, (ATL.ao*)((nint)b + 336));
+        DDX_Text(pDX, 1188, (ATL.CStringT*)((nint)b + 332));
+        DDX_Text(pDX, 1190, (ATL.CStringT*)((nint)b + 336));
         DDX_Text(pDX, 1186, (double*)((nint)b + 456));
         DDX_Radio(pDX, 1209, (int*)((nint)b + 388));
         DDX_Text(pDX, 1180, (double*)((nint)b + 464));
-        DDX_CBString(pDX, 1236, (ATL.ao*)((nint)b + 340));
-        DDX_CBString(pDX, 1257, (ATL.ao*)((nint)b + 344));
+        DDX_CBString(pDX, 1236, (ATL.CStringT*)((nint)b + 340));
+        DDX_CBString(pDX, 1257, (ATL.CStringT*)((nint)b + 344));
         DDX_Check(pDX, 1499, (int*)((nint)b + 372));
         DDX_Check(pDX, 1553, (int*)((nint)b + 376));
         DDX_Text(pDX, 1619, (double*)((nint)b + 472));
-        DDX_Text(pDX, 1139, (ATL.ao*)((nint)b + 352));
+        DDX_Text(pDX, 1139, (ATL.CStringT*)((nint)b + 352));
         DDX_Text(pDX, 1194, (double*)((nint)b + 480));
     }
 
     internal static unsafe AFX_MSGMAP* MaterialDBDlg_GetMessageMap(CMaterialDBDlg* b)
     {
-        return obu();
+        return MaterialDBDlg_GetThisMessageMap();
     }
 
     internal static _ldiv_t div(int _A1, int _A2)
@@ -767,7 +767,7 @@ internal partial class Module1
     internal static unsafe CObject* MaterialDoc_CreateObject()
     {
         // If the allocation fails, null is returned. If the constructor throws, the block is freed
-        // by kgj and the exception is passed on.
+        // by Object_OperatorDelete and the exception is passed on.
         CMaterialDoc* memory = (CMaterialDoc*)@new(260u);
         if (memory == null)
         {
@@ -775,40 +775,40 @@ internal partial class Module1
         }
         try
         {
-            return (CObject*)och(memory);
+            return (CObject*)MaterialDoc_Construct(memory);
         }
         catch
         {
-            kgj(memory);
+            Object_OperatorDelete(memory);
             throw;
         }
     }
 
     internal static unsafe CRuntimeClass* MaterialDoc_GetBaseClass()
     {
-        return uuz();
+        return Document_GetThisClass();
     }
 
     internal static unsafe int MaterialDoc_OnNewDocument(CMaterialDoc* b)
     {
-        return uuu((CDocument*)b) != 0 ? 1 : 0;
+        return Document_OnNewDocument((CDocument*)b) != 0 ? 1 : 0;
     }
 
     internal static unsafe AFX_MSGMAP* MaterialDoc_GetMessageMap(CMaterialDoc* b)
     {
-        return ocn();
+        return MaterialDoc_GetThisMessageMap();
     }
 
     internal static unsafe int MaterialDoc_OnOpenDocument(CMaterialDoc* b, sbyte* lpszPathName)
     {
-        sbyte* path = ust((ATL.au*)((nint)b + 256));
-        return uur((CDocument*)b, path) != 0 ? 1 : 0;
+        sbyte* path = SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 256));
+        return Document_OnOpenDocument((CDocument*)b, path) != 0 ? 1 : 0;
     }
 
     internal static unsafe int MaterialDoc_OnSaveDocument(CMaterialDoc* b, sbyte* lpszPathName)
     {
-        sbyte* path = ust((ATL.au*)((nint)b + 256));
-        return uuq((CDocument*)b, path);
+        sbyte* path = SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 256));
+        return Document_OnSaveDocument((CDocument*)b, path);
     }
 
     internal static unsafe CObject* MaterialCustDoc_CreateObject()
@@ -820,27 +820,27 @@ internal partial class Module1
         }
         try
         {
-            return (CObject*)ocv(memory);
+            return (CObject*)MaterialCustDoc_Construct(memory);
         }
         catch
         {
-            kgj(memory);
+            Object_OperatorDelete(memory);
             throw;
         }
     }
 
     internal static unsafe CRuntimeClass* MaterialCustDoc_GetBaseClass()
     {
-        return uuz();
+        return Document_GetThisClass();
     }
 
     internal static unsafe int MaterialCustDoc_OnNewDocument(CMaterialCustDoc* b)
     {
-        return uuu((CDocument*)b) != 0 ? 1 : 0;
+        return Document_OnNewDocument((CDocument*)b) != 0 ? 1 : 0;
     }
 
     internal static unsafe AFX_MSGMAP* MaterialCustDoc_GetMessageMap(CMaterialCustDoc* b)
     {
-        return oda();
+        return MaterialCustDoc_GetThisMessageMap();
     }
 }

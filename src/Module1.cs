@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    internal static void kdv(CAddAdditionalMaterialDlg* b, CDataExchange* pDX)
+    internal static void AddAdditionalMaterialDlg_DoDataExchange(CAddAdditionalMaterialDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 192)));
         DDX_Control(pDX, 1433, (CWnd*)(checked(unchecked((nint)b) + 320)));
@@ -10,45 +10,45 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1428, (CWnd*)(checked(unchecked((nint)b) + 576)));
         DDX_Text(pDX, 1118, (int*)(checked(unchecked((nint)b) + 704)));
         DDX_Text(pDX, 1519, (int*)(checked(unchecked((nint)b) + 708)));
-        DDX_CBString(pDX, 1142, (ATL.ao*)(checked(unchecked((nint)b) + 712)));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)(checked(unchecked((nint)b) + 712)));
         DDX_Text(pDX, 1475, (int*)(checked(unchecked((nint)b) + 716)));
         DDX_Control(pDX, 1666, (CWnd*)(checked(unchecked((nint)b) + 776)));
         DDX_Check(pDX, 1666, (int*)(checked(unchecked((nint)b) + 904)));
     }
 
-    internal static AFX_MSGMAP* kdw(CAddAdditionalMaterialDlg* b) { return kdx(); }
+    internal static AFX_MSGMAP* AddAdditionalMaterialDlg_GetMessageMap(CAddAdditionalMaterialDlg* b) { return AddAdditionalMaterialDlg_GetThisMessageMap(); }
 
-    internal static void kem(CAddAdditionalMaterialDlg* b, uint nIDEvent)
+    internal static void AddAdditionalMaterialDlg_OnTimer(CAddAdditionalMaterialDlg* b, uint nIDEvent)
     {
-        // The timer is killed only after keb returns, so event 50 runs once per start. Other IDs
-        // go to urx, not ID 50.
+        // The timer is killed only after AddAdditionalMaterialDlg_SetUpStep returns, so event 50 runs once per start. Other IDs
+        // go to Wnd_Default, not ID 50.
         if (nIDEvent == 50)
         {
-            keb(b);
+            AddAdditionalMaterialDlg_SetUpStep(b);
             KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
         }
         else
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
     }
 
-    internal static void kep(CAddAdditionalMaterialDlg* b)
+    internal static void AddAdditionalMaterialDlg_OnOK(CAddAdditionalMaterialDlg* b)
     {
-        usd((CWnd*)b, 1);
-        // The byte at offset 168 chooses between ken and keo. Either way, uru runs afterwards.
+        Wnd_UpdateData((CWnd*)b, 1);
+        // The byte at offset 168 chooses between AddAdditionalMaterialDlg_OkStepModeClear and AddAdditionalMaterialDlg_OkStepModeSet. Either way, Dialog_OnCancel runs afterwards.
         if (*(byte*)(checked(unchecked((nint)b) + 168)) == 0)
-            ken(b);
+            AddAdditionalMaterialDlg_OkStepModeClear(b);
         else
-            keo(b);
-        uru((CDialog*)b);
+            AddAdditionalMaterialDlg_OkStepModeSet(b);
+        Dialog_OnCancel((CDialog*)b);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool keu(ATL.ao* str1, sbyte* psz2)
+    internal static bool String_NotEquals(ATL.CStringT* str1, sbyte* psz2)
     {
         int num;
-        // keu is true when usa returns non-zero, while kfe is true when it returns zero, so the
+        // String_NotEquals is true when String_Compare returns non-zero, while String_Equals is true when it returns zero, so the
         // two give opposite answers for the same arguments.
-        if (usa(str1, psz2) == 0)
+        if (String_Compare(str1, psz2) == 0)
            num = 0;
         else
             num = 1;
@@ -56,65 +56,65 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool keu(ATL.ao* str1, ATL.ao* str2)
+    internal static bool String_NotEquals(ATL.CStringT* str1, ATL.CStringT* str2)
     {
         int num;
-        if (usa(str1, ust((ATL.au*)str2)) == 0)
+        if (String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) == 0)
             num = 0;
         else
             num = 1;
         return num != 0;
     }
 
-    internal static int kev(CDialog* b, uint nIDTemplate, CWnd* pParentWnd)
+    internal static int Dialog_Create(CDialog* b, uint nIDTemplate, CWnd* pParentWnd)
     {
         // The template ID is narrowed to 16 bits, so IDs above 65535 wrap. For example, 65537
         // becomes 1.
-        return kev(b, (sbyte*)(nint)(ushort)nIDTemplate, pParentWnd);
+        return Dialog_Create(b, (sbyte*)(nint)(ushort)nIDTemplate, pParentWnd);
     }
 
-    internal static int kew(CListCtrl* b, tagLVFINDINFOA* pFindInfo, int nStart)
+    internal static int ListCtrl_FindItem(CListCtrl* b, tagLVFINDINFOA* pFindInfo, int nStart)
     {
         // Every CWnd-based helper here reads the window handle as a 32-bit int at offset 32. The
         // helpers depend on that layout.
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4109, (uint)nStart, (int)pFindInfo);
     }
 
-    internal static void kex(CMapStringToOb* b, sbyte* key, CObject* newValue)
+    internal static void MapStringToOb_SetAt(CMapStringToOb* b, sbyte* key, CObject* newValue)
     {
-        *(int*)urv(b, key) = (int)newValue;
+        *(int*)MapStringToOb_ValueAt(b, key) = (int)newValue;
     }
 
-    internal static void* kez(uint nSize) { return @new(nSize); }
+    internal static void* Object_New(uint nSize) { return @new(nSize); }
 
-    internal static int kfa(CListCtrl* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4100, 0, 0); }
+    internal static int ListCtrl_GetItemCount(CListCtrl* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4100, 0, 0); }
 
-    internal static void kfb(CWnd* b, uint nIDEvent) { urx(b); }
+    internal static void Wnd_OnTimer(CWnd* b, uint nIDEvent) { Wnd_Default(b); }
 
-    internal static int kfc(CWnd* b, uint nIDEvent)
+    internal static int Wnd_KillTimer(CWnd* b, uint nIDEvent)
     {
         return KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), nIDEvent);
     }
 
-    internal static int kfd(CListCtrl* b, int nItem)
+    internal static int ListCtrl_DeleteItem(CListCtrl* b, int nItem)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4104, (uint)nItem, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool kfe(ATL.ao* str1, ATL.ao* str2)
+    internal static bool String_Equals(ATL.CStringT* str1, ATL.CStringT* str2)
     {
-        // Exactly the inverse of keu for the same pair of strings.
-        return (byte)(usa(str1, ust((ATL.au*)str2)) == 0 ? 1 : 0) != 0;
+        // Exactly the inverse of String_NotEquals for the same pair of strings.
+        return (byte)(String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool kfe(ATL.ao* str1, sbyte* psz2)
+    internal static bool String_Equals(ATL.CStringT* str1, sbyte* psz2)
     {
-        return (byte)(usa(str1, psz2) == 0 ? 1 : 0) != 0;
+        return (byte)(String_Compare(str1, psz2) == 0 ? 1 : 0) != 0;
     }
 
-    internal static int kff(CListCtrl* b, __POSITION** pos)
+    internal static int ListCtrl_GetNextSelectedItem(CListCtrl* b, __POSITION** pos)
     {
         // pos holds an item index plus one, so pos 4 returns item 3 and the search continues after
         // it. A result of -1 stores 0, giving a null position that ends the walk.
@@ -125,31 +125,31 @@ internal unsafe partial class Module1
         return (int)num1;
     }
 
-    internal static int kfg(CListCtrl* b, int nItem, int nFlags)
+    internal static int ListCtrl_GetNextItem(CListCtrl* b, int nItem, int nFlags)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, (uint)nItem, (ushort)nFlags);
     }
 
-    internal static __POSITION* kfh(CListCtrl* b)
+    internal static __POSITION* ListCtrl_GetFirstSelectedItemPosition(CListCtrl* b)
     {
-        // Uses the same index-plus-one encoding as kff. Starting from all ones and finding nothing
+        // Uses the same index-plus-one encoding as ListCtrl_GetNextSelectedItem. Starting from all ones and finding nothing
         // yields a null position.
         return (__POSITION*)(SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, uint.MaxValue, 2) + 1);
     }
 
-    internal static int kfi(CComboBox* b, int nIndexStart, sbyte* lpszFind)
+    internal static int ComboBox_FindStringExact(CComboBox* b, int nIndexStart, sbyte* lpszFind)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 344, (uint)nIndexStart, (int)lpszFind);
     }
 
-    internal static _IMAGELIST* kfj(CImageList* b)
+    internal static _IMAGELIST* ImageList_GetSafeHandle(CImageList* b)
     {
         // GDI and image-list wrappers keep their handle as a 32-bit int at offset 4. A null
         // wrapper gives a null handle rather than a read.
         return b == null ? null : (_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4));
     }
 
-    internal static CImageList* kfk(CListCtrl* b, CImageList* pImageList, int nImageList)
+    internal static CImageList* ListCtrl_SetImageList(CListCtrl* b, CImageList* pImageList, int nImageList)
     {
         _IMAGELIST* hwnd;
         // A null image list sends a null handle. The result is built from the handle the control
@@ -158,15 +158,15 @@ internal unsafe partial class Module1
             hwnd = null;
         else
             hwnd = (_IMAGELIST*)*(int*)(checked(unchecked((nint)pImageList) + 4));
-        return usf((_IMAGELIST*)(void*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4099, (uint)nImageList, (int)hwnd));
+        return ImageList_FromHandle((_IMAGELIST*)(void*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4099, (uint)nImageList, (int)hwnd));
     }
 
-    internal static void* kfl(CGdiObject* b)
+    internal static void* GdiObject_GetSafeHandle(CGdiObject* b)
     {
         return b == null ? null : (void*)*(int*)(checked(unchecked((nint)b) + 4));
     }
 
-    internal static int kfm(CImageList* b, CBitmap* pbmImage, uint crMask)
+    internal static int ImageList_Add(CImageList* b, CBitmap* pbmImage, uint crMask)
     {
         void* hbitmap;
         // A null bitmap adds a null HBITMAP; the image list's own handle is read unconditionally.
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
         return ImageList_AddMasked((_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4)), (HBITMAP__*)hbitmap, crMask);
     }
 
-    internal static __POSITION* kfn(CMapStringToOb* b)
+    internal static __POSITION* MapStringToOb_GetStartPosition(CMapStringToOb* b)
     {
         var num = 0;
         // An empty map (count at offset 12 is zero) gives a null position. Any other count gives
@@ -187,31 +187,31 @@ internal unsafe partial class Module1
         return (__POSITION*)num;
     }
 
-    internal static int kfo(CListCtrl* b)
+    internal static int ListCtrl_DeleteAllItems(CListCtrl* b)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4105, 0, 0);
     }
 
-    internal static int kfp(CComboBox* b, sbyte* lpszString)
+    internal static int ComboBox_AddString(CComboBox* b, sbyte* lpszString)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 323, 0, (int)lpszString);
     }
 
-    internal static void kfq(CComboBox* b) { SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 331, 0, 0); }
+    internal static void ComboBox_ResetContent(CComboBox* b) { SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 331, 0, 0); }
 
-    internal static int kfr(CMapStringToOb* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+    internal static int MapStringToOb_GetCount(CMapStringToOb* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
 
-    internal static int kfs(CListCtrl* b, tagLVITEMA* pItem)
+    internal static int ListCtrl_SetItem(CListCtrl* b, tagLVITEMA* pItem)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4102, 0, (int)pItem);
     }
 
-    internal static int kft(CListCtrl* b, tagLVITEMA* pItem)
+    internal static int ListCtrl_InsertItem(CListCtrl* b, tagLVITEMA* pItem)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4103, 0, (int)pItem);
     }
 
-    internal static int kfu(CListCtrl* b, int nCol, tagLVCOLUMNA* pColumn)
+    internal static int ListCtrl_InsertColumn(CListCtrl* b, int nCol, tagLVCOLUMNA* pColumn)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4123, (uint)nCol, (int)pColumn);
     }
@@ -221,7 +221,7 @@ internal unsafe partial class Module1
         return SendMessageA(hWnd, Msg, wParam, lParam);
     }
 
-    internal static uint kfw(CListCtrl* b, uint dwNewStyle)
+    internal static uint ListCtrl_SetExtendedStyle(CListCtrl* b, uint dwNewStyle)
     {
         return (uint)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4150, 0, (int)dwNewStyle);
     }
@@ -231,44 +231,44 @@ internal unsafe partial class Module1
         return (CWinApp*)*(int*)(checked(unchecked((nint)AfxGetModuleState()) + 4));
     }
 
-    internal static CObject* kfz(CObject* b)
+    internal static CObject* Object_Construct(CObject* b)
     {
         return b;
     }
 
-    internal static void kgc(CObject* b)
+    internal static void Object_Destruct(CObject* b)
     {
     }
 
-    internal static void kgj(void* p) { delete(p); }
+    internal static void Object_OperatorDelete(void* p) { delete(p); }
 
-    internal static void kgl(CObject* b, CArchive* ar)
+    internal static void Object_Serialize(CObject* b, CArchive* ar)
     {
     }
 
-    internal static void kgm(CObject* b)
+    internal static void Object_AssertValid(CObject* b)
     {
     }
 
-    internal static void kgn(CObject* b, CDumpContext* dc)
+    internal static void Object_Dump(CObject* b, CDumpContext* dc)
     {
     }
 
-    internal static void kgo(CWnd* b, CDataExchange* pDX)
+    internal static void Wnd_DoDataExchange(CWnd* b, CDataExchange* pDX)
     {
     }
 
-    internal static void kgp(CWnd* b)
+    internal static void Wnd_BeginModalState(CWnd* b)
     {
         EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 0);
     }
 
-    internal static void kgq(CWnd* b)
+    internal static void Wnd_EndModalState(CWnd* b)
     {
         EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 1);
     }
 
-    internal static void kgv(CAddFromLibraryDlg2* b, CDataExchange* pDX)
+    internal static void AddFromLibraryDlg2_DoDataExchange(CAddFromLibraryDlg2* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1260, (CWnd*)(checked(unchecked((nint)b) + 288)));
         DDX_Control(pDX, 1169, (CWnd*)(checked(unchecked((nint)b) + 416)));
@@ -284,50 +284,50 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1147, (CWnd*)(checked(unchecked((nint)b) + 1696)));
         DDX_Control(pDX, 1146, (CWnd*)(checked(unchecked((nint)b) + 1824)));
         DDX_Control(pDX, 1145, (CWnd*)(checked(unchecked((nint)b) + 1952)));
-        DDX_Text(pDX, 1157, (ATL.ao*)(checked(unchecked((nint)b) + 2080)));
-        DDX_Text(pDX, 1158, (ATL.ao*)(checked(unchecked((nint)b) + 2084)));
-        DDX_Text(pDX, 1159, (ATL.ao*)(checked(unchecked((nint)b) + 2088)));
-        DDX_Text(pDX, 1160, (ATL.ao*)(checked(unchecked((nint)b) + 2092)));
-        DDX_Text(pDX, 1161, (ATL.ao*)(checked(unchecked((nint)b) + 2096)));
-        DDX_Text(pDX, 1162, (ATL.ao*)(checked(unchecked((nint)b) + 2100)));
-        DDX_Text(pDX, 1163, (ATL.ao*)(checked(unchecked((nint)b) + 2104)));
-        DDX_Text(pDX, 1164, (ATL.ao*)(checked(unchecked((nint)b) + 2108)));
-        DDX_Text(pDX, 1165, (ATL.ao*)(checked(unchecked((nint)b) + 2112)));
-        DDX_Text(pDX, 1166, (ATL.ao*)(checked(unchecked((nint)b) + 2116)));
-        DDX_Text(pDX, 1167, (ATL.ao*)(checked(unchecked((nint)b) + 2120)));
-        DDX_Text(pDX, 1168, (ATL.ao*)(checked(unchecked((nint)b) + 2124)));
-        DDX_CBString(pDX, 1169, (ATL.ao*)(checked(unchecked((nint)b) + 2128)));
-        DDX_CBString(pDX, 1260, (ATL.ao*)(checked(unchecked((nint)b) + 2132)));
+        DDX_Text(pDX, 1157, (ATL.CStringT*)(checked(unchecked((nint)b) + 2080)));
+        DDX_Text(pDX, 1158, (ATL.CStringT*)(checked(unchecked((nint)b) + 2084)));
+        DDX_Text(pDX, 1159, (ATL.CStringT*)(checked(unchecked((nint)b) + 2088)));
+        DDX_Text(pDX, 1160, (ATL.CStringT*)(checked(unchecked((nint)b) + 2092)));
+        DDX_Text(pDX, 1161, (ATL.CStringT*)(checked(unchecked((nint)b) + 2096)));
+        DDX_Text(pDX, 1162, (ATL.CStringT*)(checked(unchecked((nint)b) + 2100)));
+        DDX_Text(pDX, 1163, (ATL.CStringT*)(checked(unchecked((nint)b) + 2104)));
+        DDX_Text(pDX, 1164, (ATL.CStringT*)(checked(unchecked((nint)b) + 2108)));
+        DDX_Text(pDX, 1165, (ATL.CStringT*)(checked(unchecked((nint)b) + 2112)));
+        DDX_Text(pDX, 1166, (ATL.CStringT*)(checked(unchecked((nint)b) + 2116)));
+        DDX_Text(pDX, 1167, (ATL.CStringT*)(checked(unchecked((nint)b) + 2120)));
+        DDX_Text(pDX, 1168, (ATL.CStringT*)(checked(unchecked((nint)b) + 2124)));
+        DDX_CBString(pDX, 1169, (ATL.CStringT*)(checked(unchecked((nint)b) + 2128)));
+        DDX_CBString(pDX, 1260, (ATL.CStringT*)(checked(unchecked((nint)b) + 2132)));
     }
 
-    internal static AFX_MSGMAP* kgw(CAddFromLibraryDlg2* b) { return kgx(); }
+    internal static AFX_MSGMAP* AddFromLibraryDlg2_GetMessageMap(CAddFromLibraryDlg2* b) { return AddFromLibraryDlg2_GetThisMessageMap(); }
 
-    internal static void kho(CAddFromLibraryDlg2* b)
+    internal static void AddFromLibraryDlg2_OnSelChangePage(CAddFromLibraryDlg2* b)
     {
-        usd((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 180)) = atoi(ust((ATL.au*)(checked(unchecked((nint)b) + 2128))));
-        khl(b);
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 1);
+        *(int*)(checked(unchecked((nint)b) + 180)) = atoi(SimpleString_GetString((ATL.CSimpleStringT*)(checked(unchecked((nint)b) + 2128))));
+        AddFromLibraryDlg2_ShowPage(b);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static void khp(CAddFromLibraryDlg2* b, uint nIDEvent)
+    internal static void AddFromLibraryDlg2_OnTimer(CAddFromLibraryDlg2* b, uint nIDEvent)
     {
-        // Same pattern as kem: khl runs first, then timer 50 is killed. Any other ID goes to urx.
+        // Same pattern as AddAdditionalMaterialDlg_OnTimer: AddFromLibraryDlg2_ShowPage runs first, then timer 50 is killed. Any other ID goes to Wnd_Default.
         if (nIDEvent == 50)
         {
-            khl(b);
+            AddFromLibraryDlg2_ShowPage(b);
             KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
         }
         else
-            urx((CWnd*)b);
+            Wnd_Default((CWnd*)b);
     }
 
-    internal static HBITMAP__* khr(CBitmap* b)
+    internal static HBITMAP__* Bitmap_ToHandle(CBitmap* b)
     {
         return b == null ? null : (HBITMAP__*)*(int*)(checked(unchecked((nint)b) + 4));
     }
 
-    internal static int khs(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc,
+    internal static int DC_StretchBlt(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc,
         int ySrc, int nSrcWidth, int nSrcHeight, uint dwRop)
     {
         HDC__* hdc;
@@ -340,29 +340,29 @@ internal unsafe partial class Module1
             nSrcWidth, nSrcHeight, dwRop);
     }
 
-    internal static CBitmap* kht(CDC* b, CBitmap* pBitmap)
+    internal static CBitmap* DC_SelectObject(CDC* b, CBitmap* pBitmap)
     {
         void* hgdiobj;
-        // A null bitmap passes a null handle to ute.
+        // A null bitmap passes a null handle to DC_SelectGdiObject.
         if (pBitmap == null)
             hgdiobj = null;
         else
             hgdiobj = (void*)*(int*)(checked(unchecked((nint)pBitmap) + 4));
-        return (CBitmap*)ute((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), hgdiobj);
+        return (CBitmap*)DC_SelectGdiObject((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), hgdiobj);
     }
 
     internal static int GetObject(void* h, int c, void* pv) { return GetObjectA(h, c, pv); }
 
-    internal static int khu(CBitmap* b, tagBITMAP* pBitMap)
+    internal static int Bitmap_GetBitmap(CBitmap* b, tagBITMAP* pBitMap)
     {
         // The 24 passed as the byte count must not exceed the buffer pBitMap points to, or
         // GetObjectA writes past it.
         return GetObjectA((void*)*(int*)(checked(unchecked((nint)b) + 4)), 24, (void*)pBitMap);
     }
 
-    internal static HDC__* khv(CDC* b) { return b == null ? null : (HDC__*)*(int*)(checked(unchecked((nint)b) + 4)); }
+    internal static HDC__* DC_GetSafeHdc(CDC* b) { return b == null ? null : (HDC__*)*(int*)(checked(unchecked((nint)b) + 4)); }
 
-    internal static int khw(CDC* b, CDC* pDC)
+    internal static int DC_CreateCompatibleDC(CDC* b, CDC* pDC)
     {
         HDC__* hdc;
         // With a null pDC, CreateCompatibleDC gets a null HDC.
@@ -370,66 +370,66 @@ internal unsafe partial class Module1
             hdc = null;
         else
             hdc = (HDC__*)*(int*)(checked(unchecked((nint)pDC) + 4));
-        return utf(b, CreateCompatibleDC(hdc));
+        return DC_Attach(b, CreateCompatibleDC(hdc));
     }
 
-    internal static HBITMAP__* khx(CButton* b, HBITMAP__* hBitmap)
+    internal static HBITMAP__* Button_SetBitmap(CButton* b, HBITMAP__* hBitmap)
     {
         return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 247, 0, (int)hBitmap);
     }
 
-    internal static CRuntimeClass* khy() { return utr(); }
+    internal static CRuntimeClass* AddNotesDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
-    internal static void kie(CAddNotesDlg* b, CDataExchange* pDX)
+    internal static void AddNotesDlg_DoDataExchange(CAddNotesDlg* b, CDataExchange* pDX)
     {
-        DDX_Text(pDX, 1574, (ATL.ao*)(checked(unchecked((nint)b) + 172)));
+        DDX_Text(pDX, 1574, (ATL.CStringT*)(checked(unchecked((nint)b) + 172)));
         DDX_Control(pDX, 1648, (CWnd*)(checked(unchecked((nint)b) + 176)));
     }
 
-    internal static AFX_MSGMAP* kif(CAddNotesDlg* b) { return kig(); }
+    internal static AFX_MSGMAP* AddNotesDlg_GetMessageMap(CAddNotesDlg* b) { return AddNotesDlg_GetThisMessageMap(); }
 
-    internal static void kip(CAddNotesDlg* b, tagNMHDR* pNMHDR, int* pResult) { *pResult = 0; }
+    internal static void AddNotesDlg_OnNotify1648(CAddNotesDlg* b, tagNMHDR* pNMHDR, int* pResult) { *pResult = 0; }
 
-    internal static void kir(CMapStringToString* b, sbyte* key, sbyte* newValue)
+    internal static void MapStringToString_SetAt(CMapStringToString* b, sbyte* key, sbyte* newValue)
     {
-        usc(utn(b, key), newValue);
+        String_Assign(MapStringToString_ValueAt(b, key), newValue);
     }
 
-    internal static __POSITION* kis(CMapStringToString* b)
+    internal static __POSITION* MapStringToString_GetStartPosition(CMapStringToString* b)
     {
         var num = 0;
-        // Same rule as kfn: a zero count at offset 12 yields null, anything else the all-ones
+        // Same rule as MapStringToOb_GetStartPosition: a zero count at offset 12 yields null, anything else the all-ones
         // marker.
         if (*(int*)(checked(unchecked((nint)b) + 12)) != 0)
             num = ~num;
         return (__POSITION*)num;
     }
 
-    internal static int kit(CMapStringToString* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+    internal static int MapStringToString_GetCount(CMapStringToString* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
 
-    internal static CRuntimeClass* kiu() { return utr(); }
+    internal static CRuntimeClass* BalanceRuleDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
-    internal static void kja(CBalanceRuleDlg* b, CDataExchange* pDX)
+    internal static void BalanceRuleDlg_DoDataExchange(CBalanceRuleDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1735, (CWnd*)(checked(unchecked((nint)b) + 168)));
         DDX_Control(pDX, 1730, (CWnd*)(checked(unchecked((nint)b) + 304)));
-        DDX_CBString(pDX, 1730, (ATL.ao*)(checked(unchecked((nint)b) + 564)));
+        DDX_CBString(pDX, 1730, (ATL.CStringT*)(checked(unchecked((nint)b) + 564)));
         DDX_Text(pDX, 1625, (double*)(checked(unchecked((nint)b) + 568)));
         DDX_Text(pDX, 1628, (double*)(checked(unchecked((nint)b) + 576)));
         DDX_Text(pDX, 1630, (double*)(checked(unchecked((nint)b) + 584)));
         DDX_Text(pDX, 1131, (double*)(checked(unchecked((nint)b) + 592)));
         DDX_Control(pDX, 1732, (CWnd*)(checked(unchecked((nint)b) + 432)));
-        DDX_CBString(pDX, 1732, (ATL.ao*)(checked(unchecked((nint)b) + 560)));
+        DDX_CBString(pDX, 1732, (ATL.CStringT*)(checked(unchecked((nint)b) + 560)));
     }
 
-    internal static AFX_MSGMAP* kjb(CBalanceRuleDlg* b) { return kjc(); }
+    internal static AFX_MSGMAP* BalanceRuleDlg_GetMessageMap(CBalanceRuleDlg* b) { return BalanceRuleDlg_GetThisMessageMap(); }
 
-    internal static int kjn(CComboBox* b, int nSelect)
+    internal static int ComboBox_SetCurSel(CComboBox* b, int nSelect)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 334, (uint)nSelect, 0);
     }
 
-    internal static void kjr(CBasicParamDlg* b, CDataExchange* pDX)
+    internal static void BasicParamDlg_DoDataExchange(CBasicParamDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1365, (CWnd*)(checked(unchecked((nint)b) + 168)));
         DDX_Control(pDX, 1362, (CWnd*)(checked(unchecked((nint)b) + 328)));
@@ -440,7 +440,7 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1532, (CWnd*)(checked(unchecked((nint)b) + 1128)));
         DDX_Control(pDX, 1276, (CWnd*)(checked(unchecked((nint)b) + 1256)));
         DDX_Control(pDX, 1275, (CWnd*)(checked(unchecked((nint)b) + 1384)));
-        DDX_CBString(pDX, 1275, (ATL.ao*)(checked(unchecked((nint)b) + 2400)));
+        DDX_CBString(pDX, 1275, (ATL.CStringT*)(checked(unchecked((nint)b) + 2400)));
         DDX_Text(pDX, 1004, (int*)(checked(unchecked((nint)b) + 2280)));
         DDX_Text(pDX, 1477, (double*)(checked(unchecked((nint)b) + 2368)));
         DDX_Text(pDX, 1012, (int*)(checked(unchecked((nint)b) + 2284)));
@@ -449,8 +449,8 @@ internal unsafe partial class Module1
         DDX_Check(pDX, 1223, (int*)(checked(unchecked((nint)b) + 2328)));
         DDX_Check(pDX, 1222, (int*)(checked(unchecked((nint)b) + 2332)));
         DDX_Text(pDX, 1524, (double*)(checked(unchecked((nint)b) + 2376)));
-        DDX_CBString(pDX, 1276, (ATL.ao*)(checked(unchecked((nint)b) + 2404)));
-        DDX_CBString(pDX, 1532, (ATL.ao*)(checked(unchecked((nint)b) + 2408)));
+        DDX_CBString(pDX, 1276, (ATL.CStringT*)(checked(unchecked((nint)b) + 2404)));
+        DDX_CBString(pDX, 1532, (ATL.CStringT*)(checked(unchecked((nint)b) + 2408)));
         DDX_Check(pDX, 1556, (int*)(checked(unchecked((nint)b) + 2336)));
         DDX_Text(pDX, 1504, (int*)(checked(unchecked((nint)b) + 2296)));
         DDX_Text(pDX, 1507, (int*)(checked(unchecked((nint)b) + 2300)));
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1509, (int*)(checked(unchecked((nint)b) + 2308)));
         DDX_Text(pDX, 1181, (int*)(checked(unchecked((nint)b) + 2312)));
         DDX_Text(pDX, 1402, (int*)(checked(unchecked((nint)b) + 2316)));
-        DDX_Text(pDX, 1183, (ATL.ao*)(checked(unchecked((nint)b) + 2416)));
+        DDX_Text(pDX, 1183, (ATL.CStringT*)(checked(unchecked((nint)b) + 2416)));
         // Despite its type, limitedValue points at the int field at offset 2320. It is exchanged
         // with control 1118 and range-checked to 1..100 right after it.
         CBasicParamDlg* limitedValue = (CBasicParamDlg*)(checked(unchecked((nint)b) + 2320));
@@ -467,23 +467,23 @@ internal unsafe partial class Module1
         // taken from control 1118.
         DDV_MinMaxLong(pDX, *(int*)limitedValue, 1, 100);
         DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 1512)));
-        DDX_CBString(pDX, 1142, (ATL.ao*)(checked(unchecked((nint)b) + 2420)));
-        DDX_CBString(pDX, 1019, (ATL.ao*)(checked(unchecked((nint)b) + 2424)));
-        DDX_Text(pDX, 1620, (ATL.ao*)(checked(unchecked((nint)b) + 2428)));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)(checked(unchecked((nint)b) + 2420)));
+        DDX_CBString(pDX, 1019, (ATL.CStringT*)(checked(unchecked((nint)b) + 2424)));
+        DDX_Text(pDX, 1620, (ATL.CStringT*)(checked(unchecked((nint)b) + 2428)));
         DDX_Control(pDX, 1096, (CWnd*)(checked(unchecked((nint)b) + 2528)));
         DDX_Control(pDX, 1650, (CWnd*)(checked(unchecked((nint)b) + 1640)));
-        DDX_CBString(pDX, 1650, (ATL.ao*)(checked(unchecked((nint)b) + 2432)));
+        DDX_CBString(pDX, 1650, (ATL.CStringT*)(checked(unchecked((nint)b) + 2432)));
         DDX_Control(pDX, 1651, (CWnd*)(checked(unchecked((nint)b) + 1768)));
-        DDX_CBString(pDX, 1651, (ATL.ao*)(checked(unchecked((nint)b) + 2436)));
+        DDX_CBString(pDX, 1651, (ATL.CStringT*)(checked(unchecked((nint)b) + 2436)));
         DDX_Control(pDX, 1654, (CWnd*)(checked(unchecked((nint)b) + 1896)));
-        DDX_CBString(pDX, 1654, (ATL.ao*)(checked(unchecked((nint)b) + 2440)));
+        DDX_CBString(pDX, 1654, (ATL.CStringT*)(checked(unchecked((nint)b) + 2440)));
         DDX_Control(pDX, 1655, (CWnd*)(checked(unchecked((nint)b) + 2024)));
-        DDX_CBString(pDX, 1655, (ATL.ao*)(checked(unchecked((nint)b) + 2444)));
+        DDX_CBString(pDX, 1655, (ATL.CStringT*)(checked(unchecked((nint)b) + 2444)));
         DDX_Control(pDX, 1662, (CWnd*)(checked(unchecked((nint)b) + 2656)));
         DDX_Control(pDX, 1663, (CWnd*)(checked(unchecked((nint)b) + 2784)));
         DDX_Control(pDX, 1642, (CWnd*)(checked(unchecked((nint)b) + 2912)));
         DDX_Control(pDX, 1641, (CWnd*)(checked(unchecked((nint)b) + 3040)));
-        DDX_Text(pDX, 1631, (ATL.ao*)(checked(unchecked((nint)b) + 2448)));
+        DDX_Text(pDX, 1631, (ATL.CStringT*)(checked(unchecked((nint)b) + 2448)));
         DDX_Control(pDX, 1019, (CWnd*)(checked(unchecked((nint)b) + 2152)));
         DDX_Control(pDX, 1665, (CWnd*)(checked(unchecked((nint)b) + 3168)));
         DDX_Control(pDX, 1667, (CWnd*)(checked(unchecked((nint)b) + 3296)));
@@ -492,102 +492,102 @@ internal unsafe partial class Module1
         DDX_Check(pDX, 1671, (int*)(checked(unchecked((nint)b) + 2360)));
         DDX_Check(pDX, 1672, (int*)(checked(unchecked((nint)b) + 2364)));
         DDX_Check(pDX, 1582, (int*)(checked(unchecked((nint)b) + 2356)));
-        DDX_CBString(pDX, 1020, (ATL.ao*)(checked(unchecked((nint)b) + 3424)));
-        DDX_CBString(pDX, 1021, (ATL.ao*)(checked(unchecked((nint)b) + 3428)));
+        DDX_CBString(pDX, 1020, (ATL.CStringT*)(checked(unchecked((nint)b) + 3424)));
+        DDX_CBString(pDX, 1021, (ATL.CStringT*)(checked(unchecked((nint)b) + 3428)));
         DDX_Control(pDX, 1020, (CWnd*)(checked(unchecked((nint)b) + 3432)));
         DDX_Control(pDX, 1021, (CWnd*)(checked(unchecked((nint)b) + 3560)));
     }
 
-    internal static AFX_MSGMAP* kjs(CBasicParamDlg* b) { return kjt(); }
+    internal static AFX_MSGMAP* BasicParamDlg_GetMessageMap(CBasicParamDlg* b) { return BasicParamDlg_GetThisMessageMap(); }
 
-    internal static void kkk(CBasicParamDlg* b)
+    internal static void BasicParamDlg_OnClickedShowFields(CBasicParamDlg* b)
     {
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         CEdit* cedit;
-        // Offset 2336 is the check kjr binds to 1556. The same style bit is removed from these
+        // Offset 2336 is the check BasicParamDlg_DoDataExchange binds to 1556. The same style bit is removed from these
         // five controls when it is set and added when it is clear. Edit 1402 receives the opposite
         // flag.
         if (*(int*)(checked(unchecked((nint)b) + 2336)) != 0)
         {
-            utw(utl((CWnd*)b, 1504), 0, 268435456, 0);
-            utw(utl((CWnd*)b, 1507), 0, 268435456, 0);
-            utw(utl((CWnd*)b, 1508), 0, 268435456, 0);
-            utw(utl((CWnd*)b, 1509), 0, 268435456, 0);
-            utw(utl((CWnd*)b, 1181), 0, 268435456, 0);
-            cedit = (CEdit*)utl((CWnd*)b, 1402);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1504), 0, 268435456, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1507), 0, 268435456, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1508), 0, 268435456, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1509), 0, 268435456, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1181), 0, 268435456, 0);
+            cedit = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1402);
             SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 0, 0);
         }
         else
         {
-            utw(utl((CWnd*)b, 1504), 268435456, 0, 0);
-            utw(utl((CWnd*)b, 1507), 268435456, 0, 0);
-            utw(utl((CWnd*)b, 1508), 268435456, 0, 0);
-            utw(utl((CWnd*)b, 1509), 268435456, 0, 0);
-            utw(utl((CWnd*)b, 1181), 268435456, 0, 0);
-            cedit = (CEdit*)utl((CWnd*)b, 1402);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1504), 268435456, 0, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1507), 268435456, 0, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1508), 268435456, 0, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1509), 268435456, 0, 0);
+            Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1181), 268435456, 0, 0);
+            cedit = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1402);
             SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 1, 0);
             *(int*)(checked(unchecked((nint)b) + 2316)) = 0;
         }
 
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
         RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), null, null, 261);
     }
 
-    internal static void kku(CBasicParamDlg* b)
+    internal static void BasicParamDlg_OnClicked1668(CBasicParamDlg* b)
     {
-        // The four handlers kku, kkv, kkw and kkx each clear the other three of offsets 2340,
+        // The four handlers BasicParamDlg_OnClicked1668, BasicParamDlg_OnClicked1670, BasicParamDlg_OnClicked1671 and BasicParamDlg_OnClicked1672 each clear the other three of offsets 2340,
         // 2344, 2360 and 2364, bound to checks 1668, 1670, 1671 and 1672. This leaves at most one
         // of them set. Check 1582 at 2356 is not part of the group.
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static void kkv(CBasicParamDlg* b)
+    internal static void BasicParamDlg_OnClicked1670(CBasicParamDlg* b)
     {
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static void kkw(CBasicParamDlg* b)
+    internal static void BasicParamDlg_OnClicked1671(CBasicParamDlg* b)
     {
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static void kkx(CBasicParamDlg* b)
+    internal static void BasicParamDlg_OnClicked1672(CBasicParamDlg* b)
     {
-        usd((CWnd*)b, 1);
+        Wnd_UpdateData((CWnd*)b, 1);
         *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
         *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
-        usd((CWnd*)b, 0);
+        Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static HBITMAP__* kky(CStatic* b, HBITMAP__* hBitmap)
+    internal static HBITMAP__* Static_SetBitmap(CStatic* b, HBITMAP__* hBitmap)
     {
         return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 370, 0, (int)hBitmap);
     }
 
-    internal static int kkz(CBitmap* b, uint nIDResource)
+    internal static int Bitmap_LoadBitmap(CBitmap* b, uint nIDResource)
     {
         // Only the low 16 bits of the ID survive. For example, 65537 becomes 1, and the same ID is
         // used for both the lookup and the load.
         var num = (ushort)nIDResource;
         var hinstance = AfxFindResourceHandle(num, 2);
         var num1 = LoadBitmapW(hinstance, num);
-        return usg((CGdiObject*)b, (void*)num1);
+        return GdiObject_Attach((CGdiObject*)b, (void*)num1);
     }
 
-    internal static int kla(CWnd* b, tagRECT* lpRectUpdate, CRgn* prgnUpdate, uint flags)
+    internal static int Wnd_RedrawWindow(CWnd* b, tagRECT* lpRectUpdate, CRgn* prgnUpdate, uint flags)
     {
         void* hwnd;
         // A null region passes a null HRGN to RedrawWindow.
@@ -598,75 +598,75 @@ internal unsafe partial class Module1
         return RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), lpRectUpdate, (HRGN__*)hwnd, flags);
     }
 
-    internal static int klb(CBitmapButton* b, uint nIDBitmapResource, uint nIDBitmapResourceSel,
+    internal static int BitmapButton_LoadBitmaps(CBitmapButton* b, uint nIDBitmapResource, uint nIDBitmapResourceSel,
         uint nIDBitmapResourceFocus, uint nIDBitmapResourceDisabled)
     {
-        // All four resource IDs are narrowed to 16 bits, as in kev.
-        return klb(b, (sbyte*)(nint)(ushort)nIDBitmapResource, (sbyte*)(nint)(ushort)nIDBitmapResourceSel,
+        // All four resource IDs are narrowed to 16 bits, as in Dialog_Create.
+        return BitmapButton_LoadBitmaps(b, (sbyte*)(nint)(ushort)nIDBitmapResource, (sbyte*)(nint)(ushort)nIDBitmapResourceSel,
             (sbyte*)(nint)(ushort)nIDBitmapResourceFocus, (sbyte*)(nint)(ushort)nIDBitmapResourceDisabled);
     }
 
-    internal static int klc(CEdit* b, int bReadOnly)
+    internal static int Edit_SetReadOnly(CEdit* b, int bReadOnly)
     {
         return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 207, (uint)bReadOnly, 0);
     }
 
-    internal static int kld(CComboBox* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 326, 0, 0); }
+    internal static int ComboBox_GetCount(CComboBox* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 326, 0, 0); }
 
-    internal static CRuntimeClass* klj() { return utr(); }
+    internal static CRuntimeClass* BrickWorkWidthDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
-    internal static void klp(CBrickWorkWidthDlg* b, CDataExchange* pDX)
+    internal static void BrickWorkWidthDlg_DoDataExchange(CBrickWorkWidthDlg* b, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1622, (int*)(checked(unchecked((nint)b) + 168)));
     }
 
-    internal static AFX_MSGMAP* klq(CBrickWorkWidthDlg* b) { return klr(); }
+    internal static AFX_MSGMAP* BrickWorkWidthDlg_GetMessageMap(CBrickWorkWidthDlg* b) { return BrickWorkWidthDlg_GetThisMessageMap(); }
 
-    internal static void klv(CCashmentCheckDlg* b, CDataExchange* pDX)
+    internal static void CashmentCheckDlg_DoDataExchange(CCashmentCheckDlg* b, CDataExchange* pDX)
     {
         DDX_Radio(pDX, 1203, (int*)(checked(unchecked((nint)b) + 244)));
     }
 
-    internal static AFX_MSGMAP* klw(CCashmentCheckDlg* b) { return klx(); }
+    internal static AFX_MSGMAP* CashmentCheckDlg_GetMessageMap(CCashmentCheckDlg* b) { return CashmentCheckDlg_GetThisMessageMap(); }
 
-    internal static void klz(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+    internal static void CashmentCheckDlg_OnClicked1203(CCashmentCheckDlg* b) { Wnd_UpdateData((CWnd*)b, 1); }
 
-    internal static void kma(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+    internal static void CashmentCheckDlg_OnClicked1204(CCashmentCheckDlg* b) { Wnd_UpdateData((CWnd*)b, 1); }
 
-    internal static void kmb(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+    internal static void CashmentCheckDlg_OnClicked1205(CCashmentCheckDlg* b) { Wnd_UpdateData((CWnd*)b, 1); }
 
-    internal static void kmg(CCashmentCheckDlg* b) { usd((CWnd*)b, 1); }
+    internal static void CashmentCheckDlg_OnClicked1206(CCashmentCheckDlg* b) { Wnd_UpdateData((CWnd*)b, 1); }
 
-    internal static void kmh(CCashmentCheckDlg* b, uint nIDEvent)
+    internal static void CashmentCheckDlg_OnTimer(CCashmentCheckDlg* b, uint nIDEvent)
     {
-        // Unlike kem and khp, every timer ID falls through to urx, including 50 and 90. Here the
-        // timer is killed before kmf runs, not after.
+        // Unlike AddAdditionalMaterialDlg_OnTimer and AddFromLibraryDlg2_OnTimer, every timer ID falls through to Wnd_Default, including 50 and 90. Here the
+        // timer is killed before CashmentCheckDlg_SetUpStep runs, not after.
         if (nIDEvent == 50)
         {
             KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
-            kmf(b);
+            CashmentCheckDlg_SetUpStep(b);
         }
         else if (nIDEvent == 90)
         {
             KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 90);
             *(int*)(checked(unchecked((nint)b) + 244)) = 3;
-            usd((CWnd*)b, 0);
-            kmd(b);
+            Wnd_UpdateData((CWnd*)b, 0);
+            CashmentCheckDlg_FourthOptionStep(b);
         }
 
-        urx((CWnd*)b);
+        Wnd_Default((CWnd*)b);
     }
 
-    internal static void kmi(CCashmentCheckDlg* b)
+    internal static void CashmentCheckDlg_OnEmptyHandler(CCashmentCheckDlg* b)
     {
     }
 
-    internal static void kmn(CCashmentGrid* b)
+    internal static void CashmentGrid_Destruct(CCashmentGrid* b)
     {
-        uta((CDialog*)b);
+        Dialog_Destruct((CDialog*)b);
     }
 
-    internal static void kmo(CCashmentGrid* b, CDataExchange* pDX)
+    internal static void CashmentGrid_DoDataExchange(CCashmentGrid* b, CDataExchange* pDX)
     {
         CCashmentGrid* cashmentGrid;
         var cashmentGrid1 = (CCashmentGrid*)(checked(unchecked((nint)b) + 172));
@@ -679,21 +679,21 @@ internal unsafe partial class Module1
         DDV_MinMaxLong(pDX, *(int*)cashmentGrid, 0, *(int*)(checked(unchecked((nint)b) + 220)));
     }
 
-    internal static AFX_MSGMAP* kmp(CCashmentGrid* b) { return kmq(); }
+    internal static AFX_MSGMAP* CashmentGrid_GetMessageMap(CCashmentGrid* b) { return CashmentGrid_GetThisMessageMap(); }
 
-    internal static void kms(CCashmentGrid* b)
+    internal static void CashmentGrid_OnOK(CCashmentGrid* b)
     {
-        usd((CWnd*)b, 1);
-        uru((CDialog*)b);
+        Wnd_UpdateData((CWnd*)b, 1);
+        Dialog_OnCancel((CDialog*)b);
     }
 
-    internal static CObject* kmt()
+    internal static CObject* ChildFrame_CreateObject()
     {
         var childFrame = (CChildFrame*)@new(296);
         var flag = false;
         CChildFrame* childFrame1;
-        // The flag is set only once kmz has returned. If it throws, the finally block frees the
-        // raw block through kgj. A null allocation yields a null result without calling kmz.
+        // The flag is set only once ChildFrame_Construct has returned. If it throws, the finally block frees the
+        // raw block through Object_OperatorDelete. A null allocation yields a null result without calling ChildFrame_Construct.
         try
         {
             if (childFrame == null)
@@ -703,53 +703,53 @@ internal unsafe partial class Module1
             }
             else
             {
-                childFrame1 = kmz(childFrame);
+                childFrame1 = ChildFrame_Construct(childFrame);
                 flag = true;
             }
         }
         finally
         {
             if (!flag)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)childFrame);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, (void*)childFrame);
         }
         return (CObject*)childFrame1;
     }
 
-    internal static CRuntimeClass* kmu() { return uug(); }
+    internal static CRuntimeClass* ChildFrame_GetBaseClass() { return MDIChildWnd_GetThisClass(); }
 
-    internal static AFX_MSGMAP* kmx(CChildFrame* b) { return kmy(); }
+    internal static AFX_MSGMAP* ChildFrame_GetMessageMap(CChildFrame* b) { return ChildFrame_GetThisMessageMap(); }
 
-    internal static void knb(CMDIChildWnd* b) { uue((CFrameWnd*)b); }
+    internal static void MDIChildWnd_Destruct(CMDIChildWnd* b) { FrameWnd_Destruct((CFrameWnd*)b); }
 
-    internal static int knd(CChildFrame* b, tagCREATESTRUCTA* cs)
+    internal static int ChildFrame_PreCreateWindow(CChildFrame* b, tagCREATESTRUCTA* cs)
     {
-        // Any non-zero result from uud is normalised to exactly 1.
-        return uud((CMDIChildWnd*)b, cs) == 0 ? 0 : 1;
+        // Any non-zero result from MDIChildWnd_PreCreateWindow is normalised to exactly 1.
+        return MDIChildWnd_PreCreateWindow((CMDIChildWnd*)b, cs) == 0 ? 0 : 1;
     }
 
-    internal static int kne(CChildFrame* b, tagCREATESTRUCTA* lpCreateStruct)
+    internal static int ChildFrame_OnCreate(CChildFrame* b, tagCREATESTRUCTA* lpCreateStruct)
     {
-        // The -1 failure from the base create is passed straight on, and usk is skipped in that
+        // The -1 failure from the base create is passed straight on, and Wnd_ShowWindow is skipped in that
         // case.
-        if (uuc((CMDIChildWnd*)b, lpCreateStruct) == -1)
+        if (MDIChildWnd_OnCreate((CMDIChildWnd*)b, lpCreateStruct) == -1)
             return -1;
-        usk((CWnd*)b, 3);
+        Wnd_ShowWindow((CWnd*)b, 3);
         return 0;
     }
 
-    internal static void knf(CChildFrame* b)
+    internal static void ChildFrame_OnClose(CChildFrame* b)
     {
-        uub((CFrameWnd*)b);
+        FrameWnd_OnClose((CFrameWnd*)b);
     }
 
-    internal static int kng(CMDIChildWnd* b) { return 0; }
+    internal static int MDIChildWnd_ReturnZero(CMDIChildWnd* b) { return 0; }
 
-    internal static CObject* knh()
+    internal static CObject* IXVETRACntrItem_CreateObject()
     {
         var cntrItem = (CIXVETRACntrItem*)@new(144);
         var flag = false;
         CIXVETRACntrItem* cntrItem1;
-        // As in kmt: memory is freed through kgj only if knn throws. A null allocation returns
+        // As in ChildFrame_CreateObject: memory is freed through Object_OperatorDelete only if IXVETRACntrItem_Construct throws. A null allocation returns
         // null.
         try
         {
@@ -760,38 +760,38 @@ internal unsafe partial class Module1
             }
             else
             {
-                cntrItem1 = knn(cntrItem, null, null);
+                cntrItem1 = IXVETRACntrItem_Construct(cntrItem, null, null);
                 flag = true;
             }
         }
         finally
         {
             if (!flag)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)cntrItem);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, (void*)cntrItem);
         }
         return (CObject*)cntrItem1;
     }
 
-    internal static CRuntimeClass* kni() { return uuk(); }
+    internal static CRuntimeClass* IXVETRACntrItem_GetBaseClass() { return RichEditCntrItem_GetThisClass(); }
 
-    internal static void knl()
+    internal static void IXVETRACntrItem_ClassInit()
     {
-        AfxClassInit(knj());
+        AfxClassInit(IXVETRACntrItem_GetThisClass());
     }
 
-    internal static CArchive* knm(CArchive* ar, CIXVETRACntrItem** pOb)
+    internal static CArchive* Archive_Load(CArchive* ar, CIXVETRACntrItem** pOb)
     {
-        *(int*)pOb = (int)uuj(ar, knj());
+        *(int*)pOb = (int)Archive_ReadObject(ar, IXVETRACntrItem_GetThisClass());
         return ar;
     }
 
-    internal static AFX_CLASSINIT* knq(AFX_CLASSINIT* b, CRuntimeClass* pNewClass)
+    internal static AFX_CLASSINIT* ClassInit_Construct(AFX_CLASSINIT* b, CRuntimeClass* pNewClass)
     {
         AfxClassInit(pNewClass);
         return b;
     }
 
-    internal static void knu(CColourSurchargeDlg* b, CDataExchange* pDX)
+    internal static void ColourSurchargeDlg_DoDataExchange(CColourSurchargeDlg* b, CDataExchange* pDX)
     {
         var surcharge = (CColourSurchargeDlg*)(checked(unchecked((nint)b) + 168));
         DDX_Text(pDX, 1483, (int*)surcharge);
@@ -800,14 +800,14 @@ internal unsafe partial class Module1
         DDV_MinMaxLong(pDX, *(int*)surcharge, -1, *(int*)(checked(unchecked((nint)b) + 180)));
     }
 
-    internal static AFX_MSGMAP* knv(CColourSurchargeDlg* b) { return knw(); }
+    internal static AFX_MSGMAP* ColourSurchargeDlg_GetMessageMap(CColourSurchargeDlg* b) { return ColourSurchargeDlg_GetThisMessageMap(); }
 
-    internal static CObject* knz()
+    internal static CObject* CompanyDoc_CreateObject()
     {
         var companyDoc = (CCompanyDoc*)@new(284);
         var flag = false;
         CCompanyDoc* companyDoc1;
-        // As in kmt: memory is freed through kgj only if kod throws. A null allocation returns
+        // As in ChildFrame_CreateObject: memory is freed through Object_OperatorDelete only if CompanyDoc_Construct throws. A null allocation returns
         // null.
         try
         {
@@ -818,24 +818,24 @@ internal unsafe partial class Module1
             }
             else
             {
-                companyDoc1 = kod(companyDoc);
+                companyDoc1 = CompanyDoc_Construct(companyDoc);
                 flag = true;
             }
         }
         finally
         {
             if (!flag)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&kgj, (void*)companyDoc);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)&Object_OperatorDelete, (void*)companyDoc);
         }
         return (CObject*)companyDoc1;
     }
 
-    internal static CRuntimeClass* koa() { return uuz(); }
+    internal static CRuntimeClass* CompanyDoc_GetBaseClass() { return Document_GetThisClass(); }
 
     /// <summary>
-    /// Any non-zero result from uuu is normalised to exactly 1.
+    /// Any non-zero result from Document_OnNewDocument is normalised to exactly 1.
     /// </summary>
-    internal static int kof(CCompanyDoc* b) { return uuu((CDocument*)b) == 0 ? 0 : 1; }
+    internal static int CompanyDoc_OnNewDocument(CCompanyDoc* b) { return Document_OnNewDocument((CDocument*)b) == 0 ? 0 : 1; }
 
-    internal static AFX_MSGMAP* koh(CCompanyDoc* b) { return koi(); }
+    internal static AFX_MSGMAP* CompanyDoc_GetMessageMap(CCompanyDoc* b) { return CompanyDoc_GetThisMessageMap(); }
 }

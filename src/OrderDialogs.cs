@@ -6,18 +6,18 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, nameof(LoadDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(LoadDlg_GetMessageMap)),
             (Slot.OnOK, nameof(LoadDlg_OnOK)), (Slot.OnCancel, nameof(LoadDlg_OnCancel))), IDD_LOAD);
 
-    internal static AFX_MSGMAP* nrj() => Mfc.Map(nameof(nrj), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* LoadDlg_GetThisMessageMap() => Mfc.Map(nameof(LoadDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CLoadOrderDlg* LoadOrderDlg_Construct(CLoadOrderDlg* b) =>
         (CLoadOrderDlg*)Mfc.New(b, Mfc.Vtbl("CLoadOrderDlg", Mfc.DialogVtbl, "c200 s328 c336",
             (Slot.DoDataExchange, nameof(LoadOrderDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(LoadOrderDlg_GetMessageMap))), IDD_LOAD_ORDER);
 
-    internal static AFX_MSGMAP* nrs() => Mfc.Map(nameof(nrs), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* LoadOrderDlg_GetThisMessageMap() => Mfc.Map(nameof(LoadOrderDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CLogonIdDlg* LogonIdDlg_Construct(CLogonIdDlg* b) =>
         (CLogonIdDlg*)Mfc.New(b, Mfc.Vtbl("CLogonIdDlg", Mfc.DialogVtbl, "s168",
             (Slot.RuntimeClass, (nint)Mfc.Class("CLogonIdDlg", 172, 0xFFFF, null, &LogonIdDlg_GetBaseClass)),
             (Slot.DoDataExchange, nameof(LogonIdDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(LogonIdDlg_GetMessageMap))), IDD_LOGON_ID);
 
-    internal static AFX_MSGMAP* nsq() => Mfc.Map(nameof(nsq), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* LogonIdDlg_GetThisMessageMap() => Mfc.Map(nameof(LogonIdDlg_GetThisMessageMap), &Mfc.DialogMap);
 }

@@ -14,179 +14,179 @@ internal unsafe partial class Module1
     internal static CPatioOrderParamPage* PatioOrderParamPage_Construct(CPatioOrderParamPage* b) =>
         (CPatioOrderParamPage*)Mfc.New(b, Mfc.Vtbl("CPatioOrderParamPage", Mfc.PageVtbl,
             "c224 c352 c480 c608 c736 c864 c992 c1120 c1352 c1480 c1608 s1312 s1316 s1320 s1324 s1328 s1332 s1736 s1740",
-            (Slot.DoDataExchange, nameof(opf)), (Slot.GetMessageMap, nameof(opg))), IDD_PATIO_ORDER_PARAM);
+            (Slot.DoDataExchange, nameof(PatioOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioOrderParamPage_GetMessageMap))), IDD_PATIO_ORDER_PARAM);
 
-    internal static AFX_MSGMAP* oph() => Mfc.Map(nameof(oph), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(opo)));
+    internal static AFX_MSGMAP* PatioOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(PatioOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(PatioOrderParamPage_OnClickedUnlockEdits)));
 
     /// <summary>CPatioOrderSheet: the sheet with its order-parameter page embedded at +168.</summary>
     internal static CPatioOrderSheet* PatioOrderSheet_Construct(CPatioOrderSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CPatioOrderSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioOrderSheet", 1912, 0xFFFF, null, &opw)),
-            (Slot.GetMessageMap, nameof(oqc)), (Slot.OnInitDialog, nameof(oqe)), (Slot.OnCmdMsg, nameof(oqf))));
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioOrderSheet", 1912, 0xFFFF, null, &PatioOrderSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(PatioOrderSheet_GetMessageMap)), (Slot.OnInitDialog, nameof(PatioOrderSheet_OnInitDialog)), (Slot.OnCmdMsg, nameof(PatioOrderSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Patio Order";
         Mfc.AddPage(b, PatioOrderParamPage_Construct((CPatioOrderParamPage*)((nint)b + 168)));
         return b;
     }
 
-    internal static AFX_MSGMAP* oqd() => Mfc.Map(nameof(oqd), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* PatioOrderSheet_GetThisMessageMap() => Mfc.Map(nameof(PatioOrderSheet_GetThisMessageMap), &Mfc.SheetMap);
 
-    internal static CPatioSysAttchRulesPage* oqk(CPatioSysAttchRulesPage* b) =>
+    internal static CPatioSysAttchRulesPage* PatioSysAttchRulesPage_Construct(CPatioSysAttchRulesPage* b) =>
         (CPatioSysAttchRulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysAttchRulesPage", 944, 0xFFFF, &oqg, &oqh)),
-            (Slot.DoDataExchange, nameof(oqn)), (Slot.GetMessageMap, nameof(oqo)), (Slot.OnOK, nameof(orn)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysAttchRulesPage", 944, 0xFFFF, &PatioSysAttchRulesPage_CreateObject, &PatioSysAttchRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysAttchRulesPage_GetMessageMap)), (Slot.OnOK, nameof(PatioSysAttchRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_ATTCH_RULES);
 
     /// <summary>The two empty click handlers: ids unknown, given to the page's buttons 1433 and 1429.</summary>
-    internal static AFX_MSGMAP* oqp() => Mfc.Map(nameof(oqp), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(oqx)),
-        Mfc.Control(0, 1429, nameof(ora)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(org)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(orr)));
+    internal static AFX_MSGMAP* PatioSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(PatioSysAttchRulesPage_OnClicked1433)),
+        Mfc.Control(0, 1429, nameof(PatioSysAttchRulesPage_OnClicked1429)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysAttchRulesPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysAttchRulesPage_OnDestroy)));
 
     /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void oqt(CPatioSysAttchRulesPage* b) { }
+    internal static void PatioSysAttchRulesPage_SetUpStep(CPatioSysAttchRulesPage* b) { }
 
-    internal static CPatioSysBeadPage* orx(CPatioSysBeadPage* b) =>
+    internal static CPatioSysBeadPage* PatioSysBeadPage_Construct(CPatioSysBeadPage* b) =>
         (CPatioSysBeadPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysBeadPage", 976, 0xFFFF, &ort, &oru)),
-            (Slot.DoDataExchange, nameof(osa)), (Slot.GetMessageMap, nameof(osb)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysBeadPage", 976, 0xFFFF, &PatioSysBeadPage_CreateObject, &PatioSysBeadPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysBeadPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysBeadPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_BEAD);
 
-    internal static AFX_MSGMAP* osc() => Mfc.Map(nameof(osc), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(osp)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(otb)));
+    internal static AFX_MSGMAP* PatioSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysBeadPage_OnDestroy)));
 
-    // Timer-50 steps osv, osu, ost, osh. The pieces hold no trace of their bodies.
-    internal static void osv(CPatioSysBeadPage* b) { }
-    internal static void osu(CPatioSysBeadPage* b) { }
-    internal static void ost(CPatioSysBeadPage* b) { }
-    internal static void osh(CPatioSysBeadPage* b) { }
+    // Timer-50 steps PatioSysBeadPage_SetUpStep1, PatioSysBeadPage_SetUpStep2, PatioSysBeadPage_SetUpStep3, PatioSysBeadPage_SetUpStep4. The pieces hold no trace of their bodies.
+    internal static void PatioSysBeadPage_SetUpStep1(CPatioSysBeadPage* b) { }
+    internal static void PatioSysBeadPage_SetUpStep2(CPatioSysBeadPage* b) { }
+    internal static void PatioSysBeadPage_SetUpStep3(CPatioSysBeadPage* b) { }
+    internal static void PatioSysBeadPage_SetUpStep4(CPatioSysBeadPage* b) { }
 
     internal static CPatioSysDPanelPage* PatioSysDPanelPage_Construct(CPatioSysDPanelPage* b) =>
         (CPatioSysDPanelPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysDPanelPage", Mfc.PageVtbl, "c192 c328 s456 c552 c680",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysDPanelPage", 808, 0xFFFF, null, &otd)),
-            (Slot.DoDataExchange, nameof(otj)), (Slot.GetMessageMap, nameof(otk)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysDPanelPage", 808, 0xFFFF, null, &PatioSysDPanelPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysDPanelPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysDPanelPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_DPANEL);
 
-    internal static AFX_MSGMAP* otl() => Mfc.Map(nameof(otl), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(otp)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(ouc)));
+    internal static AFX_MSGMAP* PatioSysDPanelPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysDPanelPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysDPanelPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysDPanelPage_OnDestroy)));
 
-    // Timer-50 steps otv, ots, oud. The pieces hold no trace of their bodies.
-    internal static void otv(CPatioSysDPanelPage* b) { }
-    internal static void ots(CPatioSysDPanelPage* b) { }
-    internal static void oud(CPatioSysDPanelPage* b) { }
+    // Timer-50 steps PatioSysDPanelPage_SetUpStep1, PatioSysDPanelPage_SetUpStep2, PatioSysDPanelPage_SetUpStep3. The pieces hold no trace of their bodies.
+    internal static void PatioSysDPanelPage_SetUpStep1(CPatioSysDPanelPage* b) { }
+    internal static void PatioSysDPanelPage_SetUpStep2(CPatioSysDPanelPage* b) { }
+    internal static void PatioSysDPanelPage_SetUpStep3(CPatioSysDPanelPage* b) { }
 
     internal static CPatioSysI2LenPage* PatioSysI2LenPage_Construct(CPatioSysI2LenPage* b) =>
         (CPatioSysI2LenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysI2LenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysI2LenPage", 848, 0xFFFF, null, &oug)),
-            (Slot.DoDataExchange, nameof(oum)), (Slot.GetMessageMap, nameof(oun)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysI2LenPage", 848, 0xFFFF, null, &PatioSysI2LenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysI2LenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysI2LenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_I2LEN);
 
-    internal static AFX_MSGMAP* ouo() => Mfc.Map(nameof(ouo), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ous)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(ovg)));
+    internal static AFX_MSGMAP* PatioSysI2LenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysI2LenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysI2LenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysI2LenPage_OnDestroy)));
 
-    // Timer-50 steps ouz, ouw, ovh. The pieces hold no trace of their bodies.
-    internal static void ouz(CPatioSysI2LenPage* b) { }
-    internal static void ouw(CPatioSysI2LenPage* b) { }
-    internal static void ovh(CPatioSysI2LenPage* b) { }
+    // Timer-50 steps PatioSysI2LenPage_SetUpStep1, PatioSysI2LenPage_SetUpStep2, PatioSysI2LenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    internal static void PatioSysI2LenPage_SetUpStep1(CPatioSysI2LenPage* b) { }
+    internal static void PatioSysI2LenPage_SetUpStep2(CPatioSysI2LenPage* b) { }
+    internal static void PatioSysI2LenPage_SetUpStep3(CPatioSysI2LenPage* b) { }
 
     internal static CPatioSysILenPage* PatioSysILenPage_Construct(CPatioSysILenPage* b) =>
         (CPatioSysILenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysILenPage", Mfc.PageVtbl, "c192 c328 s456 c584 c712",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysILenPage", 840, 0xFFFF, null, &ovk)),
-            (Slot.DoDataExchange, nameof(ovq)), (Slot.GetMessageMap, nameof(ovr)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysILenPage", 840, 0xFFFF, null, &PatioSysILenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysILenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysILenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_ILEN);
 
-    internal static AFX_MSGMAP* ovs() => Mfc.Map(nameof(ovs), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ovw)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(owm)));
+    internal static AFX_MSGMAP* PatioSysILenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysILenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysILenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysILenPage_OnDestroy)));
 
-    // Steps owe, owb, ovx, run after timer 50 is killed. The pieces hold no trace of their bodies.
-    internal static void owe(CPatioSysILenPage* b) { }
-    internal static void owb(CPatioSysILenPage* b) { }
-    internal static void ovx(CPatioSysILenPage* b) { }
+    // Steps PatioSysILenPage_SetUpStep1, PatioSysILenPage_SetUpStep2, PatioSysILenPage_SetUpStep3, run after timer 50 is killed. The pieces hold no trace of their bodies.
+    internal static void PatioSysILenPage_SetUpStep1(CPatioSysILenPage* b) { }
+    internal static void PatioSysILenPage_SetUpStep2(CPatioSysILenPage* b) { }
+    internal static void PatioSysILenPage_SetUpStep3(CPatioSysILenPage* b) { }
 
     internal static CPatioSysLLenPage* PatioSysLLenPage_Construct(CPatioSysLLenPage* b) =>
         (CPatioSysLLenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysLLenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysLLenPage", 848, 0xFFFF, null, &own)),
-            (Slot.DoDataExchange, nameof(owt)), (Slot.GetMessageMap, nameof(owu)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysLLenPage", 848, 0xFFFF, null, &PatioSysLLenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysLLenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysLLenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_LLEN);
 
-    internal static AFX_MSGMAP* owv() => Mfc.Map(nameof(owv), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(owz)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(oxm)));
+    internal static AFX_MSGMAP* PatioSysLLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysLLenPage_OnDestroy)));
 
-    // Timer-50 steps oxf, oxc, oxn. The pieces hold no trace of their bodies.
-    internal static void oxf(CPatioSysLLenPage* b) { }
-    internal static void oxc(CPatioSysLLenPage* b) { }
-    internal static void oxn(CPatioSysLLenPage* b) { }
+    // Timer-50 steps PatioSysLLenPage_SetUpStep1, PatioSysLLenPage_SetUpStep2, PatioSysLLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    internal static void PatioSysLLenPage_SetUpStep1(CPatioSysLLenPage* b) { }
+    internal static void PatioSysLLenPage_SetUpStep2(CPatioSysLLenPage* b) { }
+    internal static void PatioSysLLenPage_SetUpStep3(CPatioSysLLenPage* b) { }
 
-    internal static CPatioSysMatQuestPage* oxu(CPatioSysMatQuestPage* b) =>
+    internal static CPatioSysMatQuestPage* PatioSysMatQuestPage_Construct(CPatioSysMatQuestPage* b) =>
         (CPatioSysMatQuestPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysMatQuestPage", Mfc.PageVtbl, "c192 c320 c448 c576 s704 r708 s712 s716",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMatQuestPage", 784, 0xFFFF, &oxq, &oxr)),
-            (Slot.DoDataExchange, nameof(oxx)), (Slot.GetMessageMap, nameof(oxy)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMatQuestPage", 784, 0xFFFF, &PatioSysMatQuestPage_CreateObject, &PatioSysMatQuestPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysMatQuestPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysMatQuestPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_MAT_QUEST);
 
-    /// <summary>oyg and oyh: ids unknown, given to the radio buttons 1283 and 1284 of group 1283.</summary>
-    internal static AFX_MSGMAP* oxz() => Mfc.Map(nameof(oxz), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(oyf)),
-        Mfc.Control(0, 1283, nameof(oyg)), Mfc.Control(0, 1284, nameof(oyh)));
+    /// <summary>PatioSysMatQuestPage_OnClicked1283 and PatioSysMatQuestPage_OnClicked1284: ids unknown, given to the radio buttons 1283 and 1284 of group 1283.</summary>
+    internal static AFX_MSGMAP* PatioSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMatQuestPage_OnTimer)),
+        Mfc.Control(0, 1283, nameof(PatioSysMatQuestPage_OnClicked1283)), Mfc.Control(0, 1284, nameof(PatioSysMatQuestPage_OnClicked1284)));
 
-    // Timer-50 steps oyu, oyv, and oyd, which the click handlers also run between reading and writing
+    // Timer-50 steps PatioSysMatQuestPage_SetUpStep1, PatioSysMatQuestPage_SetUpStep2, and PatioSysMatQuestPage_RefreshStep, which the click handlers also run between reading and writing
     // the controls. The pieces hold no trace of their bodies.
-    internal static void oyu(CPatioSysMatQuestPage* b) { }
-    internal static void oyv(CPatioSysMatQuestPage* b) { }
-    internal static void oyd(CPatioSysMatQuestPage* b) { }
+    internal static void PatioSysMatQuestPage_SetUpStep1(CPatioSysMatQuestPage* b) { }
+    internal static void PatioSysMatQuestPage_SetUpStep2(CPatioSysMatQuestPage* b) { }
+    internal static void PatioSysMatQuestPage_RefreshStep(CPatioSysMatQuestPage* b) { }
 
     internal static CPatioSysMLLenPage* PatioSysMLLenPage_Construct(CPatioSysMLLenPage* b) =>
         (CPatioSysMLLenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysMLLenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMLLenPage", 848, 0xFFFF, null, &oyy)),
-            (Slot.DoDataExchange, nameof(oze)), (Slot.GetMessageMap, nameof(ozf)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMLLenPage", 848, 0xFFFF, null, &PatioSysMLLenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysMLLenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysMLLenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_MLLEN);
 
-    internal static AFX_MSGMAP* ozg() => Mfc.Map(nameof(ozg), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ozk)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(ozx)));
+    internal static AFX_MSGMAP* PatioSysMLLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysMLLenPage_OnDestroy)));
 
-    // Timer-50 steps ozq, ozn, ozy. The pieces hold no trace of their bodies.
-    internal static void ozq(CPatioSysMLLenPage* b) { }
-    internal static void ozn(CPatioSysMLLenPage* b) { }
-    internal static void ozy(CPatioSysMLLenPage* b) { }
+    // Timer-50 steps PatioSysMLLenPage_SetUpStep1, PatioSysMLLenPage_SetUpStep2, PatioSysMLLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    internal static void PatioSysMLLenPage_SetUpStep1(CPatioSysMLLenPage* b) { }
+    internal static void PatioSysMLLenPage_SetUpStep2(CPatioSysMLLenPage* b) { }
+    internal static void PatioSysMLLenPage_SetUpStep3(CPatioSysMLLenPage* b) { }
 
     internal static CPatioSysMSLenPage* PatioSysMSLenPage_Construct(CPatioSysMSLenPage* b) =>
         (CPatioSysMSLenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysMSLenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMSLenPage", 848, 0xFFFF, null, &pab)),
-            (Slot.DoDataExchange, nameof(pah)), (Slot.GetMessageMap, nameof(pai)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysMSLenPage", 848, 0xFFFF, null, &PatioSysMSLenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysMSLenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysMSLenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_MSLEN);
 
-    internal static AFX_MSGMAP* paj() => Mfc.Map(nameof(paj), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pan)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pba)));
+    internal static AFX_MSGMAP* PatioSysMSLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMSLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMSLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysMSLenPage_OnDestroy)));
 
-    // Timer-50 steps pat, paq, pbb. The pieces hold no trace of their bodies.
-    internal static void pat(CPatioSysMSLenPage* b) { }
-    internal static void paq(CPatioSysMSLenPage* b) { }
-    internal static void pbb(CPatioSysMSLenPage* b) { }
+    // Timer-50 steps PatioSysMSLenPage_SetUpStep1, PatioSysMSLenPage_SetUpStep2, PatioSysMSLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    internal static void PatioSysMSLenPage_SetUpStep1(CPatioSysMSLenPage* b) { }
+    internal static void PatioSysMSLenPage_SetUpStep2(CPatioSysMSLenPage* b) { }
+    internal static void PatioSysMSLenPage_SetUpStep3(CPatioSysMSLenPage* b) { }
 
-    internal static CPatioSysOuterPage* pbi(CPatioSysOuterPage* b) =>
+    internal static CPatioSysOuterPage* PatioSysOuterPage_Construct(CPatioSysOuterPage* b) =>
         (CPatioSysOuterPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysOuterPage", Mfc.PageVtbl, "c200 c328 c456 c584 c712 c840 s968",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysOuterPage", 1144, 0xFFFF, &pbe, &pbf)),
-            (Slot.DoDataExchange, nameof(pbl)), (Slot.GetMessageMap, nameof(pbm)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysOuterPage", 1144, 0xFFFF, &PatioSysOuterPage_CreateObject, &PatioSysOuterPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysOuterPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysOuterPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_OUTER);
 
-    internal static AFX_MSGMAP* pbn() => Mfc.Map(nameof(pbn), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pca)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pcp)));
+    internal static AFX_MSGMAP* PatioSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysOuterPage_OnDestroy)));
 
-    // Timer-50 steps pby, pbx, pco, pcf, pcq. The pieces hold no trace of their bodies.
-    internal static void pby(CPatioSysOuterPage* b) { }
-    internal static void pbx(CPatioSysOuterPage* b) { }
-    internal static void pco(CPatioSysOuterPage* b) { }
-    internal static void pcf(CPatioSysOuterPage* b) { }
-    internal static void pcq(CPatioSysOuterPage* b) { }
+    // Timer-50 steps PatioSysOuterPage_SetUpStep1, PatioSysOuterPage_SetUpStep2, PatioSysOuterPage_SetUpStep3, PatioSysOuterPage_SetUpStep4, PatioSysOuterPage_SetUpStep5. The pieces hold no trace of their bodies.
+    internal static void PatioSysOuterPage_SetUpStep1(CPatioSysOuterPage* b) { }
+    internal static void PatioSysOuterPage_SetUpStep2(CPatioSysOuterPage* b) { }
+    internal static void PatioSysOuterPage_SetUpStep3(CPatioSysOuterPage* b) { }
+    internal static void PatioSysOuterPage_SetUpStep4(CPatioSysOuterPage* b) { }
+    internal static void PatioSysOuterPage_SetUpStep5(CPatioSysOuterPage* b) { }
 
-    /// <summary>CPatioSysPage: its OnOK (pdd) copies the page into the sheet's system object.</summary>
-    internal static CPatioSysPage* pcx(CPatioSysPage* b) =>
+    /// <summary>CPatioSysPage: its OnOK (PatioSysPage_OnOK) copies the page into the sheet's system object.</summary>
+    internal static CPatioSysPage* PatioSysPage_Construct(CPatioSysPage* b) =>
         (CPatioSysPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysPage", Mfc.PageVtbl, "s192 s196 c456 c584 c712 s968 s972 s976 s984 s988 c992",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysPage", 1128, 0xFFFF, &pct, &pcu)),
-            (Slot.DoDataExchange, nameof(pda)), (Slot.GetMessageMap, nameof(pdb)), (Slot.OnOK, nameof(pdd))), IDD_PATIO_SYS);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysPage", 1128, 0xFFFF, &PatioSysPage_CreateObject, &PatioSysPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysPage_GetMessageMap)), (Slot.OnOK, nameof(PatioSysPage_OnOK))), IDD_PATIO_SYS);
 
-    /// <summary>pdf and pdg: ids unknown; pdf takes the selection change of combo 1696, pdg the button 1096.</summary>
-    internal static AFX_MSGMAP* pdc() => Mfc.Map(nameof(pdc), &Mfc.PageMap, Mfc.Control(1, 1696, nameof(pdf)), Mfc.Control(0, 1096, nameof(pdg)));
+    /// <summary>PatioSysPage_OnSelChange1696 and PatioSysPage_OnClicked1096: ids unknown; PatioSysPage_OnSelChange1696 takes the selection change of combo 1696, PatioSysPage_OnClicked1096 the button 1096.</summary>
+    internal static AFX_MSGMAP* PatioSysPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(1, 1696, nameof(PatioSysPage_OnSelChange1696)), Mfc.Control(0, 1096, nameof(PatioSysPage_OnClicked1096)));
 
-    internal static CPatioSysRailPage* pdo(CPatioSysRailPage* b) =>
+    internal static CPatioSysRailPage* PatioSysRailPage_Construct(CPatioSysRailPage* b) =>
         (CPatioSysRailPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysRailPage", Mfc.PageVtbl, "c192 c320 c448 c576 c704 s832",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysRailPage", 960, 0xFFFF, &pdk, &pdl)),
-            (Slot.DoDataExchange, nameof(pdr)), (Slot.GetMessageMap, nameof(pds)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysRailPage", 960, 0xFFFF, &PatioSysRailPage_CreateObject, &PatioSysRailPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysRailPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysRailPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_RAIL);
 
-    internal static AFX_MSGMAP* pdt() => Mfc.Map(nameof(pdt), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pef)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(peq)));
+    internal static AFX_MSGMAP* PatioSysRailPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysRailPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysRailPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysRailPage_OnDestroy)));
 
-    // Timer-50 steps pea, ped, pei, per. The pieces hold no trace of their bodies.
-    internal static void pea(CPatioSysRailPage* b) { }
-    internal static void ped(CPatioSysRailPage* b) { }
-    internal static void pei(CPatioSysRailPage* b) { }
-    internal static void per(CPatioSysRailPage* b) { }
+    // Timer-50 steps PatioSysRailPage_SetUpStep1, PatioSysRailPage_SetUpStep2, PatioSysRailPage_SetUpStep3, PatioSysRailPage_SetUpStep4. The pieces hold no trace of their bodies.
+    internal static void PatioSysRailPage_SetUpStep1(CPatioSysRailPage* b) { }
+    internal static void PatioSysRailPage_SetUpStep2(CPatioSysRailPage* b) { }
+    internal static void PatioSysRailPage_SetUpStep3(CPatioSysRailPage* b) { }
+    internal static void PatioSysRailPage_SetUpStep4(CPatioSysRailPage* b) { }
 }

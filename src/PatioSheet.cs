@@ -15,15 +15,15 @@ internal unsafe partial class Module1
     const string ReportPage = "button:1227 check:1369 check:1549 check:1575";
 
     /// <summary>The patio system object the patio system sheet edits, one for the program.</summary>
-    internal static CPatioSystemObject* PatioSystem => (CPatioSystemObject*)SystemObjectOf(rqz());
+    internal static CPatioSystemObject* PatioSystem => (CPatioSystemObject*)SystemObjectOf(PatioSystemObject_GetThisClass());
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     static readonly (int size, string ctor)[] PatioSysPages =
     {
-        (1128, nameof(pcx)), (1144, nameof(pbi)), (976, nameof(orx)), (960, nameof(pdo)), (808, nameof(PatioSysDPanelPage_Construct)),
+        (1128, nameof(PatioSysPage_Construct)), (1144, nameof(PatioSysOuterPage_Construct)), (976, nameof(PatioSysBeadPage_Construct)), (960, nameof(PatioSysRailPage_Construct)), (808, nameof(PatioSysDPanelPage_Construct)),
         (848, nameof(PatioSysI2LenPage_Construct)), (840, nameof(PatioSysILenPage_Construct)), (848, nameof(PatioSysLLenPage_Construct)),
         (848, nameof(PatioSysMLLenPage_Construct)), (848, nameof(PatioSysMSLenPage_Construct)), (848, nameof(PatioSysRLenPage_Construct)),
-        (944, nameof(oqk)), (1080, nameof(phf)), (872, nameof(pis)), (784, nameof(oxu)), (480, nameof(PatioSysWOPicPage_Construct)), (416, nameof(pex)),
+        (944, nameof(PatioSysAttchRulesPage_Construct)), (1080, nameof(PatioSysStyleRulesPage_Construct)), (872, nameof(PatioSysVORulesPage_Construct)), (784, nameof(PatioSysMatQuestPage_Construct)), (480, nameof(PatioSysWOPicPage_Construct)), (416, nameof(PatioSysReportPage_Construct)),
     };
 
     /// <summary>CPatioSysSheet: its pages, and the program's patio system object at +15024, which the pages
@@ -31,65 +31,65 @@ internal unsafe partial class Module1
     internal static CPatioSysSheet* PatioSysSheet_Construct(CPatioSysSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CPatioSysSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysSheet", 15028, 0xFFFF, null, &pgr)),
-            (Slot.GetMessageMap, nameof(pgx)), (Slot.OnCmdMsg, nameof(pha))));
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysSheet", 15028, 0xFFFF, null, &PatioSysSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(PatioSysSheet_GetMessageMap)), (Slot.OnCmdMsg, nameof(PatioSysSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Patio System";
         *(int*)((nint)b + 15024) = (int)(nint)PatioSystem;
         EmbedPages(b, PatioSysPages, nameof(PatioSysWOPicPage_Construct), (int)(nint)PatioSystem);
         return b;
     }
 
-    internal static AFX_MSGMAP* pgy() => Mfc.Map(nameof(pgy), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* PatioSysSheet_GetThisMessageMap() => Mfc.Map(nameof(PatioSysSheet_GetThisMessageMap), &Mfc.SheetMap);
 
-    internal static CPatioSysReportPage* pex(CPatioSysReportPage* b) =>
+    internal static CPatioSysReportPage* PatioSysReportPage_Construct(CPatioSysReportPage* b) =>
         (CPatioSysReportPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysReportPage", Mfc.PageVtbl, "c264",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysReportPage", 416, 0xFFFF, &pet, &peu)),
-            (Slot.DoDataExchange, nameof(pfa)), (Slot.GetMessageMap, nameof(pfb))), IDD_PATIO_REPORT);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysReportPage", 416, 0xFFFF, &PatioSysReportPage_CreateObject, &PatioSysReportPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysReportPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysReportPage_GetMessageMap))), IDD_PATIO_REPORT);
 
-    internal static AFX_MSGMAP* pfc() => Mfc.Map(nameof(pfc), &Mfc.PageMap);
+    internal static AFX_MSGMAP* PatioSysReportPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysReportPage_GetThisMessageMap), &Mfc.PageMap);
 
     internal static CPatioSysRLenPage* PatioSysRLenPage_Construct(CPatioSysRLenPage* b) =>
         (CPatioSysRLenPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysRLenPage", Mfc.PageVtbl, "c192 c328 s456 c592 c720",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysRLenPage", 848, 0xFFFF, null, &pfo)),
-            (Slot.DoDataExchange, nameof(pfu)), (Slot.GetMessageMap, nameof(pfv)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysRLenPage", 848, 0xFFFF, null, &PatioSysRLenPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysRLenPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysRLenPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_RLEN);
 
-    internal static AFX_MSGMAP* pfw() => Mfc.Map(nameof(pfw), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pga)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pgn)));
+    internal static AFX_MSGMAP* PatioSysRLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysRLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysRLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysRLenPage_OnDestroy)));
 
     // The R-length page is a clone of the L-length page: its timer-50 steps are that page's.
-    internal static void pgg(CPatioSysRLenPage* b) => oxf((CPatioSysLLenPage*)b);
-    internal static void pgd(CPatioSysRLenPage* b) => oxc((CPatioSysLLenPage*)b);
-    internal static void pgo(CPatioSysRLenPage* b) => oxn((CPatioSysLLenPage*)b);
+    internal static void PatioSysRLenPage_SetUpStep1(CPatioSysRLenPage* b) => PatioSysLLenPage_SetUpStep1((CPatioSysLLenPage*)b);
+    internal static void PatioSysRLenPage_SetUpStep2(CPatioSysRLenPage* b) => PatioSysLLenPage_SetUpStep2((CPatioSysLLenPage*)b);
+    internal static void PatioSysRLenPage_SetUpStep3(CPatioSysRLenPage* b) => PatioSysLLenPage_SetUpStep3((CPatioSysLLenPage*)b);
 
-    internal static CPatioSysStyleRulesPage* phf(CPatioSysStyleRulesPage* b) =>
+    internal static CPatioSysStyleRulesPage* PatioSysStyleRulesPage_Construct(CPatioSysStyleRulesPage* b) =>
         (CPatioSysStyleRulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysStyleRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 c944 s1072",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysStyleRulesPage", 1080, 0xFFFF, &phb, &phc)),
-            (Slot.DoDataExchange, nameof(phi)), (Slot.GetMessageMap, nameof(phj)), (Slot.OnOK, nameof(pii)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysStyleRulesPage", 1080, 0xFFFF, &PatioSysStyleRulesPage_CreateObject, &PatioSysStyleRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysStyleRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysStyleRulesPage_GetMessageMap)), (Slot.OnOK, nameof(PatioSysStyleRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_PATIO_STYLE_RULES);
 
     /// <summary>The two empty click handlers: ids unknown, given to the page's buttons 1433 and 1429.</summary>
-    internal static AFX_MSGMAP* phk() => Mfc.Map(nameof(phk), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(phs)),
-        Mfc.Control(0, 1429, nameof(phv)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pib)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(pim)));
+    internal static AFX_MSGMAP* PatioSysStyleRulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysStyleRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(PatioSysStyleRulesPage_OnClicked1433)),
+        Mfc.Control(0, 1429, nameof(PatioSysStyleRulesPage_OnClicked1429)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysStyleRulesPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysStyleRulesPage_OnDestroy)));
 
     /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void pho(CPatioSysStyleRulesPage* b) { }
+    internal static void PatioSysStyleRulesPage_SetUpStep(CPatioSysStyleRulesPage* b) { }
 
-    internal static CPatioSysVORulesPage* pis(CPatioSysVORulesPage* b) =>
+    internal static CPatioSysVORulesPage* PatioSysVORulesPage_Construct(CPatioSysVORulesPage* b) =>
         (CPatioSysVORulesPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysVORulesPage", Mfc.PageVtbl, "c208 c336 c464 c592 c720 r848 s852 s856 s860 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysVORulesPage", 872, 0xFFFF, &pio, &pip)),
-            (Slot.DoDataExchange, nameof(piv)), (Slot.GetMessageMap, nameof(piw))), IDD_PATIO_VO_RULES);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysVORulesPage", 872, 0xFFFF, &PatioSysVORulesPage_CreateObject, &PatioSysVORulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysVORulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysVORulesPage_GetMessageMap))), IDD_PATIO_VO_RULES);
 
-    /// <summary>pjf and pjg: ids unknown, given to the radio buttons 1290 and 1291 of group 1290.</summary>
-    internal static AFX_MSGMAP* pix() => Mfc.Map(nameof(pix), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(pjf)), Mfc.Control(0, 1291, nameof(pjg)));
+    /// <summary>PatioSysVORulesPage_OnClicked1290 and PatioSysVORulesPage_OnClicked1291: ids unknown, given to the radio buttons 1290 and 1291 of group 1290.</summary>
+    internal static AFX_MSGMAP* PatioSysVORulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysVORulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(PatioSysVORulesPage_OnClicked1290)), Mfc.Control(0, 1291, nameof(PatioSysVORulesPage_OnClicked1291)));
 
     /// <summary>Run between reading and writing the controls by both handlers. The pieces hold no trace of its body.</summary>
-    internal static void pjc(CPatioSysVORulesPage* b) { }
+    internal static void PatioSysVORulesPage_RefreshStep(CPatioSysVORulesPage* b) { }
 
     internal static CPatioSysWOPicPage* PatioSysWOPicPage_Construct(CPatioSysWOPicPage* b) =>
         (CPatioSysWOPicPage*)Mfc.New(b, Mfc.Vtbl("CPatioSysWOPicPage", Mfc.PageVtbl, "c208 s336 s344 c352",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysWOPicPage", 480, 0xFFFF, null, &pju)),
-            (Slot.DoDataExchange, nameof(pka)), (Slot.GetMessageMap, nameof(pkb))), IDD_PATIO_WO_PIC);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CPatioSysWOPicPage", 480, 0xFFFF, null, &PatioSysWOPicPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(PatioSysWOPicPage_DoDataExchange)), (Slot.GetMessageMap, nameof(PatioSysWOPicPage_GetMessageMap))), IDD_PATIO_WO_PIC);
 
-    /// <summary>pkg: id unknown, given to button 1096.</summary>
-    internal static AFX_MSGMAP* pkc() => Mfc.Map(nameof(pkc), &Mfc.PageMap, Mfc.Control(0, 1096, nameof(pkg)));
+    /// <summary>PatioSysWOPicPage_OnClickedStorePicture: id unknown, given to button 1096.</summary>
+    internal static AFX_MSGMAP* PatioSysWOPicPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysWOPicPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1096, nameof(PatioSysWOPicPage_OnClickedStorePicture)));
 }

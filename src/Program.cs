@@ -8,7 +8,7 @@ internal unsafe partial class Module1
     internal static CIXVETRAApp* App_Construct(CIXVETRAApp* b)
     {
         Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance)),
-            (Slot.GetMessageMap, nameof(rby))));
+            (Slot.GetMessageMap, nameof(IXVETRAApp_GetMessageMap))));
         *(int*)((nint)b + 276) = 75; // the file version the loads test: a guess, the smallest at which each reads what its store writes
         Mfc.App = (int)(nint)b;
         return b;
@@ -21,7 +21,7 @@ internal unsafe partial class Module1
         if (Mfc.LoadFrame(frame, IDR_MAINFRAME, "Fabrication") == 0) return 0;
         *(int*)((nint)b + 32) = (int)(nint)frame;
         Win.Get(*(int*)((nint)frame + 32)).Visible = true;
-        rhf(1);
+        SplashWnd_EnableSplashScreen(1);
         SplashWnd_ShowSplashScreen((CWnd*)frame);
         return 1;
     }
@@ -29,12 +29,12 @@ internal unsafe partial class Module1
     /// <summary>Creates the app and runs its InitInstance; false if it refused to start.</summary>
     internal static bool Start()
     {
-        rvy();
-        rwh();
-        rwq();
-        rwz();
-        rxi();
-        rxs();
+        RuleCategoryObject_ClassInit();
+        LenAdjRuleCatgObject_ClassInit();
+        MatRuleCategoryObject_ClassInit();
+        WOParamObject_ClassInit();
+        COParamObject_ClassInit();
+        GlassRuleCategoryObject_ClassInit();
         InitSystemObjectClass();
         InitDoorSystemObjectClass();
         InitFoldingDoorSystemObjectClass();
@@ -54,8 +54,8 @@ internal unsafe partial class Module1
         InitRuleObjectClass();
         InitLenAdjRuleObjectClass();
         RegisterFirstExitHandler(); RegisterSecondExitHandler();
-        knl();
-        koq();
+        IXVETRACntrItem_ClassInit();
+        CustomerObject_ClassInit();
         var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }

@@ -2,27 +2,27 @@
 // constructors, vtables, runtime classes, message maps and the menu command that opens them.
 internal unsafe partial class Module1
 {
-    static CRuntimeClass* QuotationView_Class() => Mfc.Class("CQuotationView", 431632, 0xFFFF, &pki, &pkj);
-    static CRuntimeClass* QuotMergeView_Class() => Mfc.Class("CQuotMergeView", 431624, 0xFFFF, &ppn, &ppo);
-    static CRuntimeClass* SalesView_Class() => Mfc.Class("CSalesView", 398944, 0xFFFF, &qbe, &qbf);
+    static CRuntimeClass* QuotationView_Class() => Mfc.Class("CQuotationView", 431632, 0xFFFF, &QuotationView_CreateObject, &QuotationView_GetBaseClass);
+    static CRuntimeClass* QuotMergeView_Class() => Mfc.Class("CQuotMergeView", 431624, 0xFFFF, &QuotMergeView_CreateObject, &QuotMergeView_GetBaseClass);
+    static CRuntimeClass* SalesView_Class() => Mfc.Class("CSalesView", 398944, 0xFFFF, &SalesView_CreateObject, &SalesView_GetBaseClass);
 
-    internal static CQuotationView* pko(CQuotationView* b) =>
+    internal static CQuotationView* QuotationView_Construct(CQuotationView* b) =>
         (CQuotationView*)Mfc.New(b, Mfc.Vtbl("CQuotationView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)QuotationView_Class()),
-            (Slot.GetMessageMap, nameof(pkm)), (Slot.PreCreateWindow, nameof(pks))));
+            (Slot.GetMessageMap, nameof(QuotationView_GetMessageMap)), (Slot.PreCreateWindow, nameof(QuotationView_PreCreateWindow))));
 
-    internal static AFX_MSGMAP* pkn() => Mfc.Map(nameof(pkn), &RichEditViewMap);
+    internal static AFX_MSGMAP* QuotationView_GetThisMessageMap() => Mfc.Map(nameof(QuotationView_GetThisMessageMap), &RichEditViewMap);
 
-    internal static CQuotMergeView* ppt(CQuotMergeView* b) =>
+    internal static CQuotMergeView* QuotMergeView_Construct(CQuotMergeView* b) =>
         (CQuotMergeView*)Mfc.New(b, Mfc.Vtbl("CQuotMergeView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)QuotMergeView_Class()),
-            (Slot.GetMessageMap, nameof(ppr)), (Slot.PreCreateWindow, nameof(ppx))));
+            (Slot.GetMessageMap, nameof(QuotMergeView_GetMessageMap)), (Slot.PreCreateWindow, nameof(QuotMergeView_PreCreateWindow))));
 
-    internal static AFX_MSGMAP* pps() => Mfc.Map(nameof(pps), &RichEditViewMap);
+    internal static AFX_MSGMAP* QuotMergeView_GetThisMessageMap() => Mfc.Map(nameof(QuotMergeView_GetThisMessageMap), &RichEditViewMap);
 
-    internal static CSalesView* qbk(CSalesView* b) =>
+    internal static CSalesView* SalesView_Construct(CSalesView* b) =>
         (CSalesView*)Mfc.New(b, Mfc.Vtbl("CSalesView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)SalesView_Class()),
-            (Slot.GetMessageMap, nameof(qbi)), (Slot.PreCreateWindow, nameof(qbo))));
+            (Slot.GetMessageMap, nameof(SalesView_GetMessageMap)), (Slot.PreCreateWindow, nameof(SalesView_PreCreateWindow))));
 
-    internal static AFX_MSGMAP* qbj() => Mfc.Map(nameof(qbj), &RichEditViewMap);
+    internal static AFX_MSGMAP* SalesView_GetThisMessageMap() => Mfc.Map(nameof(SalesView_GetThisMessageMap), &RichEditViewMap);
 
     /// <summary>Opens the command's view on the main document.</summary>
     static void QuotationViews_Open(CMainFrame* b, uint nID) =>

@@ -8,37 +8,37 @@ internal unsafe partial class Module1
     {
         Mfc.New(b, Mfc.Vtbl("CReportParameterDlg", Mfc.DialogVtbl,
             "s176 s180 s184 s188 s192 s196 s200 s204 s208 s212 s216 s220 c264 c392 c520 c648 c776 c904 c1032 c1160 c1288 c1416 c1544",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CReportParameterDlg", 1672, 0xFFFF, null, &pzf)),
-            (Slot.DoDataExchange, nameof(pzl)), (Slot.GetMessageMap, nameof(pzm)), (Slot.OnOK, nameof(pzq)), (Slot.OnCancel, nameof(pzp)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CReportParameterDlg", 1672, 0xFFFF, null, &ReportParameterDlg_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(ReportParameterDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ReportParameterDlg_GetMessageMap)), (Slot.OnOK, nameof(ReportParameterDlg_OnOK)), (Slot.OnCancel, nameof(ReportParameterDlg_OnCancel)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_REPORT_PARAMETER);
         *(int*)((nint)b + 168) = Mfc.MainWnd;
         return b;
     }
 
-    internal static AFX_MSGMAP* pzn() => Mfc.Map(nameof(pzn), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(pzw)));
+    internal static AFX_MSGMAP* ReportParameterDlg_GetThisMessageMap() => Mfc.Map(nameof(ReportParameterDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ReportParameterDlg_OnTimer)));
 
-    /// <summary>The rest of OK after the controls are read: pzq, its only caller, never calls CDialog::OnOK, so
+    /// <summary>The rest of OK after the controls are read: ReportParameterDlg_OnOK, its only caller, never calls CDialog::OnOK, so
     /// this does. The pieces hold no trace of what else it does or of its flag.</summary>
-    internal static void pzr(CReportParameterDlg* b, int flag) => uyg((CDialog*)b);
+    internal static void ReportParameterDlg_OkStep(CReportParameterDlg* b, int flag) => Dialog_OnOK((CDialog*)b);
 
     /// <summary>Runs before CDialog::OnCancel. The pieces hold no trace of its body.</summary>
-    internal static void pzv(CReportParameterDlg* b) { }
+    internal static void ReportParameterDlg_CancelStep(CReportParameterDlg* b) { }
 
     internal static CReferenceDlg* ReferenceDlg_Construct(CReferenceDlg* b) =>
         (CReferenceDlg*)Mfc.New(b, Mfc.Vtbl("CReferenceDlg", Mfc.DialogVtbl, "s168 c176 s304",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CReferenceDlg", 308, 0xFFFF, null, &pui)),
-            (Slot.DoDataExchange, nameof(puo)), (Slot.GetMessageMap, nameof(pup))), IDD_REFERENCE);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CReferenceDlg", 308, 0xFFFF, null, &ReferenceDlg_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(ReferenceDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ReferenceDlg_GetMessageMap))), IDD_REFERENCE);
 
-    internal static AFX_MSGMAP* puq() => Mfc.Map(nameof(puq), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* ReferenceDlg_GetThisMessageMap() => Mfc.Map(nameof(ReferenceDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CSaveDlg* SaveDlg_Construct(CSaveDlg* b) =>
-        (CSaveDlg*)Mfc.New(b, Mfc.Vtbl("CSaveDlg", Mfc.DialogVtbl, "s172", (Slot.DoDataExchange, nameof(qgj)), (Slot.GetMessageMap, nameof(qgk)),
-            (Slot.OnOK, nameof(qgm)), (Slot.OnCancel, nameof(qgn)), (Slot.OnInitDialog, nameof(qgp))), IDD_SAVE);
+        (CSaveDlg*)Mfc.New(b, Mfc.Vtbl("CSaveDlg", Mfc.DialogVtbl, "s172", (Slot.DoDataExchange, nameof(SaveDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(SaveDlg_GetMessageMap)),
+            (Slot.OnOK, nameof(SaveDlg_OnOK)), (Slot.OnCancel, nameof(SaveDlg_OnCancel)), (Slot.OnInitDialog, nameof(SaveDlg_OnInitDialog))), IDD_SAVE);
 
-    internal static AFX_MSGMAP* qgl() => Mfc.Map(nameof(qgl), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* SaveDlg_GetThisMessageMap() => Mfc.Map(nameof(SaveDlg_GetThisMessageMap), &Mfc.DialogMap);
 
-    /// <summary>CSaveLibraryDlg; its message map getter (qgt) is in Module1.9.</summary>
+    /// <summary>CSaveLibraryDlg; its message map getter (SaveLibraryDlg_GetMessageMap) is in Module1.9.</summary>
     internal static CSaveLibraryDlg* SaveLibraryDlg_Construct(CSaveLibraryDlg* b) =>
         (CSaveLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CSaveLibraryDlg", Mfc.DialogVtbl, "c168 c296 c424 c552 s680 s684 s688 s692 s696 s700",
-            (Slot.DoDataExchange, nameof(qgs)), (Slot.GetMessageMap, nameof(qgt))), IDD_SAVE_LIBRARY);
+            (Slot.DoDataExchange, nameof(SaveLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(SaveLibraryDlg_GetMessageMap))), IDD_SAVE_LIBRARY);
 }

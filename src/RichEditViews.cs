@@ -7,27 +7,27 @@ internal unsafe partial class Module1
     internal static CRuntimeClass* DelvView_GetThisClass() => Mfc.Class("CDelvView", 52096, 0xFFFF, &CreateDelvViewObject, &RuntimeClassCDelvView);
 
     /// <summary>CDelvView::CDelvView: the CRichEditView part and the vptr.</summary>
-    internal static CDelvView* kzq(CDelvView* b) =>
+    internal static CDelvView* DelvView_Construct(CDelvView* b) =>
         (CDelvView*)Mfc.New(b, Mfc.Vtbl("CDelvView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)DelvView_GetThisClass()),
             (Slot.GetMessageMap, Ovl<CDelvView>(&GetMessageMap)),
             (Slot.PreCreateWindow, (nint)(delegate*<CDelvView*, tagCREATESTRUCTA*, int>)&PreCreateWindow)));
 
-    internal static AFX_MSGMAP* kzp() => Mfc.Map(nameof(kzp), &RichEditViewMap);
+    internal static AFX_MSGMAP* DelvView_GetThisMessageMap() => Mfc.Map(nameof(DelvView_GetThisMessageMap), &RichEditViewMap);
 
     static void MainFrame_OpenDelvView(CMainFrame* b, uint nID) => Mfc.OpenView(DelvView_GetThisClass(), MainDocument);
 
     internal static CRuntimeClass* FDExcelView_GetThisClass() => Mfc.Class("CFDExcelView", 4592, 0xFFFF, &CFDExcelView_CreateObject, &CFDExcelView_GetBaseClass);
 
     /// <summary>CFDExcelView::CFDExcelView: the CRichEditView part and the vptr.</summary>
-    internal static CFDExcelView* lty(CFDExcelView* b) =>
+    internal static CFDExcelView* FDExcelView_Construct(CFDExcelView* b) =>
         (CFDExcelView*)Mfc.New(b, Mfc.Vtbl("CFDExcelView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)FDExcelView_GetThisClass()),
             (Slot.GetMessageMap, nameof(CFDExcelView_GetMessageMap))));
 
-    internal static AFX_MSGMAP* luc() => Mfc.Map(nameof(luc), &RichEditViewMap);
+    internal static AFX_MSGMAP* FDExcelView_GetThisMessageMap() => Mfc.Map(nameof(FDExcelView_GetThisMessageMap), &RichEditViewMap);
 
     /// <summary>Exit-time destructors of the view file's two globals, which nothing constructs or uses: nothing to undo.</summary>
-    internal static void ltr() { }
-    internal static void ltt() { }
+    internal static void FirstExitHandler() { }
+    internal static void SecondExitHandler() { }
 
     static void MainFrame_OpenFDExcelView(CMainFrame* b, uint nID) => Mfc.OpenView(FDExcelView_GetThisClass(), MainDocument);
 }

@@ -8,13 +8,13 @@ internal unsafe partial class Module1
             (Slot.GetMessageMap, nameof(LengthAdjOnLenRuleCategoryDlg_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_LENGTHADJ_CATEGORY);
 
-    internal static AFX_MSGMAP* npk() => Mfc.Map(nameof(npk), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthAdjOnLenRuleCategoryDlg_OnTimer)));
+    internal static AFX_MSGMAP* LengthAdjOnLenRuleCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(LengthAdjOnLenRuleCategoryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthAdjOnLenRuleCategoryDlg_OnTimer)));
 
     /// <summary>Second timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void nps(CLengthAdjOnLenRuleCategoryDlg* b) { }
+    internal static void LengthAdjOnLenRuleCategoryDlg_SetUpStep2(CLengthAdjOnLenRuleCategoryDlg* b) { }
 
     /// <summary>First timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void npy(CLengthAdjOnLenRuleCategoryDlg* b) { }
+    internal static void LengthAdjOnLenRuleCategoryDlg_SetUpStep1(CLengthAdjOnLenRuleCategoryDlg* b) { }
 
     internal static CLengthRuleCategoryDlg* LengthRuleCategoryDlg_Construct(CLengthRuleCategoryDlg* b) =>
         (CLengthRuleCategoryDlg*)Mfc.New(b, Mfc.Vtbl("CLengthRuleCategoryDlg", Mfc.DialogVtbl, "c176 c304 c432 c560 c688 s816 s824 s836",
@@ -22,18 +22,18 @@ internal unsafe partial class Module1
             (Slot.GetMessageMap, nameof(LengthRuleCategoryDlg_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_LENGTH_CATEGORY);
 
-    internal static AFX_MSGMAP* nqj() => Mfc.Map(nameof(nqj), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthRuleCategoryDlg_OnTimer)));
+    internal static AFX_MSGMAP* LengthRuleCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(LengthRuleCategoryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthRuleCategoryDlg_OnTimer)));
 
     /// <summary>Last timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void nqn(CLengthRuleCategoryDlg* b) { }
+    internal static void LengthRuleCategoryDlg_SetUpStep3(CLengthRuleCategoryDlg* b) { }
 
     /// <summary>First timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void nqx(CLengthRuleCategoryDlg* b) { }
+    internal static void LengthRuleCategoryDlg_SetUpStep1(CLengthRuleCategoryDlg* b) { }
 
     /// <summary>OnInitDialog of a dialog or page whose set-up runs on timer 50: CDialog's, then the timer.</summary>
     internal static int Dialog_OnInitDialogStartTimer50(CDialog* b)
     {
-        usm(b);
+        Dialog_OnInitDialog(b);
         SetTimer(*(int*)((nint)b + 32), 50u, 1u, 0);
         return 1;
     }

@@ -4,30 +4,30 @@
 // so those keep CObject's.
 internal unsafe partial class Module1
 {
-    internal static CRuntimeClass* rvw() => Mfc.Class("CRuleCategoryObject", 48, 1, &rvu, &rvv);
-    internal static CRuntimeClass* rwf() => Mfc.Class("CLenAdjRuleCatgObject", 44, 1, &rwd, &rwe);
-    internal static CRuntimeClass* rwo() => Mfc.Class("CMatRuleCategoryObject", 48, 1, &rwm, &rwn);
-    internal static CRuntimeClass* rwx() => Mfc.Class("CWOParamObject", 24, 1, &rwv, &rww);
-    internal static CRuntimeClass* rxg() => Mfc.Class("CCOParamObject", 16, 1, &rxe, &rxf);
-    internal static CRuntimeClass* rxq() => Mfc.Class("CGlassRuleCategoryObject", 44, 1, &rxo, &rxp);
+    internal static CRuntimeClass* RuleCategoryObject_GetThisClass() => Mfc.Class("CRuleCategoryObject", 48, 1, &RuleCategoryObject_CreateObject, &RuleCategoryObject_GetBaseClass);
+    internal static CRuntimeClass* LenAdjRuleCatgObject_GetThisClass() => Mfc.Class("CLenAdjRuleCatgObject", 44, 1, &LenAdjRuleCatgObject_CreateObject, &LenAdjRuleCatgObject_GetBaseClass);
+    internal static CRuntimeClass* MatRuleCategoryObject_GetThisClass() => Mfc.Class("CMatRuleCategoryObject", 48, 1, &MatRuleCategoryObject_CreateObject, &MatRuleCategoryObject_GetBaseClass);
+    internal static CRuntimeClass* WOParamObject_GetThisClass() => Mfc.Class("CWOParamObject", 24, 1, &WOParamObject_CreateObject, &WOParamObject_GetBaseClass);
+    internal static CRuntimeClass* COParamObject_GetThisClass() => Mfc.Class("CCOParamObject", 16, 1, &COParamObject_CreateObject, &COParamObject_GetBaseClass);
+    internal static CRuntimeClass* GlassRuleCategoryObject_GetThisClass() => Mfc.Class("CGlassRuleCategoryObject", 44, 1, &GlassRuleCategoryObject_CreateObject, &GlassRuleCategoryObject_GetBaseClass);
 
-    internal static CRuleCategoryObject* rvz(CRuleCategoryObject* b) =>
-        (CRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rvw())));
+    internal static CRuleCategoryObject* RuleCategoryObject_Construct(CRuleCategoryObject* b) =>
+        (CRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)RuleCategoryObject_GetThisClass())));
 
-    internal static CLenAdjRuleCatgObject* rwi(CLenAdjRuleCatgObject* b) =>
-        (CLenAdjRuleCatgObject*)Mfc.New(b, Mfc.Vtbl("CLenAdjRuleCatgObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rwf())));
+    internal static CLenAdjRuleCatgObject* LenAdjRuleCatgObject_Construct(CLenAdjRuleCatgObject* b) =>
+        (CLenAdjRuleCatgObject*)Mfc.New(b, Mfc.Vtbl("CLenAdjRuleCatgObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)LenAdjRuleCatgObject_GetThisClass())));
 
-    internal static CMatRuleCategoryObject* rwr(CMatRuleCategoryObject* b) =>
-        (CMatRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CMatRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rwo())));
+    internal static CMatRuleCategoryObject* MatRuleCategoryObject_Construct(CMatRuleCategoryObject* b) =>
+        (CMatRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CMatRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)MatRuleCategoryObject_GetThisClass())));
 
     /// <summary>CWOParamObject::CWOParamObject: the 17 bytes at +4..+20 are 0 (the defaults are not shown).</summary>
-    internal static CWOParamObject* rxa(CWOParamObject* b) =>
-        (CWOParamObject*)Mfc.New(b, Mfc.Vtbl("CWOParamObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rwx()), (Slot.Serialize, nameof(rxd))));
+    internal static CWOParamObject* WOParamObject_Construct(CWOParamObject* b) =>
+        (CWOParamObject*)Mfc.New(b, Mfc.Vtbl("CWOParamObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)WOParamObject_GetThisClass()), (Slot.Serialize, nameof(WOParamObject_Serialize))));
 
     /// <summary>CCOParamObject::CCOParamObject: the 11 bytes at +4..+14 are 0.</summary>
-    internal static CCOParamObject* rxj(CCOParamObject* b) =>
-        (CCOParamObject*)Mfc.New(b, Mfc.Vtbl("CCOParamObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rxg()), (Slot.Serialize, nameof(rxm))));
+    internal static CCOParamObject* COParamObject_Construct(CCOParamObject* b) =>
+        (CCOParamObject*)Mfc.New(b, Mfc.Vtbl("CCOParamObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)COParamObject_GetThisClass()), (Slot.Serialize, nameof(COParamObject_Serialize))));
 
-    internal static CGlassRuleCategoryObject* rxt(CGlassRuleCategoryObject* b) =>
-        (CGlassRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CGlassRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)rxq())));
+    internal static CGlassRuleCategoryObject* GlassRuleCategoryObject_Construct(CGlassRuleCategoryObject* b) =>
+        (CGlassRuleCategoryObject*)Mfc.New(b, Mfc.Vtbl("CGlassRuleCategoryObject", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)GlassRuleCategoryObject_GetThisClass())));
 }

@@ -18,99 +18,99 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, exchange), (Slot.GetMessageMap, map), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), idd);
 
     internal static CSecGlzSysI2LenPage* SecGlzSysI2LenPage_Construct(CSecGlzSysI2LenPage* b) =>
-        (CSecGlzSysI2LenPage*)SGLenPage(b, "CSecGlzSysI2LenPage", 840, "c192 c328 s456 c584 c712", &qma, nameof(qmg), nameof(qmh), IDD_SG_I2LEN);
+        (CSecGlzSysI2LenPage*)SGLenPage(b, "CSecGlzSysI2LenPage", 840, "c192 c328 s456 c584 c712", &SecGlzSysI2LenPage_GetBaseClass, nameof(SecGlzSysI2LenPage_DoDataExchange), nameof(SecGlzSysI2LenPage_GetMessageMap), IDD_SG_I2LEN);
     internal static CSecGlzSysILenPage* SecGlzSysILenPage_Construct(CSecGlzSysILenPage* b) =>
-        (CSecGlzSysILenPage*)SGLenPage(b, "CSecGlzSysILenPage", 840, "c192 c328 s456 c584 c712", &qnd, nameof(qnj), nameof(qnk), IDD_SG_ILEN);
+        (CSecGlzSysILenPage*)SGLenPage(b, "CSecGlzSysILenPage", 840, "c192 c328 s456 c584 c712", &SecGlzSysILenPage_GetBaseClass, nameof(SecGlzSysILenPage_DoDataExchange), nameof(SecGlzSysILenPage_GetMessageMap), IDD_SG_ILEN);
     internal static CSecGlzSysLLenPage* SecGlzSysLLenPage_Construct(CSecGlzSysLLenPage* b) =>
-        (CSecGlzSysLLenPage*)SGLenPage(b, "CSecGlzSysLLenPage", 848, "c192 c328 s456 c592 c720", &qog, nameof(qom), nameof(qon), IDD_SG_LLEN);
+        (CSecGlzSysLLenPage*)SGLenPage(b, "CSecGlzSysLLenPage", 848, "c192 c328 s456 c592 c720", &SecGlzSysLLenPage_GetBaseClass, nameof(SecGlzSysLLenPage_DoDataExchange), nameof(SecGlzSysLLenPage_GetMessageMap), IDD_SG_LLEN);
     internal static CSecGlzSysMLLenPage* SecGlzSysMLLenPage_Construct(CSecGlzSysMLLenPage* b) =>
-        (CSecGlzSysMLLenPage*)SGLenPage(b, "CSecGlzSysMLLenPage", 848, "c192 c328 s456 c592 c720", &qqr, nameof(qqx), nameof(qqy), IDD_SG_MLLEN);
+        (CSecGlzSysMLLenPage*)SGLenPage(b, "CSecGlzSysMLLenPage", 848, "c192 c328 s456 c592 c720", &SecGlzSysMLLenPage_GetBaseClass, nameof(SecGlzSysMLLenPage_DoDataExchange), nameof(SecGlzSysMLLenPage_GetMessageMap), IDD_SG_MLLEN);
     internal static CSecGlzSysMSLenPage* SecGlzSysMSLenPage_Construct(CSecGlzSysMSLenPage* b) =>
-        (CSecGlzSysMSLenPage*)SGLenPage(b, "CSecGlzSysMSLenPage", 848, "c192 c328 s456 c592 c720", &qru, nameof(qsa), nameof(qsb), IDD_SG_MSLEN);
+        (CSecGlzSysMSLenPage*)SGLenPage(b, "CSecGlzSysMSLenPage", 848, "c192 c328 s456 c592 c720", &SecGlzSysMSLenPage_GetBaseClass, nameof(SecGlzSysMSLenPage_DoDataExchange), nameof(SecGlzSysMSLenPage_GetMessageMap), IDD_SG_MSLEN);
 
-    internal static AFX_MSGMAP* qmi() => Mfc.Map(nameof(qmi), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qmm)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qmz)));
-    internal static AFX_MSGMAP* qnl() => Mfc.Map(nameof(qnl), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qnp)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qof)));
-    internal static AFX_MSGMAP* qoo() => Mfc.Map(nameof(qoo), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qos)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qpf)));
-    internal static AFX_MSGMAP* qqz() => Mfc.Map(nameof(qqz), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qrd)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qrq)));
-    internal static AFX_MSGMAP* qsc() => Mfc.Map(nameof(qsc), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qsg)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qst)));
+    internal static AFX_MSGMAP* SecGlzSysI2LenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysI2LenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysI2LenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysI2LenPage_OnDestroy)));
+    internal static AFX_MSGMAP* SecGlzSysILenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysILenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysILenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysILenPage_OnDestroy)));
+    internal static AFX_MSGMAP* SecGlzSysLLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysLLenPage_OnDestroy)));
+    internal static AFX_MSGMAP* SecGlzSysMLLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysMLLenPage_OnDestroy)));
+    internal static AFX_MSGMAP* SecGlzSysMSLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMSLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMSLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysMSLenPage_OnDestroy)));
 
     // Timer-50 steps of the length pages, each page's three in call order. The pieces hold no trace of their bodies.
-    internal static void qms(CSecGlzSysI2LenPage* b) { } internal static void qmp(CSecGlzSysI2LenPage* b) { } internal static void qna(CSecGlzSysI2LenPage* b) { }
-    internal static void qnx(CSecGlzSysILenPage* b) { } internal static void qnu(CSecGlzSysILenPage* b) { } internal static void qnq(CSecGlzSysILenPage* b) { }
-    internal static void qoy(CSecGlzSysLLenPage* b) { } internal static void qov(CSecGlzSysLLenPage* b) { } internal static void qpg(CSecGlzSysLLenPage* b) { }
-    internal static void qrj(CSecGlzSysMLLenPage* b) { } internal static void qrg(CSecGlzSysMLLenPage* b) { } internal static void qrr(CSecGlzSysMLLenPage* b) { }
-    internal static void qsm(CSecGlzSysMSLenPage* b) { } internal static void qsj(CSecGlzSysMSLenPage* b) { } internal static void qsu(CSecGlzSysMSLenPage* b) { }
+    internal static void SecGlzSysI2LenPage_SetUpStep1(CSecGlzSysI2LenPage* b) { } internal static void SecGlzSysI2LenPage_SetUpStep2(CSecGlzSysI2LenPage* b) { } internal static void SecGlzSysI2LenPage_SetUpStep3(CSecGlzSysI2LenPage* b) { }
+    internal static void SecGlzSysILenPage_SetUpStep1(CSecGlzSysILenPage* b) { } internal static void SecGlzSysILenPage_SetUpStep2(CSecGlzSysILenPage* b) { } internal static void SecGlzSysILenPage_SetUpStep3(CSecGlzSysILenPage* b) { }
+    internal static void SecGlzSysLLenPage_SetUpStep1(CSecGlzSysLLenPage* b) { } internal static void SecGlzSysLLenPage_SetUpStep2(CSecGlzSysLLenPage* b) { } internal static void SecGlzSysLLenPage_SetUpStep3(CSecGlzSysLLenPage* b) { }
+    internal static void SecGlzSysMLLenPage_SetUpStep1(CSecGlzSysMLLenPage* b) { } internal static void SecGlzSysMLLenPage_SetUpStep2(CSecGlzSysMLLenPage* b) { } internal static void SecGlzSysMLLenPage_SetUpStep3(CSecGlzSysMLLenPage* b) { }
+    internal static void SecGlzSysMSLenPage_SetUpStep1(CSecGlzSysMSLenPage* b) { } internal static void SecGlzSysMSLenPage_SetUpStep2(CSecGlzSysMSLenPage* b) { } internal static void SecGlzSysMSLenPage_SetUpStep3(CSecGlzSysMSLenPage* b) { }
 
-    /// <summary>CSecGlzSysAttchRulesPage::CSecGlzSysAttchRulesPage; its OnOK (qkk) is CPropertyPage's.</summary>
-    internal static CSecGlzSysAttchRulesPage* qjh(CSecGlzSysAttchRulesPage* b) =>
+    /// <summary>CSecGlzSysAttchRulesPage::CSecGlzSysAttchRulesPage; its OnOK (SecGlzSysAttchRulesPage_OnOK) is CPropertyPage's.</summary>
+    internal static CSecGlzSysAttchRulesPage* SecGlzSysAttchRulesPage_Construct(CSecGlzSysAttchRulesPage* b) =>
         (CSecGlzSysAttchRulesPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysAttchRulesPage", 944, 0xFFFF, &qjd, &qje)),
-            (Slot.DoDataExchange, nameof(qjk)), (Slot.GetMessageMap, nameof(qjl)), (Slot.OnOK, nameof(qkk)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysAttchRulesPage", 944, 0xFFFF, &SecGlzSysAttchRulesPage_CreateObject, &SecGlzSysAttchRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(SecGlzSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysAttchRulesPage_GetMessageMap)), (Slot.OnOK, nameof(SecGlzSysAttchRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_ATTCHRULES);
 
-    // qju and qjx: ids unknown; buttons 1429 and 1052 were picked, as in the folding-door twins.
-    internal static AFX_MSGMAP* qjm() => Mfc.Map(nameof(qjm), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qkd)),
-        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qko)), Mfc.Command(1429, nameof(qju)), Mfc.Command(1052, nameof(qjx)));
+    // SecGlzSysAttchRulesPage_OnClicked1429 and SecGlzSysAttchRulesPage_OnClicked1052: ids unknown; buttons 1429 and 1052 were picked, as in the folding-door twins.
+    internal static AFX_MSGMAP* SecGlzSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysAttchRulesPage_OnTimer)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysAttchRulesPage_OnDestroy)), Mfc.Command(1429, nameof(SecGlzSysAttchRulesPage_OnClicked1429)), Mfc.Command(1052, nameof(SecGlzSysAttchRulesPage_OnClicked1052)));
 
     /// <summary>AttchRules' one timer-50 step. The pieces hold no trace of its body.</summary>
-    internal static void qjq(CSecGlzSysAttchRulesPage* b) { }
+    internal static void SecGlzSysAttchRulesPage_SetUpStep1(CSecGlzSysAttchRulesPage* b) { }
 
-    internal static CSecGlzSysBeadPage* qku(CSecGlzSysBeadPage* b) =>
+    internal static CSecGlzSysBeadPage* SecGlzSysBeadPage_Construct(CSecGlzSysBeadPage* b) =>
         (CSecGlzSysBeadPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysBeadPage", 976, 0xFFFF, &qkq, &qkr)),
-            (Slot.DoDataExchange, nameof(qkx)), (Slot.GetMessageMap, nameof(qky)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_BEAD);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysBeadPage", 976, 0xFFFF, &SecGlzSysBeadPage_CreateObject, &SecGlzSysBeadPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(SecGlzSysBeadPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysBeadPage_GetMessageMap)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_BEAD);
 
-    internal static AFX_MSGMAP* qkz() => Mfc.Map(nameof(qkz), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qlm)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(qly)));
+    internal static AFX_MSGMAP* SecGlzSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysBeadPage_OnDestroy)));
 
-    // The bead page's four timer-50 steps in call order (qls, qlr, qlq, qle). The pieces hold no trace of their bodies.
-    internal static void qls(CSecGlzSysBeadPage* b) { } internal static void qlr(CSecGlzSysBeadPage* b) { }
-    internal static void qlq(CSecGlzSysBeadPage* b) { } internal static void qle(CSecGlzSysBeadPage* b) { }
+    // The bead page's four timer-50 steps in call order (SecGlzSysBeadPage_SetUpStep1, SecGlzSysBeadPage_SetUpStep2, SecGlzSysBeadPage_SetUpStep3, SecGlzSysBeadPage_SetUpStep4). The pieces hold no trace of their bodies.
+    internal static void SecGlzSysBeadPage_SetUpStep1(CSecGlzSysBeadPage* b) { } internal static void SecGlzSysBeadPage_SetUpStep2(CSecGlzSysBeadPage* b) { }
+    internal static void SecGlzSysBeadPage_SetUpStep3(CSecGlzSysBeadPage* b) { } internal static void SecGlzSysBeadPage_SetUpStep4(CSecGlzSysBeadPage* b) { }
 
     /// <summary>CSecGlzSysMatQuestPage::CSecGlzSysMatQuestPage: radio group 1283 starts at -1.</summary>
-    internal static CSecGlzSysMatQuestPage* qpn(CSecGlzSysMatQuestPage* b) =>
+    internal static CSecGlzSysMatQuestPage* SecGlzSysMatQuestPage_Construct(CSecGlzSysMatQuestPage* b) =>
         (CSecGlzSysMatQuestPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysMatQuestPage", Mfc.PageVtbl, "c192 c320 c448 c576 s704 r708 s712 s716",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysMatQuestPage", 784, 0xFFFF, &qpj, &qpk)),
-            (Slot.DoDataExchange, nameof(qpq)), (Slot.GetMessageMap, nameof(qpr)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_MATQUEST);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysMatQuestPage", 784, 0xFFFF, &SecGlzSysMatQuestPage_CreateObject, &SecGlzSysMatQuestPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(SecGlzSysMatQuestPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysMatQuestPage_GetMessageMap)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_MATQUEST);
 
-    // qpz and qqa: ids unknown; the two buttons of radio group 1283 were picked.
-    internal static AFX_MSGMAP* qps() => Mfc.Map(nameof(qps), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qpy)),
-        Mfc.Command(1283, nameof(qpz)), Mfc.Command(1284, nameof(qqa)));
+    // SecGlzSysMatQuestPage_OnClicked1283 and SecGlzSysMatQuestPage_OnClicked1284: ids unknown; the two buttons of radio group 1283 were picked.
+    internal static AFX_MSGMAP* SecGlzSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMatQuestPage_OnTimer)),
+        Mfc.Command(1283, nameof(SecGlzSysMatQuestPage_OnClicked1283)), Mfc.Command(1284, nameof(SecGlzSysMatQuestPage_OnClicked1284)));
 
-    // MatQuest's timer-50 steps (qqn, qqo) and its apply-state step qpw, run between UpdateData(TRUE) and
-    // UpdateData(FALSE) by qpz and qqa. The pieces hold no trace of their bodies.
-    internal static void qqn(CSecGlzSysMatQuestPage* b) { } internal static void qqo(CSecGlzSysMatQuestPage* b) { }
-    internal static void qpw(CSecGlzSysMatQuestPage* b) { }
+    // MatQuest's timer-50 steps (SecGlzSysMatQuestPage_SetUpStep1, SecGlzSysMatQuestPage_SetUpStep2) and its apply-state step SecGlzSysMatQuestPage_RefreshStep, run between UpdateData(TRUE) and
+    // UpdateData(FALSE) by SecGlzSysMatQuestPage_OnClicked1283 and SecGlzSysMatQuestPage_OnClicked1284. The pieces hold no trace of their bodies.
+    internal static void SecGlzSysMatQuestPage_SetUpStep1(CSecGlzSysMatQuestPage* b) { } internal static void SecGlzSysMatQuestPage_SetUpStep2(CSecGlzSysMatQuestPage* b) { }
+    internal static void SecGlzSysMatQuestPage_RefreshStep(CSecGlzSysMatQuestPage* b) { }
 
-    internal static CSecGlzSysOuterPage* qtb(CSecGlzSysOuterPage* b) =>
+    internal static CSecGlzSysOuterPage* SecGlzSysOuterPage_Construct(CSecGlzSysOuterPage* b) =>
         (CSecGlzSysOuterPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysOuterPage", Mfc.PageVtbl, "c200 c328 c456 c584 c712 c840 s968",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysOuterPage", 1144, 0xFFFF, &qsx, &qsy)),
-            (Slot.DoDataExchange, nameof(qte)), (Slot.GetMessageMap, nameof(qtf)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_OUTER);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysOuterPage", 1144, 0xFFFF, &SecGlzSysOuterPage_CreateObject, &SecGlzSysOuterPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(SecGlzSysOuterPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysOuterPage_GetMessageMap)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_OUTER);
 
-    internal static AFX_MSGMAP* qtg() => Mfc.Map(nameof(qtg), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(qtt)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(quh)));
+    internal static AFX_MSGMAP* SecGlzSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysOuterPage_OnDestroy)));
 
-    // Outer's five timer-50 steps in call order (qtr, qtq, qug, qtx, qui). The pieces hold no trace of their bodies.
-    internal static void qtr(CSecGlzSysOuterPage* b) { } internal static void qtq(CSecGlzSysOuterPage* b) { }
-    internal static void qug(CSecGlzSysOuterPage* b) { } internal static void qtx(CSecGlzSysOuterPage* b) { }
-    internal static void qui(CSecGlzSysOuterPage* b) { }
+    // Outer's five timer-50 steps in call order (SecGlzSysOuterPage_SetUpStep1, SecGlzSysOuterPage_SetUpStep2, SecGlzSysOuterPage_SetUpStep3, SecGlzSysOuterPage_SetUpStep4, SecGlzSysOuterPage_SetUpStep5). The pieces hold no trace of their bodies.
+    internal static void SecGlzSysOuterPage_SetUpStep1(CSecGlzSysOuterPage* b) { } internal static void SecGlzSysOuterPage_SetUpStep2(CSecGlzSysOuterPage* b) { }
+    internal static void SecGlzSysOuterPage_SetUpStep3(CSecGlzSysOuterPage* b) { } internal static void SecGlzSysOuterPage_SetUpStep4(CSecGlzSysOuterPage* b) { }
+    internal static void SecGlzSysOuterPage_SetUpStep5(CSecGlzSysOuterPage* b) { }
 
-    /// <summary>CSecGlzSysPage::CSecGlzSysPage; its OnOK (quv) commits the page to the sheet's system object.</summary>
-    internal static CSecGlzSysPage* qup(CSecGlzSysPage* b) =>
+    /// <summary>CSecGlzSysPage::CSecGlzSysPage; its OnOK (SecGlzSysPage_OnOK) commits the page to the sheet's system object.</summary>
+    internal static CSecGlzSysPage* SecGlzSysPage_Construct(CSecGlzSysPage* b) =>
         (CSecGlzSysPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysPage", Mfc.PageVtbl, "s192 s196 c456 c584 c712 s968 s972 s976 s984 s988 c992",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysPage", 1128, 0xFFFF, &qul, &qum)),
-            (Slot.DoDataExchange, nameof(qus)), (Slot.GetMessageMap, nameof(qut)), (Slot.OnOK, nameof(quv))), IDD_SG_SYS);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysPage", 1128, 0xFFFF, &SecGlzSysPage_CreateObject, &SecGlzSysPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(SecGlzSysPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysPage_GetMessageMap)), (Slot.OnOK, nameof(SecGlzSysPage_OnOK))), IDD_SG_SYS);
 
-    // qux and quy: ids unknown; 1705 and 1707 were picked, as in the folding-door twin.
-    internal static AFX_MSGMAP* quu() => Mfc.Map(nameof(quu), &Mfc.PageMap, Mfc.Command(1705, nameof(qux)), Mfc.Command(1707, nameof(quy)));
+    // SecGlzSysPage_OnClicked1705 and SecGlzSysPage_OnClicked1707: ids unknown; 1705 and 1707 were picked, as in the folding-door twin.
+    internal static AFX_MSGMAP* SecGlzSysPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1705, nameof(SecGlzSysPage_OnClicked1705)), Mfc.Command(1707, nameof(SecGlzSysPage_OnClicked1707)));
 
     internal const int SizeofSecGlzSysSheet = 14084, SecGlzSysSheetObject = 14080;
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor.</summary>
     internal static readonly (int size, string ctor)[] SecGlzSysPages =
     {
-        (1128, nameof(qup)), (944, nameof(qjh)), (976, nameof(qku)), (840, nameof(SecGlzSysI2LenPage_Construct)),
-        (840, nameof(SecGlzSysILenPage_Construct)), (848, nameof(SecGlzSysLLenPage_Construct)), (784, nameof(qpn)),
-        (848, nameof(SecGlzSysMLLenPage_Construct)), (848, nameof(SecGlzSysMSLenPage_Construct)), (1144, nameof(qtb)), (960, nameof(qvg)),
-        (416, nameof(qwp)), (848, nameof(SecGlzSysRLenPage_Construct)), (1080, nameof(qyx)), (744, nameof(raj)),
+        (1128, nameof(SecGlzSysPage_Construct)), (944, nameof(SecGlzSysAttchRulesPage_Construct)), (976, nameof(SecGlzSysBeadPage_Construct)), (840, nameof(SecGlzSysI2LenPage_Construct)),
+        (840, nameof(SecGlzSysILenPage_Construct)), (848, nameof(SecGlzSysLLenPage_Construct)), (784, nameof(SecGlzSysMatQuestPage_Construct)),
+        (848, nameof(SecGlzSysMLLenPage_Construct)), (848, nameof(SecGlzSysMSLenPage_Construct)), (1144, nameof(SecGlzSysOuterPage_Construct)), (960, nameof(SecGlzSysRailPage_Construct)),
+        (416, nameof(SecGlzSysReportPage_Construct)), (848, nameof(SecGlzSysRLenPage_Construct)), (1080, nameof(SecGlzSysStyleRulesPage_Construct)), (744, nameof(SecGlzSysVORulesPage_Construct)),
         (480, nameof(SecGlzSysWOPicPage_Construct)),
     };
 
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     {
         Mfc.New(b, SecGlzSysSheetVtbl);
         Mfc.SheetOf(b).Caption = "Secondary Glazing System";
-        int sys = *(int*)((nint)b + SecGlzSysSheetObject) = SystemObjectOf(rqq());
+        int sys = *(int*)((nint)b + SecGlzSysSheetObject) = SystemObjectOf(SecGlzSystemObject_GetThisClass());
         EmbedPages(b, SecGlzSysPages, nameof(SecGlzSysWOPicPage_Construct), sys);
         return b;
     }

@@ -4,13 +4,13 @@ internal unsafe partial class Module1
     static CRuntimeClass* SystemDoc_GetThisClass() => Mfc.Class("CSystemDoc", 796, 0xFFFF, &CreateSystemDoc, &SystemDocBaseClass);
 
     /// <summary>CSystemDoc::CSystemDoc: the CDocument part, the vptr and the path at +768 empty.</summary>
-    internal static CSystemDoc* rpe(CSystemDoc* b) =>
+    internal static CSystemDoc* SystemDoc_Construct(CSystemDoc* b) =>
         (CSystemDoc*)Mfc.New(b, Mfc.Vtbl("CSystemDoc", Mfc.DocumentVtbl, "s768",
             (Slot.RuntimeClass, (nint)SystemDoc_GetThisClass()), (Slot.GetMessageMap, nameof(SystemDocMessageMap)),
             (Slot.OnNewDocument, nameof(SystemDocOnNewDocument)), (Slot.OnOpenDocument, nameof(SystemDocOnOpenDocument)),
             (Slot.OnSaveDocument, nameof(SystemDocOnSaveDocument))));
 
-    internal static AFX_MSGMAP* rpj() => Mfc.Map(nameof(rpj), &Mfc.DocumentMap);
+    internal static AFX_MSGMAP* SystemDoc_GetThisMessageMap() => Mfc.Map(nameof(SystemDoc_GetThisMessageMap), &Mfc.DocumentMap);
 
     static CSystemDoc* systemDoc;
 
@@ -35,5 +35,5 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, nameof(SwitchOrderPathDlgDoDataExchange)), (Slot.GetMessageMap, nameof(SwitchOrderPathDlgMessageMap)),
             (Slot.OnInitDialog, nameof(SwitchOrderPathDlgOnInitDialog))), IDD_SWITCH_ORDER_PATH);
 
-    internal static AFX_MSGMAP* rox() => Mfc.Map(nameof(rox), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* SwitchOrderPathDlg_GetThisMessageMap() => Mfc.Map(nameof(SwitchOrderPathDlg_GetThisMessageMap), &Mfc.DialogMap);
 }

@@ -10,67 +10,67 @@ internal unsafe partial class Module1
 
     internal static CSystemNameDlg* SystemNameDlg_Construct(CSystemNameDlg* b) =>
         (CSystemNameDlg*)Mfc.New(b, Mfc.Vtbl("CSystemNameDlg", Mfc.DialogVtbl, "s168 s180",
-            (Slot.DoDataExchange, nameof(rxz)), (Slot.GetMessageMap, nameof(rya))), IDD_SYSTEM_NAME);
+            (Slot.DoDataExchange, nameof(SystemNameDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(SystemNameDlg_GetMessageMap))), IDD_SYSTEM_NAME);
 
-    internal static AFX_MSGMAP* ryb() => Mfc.Map(nameof(ryb), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* SystemNameDlg_GetThisMessageMap() => Mfc.Map(nameof(SystemNameDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CT9Dlg* T9Dlg_Construct(CT9Dlg* b) =>
         (CT9Dlg*)Mfc.New(b, Mfc.Vtbl("CT9Dlg", Mfc.DialogVtbl, "c86944 s87072 c87112",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CT9Dlg", 87244, 0xFFFF, null, &rye)),
-            (Slot.DoDataExchange, nameof(ryk)), (Slot.GetMessageMap, nameof(ryl))), IDD_T9);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CT9Dlg", 87244, 0xFFFF, null, &T9Dlg_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(T9Dlg_DoDataExchange)), (Slot.GetMessageMap, nameof(T9Dlg_GetMessageMap))), IDD_T9);
 
-    /// <summary>The notification id of sak is a guess: list 1024 is the dialog's only list.</summary>
-    internal static AFX_MSGMAP* rym() => Mfc.Map(nameof(rym), &Mfc.DialogMap,
-        Mfc.On(0x112, Sig.vw, nameof(ryo)), Mfc.On(0x37, Sig.bv, nameof(ryq)), Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(ryr)),
-        Mfc.Control(0, 1366, nameof(sbg)), Mfc.Control(0, 1548, nameof(sbh)), Mfc.Control(0, 1555, nameof(sbi)),
-        Mfc.Control(0, 1368, nameof(sbj)), Mfc.Notify(unchecked((uint)-155), 1024, nameof(sak)),
+    /// <summary>The notification id of T9Dlg_OnKeyDownList is a guess: list 1024 is the dialog's only list.</summary>
+    internal static AFX_MSGMAP* T9Dlg_GetThisMessageMap() => Mfc.Map(nameof(T9Dlg_GetThisMessageMap), &Mfc.DialogMap,
+        Mfc.On(0x112, Sig.vw, nameof(T9Dlg_OnSysCommand)), Mfc.On(0x37, Sig.bv, nameof(T9Dlg_OnQueryDragIcon)), Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(T9Dlg_OnClose)),
+        Mfc.Control(0, 1366, nameof(T9Dlg_OnClicked1366)), Mfc.Control(0, 1548, nameof(T9Dlg_OnClicked1548)), Mfc.Control(0, 1555, nameof(T9Dlg_OnClicked1555)),
+        Mfc.Control(0, 1368, nameof(T9Dlg_OnClicked1368)), Mfc.Notify(unchecked((uint)-155), 1024, nameof(T9Dlg_OnKeyDownList)),
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(T9Dlg_OnTimer)));
 
-    /// <summary>The timer 50 that sak starts, one-shot; the refresh it defers is the drawing area's (ryy, a guess).</summary>
+    /// <summary>The timer 50 that T9Dlg_OnKeyDownList starts, one-shot; the refresh it defers is the drawing area's (T9Dlg_LayOutDrawingArea, a guess).</summary>
     static void T9Dlg_OnTimer(CT9Dlg* b, uint nIDEvent)
     {
-        if (nIDEvent != 50) { urx((CWnd*)b); return; }
+        if (nIDEvent != 50) { Wnd_Default((CWnd*)b); return; }
         KillTimer(*(int*)((nint)b + 32), 50u);
-        ryy(b);
+        T9Dlg_LayOutDrawingArea(b);
     }
 
     /// <summary>Step run before the drawing area is laid out. The pieces hold no trace of its body.</summary>
-    internal static void ryx(CT9Dlg* b) { }
+    internal static void T9Dlg_BeforeLayOutStep(CT9Dlg* b) { }
 
     /// <summary>Step run after the drawing area is repainted. The pieces hold no trace of its body.</summary>
-    internal static void rzv(CT9Dlg* b) { }
+    internal static void T9Dlg_AfterRepaintStep(CT9Dlg* b) { }
 
     /// <summary>The test of the point action. The pieces hold no trace of its body.</summary>
-    internal static int rza(CT9Dlg* b) => 0;
+    internal static int T9Dlg_PointActionTest(CT9Dlg* b) => 0;
 
-    /// <summary>The point action's step when rza fails. The pieces hold no trace of its body.</summary>
-    internal static void ryz(CT9Dlg* b) { }
+    /// <summary>The point action's step when T9Dlg_PointActionTest fails. The pieces hold no trace of its body.</summary>
+    internal static void T9Dlg_PointActionStep(CT9Dlg* b) { }
 
     internal static CT9QADlg* T9QADlg_Construct(CT9QADlg* b) =>
         (CT9QADlg*)Mfc.New(b, Mfc.Vtbl("CT9QADlg", Mfc.DialogVtbl, "c176 c304 s432",
-            (Slot.DoDataExchange, nameof(scr)), (Slot.GetMessageMap, nameof(scs))), IDD_T9_QA);
+            (Slot.DoDataExchange, nameof(T9QADlg_DoDataExchange)), (Slot.GetMessageMap, nameof(T9QADlg_GetMessageMap))), IDD_T9_QA);
 
-    internal static AFX_MSGMAP* sct() => Mfc.Map(nameof(sct), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* T9QADlg_GetThisMessageMap() => Mfc.Map(nameof(T9QADlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CTMInputDlg* TMInputDlg_Construct(CTMInputDlg* b) =>
         (CTMInputDlg*)Mfc.New(b, Mfc.Vtbl("CTMInputDlg", Mfc.DialogVtbl, "c176 c304",
-            (Slot.DoDataExchange, nameof(sdb)), (Slot.GetMessageMap, nameof(sdc))), IDD_TM_INPUT);
+            (Slot.DoDataExchange, nameof(TMInputDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(TMInputDlg_GetMessageMap))), IDD_TM_INPUT);
 
-    internal static AFX_MSGMAP* sdd() => Mfc.Map(nameof(sdd), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* TMInputDlg_GetThisMessageMap() => Mfc.Map(nameof(TMInputDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CUpdateCPDlg* UpdateCPDlg_Construct(CUpdateCPDlg* b) =>
         (CUpdateCPDlg*)Mfc.New(b, Mfc.Vtbl("CUpdateCPDlg", Mfc.DialogVtbl, "c168 s296 s312 s316 s320",
-            (Slot.DoDataExchange, nameof(sdm)), (Slot.GetMessageMap, nameof(sdn)), (Slot.OnInitDialog, nameof(sdp))), IDD_UPDATE_CP);
+            (Slot.DoDataExchange, nameof(UpdateCPDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(UpdateCPDlg_GetMessageMap)), (Slot.OnInitDialog, nameof(UpdateCPDlg_OnInitDialog))), IDD_UPDATE_CP);
 
-    internal static AFX_MSGMAP* sdo() => Mfc.Map(nameof(sdo), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* UpdateCPDlg_GetThisMessageMap() => Mfc.Map(nameof(UpdateCPDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CUpdateSysMaterialDlg* UpdateSysMaterialDlg_Construct(CUpdateSysMaterialDlg* b) =>
         (CUpdateSysMaterialDlg*)Mfc.New(b, Mfc.Vtbl("CUpdateSysMaterialDlg", Mfc.DialogVtbl, "c168 c296 s424 s456",
-            (Slot.DoDataExchange, nameof(sdv)), (Slot.GetMessageMap, nameof(sdw)),
+            (Slot.DoDataExchange, nameof(UpdateSysMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(UpdateSysMaterialDlg_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_UPDATE_SYS_MATERIAL);
 
-    internal static AFX_MSGMAP* sdx() => Mfc.Map(nameof(sdx), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sdz)));
+    internal static AFX_MSGMAP* UpdateSysMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(UpdateSysMaterialDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(UpdateSysMaterialDlg_OnTimer)));
 
     /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
-    internal static void sec(CUpdateSysMaterialDlg* b) { }
+    internal static void UpdateSysMaterialDlg_SetUpStep(CUpdateSysMaterialDlg* b) { }
 }

@@ -17,44 +17,44 @@ internal unsafe partial class Module1
     internal static CVerSldrOrderParamPage* VerSldrOrderParamPage_Construct(CVerSldrOrderParamPage* b) =>
         (CVerSldrOrderParamPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrOrderParamPage", Mfc.PageVtbl,
             "c224 c352 c480 c608 c736 c864 c992 c1120 c1248 c1488 c1616 c1744 s1444 s1448 s1452 s1456 s1460 s1464 s1872 s1876",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderParamPage", 1888, 0xFFFF, null, &sim)),
-            (Slot.DoDataExchange, nameof(sis)), (Slot.GetMessageMap, nameof(sit))), IDD_VERSLDR_ORDER_PARAM), 192);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderParamPage", 1888, 0xFFFF, null, &VerSldrOrderParamPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrOrderParamPage_GetMessageMap))), IDD_VERSLDR_ORDER_PARAM), 192);
 
-    internal static AFX_MSGMAP* siu() => Mfc.Map(nameof(siu), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(sjb)), Mfc.Control(0, 1584, nameof(sjg)));
+    internal static AFX_MSGMAP* VerSldrOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(VerSldrOrderParamPage_OnClicked1467)), Mfc.Control(0, 1584, nameof(VerSldrOrderParamPage_OnClicked1584)));
 
-    /// <summary>nyi is CMainFrame::VerSldrMeetingRailCentre (a guess: edit 1035 is filled and locked from
+    /// <summary>MainFrame_VerSldrMeetingRailCentre is CMainFrame::VerSldrMeetingRailCentre (a guess: edit 1035 is filled and locked from
     /// the height while check 1584 is ticked), called with the frame and system object kept as ints.</summary>
-    internal static double nyi(int pMainFrame, double fTotalHeight, int pSys) =>
+    internal static double MainFrame_VerSldrMeetingRailCentre(int pMainFrame, double fTotalHeight, int pSys) =>
         MainFrame_VerSldrMeetingRailCentre((CMainFrame*)pMainFrame, fTotalHeight, (CVerSldrSystemObject*)pSys);
 
-    internal static AFX_MSGMAP* sjs() => Mfc.Map(nameof(sjs), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* VerSldrOrderSheet_GetThisMessageMap() => Mfc.Map(nameof(VerSldrOrderSheet_GetThisMessageMap), &Mfc.SheetMap);
 
-    internal static CVerSldrSysAttchRulesPage* sjz(CVerSldrSysAttchRulesPage* b) =>
+    internal static CVerSldrSysAttchRulesPage* VerSldrSysAttchRulesPage_Construct(CVerSldrSysAttchRulesPage* b) =>
         (CVerSldrSysAttchRulesPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysAttchRulesPage", 944, 0xFFFF, &sjv, &sjw)),
-            (Slot.DoDataExchange, nameof(skc)), (Slot.GetMessageMap, nameof(skd)), (Slot.OnOK, nameof(slc)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysAttchRulesPage", 944, 0xFFFF, &VerSldrSysAttchRulesPage_CreateObject, &VerSldrSysAttchRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysAttchRulesPage_GetMessageMap)), (Slot.OnOK, nameof(VerSldrSysAttchRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_ATTACH_RULES), 200);
 
-    /// <summary>The ids of the two empty handlers skm and skp are unknown; the page's button and style combo are chosen.</summary>
-    internal static AFX_MSGMAP* ske() => Mfc.Map(nameof(ske), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(skv)),
-        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(slg)), Mfc.Control(0, 1433, nameof(skm)), Mfc.Control(1, 1142, nameof(skp)));
+    /// <summary>The ids of the two empty handlers VerSldrSysAttchRulesPage_OnClicked1433 and VerSldrSysAttchRulesPage_OnSelChange1142 are unknown; the page's button and style combo are chosen.</summary>
+    internal static AFX_MSGMAP* VerSldrSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysAttchRulesPage_OnTimer)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysAttchRulesPage_OnDestroy)), Mfc.Control(0, 1433, nameof(VerSldrSysAttchRulesPage_OnClicked1433)), Mfc.Control(1, 1142, nameof(VerSldrSysAttchRulesPage_OnSelChange1142)));
 
     /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
-    internal static void ski(CVerSldrSysAttchRulesPage* b) { }
+    internal static void VerSldrSysAttchRulesPage_SetUpStep(CVerSldrSysAttchRulesPage* b) { }
 
-    internal static CVerSldrSysBeadPage* slm(CVerSldrSysBeadPage* b) =>
+    internal static CVerSldrSysBeadPage* VerSldrSysBeadPage_Construct(CVerSldrSysBeadPage* b) =>
         (CVerSldrSysBeadPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBeadPage", 976, 0xFFFF, &sli, &slj)),
-            (Slot.DoDataExchange, nameof(slp)), (Slot.GetMessageMap, nameof(slq)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBeadPage", 976, 0xFFFF, &VerSldrSysBeadPage_CreateObject, &VerSldrSysBeadPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysBeadPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysBeadPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_BEAD), 888);
 
-    internal static AFX_MSGMAP* slr() => Mfc.Map(nameof(slr), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sme)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(smq)));
+    internal static AFX_MSGMAP* VerSldrSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysBeadPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the bead page, in the order sme runs them. The pieces hold no trace of their bodies.</summary>
-    internal static void smk(CVerSldrSysBeadPage* b) { }
-    internal static void smj(CVerSldrSysBeadPage* b) { }
-    internal static void smi(CVerSldrSysBeadPage* b) { }
-    internal static void slw(CVerSldrSysBeadPage* b) { }
+    /// <summary>Timer-50 set-up steps of the bead page, in the order VerSldrSysBeadPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void VerSldrSysBeadPage_SetUpStep1(CVerSldrSysBeadPage* b) { }
+    internal static void VerSldrSysBeadPage_SetUpStep2(CVerSldrSysBeadPage* b) { }
+    internal static void VerSldrSysBeadPage_SetUpStep3(CVerSldrSysBeadPage* b) { }
+    internal static void VerSldrSysBeadPage_SetUpStep4(CVerSldrSysBeadPage* b) { }
 
     internal const int IDD_VERSLDR_BV = 3300, IDD_VERSLDR_OUTER = 3301, IDD_VERSLDR_TV = 3302, IDD_VERSLDR_MAT_QUEST = 3303,
         IDD_VERSLDR_SYS = 3304, IDD_VERSLDR_REPORT = 3305, IDD_VERSLDR_STYLE_RULES = 3306, IDD_VERSLDR_VO_RULES = 3307, IDD_VERSLDR_WO_PIC = 3308;
@@ -63,139 +63,139 @@ internal unsafe partial class Module1
     const string SysOuterPageMembers = "c200 c328 c456 c584 c712 c840 s968", VerSldrSysOuterControls =
         "combo:1142 button:1438 combo:1434 combo:1274 listview:1428 combo:1437 edit:1512 edit:1476 edit:1520 edit:1522 edit:1687 edit:1123 edit:1126";
 
-    internal static CVerSldrSysBVPage* smw(CVerSldrSysBVPage* b) =>
+    internal static CVerSldrSysBVPage* VerSldrSysBVPage_Construct(CVerSldrSysBVPage* b) =>
         (CVerSldrSysBVPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysBVPage", Mfc.PageVtbl, SysOuterPageMembers,
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBVPage", 1144, 0xFFFF, &sms, &smt)),
-            (Slot.DoDataExchange, nameof(smz)), (Slot.GetMessageMap, nameof(sna)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysBVPage", 1144, 0xFFFF, &VerSldrSysBVPage_CreateObject, &VerSldrSysBVPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysBVPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysBVPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_BV), 1000);
 
-    internal static AFX_MSGMAP* snb() => Mfc.Map(nameof(snb), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sno)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(soc)));
+    internal static AFX_MSGMAP* VerSldrSysBVPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysBVPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysBVPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysBVPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the BV page, in the order sno runs them. The pieces hold no trace of their bodies.</summary>
-    internal static void snm(CVerSldrSysBVPage* b) { }
-    internal static void snl(CVerSldrSysBVPage* b) { }
-    internal static void sob(CVerSldrSysBVPage* b) { }
-    internal static void sns(CVerSldrSysBVPage* b) { }
-    internal static void sod(CVerSldrSysBVPage* b) { }
+    /// <summary>Timer-50 set-up steps of the BV page, in the order VerSldrSysBVPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void VerSldrSysBVPage_SetUpStep1(CVerSldrSysBVPage* b) { }
+    internal static void VerSldrSysBVPage_SetUpStep2(CVerSldrSysBVPage* b) { }
+    internal static void VerSldrSysBVPage_SetUpStep3(CVerSldrSysBVPage* b) { }
+    internal static void VerSldrSysBVPage_SetUpStep4(CVerSldrSysBVPage* b) { }
+    internal static void VerSldrSysBVPage_SetUpStep5(CVerSldrSysBVPage* b) { }
 
-    internal static CVerSldrSysOuterPage* sps(CVerSldrSysOuterPage* b) =>
+    internal static CVerSldrSysOuterPage* VerSldrSysOuterPage_Construct(CVerSldrSysOuterPage* b) =>
         (CVerSldrSysOuterPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysOuterPage", Mfc.PageVtbl, SysOuterPageMembers,
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysOuterPage", 1144, 0xFFFF, &spo, &spp)),
-            (Slot.DoDataExchange, nameof(spv)), (Slot.GetMessageMap, nameof(spw)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysOuterPage", 1144, 0xFFFF, &VerSldrSysOuterPage_CreateObject, &VerSldrSysOuterPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysOuterPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysOuterPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_OUTER), 1000);
 
-    internal static AFX_MSGMAP* spx() => Mfc.Map(nameof(spx), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sqk)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(sqy)));
+    internal static AFX_MSGMAP* VerSldrSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysOuterPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the outer page, in the order sqk runs them. The pieces hold no trace of their bodies.</summary>
-    internal static void sqi(CVerSldrSysOuterPage* b) { }
-    internal static void sqh(CVerSldrSysOuterPage* b) { }
-    internal static void sqx(CVerSldrSysOuterPage* b) { }
-    internal static void sqo(CVerSldrSysOuterPage* b) { }
-    internal static void sqz(CVerSldrSysOuterPage* b) { }
+    /// <summary>Timer-50 set-up steps of the outer page, in the order VerSldrSysOuterPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void VerSldrSysOuterPage_SetUpStep1(CVerSldrSysOuterPage* b) { }
+    internal static void VerSldrSysOuterPage_SetUpStep2(CVerSldrSysOuterPage* b) { }
+    internal static void VerSldrSysOuterPage_SetUpStep3(CVerSldrSysOuterPage* b) { }
+    internal static void VerSldrSysOuterPage_SetUpStep4(CVerSldrSysOuterPage* b) { }
+    internal static void VerSldrSysOuterPage_SetUpStep5(CVerSldrSysOuterPage* b) { }
 
-    internal static CVerSldrSysTVPage* suq(CVerSldrSysTVPage* b) =>
+    internal static CVerSldrSysTVPage* VerSldrSysTVPage_Construct(CVerSldrSysTVPage* b) =>
         (CVerSldrSysTVPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysTVPage", Mfc.PageVtbl, SysOuterPageMembers,
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysTVPage", 1144, 0xFFFF, &sum, &sun)),
-            (Slot.DoDataExchange, nameof(sut)), (Slot.GetMessageMap, nameof(suu)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysTVPage", 1144, 0xFFFF, &VerSldrSysTVPage_CreateObject, &VerSldrSysTVPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysTVPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysTVPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_TV), 1000);
 
-    internal static AFX_MSGMAP* suv() => Mfc.Map(nameof(suv), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(svi)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(svw)));
+    internal static AFX_MSGMAP* VerSldrSysTVPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysTVPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysTVPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysTVPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the TV page, in the order svi runs them. The pieces hold no trace of their bodies.</summary>
-    internal static void svg(CVerSldrSysTVPage* b) { }
-    internal static void svf(CVerSldrSysTVPage* b) { }
-    internal static void svv(CVerSldrSysTVPage* b) { }
-    internal static void svm(CVerSldrSysTVPage* b) { }
-    internal static void svx(CVerSldrSysTVPage* b) { }
+    /// <summary>Timer-50 set-up steps of the TV page, in the order VerSldrSysTVPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    internal static void VerSldrSysTVPage_SetUpStep1(CVerSldrSysTVPage* b) { }
+    internal static void VerSldrSysTVPage_SetUpStep2(CVerSldrSysTVPage* b) { }
+    internal static void VerSldrSysTVPage_SetUpStep3(CVerSldrSysTVPage* b) { }
+    internal static void VerSldrSysTVPage_SetUpStep4(CVerSldrSysTVPage* b) { }
+    internal static void VerSldrSysTVPage_SetUpStep5(CVerSldrSysTVPage* b) { }
 
-    internal static CVerSldrSysMatQuestPage* sok(CVerSldrSysMatQuestPage* b) =>
+    internal static CVerSldrSysMatQuestPage* VerSldrSysMatQuestPage_Construct(CVerSldrSysMatQuestPage* b) =>
         (CVerSldrSysMatQuestPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysMatQuestPage", Mfc.PageVtbl, "c192 c320 c448 c576 s704 r708 s712 s716",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysMatQuestPage", 784, 0xFFFF, &sog, &soh)),
-            (Slot.DoDataExchange, nameof(son)), (Slot.GetMessageMap, nameof(soo)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysMatQuestPage", 784, 0xFFFF, &VerSldrSysMatQuestPage_CreateObject, &VerSldrSysMatQuestPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysMatQuestPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysMatQuestPage_GetMessageMap)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_MAT_QUEST);
 
-    /// <summary>The ids of sow and sox are a guess: the two radios of the glass-in-stock group.</summary>
-    internal static AFX_MSGMAP* sop() => Mfc.Map(nameof(sop), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sov)),
-        Mfc.Control(0, 1283, nameof(sow)), Mfc.Control(0, 1284, nameof(sox)));
+    /// <summary>The ids of VerSldrSysMatQuestPage_OnClicked1283 and VerSldrSysMatQuestPage_OnClicked1284 are a guess: the two radios of the glass-in-stock group.</summary>
+    internal static AFX_MSGMAP* VerSldrSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysMatQuestPage_OnTimer)),
+        Mfc.Control(0, 1283, nameof(VerSldrSysMatQuestPage_OnClicked1283)), Mfc.Control(0, 1284, nameof(VerSldrSysMatQuestPage_OnClicked1284)));
 
-    /// <summary>Timer-50 set-up steps of the material question page, run before sot. The pieces hold no trace of their bodies.</summary>
-    internal static void spk(CVerSldrSysMatQuestPage* b) { }
-    internal static void spl(CVerSldrSysMatQuestPage* b) { }
+    /// <summary>Timer-50 set-up steps of the material question page, run before VerSldrSysMatQuestPage_RefreshStep. The pieces hold no trace of their bodies.</summary>
+    internal static void VerSldrSysMatQuestPage_SetUpStep1(CVerSldrSysMatQuestPage* b) { }
+    internal static void VerSldrSysMatQuestPage_SetUpStep2(CVerSldrSysMatQuestPage* b) { }
 
     /// <summary>Applies the page's state between its two exchanges. The pieces hold no trace of its body.</summary>
-    internal static void sot(CVerSldrSysMatQuestPage* b) { }
+    internal static void VerSldrSysMatQuestPage_RefreshStep(CVerSldrSysMatQuestPage* b) { }
 
-    internal static CVerSldrSysPage* srh(CVerSldrSysPage* b) =>
+    internal static CVerSldrSysPage* VerSldrSysPage_Construct(CVerSldrSysPage* b) =>
         (CVerSldrSysPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysPage", Mfc.PageVtbl, "s192 s196 c328 c456 c584 c712 s968 s972 s976 s980 s988 c992",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysPage", 1312, 0xFFFF, &srd, &sre)),
-            (Slot.DoDataExchange, nameof(srk)), (Slot.GetMessageMap, nameof(srl)), (Slot.OnOK, nameof(srn))), IDD_VERSLDR_SYS);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysPage", 1312, 0xFFFF, &VerSldrSysPage_CreateObject, &VerSldrSysPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysPage_GetMessageMap)), (Slot.OnOK, nameof(VerSldrSysPage_OnOK))), IDD_VERSLDR_SYS);
 
-    /// <summary>The ids of srp and srq are unknown; the class and sash-system combos' selection changes are chosen.</summary>
-    internal static AFX_MSGMAP* srm() => Mfc.Map(nameof(srm), &Mfc.PageMap, Mfc.Control(1, 1732, nameof(srp)), Mfc.Control(1, 1701, nameof(srq)));
+    /// <summary>The ids of VerSldrSysPage_OnSelChange1732 and VerSldrSysPage_OnSelChange1701 are unknown; the class and sash-system combos' selection changes are chosen.</summary>
+    internal static AFX_MSGMAP* VerSldrSysPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(1, 1732, nameof(VerSldrSysPage_OnSelChange1732)), Mfc.Control(1, 1701, nameof(VerSldrSysPage_OnSelChange1701)));
 
-    internal static CVerSldrSysReportPage* sry(CVerSldrSysReportPage* b) =>
+    internal static CVerSldrSysReportPage* VerSldrSysReportPage_Construct(CVerSldrSysReportPage* b) =>
         (CVerSldrSysReportPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysReportPage", Mfc.PageVtbl, "c232",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysReportPage", 376, 0xFFFF, &sru, &srv)),
-            (Slot.DoDataExchange, nameof(ssb)), (Slot.GetMessageMap, nameof(ssc))), IDD_VERSLDR_REPORT);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysReportPage", 376, 0xFFFF, &VerSldrSysReportPage_CreateObject, &VerSldrSysReportPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysReportPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysReportPage_GetMessageMap))), IDD_VERSLDR_REPORT);
 
-    internal static AFX_MSGMAP* ssd() => Mfc.Map(nameof(ssd), &Mfc.PageMap);
+    internal static AFX_MSGMAP* VerSldrSysReportPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysReportPage_GetThisMessageMap), &Mfc.PageMap);
 
-    internal static CVerSldrSysStyleRulesPage* std(CVerSldrSysStyleRulesPage* b) =>
+    internal static CVerSldrSysStyleRulesPage* VerSldrSysStyleRulesPage_Construct(CVerSldrSysStyleRulesPage* b) =>
         (CVerSldrSysStyleRulesPage*)WithFrame(Mfc.New(b, Mfc.Vtbl("CVerSldrSysStyleRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 c944 s1072",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysStyleRulesPage", 1080, 0xFFFF, &ssz, &sta)),
-            (Slot.DoDataExchange, nameof(stg)), (Slot.GetMessageMap, nameof(sth)), (Slot.OnOK, nameof(sug)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysStyleRulesPage", 1080, 0xFFFF, &VerSldrSysStyleRulesPage_CreateObject, &VerSldrSysStyleRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysStyleRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysStyleRulesPage_GetMessageMap)), (Slot.OnOK, nameof(VerSldrSysStyleRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VERSLDR_STYLE_RULES), 200);
 
-    /// <summary>The ids of the two empty handlers stq and stu are unknown; chosen as for skm and skp.</summary>
-    internal static AFX_MSGMAP* sti() => Mfc.Map(nameof(sti), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(sua)),
-        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(suk)), Mfc.Control(0, 1433, nameof(stq)), Mfc.Control(1, 1142, nameof(stu)));
+    /// <summary>The ids of the two empty handlers VerSldrSysStyleRulesPage_OnClicked1433 and VerSldrSysStyleRulesPage_OnSelChange1142 are unknown; chosen as for VerSldrSysAttchRulesPage_OnClicked1433 and VerSldrSysAttchRulesPage_OnSelChange1142.</summary>
+    internal static AFX_MSGMAP* VerSldrSysStyleRulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysStyleRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysStyleRulesPage_OnTimer)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysStyleRulesPage_OnDestroy)), Mfc.Control(0, 1433, nameof(VerSldrSysStyleRulesPage_OnClicked1433)), Mfc.Control(1, 1142, nameof(VerSldrSysStyleRulesPage_OnSelChange1142)));
 
     /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
-    internal static void stm(CVerSldrSysStyleRulesPage* b) { }
+    internal static void VerSldrSysStyleRulesPage_SetUpStep(CVerSldrSysStyleRulesPage* b) { }
 
-    internal static CVerSldrSysVORulesPage* swe(CVerSldrSysVORulesPage* b) =>
+    internal static CVerSldrSysVORulesPage* VerSldrSysVORulesPage_Construct(CVerSldrSysVORulesPage* b) =>
         (CVerSldrSysVORulesPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysVORulesPage", Mfc.PageVtbl, "c208 c336 c464 c592 r720 s724 s728 s732",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysVORulesPage", 744, 0xFFFF, &swa, &swb)),
-            (Slot.DoDataExchange, nameof(swh)), (Slot.GetMessageMap, nameof(swi))), IDD_VERSLDR_VO_RULES);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysVORulesPage", 744, 0xFFFF, &VerSldrSysVORulesPage_CreateObject, &VerSldrSysVORulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysVORulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysVORulesPage_GetMessageMap))), IDD_VERSLDR_VO_RULES);
 
-    /// <summary>The ids of swr and sws are a guess: the two radios of the VO option group.</summary>
-    internal static AFX_MSGMAP* swj() => Mfc.Map(nameof(swj), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(swr)), Mfc.Control(0, 1291, nameof(sws)));
+    /// <summary>The ids of VerSldrSysVORulesPage_OnClicked1290 and VerSldrSysVORulesPage_OnClicked1291 are a guess: the two radios of the VO option group.</summary>
+    internal static AFX_MSGMAP* VerSldrSysVORulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysVORulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(VerSldrSysVORulesPage_OnClicked1290)), Mfc.Control(0, 1291, nameof(VerSldrSysVORulesPage_OnClicked1291)));
 
     /// <summary>Applies the VO option between the two exchanges. The pieces hold no trace of its body.</summary>
-    internal static void swo(CVerSldrSysVORulesPage* b) { }
+    internal static void VerSldrSysVORulesPage_RefreshStep(CVerSldrSysVORulesPage* b) { }
 
     /// <summary>CVerSldrSysWOPicPage::CVerSldrSysWOPicPage (no piece holds its CreateObject; 480 bytes, a guess).</summary>
     internal static CVerSldrSysWOPicPage* VerSldrSysWOPicPage_Construct(CVerSldrSysWOPicPage* b) =>
         (CVerSldrSysWOPicPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysWOPicPage", Mfc.PageVtbl, "c208 s336 c352",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysWOPicPage", 480, 0xFFFF, null, &sxg)),
-            (Slot.DoDataExchange, nameof(sxm)), (Slot.GetMessageMap, nameof(sxn))), IDD_VERSLDR_WO_PIC);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysWOPicPage", 480, 0xFFFF, null, &VerSldrSysWOPicPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(VerSldrSysWOPicPage_DoDataExchange)), (Slot.GetMessageMap, nameof(VerSldrSysWOPicPage_GetMessageMap))), IDD_VERSLDR_WO_PIC);
 
-    internal static AFX_MSGMAP* sxo() => Mfc.Map(nameof(sxo), &Mfc.PageMap);
+    internal static AFX_MSGMAP* VerSldrSysWOPicPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysWOPicPage_GetThisMessageMap), &Mfc.PageMap);
 
     /// <summary>CVerSldrSysSheet: the system page and the other system pages, on the program's vertical-slider system object at +168.</summary>
     internal static CVerSldrSysSheet* VerSldrSysSheet_Construct(CVerSldrSysSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CVerSldrSysSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysSheet", 172, 0xFFFF, null, &ssp)),
-            (Slot.GetMessageMap, nameof(ssv)), (Slot.OnCmdMsg, nameof(ssy))));
+        Mfc.New(b, Mfc.Vtbl("CVerSldrSysSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysSheet", 172, 0xFFFF, null, &VerSldrSysSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(VerSldrSysSheet_GetMessageMap)), (Slot.OnCmdMsg, nameof(VerSldrSysSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Vertical Slider System";
-        b->m_pVerSldrSys = SystemObjectOf(rri());
-        foreach (nint create in new[] { (nint)(delegate*<CObject*>)&srd, (nint)(delegate*<CObject*>)&sli, (nint)(delegate*<CObject*>)&sms,
-            (nint)(delegate*<CObject*>)&spo, (nint)(delegate*<CObject*>)&sum, (nint)(delegate*<CObject*>)&sog, (nint)(delegate*<CObject*>)&ssz,
-            (nint)(delegate*<CObject*>)&sjv, (nint)(delegate*<CObject*>)&swa, (nint)(delegate*<CObject*>)&sru })
+        b->m_pVerSldrSys = SystemObjectOf(VerSldrSystemObject_GetThisClass());
+        foreach (nint create in new[] { (nint)(delegate*<CObject*>)&VerSldrSysPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysBeadPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysBVPage_CreateObject,
+            (nint)(delegate*<CObject*>)&VerSldrSysOuterPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysTVPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysMatQuestPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysStyleRulesPage_CreateObject,
+            (nint)(delegate*<CObject*>)&VerSldrSysAttchRulesPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysVORulesPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysReportPage_CreateObject })
             Mfc.AddPage(b, ((delegate*<CObject*>)create)());
         Mfc.AddPage(b, VerSldrSysWOPicPage_Construct((CVerSldrSysWOPicPage*)@new(480)));
         return b;
     }
 
-    internal static AFX_MSGMAP* ssw() => Mfc.Map(nameof(ssw), &Mfc.SheetMap);
+    internal static AFX_MSGMAP* VerSldrSysSheet_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysSheet_GetThisMessageMap), &Mfc.SheetMap);
 
     /// <summary>CVerSldrOrderSheet: the order parameter page, whose system object (+212) the sheet keeps at +168.</summary>
     internal static CVerSldrOrderSheet* VerSldrOrderSheet_Construct(CVerSldrOrderSheet* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CVerSldrOrderSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderSheet", 172, 0xFFFF, null, &sjl)),
-            (Slot.GetMessageMap, nameof(sjr)), (Slot.OnInitDialog, nameof(sjt)), (Slot.OnCmdMsg, nameof(sju))));
+        Mfc.New(b, Mfc.Vtbl("CVerSldrOrderSheet", Mfc.SheetVtbl, "", (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrOrderSheet", 172, 0xFFFF, null, &VerSldrOrderSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(VerSldrOrderSheet_GetMessageMap)), (Slot.OnInitDialog, nameof(VerSldrOrderSheet_OnInitDialog)), (Slot.OnCmdMsg, nameof(VerSldrOrderSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Vertical Slider Order";
-        int sys = *(int*)((nint)b + 168) = SystemObjectOf(rri());
+        int sys = *(int*)((nint)b + 168) = SystemObjectOf(VerSldrSystemObject_GetThisClass());
         var page = VerSldrOrderParamPage_Construct((CVerSldrOrderParamPage*)@new(1888));
         *(int*)((nint)page + 212) = sys;
         Mfc.AddPage(b, page);
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
 internal unsafe struct CVerSldrSysBeadPage
 {
     [FieldOffset(32)] public int m_hWnd;
-    [FieldOffset(196)] public yo m_SldrBVImgRct;
+    [FieldOffset(196)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(768)] public int m_hSLOT2;
     [FieldOffset(888)] public int m_nSldrPos;
     [FieldOffset(900)] public CImageList m_bactimages;
@@ -226,14 +226,14 @@ internal unsafe struct CVerSldrSysBVPage
     [FieldOffset(712)] public CListCtrl m_CmdDone;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
-    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(968)] public ATL.CStringT m_sComboBead;
     [FieldOffset(972)] public int m_nComboLnc0;
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
     [FieldOffset(1000)] public int m_nSldrPos;
     [FieldOffset(1012)] public CImageList m_bactimages;
-    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
     [FieldOffset(1132)] public int m_nMirrW;
     [FieldOffset(1136)] public int m_nMirrTEdge;
@@ -249,14 +249,14 @@ internal unsafe struct CVerSldrSysOuterPage
     [FieldOffset(712)] public CListCtrl m_CmdDone;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
-    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(968)] public ATL.CStringT m_sComboBead;
     [FieldOffset(972)] public int m_nComboLnc0;
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
     [FieldOffset(1000)] public int m_nSldrPos;
     [FieldOffset(1012)] public CImageList m_bactimages;
-    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
     [FieldOffset(1132)] public int m_nMirrW;
     [FieldOffset(1136)] public int m_nMirrTEdge;
@@ -272,14 +272,14 @@ internal unsafe struct CVerSldrSysTVPage
     [FieldOffset(712)] public CListCtrl m_CmdDone;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
-    [FieldOffset(968)] public ATL.ao m_sComboBead;
+    [FieldOffset(968)] public ATL.CStringT m_sComboBead;
     [FieldOffset(972)] public int m_nComboLnc0;
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
     [FieldOffset(1000)] public int m_nSldrPos;
     [FieldOffset(1012)] public CImageList m_bactimages;
-    [FieldOffset(1020)] public yo m_SldrBVImgRct;
+    [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
     [FieldOffset(1132)] public int m_nMirrW;
     [FieldOffset(1136)] public int m_nMirrTEdge;
@@ -292,10 +292,10 @@ internal unsafe struct CVerSldrSysMatQuestPage
     [FieldOffset(320)] public CComboBox m_ComboLength;
     [FieldOffset(448)] public CComboBox m_ComboGlassType;
     [FieldOffset(576)] public CButton m_CmdQcancel;
-    [FieldOffset(704)] public ATL.ao m_sAnyGlassType;
+    [FieldOffset(704)] public ATL.CStringT m_sAnyGlassType;
     [FieldOffset(708)] public int m_nGlassInStock;
-    [FieldOffset(712)] public ATL.ao m_sMatLength;
-    [FieldOffset(716)] public ATL.ao m_sMatCost;
+    [FieldOffset(712)] public ATL.CStringT m_sMatLength;
+    [FieldOffset(716)] public ATL.CStringT m_sMatCost;
     [FieldOffset(720)] public int m_bMat1Defect;
     [FieldOffset(724)] public int m_nMat1Count;
     [FieldOffset(728)] public int m_bMat2Defect;
@@ -312,8 +312,8 @@ internal unsafe struct CVerSldrSysMatQuestPage
 internal unsafe struct CVerSldrSysPage
 {
     [FieldOffset(32)] public int m_hWnd;
-    [FieldOffset(192)] public ATL.ao m_sCurSldrSched;
-    [FieldOffset(196)] public ATL.ao m_CurSldrClass;
+    [FieldOffset(192)] public ATL.CStringT m_sCurSldrSched;
+    [FieldOffset(196)] public ATL.CStringT m_CurSldrClass;
     [FieldOffset(208)] public double m_HgtMin;
     [FieldOffset(216)] public double m_HgtLow;
     [FieldOffset(224)] public double m_wtspace1;
@@ -333,11 +333,11 @@ internal unsafe struct CVerSldrSysPage
     [FieldOffset(456)] public CComboBox m_ComboSashOpenV;
     [FieldOffset(584)] public CComboBox m_ComboReplaceMe;
     [FieldOffset(712)] public CComboBox m_ComboSashSys;
-    [FieldOffset(968)] public ATL.ao m_SashSys;
-    [FieldOffset(972)] public ATL.ao m_SashOpenV;
-    [FieldOffset(976)] public ATL.ao m_sReplaceMe;
-    [FieldOffset(980)] public ATL.ao m_sComboSldrClass;
-    [FieldOffset(988)] public ATL.ao m_sReplaceDesc;
+    [FieldOffset(968)] public ATL.CStringT m_SashSys;
+    [FieldOffset(972)] public ATL.CStringT m_SashOpenV;
+    [FieldOffset(976)] public ATL.CStringT m_sReplaceMe;
+    [FieldOffset(980)] public ATL.CStringT m_sComboSldrClass;
+    [FieldOffset(988)] public ATL.CStringT m_sReplaceDesc;
     [FieldOffset(992)] public CWnd m_wtspace4;
     [FieldOffset(1120)] public double m_SldrSpace08;
     [FieldOffset(1128)] public double m_SldrSpace02;
@@ -359,19 +359,19 @@ internal unsafe struct CVerSldrSysStyleRulesPage
 {
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(200)] public int m_nSldrPos;
-    [FieldOffset(204)] public yo m_pSldrSchedImgRctv;
+    [FieldOffset(204)] public CBitmapHandleList m_pSldrSchedImgRctv;
     [FieldOffset(232)] public CListCtrl m_List;
     [FieldOffset(360)] public CComboBox m_ComboStyle;
     [FieldOffset(488)] public CComboBox m_ComboOperType;
     [FieldOffset(616)] public CButton m_CmdDeleteLine;
     [FieldOffset(744)] public CListCtrl m_CmdDone;
     [FieldOffset(776)] public int m_hSLOT1;
-    [FieldOffset(872)] public ATL.ao m_fsComboStyle;
+    [FieldOffset(872)] public ATL.CStringT m_fsComboStyle;
     [FieldOffset(876)] public int m_VarSupCols;
     [FieldOffset(888)] public CImageList m_aptMenu;
     [FieldOffset(936)] public int m_nNotUsedTransom;
     [FieldOffset(944)] public CComboBox m_ComboLocationType;
-    [FieldOffset(1072)] public ATL.ao m_LocationType;
+    [FieldOffset(1072)] public ATL.CStringT m_LocationType;
 }
 [StructLayout(LayoutKind.Explicit, Size = 744)]
 internal unsafe struct CVerSldrSysVORulesPage
@@ -382,16 +382,16 @@ internal unsafe struct CVerSldrSysVORulesPage
     [FieldOffset(464)] public CComboBox m_ComboSpecVO;
     [FieldOffset(592)] public CComboBox m_ComboManVOOPDir;
     [FieldOffset(720)] public int m_nVOOption;
-    [FieldOffset(724)] public ATL.ao m_wtspace5;
-    [FieldOffset(728)] public ATL.ao m_wtspace6;
-    [FieldOffset(732)] public ATL.ao m_sManVOOPDir;
+    [FieldOffset(724)] public ATL.CStringT m_wtspace5;
+    [FieldOffset(728)] public ATL.CStringT m_wtspace6;
+    [FieldOffset(732)] public ATL.CStringT m_sManVOOPDir;
 }
 [StructLayout(LayoutKind.Explicit, Size = 480)]
 internal unsafe struct CVerSldrSysWOPicPage
 {
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(208)] public CComboBox m_ComboLocType;
-    [FieldOffset(336)] public ATL.ao m_LocationType;
+    [FieldOffset(336)] public ATL.CStringT m_LocationType;
     [FieldOffset(352)] public CWnd m_TB3Space;
 }
 [StructLayout(LayoutKind.Explicit, Size = 172)]
@@ -406,13 +406,13 @@ internal unsafe struct CVerSldrSysSheet
 [StructLayout(LayoutKind.Explicit, Size = 1040)]
 internal unsafe struct CVerSldrSystemObject
 {
-    [FieldOffset(8)] public ATL.ao m_sCurSldrSchedName;
-    [FieldOffset(12)] public ATL.ao m_sCurSldrClass;
-    [FieldOffset(80)] public ATL.ao m_SashOpenV;
-    [FieldOffset(84)] public ATL.ao m_SashSys;
-    [FieldOffset(88)] public ATL.ao m_sCompClassName;
-    [FieldOffset(92)] public ATL.ao m_sReplaceSashName;
-    [FieldOffset(96)] public ATL.ao m_sReplaceSashDesc;
+    [FieldOffset(8)] public ATL.CStringT m_sCurSldrSchedName;
+    [FieldOffset(12)] public ATL.CStringT m_sCurSldrClass;
+    [FieldOffset(80)] public ATL.CStringT m_SashOpenV;
+    [FieldOffset(84)] public ATL.CStringT m_SashSys;
+    [FieldOffset(88)] public ATL.CStringT m_sCompClassName;
+    [FieldOffset(92)] public ATL.CStringT m_sReplaceSashName;
+    [FieldOffset(96)] public ATL.CStringT m_sReplaceSashDesc;
     [FieldOffset(104)] public double m_CurSldrWeight;
     [FieldOffset(112)] public double m_SldrHgtLmt;
     [FieldOffset(120)] public double m_SldrHgtMin;

@@ -1,6 +1,6 @@
 // The six view dialogs of Module1.13 (customers, glass and length rules, library, materials,
 // orders): constructors, vtables, message maps, the steps no piece holds, the main-frame requests
-// they send (nuj, nuk, nun, nwi), and their types at free layouts (a guess; no twin fixes them).
+// they send (MainFrame_StartTimer61, MainFrame_StartTimer67, MainFrame_StartTimer59, MainFrame_StartTimer63), and their types at free layouts (a guess; no twin fixes them).
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
@@ -12,82 +12,82 @@ internal unsafe partial class Module1
 
     /// <summary>The main frame's deferred-work requests, called with the frame kept as an int: four of
     /// its StartTimerNN (which one each is, is a guess from the order of the names).</summary>
-    internal static void nuj(int pFrame) => MainFrame_StartTimer61((CMainFrame*)pFrame);
-    internal static void nuk(int pFrame) => MainFrame_StartTimer67((CMainFrame*)pFrame);
-    internal static void nun(int pFrame) => MainFrame_StartTimer59((CMainFrame*)pFrame);
-    internal static void nwi(int pFrame) => MainFrame_StartTimer63((CMainFrame*)pFrame);
+    internal static void MainFrame_StartTimer61(int pFrame) => MainFrame_StartTimer61((CMainFrame*)pFrame);
+    internal static void MainFrame_StartTimer67(int pFrame) => MainFrame_StartTimer67((CMainFrame*)pFrame);
+    internal static void MainFrame_StartTimer59(int pFrame) => MainFrame_StartTimer59((CMainFrame*)pFrame);
+    internal static void MainFrame_StartTimer63(int pFrame) => MainFrame_StartTimer63((CMainFrame*)pFrame);
 
     /// <summary>The material list's sort direction, flipped on each column click.</summary>
-    internal static int iyb;
+    internal static int ViewMaterialDlg_SortDirection;
 
     /// <summary>The material list's compare callback as LVM_SORTITEMS takes it. The pieces hold no trace of it, so it is 0.</summary>
-    internal static int iyc;
+    internal static int ViewMaterialDlg_CompareItems;
 
     internal static CViewCustomerDlg* ViewCustomerDlg_Construct(CViewCustomerDlg* b) =>
         (CViewCustomerDlg*)Mfc.New(b, Mfc.Vtbl("CViewCustomerDlg", Mfc.DialogVtbl, "c168",
-            (Slot.DoDataExchange, nameof(sxu)), (Slot.GetMessageMap, nameof(sxv)), (Slot.OnOK, nameof(syb))), IDD_VIEW_CUSTOMER);
+            (Slot.DoDataExchange, nameof(ViewCustomerDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewCustomerDlg_GetMessageMap)), (Slot.OnOK, nameof(ViewCustomerDlg_OnOK))), IDD_VIEW_CUSTOMER);
 
-    internal static AFX_MSGMAP* sxw() => Mfc.Map(nameof(sxw), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* ViewCustomerDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewCustomerDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CViewGlassRulesListDlg* ViewGlassRulesListDlg_Construct(CViewGlassRulesListDlg* b) =>
         (CViewGlassRulesListDlg*)WithFrame(Mfc.New(b, Mfc.Vtbl("CViewGlassRulesListDlg", Mfc.DialogVtbl, "c168",
-            (Slot.DoDataExchange, nameof(syi)), (Slot.GetMessageMap, nameof(syj)), (Slot.OnCancel, nameof(sys))), IDD_VIEW_GLASS_RULES), 296);
+            (Slot.DoDataExchange, nameof(ViewGlassRulesListDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewGlassRulesListDlg_GetMessageMap)), (Slot.OnCancel, nameof(ViewGlassRulesListDlg_OnCancel))), IDD_VIEW_GLASS_RULES), 296);
 
-    internal static AFX_MSGMAP* syk() => Mfc.Map(nameof(syk), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* ViewGlassRulesListDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewGlassRulesListDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CViewLengthRulesDlg* ViewLengthRulesDlg_Construct(CViewLengthRulesDlg* b) =>
         (CViewLengthRulesDlg*)Mfc.New(b, Mfc.Vtbl("CViewLengthRulesDlg", Mfc.DialogVtbl, "c168",
-            (Slot.DoDataExchange, nameof(syy)), (Slot.GetMessageMap, nameof(syz))), IDD_VIEW_LENGTH_RULES);
+            (Slot.DoDataExchange, nameof(ViewLengthRulesDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewLengthRulesDlg_GetMessageMap))), IDD_VIEW_LENGTH_RULES);
 
-    internal static AFX_MSGMAP* sza() => Mfc.Map(nameof(sza), &Mfc.DialogMap);
+    internal static AFX_MSGMAP* ViewLengthRulesDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewLengthRulesDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CViewLibraryDlg* ViewLibraryDlg_Construct(CViewLibraryDlg* b) =>
         (CViewLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CViewLibraryDlg", Mfc.DialogVtbl,
             "c256 c384 c512 c640 c768 c896 c1024 c1152 c1280 c1408 s1536 s1540 s1544 s1548 s1552 s1556 s1560 s1564 s1568",
-            (Slot.DoDataExchange, nameof(szm)), (Slot.GetMessageMap, nameof(szn)), (Slot.OnInitDialog, nameof(szp))), IDD_VIEW_LIBRARY);
+            (Slot.DoDataExchange, nameof(ViewLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewLibraryDlg_GetMessageMap)), (Slot.OnInitDialog, nameof(ViewLibraryDlg_OnInitDialog))), IDD_VIEW_LIBRARY);
 
-    /// <summary>tab hears the tree's selection change (a guess: the twins call it the tree notification).</summary>
-    internal static AFX_MSGMAP* szo() => Mfc.Map(nameof(szo), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(szz)),
-        Mfc.Notify(unchecked((uint)-402), 1261, nameof(tab)));
+    /// <summary>ViewLibraryDlg_OnTreeNotify hears the tree's selection change (a guess: the twins call it the tree notification).</summary>
+    internal static AFX_MSGMAP* ViewLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewLibraryDlg_OnTimer)),
+        Mfc.Notify(unchecked((uint)-402), 1261, nameof(ViewLibraryDlg_OnTreeNotify)));
 
     /// <summary>The library's initial fill. The pieces hold no trace of its body.</summary>
-    internal static void tad(CViewLibraryDlg* b) { }
+    internal static void ViewLibraryDlg_InitDialogStep(CViewLibraryDlg* b) { }
 
     /// <summary>The library's refresh after a tree selection. The pieces hold no trace of its body.</summary>
-    internal static void taa(CViewLibraryDlg* b) { }
+    internal static void ViewLibraryDlg_RefreshStep(CViewLibraryDlg* b) { }
 
     internal static CViewMaterialDlg* ViewMaterialDlg_Construct(CViewMaterialDlg* b) =>
         (CViewMaterialDlg*)WithFrame(Mfc.New(b, Mfc.Vtbl("CViewMaterialDlg", Mfc.DialogVtbl, "c168 c296 c424 s552 s556",
-            (Slot.DoDataExchange, nameof(tah)), (Slot.GetMessageMap, nameof(tai)), (Slot.OnOK, nameof(tar)), (Slot.OnCancel, nameof(tbb)),
+            (Slot.DoDataExchange, nameof(ViewMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewMaterialDlg_GetMessageMap)), (Slot.OnOK, nameof(ViewMaterialDlg_OnOK)), (Slot.OnCancel, nameof(ViewMaterialDlg_OnCancel)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VIEW_MATERIAL), 568);
 
-    /// <summary>The list of tbi's column click has no id in the pieces; list 1429 is chosen.</summary>
-    internal static AFX_MSGMAP* taj() => Mfc.Map(nameof(taj), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(taz)),
-        Mfc.Notify(unchecked((uint)-108), 1429, nameof(tbi)));
+    /// <summary>The list of ViewMaterialDlg_OnColumnClick's column click has no id in the pieces; list 1429 is chosen.</summary>
+    internal static AFX_MSGMAP* ViewMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewMaterialDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewMaterialDlg_OnTimer)),
+        Mfc.Notify(unchecked((uint)-108), 1429, nameof(ViewMaterialDlg_OnColumnClick)));
 
     /// <summary>The material list's deferred fill. The pieces hold no trace of its body.</summary>
-    internal static void tan(CViewMaterialDlg* b) { }
+    internal static void ViewMaterialDlg_SetUpStep(CViewMaterialDlg* b) { }
 
     internal static CViewOrderDlg* ViewOrderDlg_Construct(CViewOrderDlg* b) =>
         (CViewOrderDlg*)Mfc.New(b, Mfc.Vtbl("CViewOrderDlg", Mfc.DialogVtbl, "c168 c296 c424 c552 c680 c808 c936",
-            (Slot.DoDataExchange, nameof(tbo)), (Slot.GetMessageMap, nameof(tbp)), (Slot.OnInitDialog, nameof(ViewOrderDlg_OnInitDialog))), IDD_VIEW_ORDER);
+            (Slot.DoDataExchange, nameof(ViewOrderDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewOrderDlg_GetMessageMap)), (Slot.OnInitDialog, nameof(ViewOrderDlg_OnInitDialog))), IDD_VIEW_ORDER);
 
-    /// <summary>tci's id is unknown; the horizontal slider option is chosen.</summary>
-    internal static AFX_MSGMAP* tbq() => Mfc.Map(nameof(tbq), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tcl)), Mfc.Control(0, 1097, nameof(tci)));
+    /// <summary>ViewOrderDlg_OnClicked1097's id is unknown; the horizontal slider option is chosen.</summary>
+    internal static AFX_MSGMAP* ViewOrderDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewOrderDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewOrderDlg_OnTimer)), Mfc.Control(0, 1097, nameof(ViewOrderDlg_OnClicked1097)));
 
-    /// <summary>No piece starts tcl's timer 60; as timer 50 for set-up, OnInitDialog starts it (a guess).</summary>
+    /// <summary>No piece starts ViewOrderDlg_OnTimer's timer 60; as timer 50 for set-up, OnInitDialog starts it (a guess).</summary>
     static int ViewOrderDlg_OnInitDialog(CViewOrderDlg* b)
     {
-        usm((CDialog*)b);
+        Dialog_OnInitDialog((CDialog*)b);
         SetTimer(b->m_hWnd, 60u, 1u, 0);
         return 1;
     }
 
     /// <summary>The order view's deferred work on timer 60. The pieces hold no trace of its body.</summary>
-    internal static void tbz(CViewOrderDlg* b) { }
+    internal static void ViewOrderDlg_TimerStep(CViewOrderDlg* b) { }
 
-    /// <summary>The step of tci. The pieces hold no trace of its body.</summary>
-    internal static void tck(CViewOrderDlg* b) { }
+    /// <summary>The step of ViewOrderDlg_OnClicked1097. The pieces hold no trace of its body.</summary>
+    internal static void ViewOrderDlg_ClickStep(CViewOrderDlg* b) { }
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 296)]
@@ -123,15 +123,15 @@ internal unsafe struct CViewLibraryDlg
     [FieldOffset(1152)] public CListCtrl m_List7;
     [FieldOffset(1280)] public CListCtrl m_List8;
     [FieldOffset(1408)] public CListCtrl m_List9;
-    [FieldOffset(1536)] public ATL.ao m_sMsg1;
-    [FieldOffset(1540)] public ATL.ao m_sMsg2;
-    [FieldOffset(1544)] public ATL.ao m_sMsg3;
-    [FieldOffset(1548)] public ATL.ao m_sMsg4;
-    [FieldOffset(1552)] public ATL.ao m_sMsg5;
-    [FieldOffset(1556)] public ATL.ao m_sMsg6;
-    [FieldOffset(1560)] public ATL.ao m_sMsg7;
-    [FieldOffset(1564)] public ATL.ao m_sMsg8;
-    [FieldOffset(1568)] public ATL.ao m_sMsg9;
+    [FieldOffset(1536)] public ATL.CStringT m_sMsg1;
+    [FieldOffset(1540)] public ATL.CStringT m_sMsg2;
+    [FieldOffset(1544)] public ATL.CStringT m_sMsg3;
+    [FieldOffset(1548)] public ATL.CStringT m_sMsg4;
+    [FieldOffset(1552)] public ATL.CStringT m_sMsg5;
+    [FieldOffset(1556)] public ATL.CStringT m_sMsg6;
+    [FieldOffset(1560)] public ATL.CStringT m_sMsg7;
+    [FieldOffset(1564)] public ATL.CStringT m_sMsg8;
+    [FieldOffset(1568)] public ATL.CStringT m_sMsg9;
 }
 
 /// <summary>m_hMatHandle keeps the main frame; m_aMatItems the addresses of the 20-byte items (1024, a guess).</summary>
@@ -142,8 +142,8 @@ internal unsafe struct CViewMaterialDlg
     [FieldOffset(168)] public CComboBox m_ComboMat;
     [FieldOffset(296)] public CButton m_CmdMatDelete;
     [FieldOffset(424)] public CComboBox m_ComboMatCategory;
-    [FieldOffset(552)] public ATL.ao m_sComboMat;
-    [FieldOffset(556)] public ATL.ao m_sMatCategory;
+    [FieldOffset(552)] public ATL.CStringT m_sComboMat;
+    [FieldOffset(556)] public ATL.CStringT m_sMatCategory;
     [FieldOffset(560)] public int m_bAllowMatMatch;
     [FieldOffset(564)] public int m_bUseMinSpacer;
     [FieldOffset(568)] public int m_hMatHandle;

@@ -23,97 +23,97 @@ internal unsafe partial class Module1
         Mfc.New(b, Mfc.Vtbl(name, Mfc.PageVtbl, members, (Slot.RuntimeClass, (nint)Mfc.Class(name, size, 0xFFFF, create, baseClass)),
             (Slot.DoDataExchange, exchange), (Slot.GetMessageMap, map), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), idd);
 
-    internal static CWinSFBeadPage* tjq(CWinSFBeadPage* b) =>
-        (CWinSFBeadPage*)WSFPage(b, "CWinSFBeadPage", 944, WSFBead, &tjm, &tjn, nameof(tjt), nameof(tju), IDD_WSF_BEAD);
-    internal static CWinSFCillPage* tky(CWinSFCillPage* b) =>
-        (CWinSFCillPage*)WSFPage(b, "CWinSFCillPage", 768, WSFCill, &tku, &tkv, nameof(tlb), nameof(tlc), IDD_WSF_CILL);
-    internal static CWinSFDoorPage* tmb(CWinSFDoorPage* b) =>
-        (CWinSFDoorPage*)WSFPage(b, "CWinSFDoorPage", 1088, "c200 c328 c456 c584 c712 c840 s968", &tlx, &tly, nameof(tme), nameof(tmf), IDD_WSF_DOOR);
-    internal static CWinSFFGBeadPage* tnn(CWinSFFGBeadPage* b) =>
-        (CWinSFFGBeadPage*)WSFPage(b, "CWinSFFGBeadPage", 944, WSFBead, &tnj, &tnk, nameof(tnq), nameof(tnr), IDD_WSF_FGBEAD);
-    internal static CWinSFMullionPage* tov(CWinSFMullionPage* b) =>
-        (CWinSFMullionPage*)WSFPage(b, "CWinSFMullionPage", 792, WSFCill, &tor, &tos, nameof(toy), nameof(toz), IDD_WSF_MULLION);
-    internal static CWinSFOuterPage* tpy(CWinSFOuterPage* b) =>
-        (CWinSFOuterPage*)WSFPage(b, "CWinSFOuterPage", 936, WSFBead, &tpu, &tpv, nameof(tqb), nameof(tqc), IDD_WSF_OUTER);
-    internal static CWinSFPTPage* trf(CWinSFPTPage* b) =>
-        (CWinSFPTPage*)WSFPage(b, "CWinSFPTPage", 944, WSFBead, &trb, &trc, nameof(tri), nameof(trj), IDD_WSF_PT);
-    internal static CWinSFRCPage* tso(CWinSFRCPage* b) =>
-        (CWinSFRCPage*)WSFPage(b, "CWinSFRCPage", 944, WSFBead, &tsk, &tsl, nameof(tsr), nameof(tss), IDD_WSF_RC);
-    internal static CWinSFSpTransomePage* ttw(CWinSFSpTransomePage* b) =>
-        (CWinSFSpTransomePage*)WSFPage(b, "CWinSFSpTransomePage", 800, WSFTransome, &tts, &ttt, nameof(ttz), nameof(tua), IDD_WSF_SPTRANSOME);
-    internal static CWinSFTransomePage* tww(CWinSFTransomePage* b) =>
-        (CWinSFTransomePage*)WSFPage(b, "CWinSFTransomePage", 792, WSFTransome, &tws, &twt, nameof(twz), nameof(txa), IDD_WSF_TRANSOME);
+    internal static CWinSFBeadPage* WinSFBeadPage_Construct(CWinSFBeadPage* b) =>
+        (CWinSFBeadPage*)WSFPage(b, "CWinSFBeadPage", 944, WSFBead, &WinSFBeadPage_CreateObject, &WinSFBeadPage_GetBaseClass, nameof(WinSFBeadPage_DoDataExchange), nameof(WinSFBeadPage_GetMessageMap), IDD_WSF_BEAD);
+    internal static CWinSFCillPage* WinSFCillPage_Construct(CWinSFCillPage* b) =>
+        (CWinSFCillPage*)WSFPage(b, "CWinSFCillPage", 768, WSFCill, &WinSFCillPage_CreateObject, &WinSFCillPage_GetBaseClass, nameof(WinSFCillPage_DoDataExchange), nameof(WinSFCillPage_GetMessageMap), IDD_WSF_CILL);
+    internal static CWinSFDoorPage* WinSFDoorPage_Construct(CWinSFDoorPage* b) =>
+        (CWinSFDoorPage*)WSFPage(b, "CWinSFDoorPage", 1088, "c200 c328 c456 c584 c712 c840 s968", &WinSFDoorPage_CreateObject, &WinSFDoorPage_GetBaseClass, nameof(WinSFDoorPage_DoDataExchange), nameof(WinSFDoorPage_GetMessageMap), IDD_WSF_DOOR);
+    internal static CWinSFFGBeadPage* WinSFFGBeadPage_Construct(CWinSFFGBeadPage* b) =>
+        (CWinSFFGBeadPage*)WSFPage(b, "CWinSFFGBeadPage", 944, WSFBead, &WinSFFGBeadPage_CreateObject, &WinSFFGBeadPage_GetBaseClass, nameof(WinSFFGBeadPage_DoDataExchange), nameof(WinSFFGBeadPage_GetMessageMap), IDD_WSF_FGBEAD);
+    internal static CWinSFMullionPage* WinSFMullionPage_Construct(CWinSFMullionPage* b) =>
+        (CWinSFMullionPage*)WSFPage(b, "CWinSFMullionPage", 792, WSFCill, &WinSFMullionPage_CreateObject, &WinSFMullionPage_GetBaseClass, nameof(WinSFMullionPage_DoDataExchange), nameof(WinSFMullionPage_GetMessageMap), IDD_WSF_MULLION);
+    internal static CWinSFOuterPage* WinSFOuterPage_Construct(CWinSFOuterPage* b) =>
+        (CWinSFOuterPage*)WSFPage(b, "CWinSFOuterPage", 936, WSFBead, &WinSFOuterPage_CreateObject, &WinSFOuterPage_GetBaseClass, nameof(WinSFOuterPage_DoDataExchange), nameof(WinSFOuterPage_GetMessageMap), IDD_WSF_OUTER);
+    internal static CWinSFPTPage* WinSFPTPage_Construct(CWinSFPTPage* b) =>
+        (CWinSFPTPage*)WSFPage(b, "CWinSFPTPage", 944, WSFBead, &WinSFPTPage_CreateObject, &WinSFPTPage_GetBaseClass, nameof(WinSFPTPage_DoDataExchange), nameof(WinSFPTPage_GetMessageMap), IDD_WSF_PT);
+    internal static CWinSFRCPage* WinSFRCPage_Construct(CWinSFRCPage* b) =>
+        (CWinSFRCPage*)WSFPage(b, "CWinSFRCPage", 944, WSFBead, &WinSFRCPage_CreateObject, &WinSFRCPage_GetBaseClass, nameof(WinSFRCPage_DoDataExchange), nameof(WinSFRCPage_GetMessageMap), IDD_WSF_RC);
+    internal static CWinSFSpTransomePage* WinSFSpTransomePage_Construct(CWinSFSpTransomePage* b) =>
+        (CWinSFSpTransomePage*)WSFPage(b, "CWinSFSpTransomePage", 800, WSFTransome, &WinSFSpTransomePage_CreateObject, &WinSFSpTransomePage_GetBaseClass, nameof(WinSFSpTransomePage_DoDataExchange), nameof(WinSFSpTransomePage_GetMessageMap), IDD_WSF_SPTRANSOME);
+    internal static CWinSFTransomePage* WinSFTransomePage_Construct(CWinSFTransomePage* b) =>
+        (CWinSFTransomePage*)WSFPage(b, "CWinSFTransomePage", 792, WSFTransome, &WinSFTransomePage_CreateObject, &WinSFTransomePage_GetBaseClass, nameof(WinSFTransomePage_DoDataExchange), nameof(WinSFTransomePage_GetMessageMap), IDD_WSF_TRANSOME);
 
-    internal static AFX_MSGMAP* tjv() => Mfc.Map(nameof(tjv), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tki)));
-    internal static AFX_MSGMAP* tld() => Mfc.Map(nameof(tld), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tlt)));
-    internal static AFX_MSGMAP* tmg() => Mfc.Map(nameof(tmg), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tmq)));
-    internal static AFX_MSGMAP* tns() => Mfc.Map(nameof(tns), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tof)));
-    internal static AFX_MSGMAP* tpa() => Mfc.Map(nameof(tpa), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tpq)));
-    internal static AFX_MSGMAP* tqd() => Mfc.Map(nameof(tqd), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tqs)));
-    internal static AFX_MSGMAP* trk() => Mfc.Map(nameof(trk), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(trx)));
-    internal static AFX_MSGMAP* tst() => Mfc.Map(nameof(tst), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ttg)));
-    internal static AFX_MSGMAP* tub() => Mfc.Map(nameof(tub), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(tur)));
-    internal static AFX_MSGMAP* txb() => Mfc.Map(nameof(txb), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(txr)));
+    internal static AFX_MSGMAP* WinSFBeadPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFBeadPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFCillPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFCillPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFCillPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFDoorPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFDoorPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFDoorPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFFGBeadPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFFGBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFFGBeadPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFMullionPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFMullionPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFMullionPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFOuterPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFOuterPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFPTPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFPTPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFPTPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFRCPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFRCPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFRCPage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFSpTransomePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFSpTransomePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFSpTransomePage_OnTimer)));
+    internal static AFX_MSGMAP* WinSFTransomePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFTransomePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFTransomePage_OnTimer)));
 
     // Timer-50 steps, each page's in call order. The pieces hold no trace of their bodies.
-    internal static void tko(CWinSFBeadPage* b) { } internal static void tkn(CWinSFBeadPage* b) { } internal static void tkm(CWinSFBeadPage* b) { } internal static void tjz(CWinSFBeadPage* b) { }
-    internal static void tlr(CWinSFCillPage* b) { } internal static void tlq(CWinSFCillPage* b) { } internal static void tlh(CWinSFCillPage* b) { }
-    internal static void tnb(CWinSFDoorPage* b) { } internal static void tmu(CWinSFDoorPage* b) { } internal static void tmx(CWinSFDoorPage* b) { }
-    internal static void tna(CWinSFDoorPage* b) { } internal static void tmk(CWinSFDoorPage* b) { }
-    internal static void tol(CWinSFFGBeadPage* b) { } internal static void tok(CWinSFFGBeadPage* b) { } internal static void toj(CWinSFFGBeadPage* b) { } internal static void tnw(CWinSFFGBeadPage* b) { }
-    internal static void tpo(CWinSFMullionPage* b) { } internal static void tpn(CWinSFMullionPage* b) { } internal static void tpe(CWinSFMullionPage* b) { }
-    internal static void tqq(CWinSFOuterPage* b) { } internal static void tqp(CWinSFOuterPage* b) { } internal static void tqw(CWinSFOuterPage* b) { } internal static void tqh(CWinSFOuterPage* b) { }
-    internal static void tse(CWinSFPTPage* b) { } internal static void tsd(CWinSFPTPage* b) { } internal static void tsc(CWinSFPTPage* b) { } internal static void tro(CWinSFPTPage* b) { }
-    internal static void ttm(CWinSFRCPage* b) { } internal static void ttl(CWinSFRCPage* b) { } internal static void ttk(CWinSFRCPage* b) { } internal static void tsx(CWinSFRCPage* b) { }
-    internal static void tup(CWinSFSpTransomePage* b) { } internal static void tuo(CWinSFSpTransomePage* b) { } internal static void tuf(CWinSFSpTransomePage* b) { }
-    internal static void txp(CWinSFTransomePage* b) { } internal static void txo(CWinSFTransomePage* b) { } internal static void txf(CWinSFTransomePage* b) { }
+    internal static void WinSFBeadPage_SetUpStep1(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep2(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep3(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep4(CWinSFBeadPage* b) { }
+    internal static void WinSFCillPage_SetUpStep1(CWinSFCillPage* b) { } internal static void WinSFCillPage_SetUpStep2(CWinSFCillPage* b) { } internal static void WinSFCillPage_SetUpStep3(CWinSFCillPage* b) { }
+    internal static void WinSFDoorPage_SetUpStep1(CWinSFDoorPage* b) { } internal static void WinSFDoorPage_SetUpStep2(CWinSFDoorPage* b) { } internal static void WinSFDoorPage_SetUpStep3(CWinSFDoorPage* b) { }
+    internal static void WinSFDoorPage_SetUpStep4(CWinSFDoorPage* b) { } internal static void WinSFDoorPage_SetUpStep5(CWinSFDoorPage* b) { }
+    internal static void WinSFFGBeadPage_SetUpStep1(CWinSFFGBeadPage* b) { } internal static void WinSFFGBeadPage_SetUpStep2(CWinSFFGBeadPage* b) { } internal static void WinSFFGBeadPage_SetUpStep3(CWinSFFGBeadPage* b) { } internal static void WinSFFGBeadPage_SetUpStep4(CWinSFFGBeadPage* b) { }
+    internal static void WinSFMullionPage_SetUpStep1(CWinSFMullionPage* b) { } internal static void WinSFMullionPage_SetUpStep2(CWinSFMullionPage* b) { } internal static void WinSFMullionPage_SetUpStep3(CWinSFMullionPage* b) { }
+    internal static void WinSFOuterPage_SetUpStep1(CWinSFOuterPage* b) { } internal static void WinSFOuterPage_SetUpStep2(CWinSFOuterPage* b) { } internal static void WinSFOuterPage_SetUpStep3(CWinSFOuterPage* b) { } internal static void WinSFOuterPage_SetUpStep4(CWinSFOuterPage* b) { }
+    internal static void WinSFPTPage_SetUpStep1(CWinSFPTPage* b) { } internal static void WinSFPTPage_SetUpStep2(CWinSFPTPage* b) { } internal static void WinSFPTPage_SetUpStep3(CWinSFPTPage* b) { } internal static void WinSFPTPage_SetUpStep4(CWinSFPTPage* b) { }
+    internal static void WinSFRCPage_SetUpStep1(CWinSFRCPage* b) { } internal static void WinSFRCPage_SetUpStep2(CWinSFRCPage* b) { } internal static void WinSFRCPage_SetUpStep3(CWinSFRCPage* b) { } internal static void WinSFRCPage_SetUpStep4(CWinSFRCPage* b) { }
+    internal static void WinSFSpTransomePage_SetUpStep1(CWinSFSpTransomePage* b) { } internal static void WinSFSpTransomePage_SetUpStep2(CWinSFSpTransomePage* b) { } internal static void WinSFSpTransomePage_SetUpStep3(CWinSFSpTransomePage* b) { }
+    internal static void WinSFTransomePage_SetUpStep1(CWinSFTransomePage* b) { } internal static void WinSFTransomePage_SetUpStep2(CWinSFTransomePage* b) { } internal static void WinSFTransomePage_SetUpStep3(CWinSFTransomePage* b) { }
 
-    /// <summary>CWinSFSystemPage::CWinSFSystemPage: its three radio groups start at -1; OnOK is tvi.</summary>
-    internal static CWinSFSystemPage* tuz(CWinSFSystemPage* b) =>
+    /// <summary>CWinSFSystemPage::CWinSFSystemPage: its three radio groups start at -1; OnOK is WinSFSystemPage_OnOK.</summary>
+    internal static CWinSFSystemPage* WinSFSystemPage_Construct(CWinSFSystemPage* b) =>
         (CWinSFSystemPage*)Mfc.New(b, Mfc.Vtbl("CWinSFSystemPage", Mfc.PageVtbl,
             "c208 c336 s464 s468 s472 s476 s480 r488 r492 r496 c504 c696 c824 c952 c1080 s1208 s1212 s1216 s1220 c1224 c1352 c1480 c1608",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemPage", 1736, 0xFFFF, &tuv, &tuw)),
-            (Slot.DoDataExchange, nameof(tvc)), (Slot.GetMessageMap, nameof(tvd)), (Slot.OnOK, nameof(tvi))), IDD_WSF_SYS);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemPage", 1736, 0xFFFF, &WinSFSystemPage_CreateObject, &WinSFSystemPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(WinSFSystemPage_DoDataExchange)), (Slot.GetMessageMap, nameof(WinSFSystemPage_GetMessageMap)), (Slot.OnOK, nameof(WinSFSystemPage_OnOK))), IDD_WSF_SYS);
 
-    // tvg and tvh: ids unknown; buttons 1656 and 1657 were picked.
-    internal static AFX_MSGMAP* tve() => Mfc.Map(nameof(tve), &Mfc.PageMap, Mfc.Command(1656, nameof(tvg)), Mfc.Command(1657, nameof(tvh)));
+    // WinSFSystemPage_OnClicked1656 and WinSFSystemPage_OnClicked1657: ids unknown; buttons 1656 and 1657 were picked.
+    internal static AFX_MSGMAP* WinSFSystemPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFSystemPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1656, nameof(WinSFSystemPage_OnClicked1656)), Mfc.Command(1657, nameof(WinSFSystemPage_OnClicked1657)));
 
     /// <summary>CWinSFSystemTablePage::CWinSFSystemTablePage: combos 1280 and 1279 with their texts, radio 1571 at -1;
-    /// its OnInitDialog (twm) starts timer 50, its OnOK is twn.</summary>
-    internal static CWinSFSystemTablePage* twg(CWinSFSystemTablePage* b) =>
+    /// its OnInitDialog (WinSFSystemTablePage_OnInitDialog) starts timer 50, its OnOK is WinSFSystemTablePage_OnOK.</summary>
+    internal static CWinSFSystemTablePage* WinSFSystemTablePage_Construct(CWinSFSystemTablePage* b) =>
         (CWinSFSystemTablePage*)Mfc.New(b, Mfc.Vtbl("CWinSFSystemTablePage", Mfc.PageVtbl, "c360 s488 c496 s624 r628",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemTablePage", 640, 0xFFFF, &twc, &twd)),
-            (Slot.DoDataExchange, nameof(twj)), (Slot.GetMessageMap, nameof(twk)), (Slot.OnInitDialog, nameof(twm)), (Slot.OnOK, nameof(twn))), IDD_WSF_SYSTABLE);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemTablePage", 640, 0xFFFF, &WinSFSystemTablePage_CreateObject, &WinSFSystemTablePage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(WinSFSystemTablePage_DoDataExchange)), (Slot.GetMessageMap, nameof(WinSFSystemTablePage_GetMessageMap)), (Slot.OnInitDialog, nameof(WinSFSystemTablePage_OnInitDialog)), (Slot.OnOK, nameof(WinSFSystemTablePage_OnOK))), IDD_WSF_SYSTABLE);
 
-    internal static AFX_MSGMAP* twl() => Mfc.Map(nameof(twl), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(twq)));
+    internal static AFX_MSGMAP* WinSFSystemTablePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFSystemTablePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFSystemTablePage_OnTimer)));
 
     /// <summary>The table page's deferred fill, run once from timer 50. The pieces hold no trace of its body.</summary>
-    internal static void twp(CWinSFSystemTablePage* b) { }
+    internal static void WinSFSystemTablePage_SetUpStep(CWinSFSystemTablePage* b) { }
 
     /// <summary>CWinSFUValuePage::CWinSFUValuePage: no member, exchange or map of it is in the pieces.</summary>
-    internal static CWinSFUValuePage* txz(CWinSFUValuePage* b) =>
+    internal static CWinSFUValuePage* WinSFUValuePage_Construct(CWinSFUValuePage* b) =>
         (CWinSFUValuePage*)Mfc.New(b, Mfc.Vtbl("CWinSFUValuePage", Mfc.PageVtbl, "",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFUValuePage", 488, 0xFFFF, &txv, &txw))), IDD_WSF_UVALUE);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFUValuePage", 488, 0xFFFF, &WinSFUValuePage_CreateObject, &WinSFUValuePage_GetBaseClass))), IDD_WSF_UVALUE);
 
     internal const int SizeofWinSFSystemSheet = 168 + 13016;
 
     /// <summary>The sheet's pages, embedded one after another from +168: size and constructor (13016 bytes).</summary>
     internal static readonly (int size, string ctor)[] WinSFSysPages =
     {
-        (1736, nameof(tuz)), (640, nameof(twg)), (944, nameof(tjq)), (768, nameof(tky)), (1088, nameof(tmb)), (944, nameof(tnn)),
-        (792, nameof(tov)), (936, nameof(tpy)), (944, nameof(trf)), (944, nameof(tso)), (800, nameof(ttw)), (792, nameof(tww)),
-        (488, nameof(txz)), (800, nameof(pxi)), (400, nameof(pyp)),
+        (1736, nameof(WinSFSystemPage_Construct)), (640, nameof(WinSFSystemTablePage_Construct)), (944, nameof(WinSFBeadPage_Construct)), (768, nameof(WinSFCillPage_Construct)), (1088, nameof(WinSFDoorPage_Construct)), (944, nameof(WinSFFGBeadPage_Construct)),
+        (792, nameof(WinSFMullionPage_Construct)), (936, nameof(WinSFOuterPage_Construct)), (944, nameof(WinSFPTPage_Construct)), (944, nameof(WinSFRCPage_Construct)), (800, nameof(WinSFSpTransomePage_Construct)), (792, nameof(WinSFTransomePage_Construct)),
+        (488, nameof(WinSFUValuePage_Construct)), (800, nameof(WinSFMatQuestionPage_Construct)), (400, nameof(WinSFReportPage_Construct)),
     };
 
     internal static CWinSFSystemSheet* WinSFSystemSheet_Construct(CWinSFSystemSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CWinSFSystemSheet", Mfc.SheetVtbl, "", (Slot.Destructor, nameof(SheetWithEmbeddedPages_Destruct)),
-            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemSheet", SizeofWinSFSystemSheet, 0xFFFF, null, &tvr)),
-            (Slot.GetMessageMap, nameof(tvx))));
+            (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFSystemSheet", SizeofWinSFSystemSheet, 0xFFFF, null, &WinSFSystemSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(WinSFSystemSheet_GetMessageMap))));
         Mfc.SheetOf(b).Caption = "Window and Shop Front System";
         EmbedPages(b, WinSFSysPages);
         return b;
     }
 
-    internal static AFX_MSGMAP* tvy() => Mfc.Map(nameof(tvy), &Mfc.SheetMap, Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(twa)));
+    internal static AFX_MSGMAP* WinSFSystemSheet_GetThisMessageMap() => Mfc.Map(nameof(WinSFSystemSheet_GetThisMessageMap), &Mfc.SheetMap, Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(WinSFSystemSheet_OnDestroy)));
 }

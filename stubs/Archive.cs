@@ -100,32 +100,32 @@ internal static unsafe class Archive
 internal unsafe partial class Module1
 {
     /// <summary>CArchive::Write.</summary>
-    internal static void uun(CArchive* ar, void* lpBuf, uint nMax) => Archive.Write(ar, lpBuf, (int)nMax);
+    internal static void Archive_Write(CArchive* ar, void* lpBuf, uint nMax) => Archive.Write(ar, lpBuf, (int)nMax);
 
     /// <summary>CArchive::Read: the bytes there were, up to nMax.</summary>
-    internal static uint uum(CArchive* ar, void* lpBuf, uint nMax) => (uint)Archive.Read(ar, lpBuf, (int)nMax);
+    internal static uint Archive_Read(CArchive* ar, void* lpBuf, uint nMax) => (uint)Archive.Read(ar, lpBuf, (int)nMax);
 
     /// <summary>CArchive::operator&lt;&lt;.</summary>
-    internal static CArchive* kqt(CArchive* ar, double v) { Archive.Put(ar, v); return ar; }
-    internal static CArchive* kqt(CArchive* ar, ushort v) { Archive.Put(ar, v); return ar; }
-    internal static CArchive* kqt(CArchive* ar, int v) { Archive.Put(ar, v); return ar; }
-    internal static CArchive* kqt(CArchive* ar, byte v) { Archive.Put(ar, v); return ar; }
+    internal static CArchive* Archive_Store(CArchive* ar, double v) { Archive.Put(ar, v); return ar; }
+    internal static CArchive* Archive_Store(CArchive* ar, ushort v) { Archive.Put(ar, v); return ar; }
+    internal static CArchive* Archive_Store(CArchive* ar, int v) { Archive.Put(ar, v); return ar; }
+    internal static CArchive* Archive_Store(CArchive* ar, byte v) { Archive.Put(ar, v); return ar; }
 
     /// <summary>CArchive::operator&gt;&gt;.</summary>
-    internal static CArchive* kqs(CArchive* ar, double* p) { *p = Archive.Get<double>(ar); return ar; }
-    internal static CArchive* kqs(CArchive* ar, ushort* p) { *p = Archive.Get<ushort>(ar); return ar; }
-    internal static CArchive* kqs(CArchive* ar, int* p) { *p = Archive.Get<int>(ar); return ar; }
-    internal static CArchive* kqs(CArchive* ar, byte* p) { *p = Archive.Get<byte>(ar); return ar; }
+    internal static CArchive* Archive_Load(CArchive* ar, double* p) { *p = Archive.Get<double>(ar); return ar; }
+    internal static CArchive* Archive_Load(CArchive* ar, ushort* p) { *p = Archive.Get<ushort>(ar); return ar; }
+    internal static CArchive* Archive_Load(CArchive* ar, int* p) { *p = Archive.Get<int>(ar); return ar; }
+    internal static CArchive* Archive_Load(CArchive* ar, byte* p) { *p = Archive.Get<byte>(ar); return ar; }
 
     /// <summary>CArchive::WriteCount.</summary>
-    internal static void uwu(CArchive* ar, uint n)
+    internal static void Archive_WriteCount(CArchive* ar, uint n)
     {
         if (n < 0xFFFF) Archive.Put(ar, (ushort)n);
         else { Archive.Put(ar, (ushort)0xFFFF); Archive.Put(ar, n); }
     }
 
     /// <summary>CArchive::ReadCount.</summary>
-    internal static uint uwv(CArchive* ar)
+    internal static uint Archive_ReadCount(CArchive* ar)
     {
         ushort n = Archive.Get<ushort>(ar);
         return n != 0xFFFF ? n : Archive.Get<uint>(ar);
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>operator&gt;&gt;(CArchive&amp;, CString&amp;): the length as AfxWriteStringLength wrote it, then the characters.</summary>
-    internal static CArchive* kox(CArchive* ar, ATL.ao* str)
+    internal static CArchive* Archive_Load(CArchive* ar, ATL.CStringT* str)
     {
         bool unicode = false;
         long length = Archive.Get<byte>(ar);
@@ -159,12 +159,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CArchive::ReadObject; the address comes back as the 4-byte int the code stores.</summary>
-    internal static int uuj(CArchive* ar, CRuntimeClass* pClassRefRequested) => (int)(nint)Archive.ReadObject(ar, pClassRefRequested);
+    internal static int Archive_ReadObject(CArchive* ar, CRuntimeClass* pClassRefRequested) => (int)(nint)Archive.ReadObject(ar, pClassRefRequested);
 
     /// <summary>AfxClassInit: the class is registered so an archive can make it by name.</summary>
     internal static void AfxClassInit(CRuntimeClass* pNewClass) => Mfc.Register(pNewClass);
 
-    internal static CRuntimeClass* uup() => Mfc.ObjectClass();
+    internal static CRuntimeClass* Object_GetThisClass() => Mfc.ObjectClass();
 
     internal static void AfxThrowArchiveException(int cause, sbyte* lpszArchiveName) => throw new CArchiveException(cause);
     internal static void AfxThrowMemoryException() => throw new CMemoryException();

@@ -42,23 +42,23 @@ internal static unsafe class CStr
 internal unsafe partial class Module1
 {
     /// <summary>CStringT::CStringT(): empty.</summary>
-    internal static ATL.ao* usi(ATL.ao* b) { CStr.Init(b); return b; }
+    internal static ATL.CStringT* String_Construct(ATL.CStringT* b) { CStr.Init(b); return b; }
 
     /// <summary>CStringT::~CStringT().</summary>
-    internal static void usu(ATL.ao* b) => CStr.Free(b);
+    internal static void String_Destruct(ATL.CStringT* b) => CStr.Free(b);
 
     /// <summary>CStringT::operator=(const CStringT&amp;).</summary>
-    internal static ATL.ao* usc(ATL.ao* b, ATL.ao* src) { CStr.Set(b, CStr.Get(src)); return b; }
+    internal static ATL.CStringT* String_Assign(ATL.CStringT* b, ATL.CStringT* src) { CStr.Set(b, CStr.Get(src)); return b; }
 
     /// <summary>CStringT::operator=(PCXSTR).</summary>
-    internal static ATL.ao* usc(ATL.ao* b, sbyte* src) { CStr.Set(b, Arena.Read(src)); return b; }
+    internal static ATL.CStringT* String_Assign(ATL.CStringT* b, sbyte* src) { CStr.Set(b, Arena.Read(src)); return b; }
 
     /// <summary>CSimpleStringT::GetString().</summary>
-    internal static sbyte* ust(ATL.au* s) => (sbyte*)(nint)(*(int*)s);
+    internal static sbyte* SimpleString_GetString(ATL.CSimpleStringT* s) => (sbyte*)(nint)(*(int*)s);
 
     /// <summary>CSimpleStringT::GetLength().</summary>
-    internal static int usn(ATL.au* s) => *(int*)(nint)(*(int*)s - 12);
+    internal static int SimpleString_GetLength(ATL.CSimpleStringT* s) => *(int*)(nint)(*(int*)s - 12);
 
     /// <summary>CStringT::Compare(PCXSTR).</summary>
-    internal static int usa(ATL.ao* b, sbyte* psz) => CStr.Compare(ust((ATL.au*)b), psz);
+    internal static int String_Compare(ATL.CStringT* b, sbyte* psz) => CStr.Compare(SimpleString_GetString((ATL.CSimpleStringT*)b), psz);
 }

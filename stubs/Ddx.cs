@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         c.Obj = (int)(nint)rControl;
     }
 
-    internal static void DDX_Text(CDataExchange* pDX, int nIDC, ATL.ao* value)
+    internal static void DDX_Text(CDataExchange* pDX, int nIDC, ATL.CStringT* value)
     {
         var c = PrepareCtrl(pDX, nIDC, true);
         if (Saving(pDX)) CStr.Set(value, c.Text);
@@ -57,7 +57,7 @@ internal unsafe partial class Module1
         else Fail("Please enter a number.");
     }
 
-    internal static void DDX_CBString(CDataExchange* pDX, int nIDC, ATL.ao* value)
+    internal static void DDX_CBString(CDataExchange* pDX, int nIDC, ATL.CStringT* value)
     {
         var c = PrepareCtrl(pDX, nIDC, false);
         if (Saving(pDX)) { CStr.Set(value, c.Text); return; }
@@ -92,7 +92,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void DDV_MaxChars(CDataExchange* pDX, ATL.ao* value, int nChars)
+    internal static void DDV_MaxChars(CDataExchange* pDX, ATL.CStringT* value, int nChars)
     {
         if (Saving(pDX) && CStr.Get(value).Length > nChars)
             Fail($"Please enter no more than {nChars} characters.");

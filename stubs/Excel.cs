@@ -113,7 +113,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>_com_util::ConvertStringToBSTR.</summary>
-    internal static char* uxl(sbyte* s)
+    internal static char* ConvertStringToBSTR(sbyte* s)
     {
         if (s == null) return null;
         string t = new string(s);
@@ -123,10 +123,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>_com_util::ConvertBSTRToString: a new[] char buffer (freed by delete[]).</summary>
-    internal static sbyte* uxk(char* bstr) => bstr == null ? null : Arena.Str(new string(bstr, 0, (int)SysStringByteLen(bstr) / 2));
+    internal static sbyte* ConvertBSTRToString(char* bstr) => bstr == null ? null : Arena.Str(new string(bstr, 0, (int)SysStringByteLen(bstr) / 2));
 
     /// <summary>_bstr_t::Data_t::Release: the count at +8 down by one; at 0 the data goes.</summary>
-    internal static uint lxg(_bstr_t.Data_t* b)
+    internal static uint BStrData_Release(_bstr_t.Data_t* b)
     {
         uint c = --*(uint*)((nint)b + 8);
         if (c == 0) BStrData_Delete(b, 1);

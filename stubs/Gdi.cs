@@ -74,17 +74,17 @@ internal unsafe partial class Module1
     static readonly Dictionary<(int, string), int> selected = new();
 
     /// <summary>CDC::SelectGdiObject: the object goes into the DC; the one of its kind there before comes back.</summary>
-    internal static CGdiObject* ute(HDC__* hDC, void* h)
+    internal static CGdiObject* DC_SelectGdiObject(HDC__* hDC, void* h)
     {
         var o = Gdi.Get((int)(nint)h);
         if (hDC == null || o == null) return null;
         selected.TryGetValue(((int)(nint)hDC, o.Kind), out int old);
         selected[((int)(nint)hDC, o.Kind)] = (int)(nint)h;
-        return uvb((void*)(nint)old);
+        return GdiObject_FromHandle((void*)(nint)old);
     }
 
     /// <summary>CDC::Attach: m_hDC (+4) and m_hAttribDC (+8); FALSE for none.</summary>
-    internal static int utf(CDC* b, HDC__* hDC)
+    internal static int DC_Attach(CDC* b, HDC__* hDC)
     {
         if (hDC == null) return 0;
         *(int*)((nint)b + 4) = *(int*)((nint)b + 8) = (int)(nint)hDC;
@@ -103,7 +103,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CImageList::FromHandle: a lasting wrapper holding the handle at +4, null for none.</summary>
-    internal static CImageList* usf(_IMAGELIST* h) => (CImageList*)uvb(h);
+    internal static CImageList* ImageList_FromHandle(_IMAGELIST* h) => (CImageList*)GdiObject_FromHandle(h);
 
     /// <summary>AfxFindResourceHandle: the one module holds every resource.</summary>
     internal static HINSTANCE__* AfxFindResourceHandle(nint lpszName, nint lpszType) => (HINSTANCE__*)(nint)0x400000;

@@ -76,7 +76,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>strstr: the first place sub occurs in s, or null.</summary>
-    internal static sbyte* vby(sbyte* s, sbyte* sub)
+    internal static sbyte* CrtStrstr(sbyte* s, sbyte* sub)
     {
         for (; ; s++)
         {
@@ -112,7 +112,7 @@ internal unsafe partial class Module1
     static readonly System.Collections.Generic.Dictionary<nint, object> sections = new();
 
     /// <summary>ATL's _AtlInitializeCriticalSectionEx.</summary>
-    internal static int vay(_RTL_CRITICAL_SECTION* cs, uint spin, uint flags) { sections[(nint)cs] = new object(); return 1; }
+    internal static int _AtlInitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* cs, uint spin, uint flags) { sections[(nint)cs] = new object(); return 1; }
 
     internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* cs) => sections.Remove((nint)cs);
 

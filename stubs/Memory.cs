@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>CPlex::FreeDataChain: each block (next pointer at +0) is freed.</summary>
-    internal static void uxq(CPlex* b)
+    internal static void Plex_FreeDataChain(CPlex* b)
     {
         for (int p = (int)(nint)b; p != 0;)
         {

@@ -239,7 +239,7 @@ internal static unsafe class Mfc
     public static AFX_MSGMAP* DialogMap() => Map("CDialog", &WndMap, Command(IDOK, nameof(VirtualOnOK)), Command(IDCANCEL, nameof(VirtualOnCancel)));
     public static AFX_MSGMAP* PageMap() => Map("CPropertyPage", &WndMap);
     public static AFX_MSGMAP* SheetMap() => Map("CPropertySheet", &WndMap, Command(IDOK, nameof(SheetOnOK)), Command(IDCANCEL, nameof(SheetOnCancel)));
-    public static AFX_MSGMAP* FrameMap() => Map("CFrameWnd", &WndMap, On(Win.WM_CLOSE, Sig.vv, nameof(Module1.uub)));
+    public static AFX_MSGMAP* FrameMap() => Map("CFrameWnd", &WndMap, On(Win.WM_CLOSE, Sig.vv, nameof(Module1.FrameWnd_OnClose)));
     public static AFX_MSGMAP* MDIFrameMap() => Map("CMDIFrameWnd", &FrameMap);
     public static AFX_MSGMAP* ViewMap() => Map("CView", &WndMap);
     public static AFX_MSGMAP* DocumentMap() => Map("CDocument", &CmdTargetMap);
@@ -285,25 +285,25 @@ internal static unsafe class Mfc
         (Slot.Serialize, nameof(NoSerialize)), (Slot.OnCmdMsg, nameof(OnCmdMsg)), (Slot.GetMessageMap, nameof(CmdTargetMapOf)));
     public static int WndVtbl => Vtbl("CWnd", CmdTargetVtbl, "z32", (Slot.RuntimeClass, (nint)WndClass()),
         (Slot.GetMessageMap, nameof(WndMapOf)), (Slot.PreCreateWindow, nameof(PreCreate)),
-        (Slot.DoDataExchange, nameof(NoExchange)), (Slot.DestroyWindow, nameof(Module1.uzd)));
+        (Slot.DoDataExchange, nameof(NoExchange)), (Slot.DestroyWindow, nameof(Module1.Wnd_DestroyWindow)));
     public static int DialogVtbl => Vtbl("CDialog", WndVtbl, "", (Slot.RuntimeClass, (nint)DialogClass()),
-        (Slot.GetMessageMap, nameof(DialogMapOf)), (Slot.OnInitDialog, nameof(Module1.usm)),
-        (Slot.OnOK, nameof(Module1.uyg)), (Slot.OnCancel, nameof(Module1.uru)));
+        (Slot.GetMessageMap, nameof(DialogMapOf)), (Slot.OnInitDialog, nameof(Module1.Dialog_OnInitDialog)),
+        (Slot.OnOK, nameof(Module1.Dialog_OnOK)), (Slot.OnCancel, nameof(Module1.Dialog_OnCancel)));
     public static int PageVtbl => Vtbl("CPropertyPage", DialogVtbl, "", (Slot.RuntimeClass, (nint)PageClass()),
         (Slot.GetMessageMap, nameof(PageMapOf)), (Slot.OnOK, nameof(Nothing)), (Slot.OnCancel, nameof(Nothing)),
         (Slot.OnSetActive, nameof(True)), (Slot.OnKillActive, nameof(PageKillActive)));
     public static int SheetVtbl => Vtbl("CPropertySheet", WndVtbl, "", (Slot.RuntimeClass, (nint)SheetClass()),
-        (Slot.GetMessageMap, nameof(SheetMapOf)), (Slot.OnInitDialog, nameof(Module1.uwx)), (Slot.OnCmdMsg, nameof(Module1.uxc)));
+        (Slot.GetMessageMap, nameof(SheetMapOf)), (Slot.OnInitDialog, nameof(Module1.PropertySheet_OnInitDialog)), (Slot.OnCmdMsg, nameof(Module1.PropertySheet_OnCmdMsg)));
     public static int FrameVtbl => Vtbl("CFrameWnd", WndVtbl, "", (Slot.RuntimeClass, (nint)FrameClass()),
         (Slot.OnCmdMsg, nameof(FrameOnCmdMsg)), (Slot.GetMessageMap, nameof(FrameMapOf)));
     public static int MDIFrameVtbl => Vtbl("CMDIFrameWnd", FrameVtbl, "", (Slot.RuntimeClass, (nint)MDIFrameClass()),
-        (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.uze)));
+        (Slot.GetMessageMap, nameof(MDIFrameMapOf)), (Slot.PreCreateWindow, nameof(Module1.MDIFrameWnd_PreCreateWindow)));
     public static int ViewVtbl => Vtbl("CView", WndVtbl, "", (Slot.RuntimeClass, (nint)ViewClass()),
         (Slot.GetMessageMap, nameof(ViewMapOf)), (Slot.OnDraw, nameof(NoDraw)), (Slot.OnInitialUpdate, nameof(Nothing)),
         (Slot.OnCmdMsg, nameof(FrameOnCmdMsg)));
     public static int DocumentVtbl => Vtbl("CDocument", CmdTargetVtbl, "s32 s36 z72", (Slot.RuntimeClass, (nint)DocumentClass()),
-        (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.uuu)),
-        (Slot.OnOpenDocument, nameof(Module1.uur)), (Slot.OnSaveDocument, nameof(Module1.uuq)), (Slot.DeleteContents, nameof(Nothing)));
+        (Slot.GetMessageMap, nameof(DocMapOf)), (Slot.OnNewDocument, nameof(Module1.Document_OnNewDocument)),
+        (Slot.OnOpenDocument, nameof(Module1.Document_OnOpenDocument)), (Slot.OnSaveDocument, nameof(Module1.Document_OnSaveDocument)), (Slot.DeleteContents, nameof(Nothing)));
     public static int AppVtbl => Vtbl("CWinApp", CmdTargetVtbl, "z32", (Slot.RuntimeClass, (nint)AppClass()),
         (Slot.GetMessageMap, nameof(AppMapOf)), (Slot.InitInstance, nameof(True)));
 
@@ -478,7 +478,7 @@ internal static unsafe class Mfc
         w.Visible = true;
         Win.Send(w.Handle, Win.WM_CREATE, 0, 0);
         ((delegate*<void*, void>)Fn(view, Slot.OnInitialUpdate))(view);
-        CDC* dc = Module1.uys(Module1.GetDC(w.Handle));
+        CDC* dc = Module1.DC_FromHandle(Module1.GetDC(w.Handle));
         ((delegate*<void*, CDC*, void>)Fn(view, Slot.OnDraw))(view, dc);
         Module1.ReleaseDC(w.Handle, *(int*)((nint)dc + 4));
         Arena.Free((int)(nint)dc);
@@ -510,7 +510,7 @@ internal static unsafe class Mfc
         var dlg = (CFileDialog*)(nint)Arena.Alloc(264);
         New(dlg, Vtbl("CFileDialog", DialogVtbl, "", (Slot.DoDataExchange, nameof(FileDialogExchange))), Module1.IDD_FILE_NAME);
         int file = Arena.Alloc(260);
-        *(int*)((nint)Module1.uyo(dlg) + 28) = file;
+        *(int*)((nint)Module1.FileDialog_GetOFN(dlg) + 28) = file;
         string name = DoModal(dlg) == IDOK ? new string((sbyte*)(nint)file) : null;
         Arena.Free(file);
         Delete(dlg);
@@ -522,7 +522,7 @@ internal static unsafe class Mfc
         var edit = Win.Child(*(int*)((nint)b + 32), 1152);
         if (*(int*)pDX == 0) return;
         var name = Arena.Str(edit.Text.Length < 260 ? edit.Text : edit.Text[..259]);
-        Module1.strcpy_s((sbyte*)(nint)(*(int*)((nint)Module1.uyo((CFileDialog*)b) + 28)), 260, name);
+        Module1.strcpy_s((sbyte*)(nint)(*(int*)((nint)Module1.FileDialog_GetOFN((CFileDialog*)b) + 28)), 260, name);
         Arena.Free((int)(nint)name);
     }
 

@@ -6,33 +6,33 @@ using System.IO;
 internal unsafe partial class Module1
 {
     /// <summary>CWnd::UpdateData.</summary>
-    internal static int usd(CWnd* b, int bSaveAndValidate) => Mfc.UpdateData(b, bSaveAndValidate);
+    internal static int Wnd_UpdateData(CWnd* b, int bSaveAndValidate) => Mfc.UpdateData(b, bSaveAndValidate);
 
     /// <summary>CDialog::OnInitDialog: the members go to the controls.</summary>
-    internal static int usm(CDialog* b)
+    internal static int Dialog_OnInitDialog(CDialog* b)
     {
         Mfc.UpdateData(b, 0);
         return 1;
     }
 
     /// <summary>CDialog::OnOK: the controls go to the members; the dialog ends only if they pass.</summary>
-    internal static void uyg(CDialog* b)
+    internal static void Dialog_OnOK(CDialog* b)
     {
         if (Mfc.UpdateData(b, 1) != 0) Mfc.EndDialog(b, (int)Mfc.IDOK);
     }
 
     /// <summary>CDialog::OnCancel.</summary>
-    internal static void uru(CDialog* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
+    internal static void Dialog_OnCancel(CDialog* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
 
     /// <summary>CWnd::Default.</summary>
-    internal static int urx(CWnd* b) => Mfc.Default(b);
+    internal static int Wnd_Default(CWnd* b) => Mfc.Default(b);
 
-    internal static CRuntimeClass* utr() => Mfc.DialogClass();
-    internal static CRuntimeClass* uzp() => Mfc.MDIFrameClass();
-    internal static CRuntimeClass* uuz() => Mfc.DocumentClass();
+    internal static CRuntimeClass* Dialog_GetThisClass() => Mfc.DialogClass();
+    internal static CRuntimeClass* MDIFrameWnd_GetThisClass() => Mfc.MDIFrameClass();
+    internal static CRuntimeClass* Document_GetThisClass() => Mfc.DocumentClass();
 
     /// <summary>CWnd::DestroyWindow.</summary>
-    internal static int uzd(CWnd* b)
+    internal static int Wnd_DestroyWindow(CWnd* b)
     {
         int h = *(int*)((nint)b + 32);
         if (Win.Get(h) == null) return 0;
@@ -41,36 +41,36 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CFrameWnd::~CFrameWnd: the window goes if it is still there; the memory stays.</summary>
-    internal static void uue(CFrameWnd* b) => uzd((CWnd*)b);
+    internal static void FrameWnd_Destruct(CFrameWnd* b) => Wnd_DestroyWindow((CWnd*)b);
 
     /// <summary>CMDIFrameWnd::PreCreateWindow: the MDI frame window class when none is given.</summary>
-    internal static int uze(CMDIFrameWnd* b, tagCREATESTRUCTA* cs)
+    internal static int MDIFrameWnd_PreCreateWindow(CMDIFrameWnd* b, tagCREATESTRUCTA* cs)
     {
         if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("AfxMDIFrame");
         return 1;
     }
 
     /// <summary>CFrameWnd::OnClose: the frame goes; closing the main frame ends the program.</summary>
-    internal static void uub(CFrameWnd* b)
+    internal static void FrameWnd_OnClose(CFrameWnd* b)
     {
         if ((int)(nint)b == Mfc.MainWnd) Win.Quitting = true;
         ((delegate*<void*, int>)Mfc.Fn(b, Slot.DestroyWindow))(b);
     }
 
     /// <summary>CDocument::OnNewDocument.</summary>
-    internal static int uuu(CDocument* b)
+    internal static int Document_OnNewDocument(CDocument* b)
     {
         ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
-        CStr.Set((ATL.ao*)((nint)b + 36), "");
+        CStr.Set((ATL.CStringT*)((nint)b + 36), "");
         *(int*)((nint)b + 72) = 0;
         return 1;
     }
 
     /// <summary>CDocument::OnOpenDocument: the file is read through the document's Serialize.</summary>
-    internal static int uur(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, true);
+    internal static int Document_OnOpenDocument(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, true);
 
     /// <summary>CDocument::OnSaveDocument: the file is written through the document's Serialize.</summary>
-    internal static int uuq(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, false);
+    internal static int Document_OnSaveDocument(CDocument* b, sbyte* lpszPathName) => SerializeDocument(b, lpszPathName, false);
 
     /// <summary>The document's Serialize on an archive over the file; the user is told when the file can't
     /// be opened or its contents can't be read, and the result is FALSE.</summary>
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CDC::FromHandle: a temporary CDC with m_hDC +4 and m_hAttribDC +8.</summary>
-    internal static CDC* uys(int hDC)
+    internal static CDC* DC_FromHandle(int hDC)
     {
         if (hDC == 0) return null;
         var dc = (CDC*)(nint)Arena.Alloc(16);
@@ -107,25 +107,25 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CFileDialog::GetOFN: the OPENFILENAMEA the dialog keeps at +176.</summary>
-    internal static void* uyo(CFileDialog* b) => (void*)((nint)b + 176);
+    internal static void* FileDialog_GetOFN(CFileDialog* b) => (void*)((nint)b + 176);
 
     /// <summary>CToolBar::LoadToolBar: there are no toolbar bitmaps to load; the bar stays blank.</summary>
-    internal static int oaw(CToolBar* b, ushort nIDResource) => 1;
+    internal static int ToolBar_LoadToolBarResource(CToolBar* b, ushort nIDResource) => 1;
 }
 
 internal unsafe partial class Module1
 {
-    internal static CRuntimeClass* uws() => Mfc.PageClass();
-    internal static CRuntimeClass* uxb() => Mfc.SheetClass();
+    internal static CRuntimeClass* PropertyPage_GetThisClass() => Mfc.PageClass();
+    internal static CRuntimeClass* PropertySheet_GetThisClass() => Mfc.SheetClass();
 
     /// <summary>CPropertyPage::OnOK: nothing to do.</summary>
-    internal static void uwo(CPropertyPage* b) { }
+    internal static void PropertyPage_OnOK(CPropertyPage* b) { }
 
     /// <summary>CPropertySheet::OnInitDialog.</summary>
-    internal static int uwx(CPropertySheet* b) => 1;
+    internal static int PropertySheet_OnInitDialog(CPropertySheet* b) => 1;
 
     /// <summary>CPropertySheet::OnCmdMsg: the active page first, then the sheet's own map.</summary>
-    internal static int uxc(CPropertySheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+    internal static int PropertySheet_OnCmdMsg(CPropertySheet* b, uint nID, int nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
     {
         var page = Mfc.ActivePage(Win.Get(*(int*)((nint)b + 32)));
         if (page != null && Mfc.OnCmdMsg((void*)(nint)page.Obj, nID, nCode, pExtra, pHandlerInfo) != 0) return 1;
@@ -133,10 +133,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CWnd::FromHandle.</summary>
-    internal static CWnd* uwp(HWND__* hWnd) => (CWnd*)Mfc.FromHandle((int)(nint)hWnd);
+    internal static CWnd* Wnd_FromHandle(HWND__* hWnd) => (CWnd*)Mfc.FromHandle((int)(nint)hWnd);
 
     /// <summary>CWnd::GetDlgItem.</summary>
-    internal static CWnd* utl(CWnd* b, int nID) => (CWnd*)Mfc.FromHandle(Win.Child(*(int*)((nint)b + 32), nID)?.Handle ?? 0);
+    internal static CWnd* Wnd_GetDlgItem(CWnd* b, int nID) => (CWnd*)Mfc.FromHandle(Win.Child(*(int*)((nint)b + 32), nID)?.Handle ?? 0);
 
     internal static HWND__* GetParent(int hWnd) => (HWND__*)(nint)(Win.Get(hWnd)?.Parent ?? 0);
 }
@@ -144,10 +144,10 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>CWnd::OnDestroy: the window is going; nothing of the stand-in's to release.</summary>
-    internal static void uxs(CWnd* b) { }
+    internal static void Wnd_OnDestroy(CWnd* b) { }
 
     /// <summary>CImageList::DeleteImageList: the list at +4 goes.</summary>
-    internal static int urz(CImageList* b)
+    internal static int ImageList_DeleteImageList(CImageList* b)
     {
         int h = *(int*)((nint)b + 4);
         if (h == 0) return 0;
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CWnd::EnableWindow: TRUE if the window was disabled before.</summary>
-    internal static int utk(CWnd* b, int bEnable)
+    internal static int Wnd_EnableWindow(CWnd* b, int bEnable)
     {
         var w = Win.Get(*(int*)((nint)b + 32));
         if (w == null) return 0;
@@ -167,7 +167,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CWnd::ShowWindow: TRUE if the window was visible before.</summary>
-    internal static int usk(CWnd* b, int nCmdShow)
+    internal static int Wnd_ShowWindow(CWnd* b, int nCmdShow)
     {
         var w = Win.Get(*(int*)((nint)b + 32));
         if (w == null) return 0;
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CWnd::ModifyStyle; WS_VISIBLE (0x10000000) is the window's visibility.</summary>
-    internal static int utw(CWnd* b, uint dwRemove, uint dwAdd, uint nFlags)
+    internal static int Wnd_ModifyStyle(CWnd* b, uint dwRemove, uint dwAdd, uint nFlags)
     {
         var w = Win.Get(*(int*)((nint)b + 32));
         if (w == null) return 0;
@@ -191,10 +191,10 @@ internal unsafe partial class Module1
     internal static void DDV_MinMaxLong(CDataExchange* pDX, int value, int minVal, int maxVal) => DDV_MinMaxInt(pDX, value, minVal, maxVal);
 
     /// <summary>CPropertySheet member called for command 392: the sheet ends as if closed (a guess).</summary>
-    internal static void uxf(CPropertySheet* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
+    internal static void PropertySheet_Close(CPropertySheet* b) => Mfc.EndDialog(b, (int)Mfc.IDCANCEL);
 
     /// <summary>CGdiObject::Attach.</summary>
-    internal static int usg(CGdiObject* b, void* h)
+    internal static int GdiObject_Attach(CGdiObject* b, void* h)
     {
         if (h == null) return 0;
         *(int*)((nint)b + 4) = (int)(nint)h;
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CGdiObject::DeleteObject.</summary>
-    internal static int ush(CGdiObject* b)
+    internal static int GdiObject_DeleteObject(CGdiObject* b)
     {
         int h = *(int*)((nint)b + 4);
         if (h == 0) return 0;
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
     static readonly System.Collections.Generic.Dictionary<int, int> gdiWrappers = new();
 
     /// <summary>CGdiObject::FromHandle: one lasting wrapper {vptr, handle +4} per handle.</summary>
-    internal static CGdiObject* uvb(void* h)
+    internal static CGdiObject* GdiObject_FromHandle(void* h)
     {
         if (h == null) return null;
         if (!gdiWrappers.TryGetValue((int)(nint)h, out int o)) gdiWrappers[(int)(nint)h] = o = Arena.Alloc(8);
@@ -224,15 +224,15 @@ internal unsafe partial class Module1
     static readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<string, int>> stringMaps = new();
 
     /// <summary>CMapStringToString::operator[]: the value's CString, added empty for a new key; it keeps its address.</summary>
-    internal static ATL.ao* utn(CMapStringToString* map, sbyte* key)
+    internal static ATL.CStringT* MapStringToString_ValueAt(CMapStringToString* map, sbyte* key)
     {
         if (!stringMaps.TryGetValue((int)(nint)map, out var m)) stringMaps[(int)(nint)map] = m = new();
         string k = new string(key);
         if (!m.TryGetValue(k, out int slot)) { m[k] = slot = Arena.Alloc(4); CStr.Init((void*)(nint)slot); *(int*)((nint)map + 12) = m.Count; }
-        return (ATL.ao*)(nint)slot;
+        return (ATL.CStringT*)(nint)slot;
     }
 
-    internal static ATL.ao* utn(int map, sbyte* key) => utn((CMapStringToString*)map, key);
+    internal static ATL.CStringT* MapStringToString_ValueAt(int map, sbyte* key) => MapStringToString_ValueAt((CMapStringToString*)map, key);
 
     internal static int GetClientRect(int hWnd, tagRECT* lpRect)
     {
@@ -248,7 +248,7 @@ internal sealed class COleException : System.Exception { public readonly int Sc;
 internal unsafe partial class Module1
 {
     /// <summary>RUNTIME_CLASS(CDialogEx), a CDialog whose own members take it to 216 bytes.</summary>
-    internal static CRuntimeClass* uyf() => Mfc.Class("CDialogEx", 216, 0xFFFF, null, &Mfc.DialogClass);
+    internal static CRuntimeClass* DialogEx_GetThisClass() => Mfc.Class("CDialogEx", 216, 0xFFFF, null, &Mfc.DialogClass);
 
     internal static void AfxThrowOleException(int sc) => throw new COleException(sc);
 
@@ -269,7 +269,7 @@ internal unsafe partial class Module1
     internal static ATL.IAtlStringMgr* AfxGetStringManager() => (ATL.IAtlStringMgr*)(nint)(stringManager != 0 ? stringManager : stringManager = Arena.Alloc(4));
 
     /// <summary>CListCtrl::SetItem(nItem, nSubItem, nMask, lpszItem, nImage, nState, nStateMask, lParam): LVM_SETITEMA.</summary>
-    internal static int kfs(CListCtrl* b, int nItem, int nSubItem, uint nMask, sbyte* lpszItem, int nImage, uint nState, uint nStateMask, int lParam)
+    internal static int ListCtrl_SetItem(CListCtrl* b, int nItem, int nSubItem, uint nMask, sbyte* lpszItem, int nImage, uint nState, uint nStateMask, int lParam)
     {
         int* it = (int*)(nint)Arena.Alloc(40);
         it[0] = (int)nMask; it[1] = nItem; it[2] = nSubItem; it[3] = (int)nState; it[4] = (int)nStateMask;
@@ -283,44 +283,44 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>COleObjectFactory::~COleObjectFactory: no factory is registered in the stand-in, so none is revoked.</summary>
-    internal static void vah(COleObjectFactory* b) { }
+    internal static void OleObjectFactory_Destruct(COleObjectFactory* b) { }
 
     /// <summary>COleServerDoc member called by CIXVETRADoc's override after Serialize, taken as OnCloseDocument: the contents go.</summary>
-    internal static void val(COleServerDoc* b) => ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
+    internal static void OleServerDoc_OnCloseDocument(COleServerDoc* b) => ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
 
     /// <summary>COleLinkingDoc::OnNewDocument: CDocument's.</summary>
-    internal static int vam(COleLinkingDoc* b) => uuu((CDocument*)b);
+    internal static int OleLinkingDoc_OnNewDocument(COleLinkingDoc* b) => Document_OnNewDocument((CDocument*)b);
 
     /// <summary>COleServerDoc::~COleServerDoc: the CDocument part's title and path strings go.</summary>
-    internal static void vao(COleServerDoc* b)
+    internal static void OleServerDoc_Destruct(COleServerDoc* b)
     {
         CStr.Free((void*)((nint)b + 32));
         CStr.Free((void*)((nint)b + 36));
     }
 
-    internal static CRuntimeClass* vaq() => Mfc.Class("CRichEditDoc", 416, 0xFFFF, null, &Mfc.DocumentClass);
-    internal static CRuntimeClass* vav() => Mfc.ViewClass();
+    internal static CRuntimeClass* RichEditDoc_GetThisClass() => Mfc.Class("CRichEditDoc", 416, 0xFFFF, null, &Mfc.DocumentClass);
+    internal static CRuntimeClass* View_GetThisClass() => Mfc.ViewClass();
 
     /// <summary>CView::PreCreateWindow: WS_CLIPSIBLINGS added.</summary>
-    internal static int vas(CView* b, tagCREATESTRUCTA* cs)
+    internal static int View_PreCreateWindow(CView* b, tagCREATESTRUCTA* cs)
     {
         cs->style |= 0x04000000;
         return 1;
     }
 
     /// <summary>CWnd::CenterWindow: windows of the stand-in have no position, so there is nothing to move.</summary>
-    internal static void vax(CWnd* b, int alternateOwner) { }
+    internal static void Wnd_CenterWindow(CWnd* b, int alternateOwner) { }
 
     /// <summary>CView::DoPreparePrinting: there is no printer, so printing does not start.</summary>
-    internal static int uwa(CView* b, CPrintInfo* pInfo) => 0;
+    internal static int View_DoPreparePrinting(CView* b, CPrintInfo* pInfo) => 0;
 
     static int stringMgr, initGdiPlus, dcCache;
 
     /// <summary>CAtlStringMgr::GetInstance: the one string manager (vptr, memory manager, nil string).</summary>
-    internal static ATL.IAtlStringMgr* rkz() => (ATL.IAtlStringMgr*)(nint)(stringMgr != 0 ? stringMgr : stringMgr = Arena.Alloc(28));
+    internal static ATL.IAtlStringMgr* AtlStringMgr_GetInstance() => (ATL.IAtlStringMgr*)(nint)(stringMgr != 0 ? stringMgr : stringMgr = Arena.Alloc(28));
 
     /// <summary>CImage::GetInitGDIPlusInstance: the static CInitGDIPlus, made on first use and ended at exit.</summary>
-    internal static ATL.CImage.CInitGDIPlus* rlv()
+    internal static ATL.CImage.CInitGDIPlus* Image_GetInitGDIPlusInstance()
     {
         if (initGdiPlus == 0)
         {
@@ -333,7 +333,7 @@ internal unsafe partial class Module1
     static void EndInitGdiPlus() => CInitGdiPlusDestruct((ATL.CImage.CInitGDIPlus*)(nint)initGdiPlus);
 
     /// <summary>CImage::GetCDCCacheInstance: the static CDCCache, made on first use and ended at exit.</summary>
-    internal static ATL.CImage.CDCCache* rlw()
+    internal static ATL.CImage.CDCCache* Image_GetCDCCacheInstance()
     {
         if (dcCache == 0)
         {
@@ -346,11 +346,11 @@ internal unsafe partial class Module1
     static void EndDcCache() => DcCacheDestruct((ATL.CImage.CDCCache*)(nint)dcCache);
 
     /// <summary>The exit-time destructor of ATL's static CAtlReleaseManagedClassFactories: no class factory exists to release.</summary>
-    internal static void rkt() { }
+    internal static void AtlReleaseManagedClassFactories_Destruct() { }
 
     /// <summary>CList&lt;4-byte&gt;::AddTail: a node from the free list (a CPlex block of m_nBlockSize nodes
     /// of 12 bytes when it is empty), linked at the tail with the value at +8.</summary>
-    internal static __POSITION* roe(aqr* list, uint* newElement)
+    internal static __POSITION* DWordList_AddTail(CDWordList* list, uint* newElement)
     {
         int* l = (int*)list;
         if (l[4] == 0)
@@ -360,13 +360,13 @@ internal unsafe partial class Module1
             l[5] = block;
             for (int i = n - 1; i >= 0; i--) { *(int*)(nint)(block + 8 + i * 12) = l[4]; l[4] = block + 8 + i * 12; }
         }
-        var node = (aqr.CNode*)(nint)l[4];
+        var node = (CDWordList.CNode*)(nint)l[4];
         l[4] = node->pNext;
         node->pNext = 0;
         node->pPrev = l[2];
         node->data = (int)*newElement;
         l[3]++;
-        if (l[2] != 0) ((aqr.CNode*)(nint)l[2])->pNext = (int)(nint)node; else l[1] = (int)(nint)node;
+        if (l[2] != 0) ((CDWordList.CNode*)(nint)l[2])->pNext = (int)(nint)node; else l[1] = (int)(nint)node;
         l[2] = (int)(nint)node;
         return (__POSITION*)node;
     }
@@ -377,10 +377,10 @@ internal unsafe partial class Module1
     static int waitCursors;
 
     /// <summary>CCmdTarget::BeginWaitCursor on the app: one more wait-cursor level.</summary>
-    internal static void uvy(int pCmdTarget) => waitCursors++;
+    internal static void CmdTarget_BeginWaitCursor(int pCmdTarget) => waitCursors++;
 
     /// <summary>CTreeCtrl::InsertItem: a TVINSERTSTRUCTA sent as TVM_INSERTITEMA.</summary>
-    internal static _TREEITEM* kzc(CTreeCtrl* b, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam, _TREEITEM* hParent, _TREEITEM* hInsertAfter)
+    internal static _TREEITEM* TreeCtrl_InsertItem(CTreeCtrl* b, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam, _TREEITEM* hParent, _TREEITEM* hInsertAfter)
     {
         int* t = (int*)@new(64);
         t[0] = (int)(nint)hParent; t[1] = (int)(nint)hInsertAfter; t[2] = (int)nMask; t[4] = (int)nState; t[5] = (int)nStateMask;
@@ -391,7 +391,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CTreeCtrl::SetItem: a TVITEMA sent as TVM_SETITEMA.</summary>
-    internal static int uwh(CTreeCtrl* b, _TREEITEM* hItem, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam)
+    internal static int TreeCtrl_SetItem(CTreeCtrl* b, _TREEITEM* hItem, uint nMask, sbyte* lpszItem, int nImage, int nSelectedImage, uint nState, uint nStateMask, int lParam)
     {
         int* t = (int*)@new(40);
         t[0] = (int)nMask; t[1] = (int)(nint)hItem; t[2] = (int)nState; t[3] = (int)nStateMask; t[4] = (int)(nint)lpszItem;
@@ -402,7 +402,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CArray&lt;int,int&gt;::SetSize: data +4, size +8, max +12, grow-by +16; new elements are 0.</summary>
-    internal static void ldz(gf* b, int nNewSize, int nGrowBy)
+    internal static void IntArray_SetSize(CIntArray* b, int nNewSize, int nGrowBy)
     {
         int* f = (int*)b;
         if (nNewSize < 0) AfxThrowInvalidArgException();
@@ -437,7 +437,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>memmove_s: 0, EINVAL (22) for a null pointer, ERANGE (34) when the destination is too small.</summary>
-    internal static int lej(void* dst, uint dstSize, void* src, uint count)
+    internal static int memmove_s(void* dst, uint dstSize, void* src, uint count)
     {
         if (count == 0) return 0;
         if (dst == null || src == null) return 22;
@@ -460,14 +460,14 @@ internal unsafe partial class Module1
 
     /// <summary>operator delete(void*, size_t) and operator delete[].</summary>
     internal static void delete(void* p, uint size) => delete(p);
-    internal static void usy(void* p) => delete(p);
+    internal static void DeleteArray(void* p) => delete(p);
 
     internal static int GetWindowRect(int hWnd, tagRECT* lpRect) => GetClientRect(hWnd, lpRect);
     /// <summary>CStringT::operator=(const CStringT&amp;) for a CString whose address is kept as an int.</summary>
-    internal static ATL.ao* usc(ATL.ao* b, int src) => usc(b, (ATL.ao*)src);
+    internal static ATL.CStringT* String_Assign(ATL.CStringT* b, int src) => String_Assign(b, (ATL.CStringT*)src);
 
     /// <summary>DDX_LBString: the selected item's text, or empty; loading selects the first item the text begins.</summary>
-    internal static void DDX_LBString(CDataExchange* pDX, int nIDC, ATL.ao* value)
+    internal static void DDX_LBString(CDataExchange* pDX, int nIDC, ATL.CStringT* value)
     {
         var c = PrepareCtrl(pDX, nIDC, false);
         if (Saving(pDX)) { CStr.Set(value, c.Sel >= 0 && c.Sel < c.Items.Count ? c.Items[c.Sel] : ""); return; }
@@ -495,10 +495,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CDialog::~CDialog: the window goes if it is still there.</summary>
-    internal static void uta(CDialog* b) => uzd((CWnd*)b);
+    internal static void Dialog_Destruct(CDialog* b) => Wnd_DestroyWindow((CWnd*)b);
 
     /// <summary>CDialog::Create by template name (MAKEINTRESOURCE id): the modeless dialog, shown, WM_INITDIALOG.</summary>
-    internal static int kev(CDialog* b, sbyte* lpszTemplateName, CWnd* pParentWnd)
+    internal static int Dialog_Create(CDialog* b, sbyte* lpszTemplateName, CWnd* pParentWnd)
     {
         int parent = pParentWnd != null ? *(int*)((nint)pParentWnd + 32) : Mfc.MainWnd == 0 ? 0 : *(int*)(nint)(Mfc.MainWnd + 32);
         var w = Mfc.Attach(b, "dialog", (ushort)(nint)lpszTemplateName, parent);
@@ -509,14 +509,14 @@ internal unsafe partial class Module1
 
     /// <summary>CBitmapButton::LoadBitmaps: the normal, selected, focus and disabled CBitmaps at +128, +136,
     /// +144, +152; FALSE if the normal one or a named other one does not load.</summary>
-    internal static int klb(CBitmapButton* b, sbyte* normal, sbyte* sel, sbyte* focus, sbyte* disabled)
+    internal static int BitmapButton_LoadBitmaps(CBitmapButton* b, sbyte* normal, sbyte* sel, sbyte* focus, sbyte* disabled)
     {
         int ok = 1, at = 128;
         foreach (nint name in new[] { (nint)normal, (nint)sel, (nint)focus, (nint)disabled })
         {
             var bitmap = (CGdiObject*)((nint)b + at);
-            ush(bitmap);
-            if (name != 0 && usg(bitmap, LoadBitmapW(AfxFindResourceHandle(name, 2), name)) == 0) ok = 0;
+            GdiObject_DeleteObject(bitmap);
+            if (name != 0 && GdiObject_Attach(bitmap, LoadBitmapW(AfxFindResourceHandle(name, 2), name)) == 0) ok = 0;
             else if (name == 0 && at == 128) ok = 0;
             at += 8;
         }
@@ -524,7 +524,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CMapStringToOb::operator[]: the value slot of the key, added null for a new key; count at +12.</summary>
-    internal static int* urv(CMapStringToOb* b, sbyte* key)
+    internal static int* MapStringToOb_ValueAt(CMapStringToOb* b, sbyte* key)
     {
         if (!obMaps.TryGetValue((int)(nint)b, out var m)) obMaps[(int)(nint)b] = m = new();
         string k = new string(key);
@@ -535,31 +535,31 @@ internal unsafe partial class Module1
     static readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<string, int>> obMaps = new();
 
     // ---- CMDIChildWnd and CRichEditCntrItem ----
-    internal static CRuntimeClass* uug() => Mfc.Class("CMDIChildWnd", 296, 0xFFFF, null, &Mfc.FrameClass);
-    internal static CRuntimeClass* uuk() => Mfc.Class("CRichEditCntrItem", 144, 0xFFFF, null, &Mfc.CmdTargetClass);
+    internal static CRuntimeClass* MDIChildWnd_GetThisClass() => Mfc.Class("CMDIChildWnd", 296, 0xFFFF, null, &Mfc.FrameClass);
+    internal static CRuntimeClass* RichEditCntrItem_GetThisClass() => Mfc.Class("CRichEditCntrItem", 144, 0xFFFF, null, &Mfc.CmdTargetClass);
 
-    internal static int MDIChildVtbl => Mfc.Vtbl("CMDIChildWnd", Mfc.FrameVtbl, "", (Slot.RuntimeClass, (nint)uug()), (Slot.PreCreateWindow, nameof(uud)));
-    internal static int RichEditCntrItemVtbl => Mfc.Vtbl("CRichEditCntrItem", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)uuk()));
+    internal static int MDIChildVtbl => Mfc.Vtbl("CMDIChildWnd", Mfc.FrameVtbl, "", (Slot.RuntimeClass, (nint)MDIChildWnd_GetThisClass()), (Slot.PreCreateWindow, nameof(MDIChildWnd_PreCreateWindow)));
+    internal static int RichEditCntrItemVtbl => Mfc.Vtbl("CRichEditCntrItem", Mfc.CmdTargetVtbl, "", (Slot.RuntimeClass, (nint)RichEditCntrItem_GetThisClass()));
 
     /// <summary>CMDIChildWnd::PreCreateWindow: the frame window class when none is given.</summary>
-    internal static int uud(CMDIChildWnd* b, tagCREATESTRUCTA* cs)
+    internal static int MDIChildWnd_PreCreateWindow(CMDIChildWnd* b, tagCREATESTRUCTA* cs)
     {
         if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("AfxFrameOrView");
         return 1;
     }
 
     /// <summary>CMDIChildWnd::OnCreate: -1 without a window; no CCreateContext view to make here.</summary>
-    internal static int uuc(CMDIChildWnd* b, tagCREATESTRUCTA* lpcs) => Win.Get(*(int*)((nint)b + 32)) == null ? -1 : 0;
+    internal static int MDIChildWnd_OnCreate(CMDIChildWnd* b, tagCREATESTRUCTA* lpcs) => Win.Get(*(int*)((nint)b + 32)) == null ? -1 : 0;
 
     /// <summary>CDocument::OnCloseDocument: the contents go, then the document (m_bAutoDelete).</summary>
-    internal static void uuo(CDocument* b)
+    internal static void Document_OnCloseDocument(CDocument* b)
     {
         ((delegate*<void*, void>)Mfc.Fn(b, Slot.DeleteContents))(b);
         Mfc.Delete(b);
     }
 
     /// <summary>CDWordArray::SetAtGrow: m_pData +4, m_nSize +8, m_nMaxSize +12, m_nGrowBy +16, grown as MFC does.</summary>
-    internal static void uvm(CDWordArray* b, int nIndex, uint newElement)
+    internal static void DWordArray_SetAtGrow(CDWordArray* b, int nIndex, uint newElement)
     {
         var a = (int*)b;
         if (nIndex >= a[3])
@@ -581,8 +581,8 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>CPropertyPage::OnSetActive, as the stand-in's pages have it.</summary>
-    internal static int vbh(CPropertyPage* b) => ((delegate*<void*, int>)((nint*)(nint)Mfc.PageVtbl)[Slot.OnSetActive])(b);
+    internal static int PropertyPage_OnSetActive(CPropertyPage* b) => ((delegate*<void*, int>)((nint*)(nint)Mfc.PageVtbl)[Slot.OnSetActive])(b);
 
     /// <summary>CWnd::OnSetFocus: the default processing.</summary>
-    internal static void vbi(CWnd* b, CWnd* pOldWnd) => Mfc.Default(b);
+    internal static void Wnd_OnSetFocus(CWnd* b, CWnd* pOldWnd) => Mfc.Default(b);
 }

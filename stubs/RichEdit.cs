@@ -78,13 +78,13 @@ internal unsafe partial class Module1
     static CRuntimeClass* RichEditViewClass() => Mfc.Class("CRichEditView", 1096, 0xFFFF, null, &Mfc.ViewClass);
 
     internal static int RichEditViewVtbl => Mfc.Vtbl("CRichEditView", Mfc.ViewVtbl, "", (Slot.RuntimeClass, (nint)RichEditViewClass()),
-        (Slot.GetMessageMap, nameof(RichEditViewMapOf)), (Slot.PreCreateWindow, nameof(uwb)));
+        (Slot.GetMessageMap, nameof(RichEditViewMapOf)), (Slot.PreCreateWindow, nameof(RichEditView_PreCreateWindow)));
 
     /// <summary>CRichEditView::GetThisClass.</summary>
-    internal static CRuntimeClass* uwf() => RichEditViewClass();
+    internal static CRuntimeClass* RichEditView_GetThisClass() => RichEditViewClass();
 
     /// <summary>CRichEditView::PreCreateWindow: the rich edit window class.</summary>
-    internal static int uwb(CRichEditView* b, tagCREATESTRUCTA* cs)
+    internal static int RichEditView_PreCreateWindow(CRichEditView* b, tagCREATESTRUCTA* cs)
     {
         if (cs->lpszClass == 0) cs->lpszClass = (int)(nint)Arena.Str("RichEdit20A");
         return 1;

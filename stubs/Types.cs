@@ -123,36 +123,34 @@ internal struct tagCREATESTRUCTA
 
 /// <summary>CList&lt;HBITMAP&gt;: vptr, head +4, tail +8, count +12, free +16, blocks +20, block size +24.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 28)]
-internal struct yo { internal struct CNode { public int pNext, pPrev, data; } }
-internal struct aqr { internal struct CNode { public int pNext, pPrev, data; } }
-internal struct gf { }
-internal struct ik { }
-internal struct il { }
-internal struct im { }
-internal struct io { }
-internal struct ip { }
-internal struct iu { }
-internal struct jc { }
+internal struct CBitmapHandleList { internal struct CNode { public int pNext, pPrev, data; } }
+internal struct CDWordList { internal struct CNode { public int pNext, pPrev, data; } }
+internal struct CIntArray { }
+internal struct IDispatchPtr { }
+internal struct RangePtr { }
+internal struct SheetsPtr { }
+internal struct _WorkbookPtr { }
+internal struct WorkbooksPtr { }
+internal struct _ApplicationPtr { }
+internal struct _WorksheetPtr { }
 
-namespace a
-{
-    [StructLayout(LayoutKind.Sequential, Size = 260)] internal struct adr { }
-    [StructLayout(LayoutKind.Sequential, Size = 512)] internal struct cg { }
-    [StructLayout(LayoutKind.Sequential, Size = 80)] internal struct agp { }
-    internal struct ajl { }
-    internal struct ajm { }
-    internal struct bbo { }
-    internal struct fv { }
-    internal struct fw { }
-    internal struct gs { }
-}
+// char[N] destinations of the CRT's secure string-copy templates (strcpy_s<N> and the like).
+[StructLayout(LayoutKind.Sequential, Size = 260)] internal struct CharArray260 { }
+[StructLayout(LayoutKind.Sequential, Size = 512)] internal struct CharArray512 { }
+[StructLayout(LayoutKind.Sequential, Size = 80)] internal struct CharArray80 { }
+internal struct CharArray6 { }
+internal struct CharArray20 { }
+internal struct CharArray32768 { }
+internal struct CharArray256 { }
+internal struct CharArray40 { }
+internal struct CharArray8192 { }
 
 namespace ATL
 {
     /// <summary>CStringT&lt;char&gt;: 4 bytes, the address of its characters with the CStringData header before them.</summary>
-    internal struct ao { public int m_pszData; }
+    internal struct CStringT { public int m_pszData; }
     /// <summary>CSimpleStringT&lt;char&gt;, the same 4 bytes.</summary>
-    internal struct au { public int m_pszData; }
+    internal struct CSimpleStringT { public int m_pszData; }
     internal struct CTime { public long m_time; }
     internal struct CTimeSpan { public long m_timeSpan; }
     internal struct COleDateTime { public double m_dt; public int m_status; internal enum DateTimeStatus { valid = 0, invalid = 1, @null = 2 } }
@@ -171,17 +169,17 @@ namespace ATL
     internal struct CAtlReleaseManagedClassFactories { }
     internal struct CAtlTransactionManager { }
     internal struct _ATL_WIN_MODULE70 { }
-    internal struct _ATL_SAFE_ALLOCA_IMPL { internal struct acg { internal struct CAtlSafeAllocBufferNode { } } }
+    internal struct _ATL_SAFE_ALLOCA_IMPL { internal struct CAtlSafeAllocBufferManager { internal struct CAtlSafeAllocBufferNode { } } }
     internal struct ATLImplementationDetails { internal struct CAtlStringMgrStaticInitializer { } internal struct CImageStaticInitializer { } }
-    internal struct el { }
-    internal struct em { }
-    internal struct ane { }
-    internal struct ant { } internal struct anv { } internal struct anx { } internal struct anz { }
-    internal struct aob { } internal struct aod { } internal struct aof { } internal struct aoh { }
-    internal struct aoj { } internal struct aol { } internal struct aon { } internal struct aop { }
-    internal struct aor { } internal struct aot { } internal struct aov { } internal struct aox { }
-    internal struct aoz { } internal struct apb { } internal struct apd { } internal struct apf { }
-    internal struct aph { } internal struct apj { } internal struct apl { }
+    internal struct CTempBufferW { }
+    internal struct CTempBufferA { }
+    internal struct CSimpleArray { }
+    internal struct CTraceCategory1 { } internal struct CTraceCategory2 { } internal struct CTraceCategory3 { } internal struct CTraceCategory4 { }
+    internal struct CTraceCategory5 { } internal struct CTraceCategory6 { } internal struct CTraceCategory7 { } internal struct CTraceCategory8 { }
+    internal struct CTraceCategory9 { } internal struct CTraceCategory10 { } internal struct CTraceCategory11 { } internal struct CTraceCategory12 { }
+    internal struct CTraceCategory13 { } internal struct CTraceCategory14 { } internal struct CTraceCategory15 { } internal struct CTraceCategory16 { }
+    internal struct CTraceCategory17 { } internal struct CTraceCategory18 { } internal struct CTraceCategory19 { } internal struct CTraceCategory20 { }
+    internal struct CTraceCategory21 { } internal struct CTraceCategory22 { } internal struct CTraceCategory23 { }
 }
 
 namespace Gdiplus

@@ -11,10 +11,10 @@ public unsafe class AppShellTests
     public void SplashShowsAtStartAndHidesWhenItsTimerFires()
     {
         _ = Driver.Frame;
-        Assert.True(Module1.hcv != null);
-        var w = Win.Get(*(int*)((nint)Module1.hcv + 32));
-        Module1.rho(1);
-        Module1.rhp();
+        Assert.True(Module1.SplashWnd_Instance != null);
+        var w = Win.Get(*(int*)((nint)Module1.SplashWnd_Instance + 32));
+        Module1.SplashWnd_SetVisible(1);
+        Module1.SplashWnd_StartHideTimer();
         Assert.True(w.Visible);
         Assert.Equal(3000u, w.Timers[50]);
         Driver.Type("show");
@@ -49,12 +49,12 @@ public unsafe class AppShellTests
         void* doc = Module1.MainDocument;
         Assert.Equal("CIXVETRADoc", ClassOf(doc));
         Assert.Equal(0, *(int*)((nint)doc + 72));
-        var item = Module1.rfi((CIXVETRADoc*)doc, null);
+        var item = Module1.IXVETRADoc_CreateClientItem((CIXVETRADoc*)doc, null);
         Assert.Equal("CIXVETRACntrItem", ClassOf(item));
         var cs = new tagCREATESTRUCTA();
-        Assert.Equal(1, Module1.rfw(null, &cs));
+        Assert.Equal(1, Module1.IXVETRAView_PreCreateWindow(null, &cs));
         Assert.Equal(0x04000000, cs.style);
-        Assert.Equal(0, Module1.rfy(null, null));
+        Assert.Equal(0, Module1.IXVETRAView_OnPreparePrinting(null, null));
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
@@ -91,7 +91,7 @@ public unsafe class AppShellTests
             timers.Add(Mfc.ActivePage(w).Timers.Count);
             var pages = Mfc.SheetOf((void*)(nint)w.Obj).Pages;
             (rail, report, vo) = (*(double*)(nint)(pages[10] + 848), *(int*)(nint)(pages[11] + 392), *(int*)(nint)(pages[14] + 720));
-            picture = CStr.Get(Module1.utn(*(int*)(nint)(w.Obj + 14080) + 1480, Arena.Str("W1")));
+            picture = CStr.Get(Module1.MapStringToString_ValueAt(*(int*)(nint)(w.Obj + 14080) + 1480, Arena.Str("W1")));
         };
         string screen = Driver.Type("menu 33900", "tab 10", "set 1425 x", "tab 11", "set 1425 2.5", "tab 11", "check 1369", "tab 12",
             "tab 14", "check 1291", "tab 15", "set 1689 W1", "set 1731 P1", "click 1096", "tab 13", "menu 392", "show");
@@ -105,14 +105,14 @@ public unsafe class AppShellTests
     public void TimestampCompareAndRestartFlags()
     {
         var app = (CIXVETRAApp*)Mfc.App;
-        Assert.Equal(1, Module1.rcs(app, 2020, 12, 31, 23, 59, 59, 2021, 1, 1, 0, 0, 0));
-        Assert.Equal(-1, Module1.rcs(app, 2021, 1, 1, 0, 0, 0, 2020, 12, 31, 23, 59, 59));
-        Assert.Equal(1, Module1.rcs(app, 2021, 12, 1, 0, 0, 0, 2021, 13, 1, 0, 0, 0));
-        Assert.Equal(-1, Module1.rcs(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 4));
-        Assert.Equal(0, Module1.rcs(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 5));
+        Assert.Equal(1, Module1.IXVETRAApp_CompareTimestamps(app, 2020, 12, 31, 23, 59, 59, 2021, 1, 1, 0, 0, 0));
+        Assert.Equal(-1, Module1.IXVETRAApp_CompareTimestamps(app, 2021, 1, 1, 0, 0, 0, 2020, 12, 31, 23, 59, 59));
+        Assert.Equal(1, Module1.IXVETRAApp_CompareTimestamps(app, 2021, 12, 1, 0, 0, 0, 2021, 13, 1, 0, 0, 0));
+        Assert.Equal(-1, Module1.IXVETRAApp_CompareTimestamps(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 4));
+        Assert.Equal(0, Module1.IXVETRAApp_CompareTimestamps(app, 2021, 1, 1, 10, 0, 5, 2021, 1, 1, 10, 0, 5));
         *(int*)((nint)app + 172) = 0x2A;
-        Assert.Equal(new[] { 32, 0, 8, 0, 2, 0 }, new[] { Module1.rdy((CWinApp*)app), Module1.rdz((CWinApp*)app), Module1.rea((CWinApp*)app),
-            Module1.reb((CWinApp*)app), Module1.rec((CWinApp*)app), Module1.red((CWinApp*)app) });
+        Assert.Equal(new[] { 32, 0, 8, 0, 2, 0 }, new[] { Module1.WinApp_SupportsRestoreBackupFiles((CWinApp*)app), Module1.WinApp_SupportsReopenPreviousFiles((CWinApp*)app), Module1.WinApp_SupportsAutosaveAtInterval((CWinApp*)app),
+            Module1.WinApp_SupportsAutosaveAtRestart((CWinApp*)app), Module1.WinApp_SupportsApplicationRecovery((CWinApp*)app), Module1.WinApp_SupportsRestartManager((CWinApp*)app) });
         *(int*)((nint)app + 172) = 0;
     }
 }

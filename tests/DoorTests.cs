@@ -89,14 +89,14 @@ public unsafe class DoorTests
     public void IntArraySerializesAsCountAndElementsAndRefusesAShortFile()
     {
         string path = Path.GetTempFileName();
-        var a = (gf*)Driver.Alloc(20);
-        Module1.ldz(a, 3, -1);
+        var a = (CIntArray*)Driver.Alloc(20);
+        Module1.IntArray_SetSize(a, 3, -1);
         for (int i = 0; i < 3; i++) *Module1.GetAt(a, i) = 10 * (i + 1);
         var ar = Archive.Open(path, false, null);
         Module1.Serialize(a, ar);
         Archive.Close(ar);
         Assert.Equal(new byte[] { 3, 0, 10, 0, 0, 0, 20, 0, 0, 0, 30, 0, 0, 0 }, File.ReadAllBytes(path));
-        var b = (gf*)Driver.Alloc(20);
+        var b = (CIntArray*)Driver.Alloc(20);
         ar = Archive.Open(path, true, null);
         Module1.Serialize(b, ar);
         Archive.Close(ar);

@@ -81,6 +81,6 @@ public unsafe class FoldingDoorSysTests
     {
         Driver.OnWait = Watch;
         Driver.Type("menu 33600", "tab 20", "set 1689 K1", "set 1731 P1", "click 1096", "cancel");
-        Assert.Equal("P1", CStr.Get(Module1.utn(sys + 2044, Arena.Str("K1"))));
+        Assert.Equal("P1", CStr.Get(Module1.MapStringToString_ValueAt(sys + 2044, Arena.Str("K1"))));
     }
 }

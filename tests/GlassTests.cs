@@ -71,7 +71,7 @@ public unsafe class GlassTests
     {
         var view = (CIndDetQuotView*)(nint)Open(33609);
         *(int*)((nint)view + 252300) = 6000;
-        Assert.Equal(bars, Module1.nks(view, Cutting(lengths)));
+        Assert.Equal(bars, Module1.IndDetQuotView_CountBarsOfCuttingList(view, Cutting(lengths)));
     }
 
     [Theory]
@@ -87,7 +87,7 @@ public unsafe class GlassTests
         var glass = (CGlassDView*)(nint)Open(33607);
         *(short*)((nint)quot + 252296) = wholeBars; *(int*)((nint)quot + 252300) = 6000; *(int*)((nint)quot + 398860) = noPartBars;
         *(short*)((nint)glass + 4772) = wholeBars; *(int*)((nint)glass + 4776) = 6000; *(int*)((nint)glass + 7320) = noPartBars;
-        Assert.Equal(bars, Module1.nid(quot, offCut, 2));
-        Assert.Equal(bars, Module1.nel(glass, offCut, 2));
+        Assert.Equal(bars, Module1.IndDetQuotView_ChargeOffCut(quot, offCut, 2));
+        Assert.Equal(bars, Module1.GlassDView_ChargeOffCut(glass, offCut, 2));
     }
 }

@@ -36,7 +36,7 @@ public unsafe class LibraryAndParameterTests
         int r = Modal(d, (Action<Wnd>)(w => timers = w.Timers.Count), "set 1118 7", "set 1519 8", "check 1666", "ok");
         Assert.Equal(0, timers);
         Assert.Equal((7, 8, 1), (*(int*)(d + 704), *(int*)(d + 708), *(int*)(d + 904)));
-        Assert.Equal((int)Mfc.IDCANCEL, r);   // kep ends through uru, CDialog::OnCancel
+        Assert.Equal((int)Mfc.IDCANCEL, r);   // AddAdditionalMaterialDlg_OnOK ends through Dialog_OnCancel, CDialog::OnCancel
     }
 
     [Fact]
@@ -111,9 +111,9 @@ public unsafe class LibraryAndParameterTests
         File.WriteAllBytes(path, [0xFF, 0xFF, 0, 0, (byte)name.Length, 0, .. name]);
         var ar = Archive.Open(path, true, null);
         CIXVETRACntrItem* item;
-        Module1.knm(ar, &item);
+        Module1.Archive_Load(ar, &item);
         Archive.Close(ar);
-        Assert.True(Mfc.IsDerivedFrom((CRuntimeClass*)((nint*)(nint)(*(int*)item))[Slot.RuntimeClass], Module1.uuk()));
+        Assert.True(Mfc.IsDerivedFrom((CRuntimeClass*)((nint*)(nint)(*(int*)item))[Slot.RuntimeClass], Module1.RichEditCntrItem_GetThisClass()));
         Assert.Equal(144, Arena.Size((int)(nint)item));
     }
 }

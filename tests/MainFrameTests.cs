@@ -103,7 +103,7 @@ public unsafe class MainFrameTests
     [Fact]
     public void DeleteBitmapListDeletesEveryBitmapAndEmptiesTheList()
     {
-        var list = (yo*)Driver.Alloc(28);
+        var list = (CBitmapHandleList*)Driver.Alloc(28);
         int h1 = Gdi.Create(new GdiObject { Kind = "bitmap" }), h2 = Gdi.Create(new GdiObject { Kind = "bitmap" });
         int n1 = (int)(nint)Driver.Alloc(12), n2 = (int)(nint)Driver.Alloc(12);
         *(int*)(nint)n1 = n2; *(int*)(nint)(n1 + 8) = h1; *(int*)(nint)(n2 + 4) = n1; *(int*)(nint)(n2 + 8) = h2;
@@ -111,7 +111,7 @@ public unsafe class MainFrameTests
         __POSITION* pos = Module1.BitmapList_GetHeadPosition(list);
         Assert.Equal(h1, *(int*)Module1.BitmapList_GetNext(list, &pos));
         Assert.Equal(n2, (int)(nint)pos);
-        Module1.nwm((int)(nint)F, list);
+        Module1.MainFrame_DeleteBitmapList((int)(nint)F, list);
         Assert.Null(Gdi.Get(h1));
         Assert.Null(Gdi.Get(h2));
         Assert.Equal(0, Module1.BitmapList_GetCount(list));

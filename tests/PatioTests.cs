@@ -40,7 +40,7 @@ public unsafe class PatioTests
             Assert.Contains($" * CPatioSys{page}Page", screen);
         Assert.All(timers, n => Assert.Equal(0, n));
         Assert.Equal(1, Count(screen, "!! Please enter an integer."));
-        Assert.Equal("PIC", CStr.Get(Module1.utn((int)Module1.PatioSystem + 1556, Arena.Str("K1"))));
+        Assert.Equal("PIC", CStr.Get(Module1.MapStringToString_ValueAt((int)Module1.PatioSystem + 1556, Arena.Str("K1"))));
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }
 
@@ -49,7 +49,7 @@ public unsafe class PatioTests
     {
         Assert.True(Driver.Frame != null);
         void* sheet = Mfc.New(Driver.Alloc(168), Mfc.SheetVtbl);
-        byte* quest = (byte*)Module1.pxe(), report = (byte*)Module1.pyl();
+        byte* quest = (byte*)Module1.WinSFMatQuestionPage_CreateObject(), report = (byte*)Module1.WinSFReportPage_CreateObject();
         Mfc.AddPage(sheet, quest);
         Mfc.AddPage(sheet, report);
         var output = new StringWriter();

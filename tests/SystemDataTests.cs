@@ -97,7 +97,7 @@ public unsafe class SystemDataTests
         Module1.ReadObject(ar, (CBalanceRuleObject**)(got + 2));
         Module1.ReadObject(ar, (CMatInPieceQObject**)(got + 3));
         Module1.ReadObject(ar, (CMatInLenQObject**)(got + 4));
-        Module1.knm(ar, (CWOParamObject**)(got + 5));
+        Module1.Archive_Load(ar, (CWOParamObject**)(got + 5));
         Archive.Close(ar);
         for (int k = 0; k < cases.Length; k++)
         {
@@ -138,10 +138,10 @@ public unsafe class SystemDataTests
         *Version = 51;
         Assert.Equal(3, Assert.Throws<CArchiveException>(() => Serialize(old, path, true)).Cause);
 
-        var wo = (byte*)Module1.rwv();
+        var wo = (byte*)Module1.WOParamObject_CreateObject();
         for (int i = 4; i <= 20; i++) wo[i] = (byte)i;
         Serialize(wo, path, false);
-        var oldWo = (byte*)Module1.rwv();
+        var oldWo = (byte*)Module1.WOParamObject_CreateObject();
         *Version = 1;
         Serialize(oldWo, path, true);
         Assert.Equal((18, 0, 0), (oldWo[18], oldWo[19], oldWo[20]));

@@ -10,7 +10,7 @@ public unsafe class T9AndUValueTests
     public void COParamObjectRoundTripsItsElevenBytes()
     {
         _ = Driver.Frame;
-        var co = Module1.rxe();
+        var co = Module1.COParamObject_CreateObject();
         for (int i = 4; i <= 14; i++) ((byte*)co)[i] = (byte)(100 + i);
         string path = Temp("co.bin");
         var ar = Archive.Open(path, false, null);
@@ -18,7 +18,7 @@ public unsafe class T9AndUValueTests
         Archive.Close(ar);
         CCOParamObject* got;
         ar = Archive.Open(path, true, null);
-        Module1.knm(ar, &got);
+        Module1.Archive_Load(ar, &got);
         Archive.Close(ar);
         for (int i = 4; i <= 14; i++) Assert.Equal((byte)(100 + i), ((byte*)got)[i]);
     }
@@ -89,7 +89,7 @@ public unsafe class T9AndUValueTests
         Driver.OnWait = w => { if (w.Kind == "view") view = (void*)(nint)w.Obj; };
         string screen = Driver.Type($"menu {command}", "show", "cancel", "show");
         Assert.Contains($"== view {cls} \"{cls}\"", screen);
-        var getDocument = cls switch { "CUValueIndvView" => (nint)Module1.sfa((CUValueIndvView*)view), "CUValuePicView" => (nint)Module1.sgf((CUValuePicView*)view), _ => (nint)Module1.shj((CUValueView*)view) };
+        var getDocument = cls switch { "CUValueIndvView" => (nint)Module1.UValueIndvView_GetDocument((CUValueIndvView*)view), "CUValuePicView" => (nint)Module1.UValuePicView_GetDocument((CUValuePicView*)view), _ => (nint)Module1.UValueView_GetDocument((CUValueView*)view) };
         Assert.Equal((nint)Module1.MainDocument, getDocument);
         Assert.Equal(Driver.MainFrame, Driver.Last(screen));
     }

@@ -136,12 +136,12 @@ public unsafe class VerSldrAndViewDialogTests
     [Fact]
     public void MaterialsColumnClickFlipsTheSortDirection()
     {
-        int before = Module1.iyb, after = -1, again = -1;
+        int before = Module1.ViewMaterialDlg_SortDirection, after = -1, again = -1;
         Driver.OnWait = w =>
         {
             if (w.Kind != "dialog" || after >= 0) return;
-            Notify(w, 1429, -108); after = Module1.iyb;
-            Notify(w, 1429, -108); again = Module1.iyb;
+            Notify(w, 1429, -108); after = Module1.ViewMaterialDlg_SortDirection;
+            Notify(w, 1429, -108); again = Module1.ViewMaterialDlg_SortDirection;
         };
         Driver.Type("menu 34306", "cancel");
         Assert.Equal(before == 0 ? 1 : 0, after);

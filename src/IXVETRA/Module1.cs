@@ -4,11 +4,11 @@ using System;
 	internal partial class Module1
 	{
 		
-		internal static unsafe int kok(CCompanyDoc* b, sbyte* lpszPathName)
+		internal static unsafe int CompanyDoc_OnOpenDocument(CCompanyDoc* b, sbyte* lpszPathName)
 		{
-			sbyte* pathName = ust((ATL.au*)((sbyte*)b + 280));
+			sbyte* pathName = SimpleString_GetString((ATL.CSimpleStringT*)((sbyte*)b + 280));
 			int result;
-			if (uur((CDocument*)b, pathName) != 0)
+			if (Document_OnOpenDocument((CDocument*)b, pathName) != 0)
 			{
 				result = 1;
 			}
@@ -19,17 +19,17 @@ using System;
 			return result;
 		}
 		
-		internal unsafe static int kol(CCompanyDoc* b, sbyte* lpszPathName)
+		internal unsafe static int CompanyDoc_OnSaveDocument(CCompanyDoc* b, sbyte* lpszPathName)
 		{
-			sbyte* pathName = ust((ATL.au*)((sbyte*)b + 280));
-			return uuq((CDocument*)b, pathName);
+			sbyte* pathName = SimpleString_GetString((ATL.CSimpleStringT*)((sbyte*)b + 280));
+			return Document_OnSaveDocument((CDocument*)b, pathName);
 		}
 		
 		/// <summary>
 		/// If the constructor throws, constructed stays false and the finally block frees the raw
 		/// allocation. If the allocation returns null, the result is null.
 		/// </summary>
-		internal unsafe static CObject* kom()
+		internal unsafe static CObject* CustomerObject_CreateObject()
 		{
 			CCustomerObject* customer = (CCustomerObject*)@new(20u);
 			bool constructed = false;
@@ -38,7 +38,7 @@ using System;
 			{
 				if (customer != null)
 				{
-					result = kor(customer);
+					result = CustomerObject_Construct(customer);
 					constructed = true;
 				}
 				else
@@ -51,25 +51,25 @@ using System;
 			{
 				if (!constructed)
 				{
-					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)customer);
+					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)customer);
 				}
 			}
 			return (CObject*)result;
 		}
 		
-		internal unsafe static CRuntimeClass* kon()
+		internal unsafe static CRuntimeClass* CustomerObject_GetBaseClass()
 		{
-			return uup();
+			return Object_GetThisClass();
 		}
 		
-		internal unsafe static void koq()
+		internal unsafe static void CustomerObject_ClassInit()
 		{
-			AfxClassInit(koo());
+			AfxClassInit(CustomerObject_GetThisClass());
 		}
 		
-		internal unsafe static CArchive* knm(CArchive* ar, CCustomerObject** pOb)
+		internal unsafe static CArchive* Archive_Load(CArchive* ar, CCustomerObject** pOb)
 		{
-			*(int*)pOb = uuj(ar, koo());
+			*(int*)pOb = Archive_ReadObject(ar, CustomerObject_GetThisClass());
 			return ar;
 		}
 		
@@ -77,37 +77,37 @@ using System;
 		/// Bit 0 of the archive mode means loading. Both branches must keep the field order 8, 4,
 		/// 16, 12, or existing files will read back into the wrong fields.
 		/// </summary>
-		internal unsafe static void kou(CCustomerObject* b, CArchive* ar)
+		internal unsafe static void CustomerObject_Serialize(CCustomerObject* b, CArchive* ar)
 		{
 			if ((*(int*)((sbyte*)ar + 24) & 1) == 0)
 			{
-				kow(ar, (ATL.ao*)((sbyte*)b + 8));
-				kow(ar, (ATL.ao*)((sbyte*)b + 4));
-				kow(ar, (ATL.ao*)((sbyte*)b + 16));
-				kow(ar, (ATL.ao*)((sbyte*)b + 12));
+				Archive_Store(ar, (ATL.CStringT*)((sbyte*)b + 8));
+				Archive_Store(ar, (ATL.CStringT*)((sbyte*)b + 4));
+				Archive_Store(ar, (ATL.CStringT*)((sbyte*)b + 16));
+				Archive_Store(ar, (ATL.CStringT*)((sbyte*)b + 12));
 			}
 			else
 			{
-				kox(ar, (ATL.ao*)((sbyte*)b + 8));
-				kox(ar, (ATL.ao*)((sbyte*)b + 4));
-				kox(ar, (ATL.ao*)((sbyte*)b + 16));
-				kox(ar, (ATL.ao*)((sbyte*)b + 12));
+				Archive_Load(ar, (ATL.CStringT*)((sbyte*)b + 8));
+				Archive_Load(ar, (ATL.CStringT*)((sbyte*)b + 4));
+				Archive_Load(ar, (ATL.CStringT*)((sbyte*)b + 16));
+				Archive_Load(ar, (ATL.CStringT*)((sbyte*)b + 12));
 			}
 		}
 		
-		internal unsafe static void kov(CCompanyDoc* b)
+		internal unsafe static void CompanyDoc_OnCloseDocument(CCompanyDoc* b)
 		{
-			uuo((CDocument*)b);
+			Document_OnCloseDocument((CDocument*)b);
 		}
 		
 		/// <summary>
 		/// Writes the length prefix, marked as not Unicode, and then the raw bytes. The reader must
 		/// expect single-byte characters.
 		/// </summary>
-		internal unsafe static CArchive* kow(CArchive* b, ATL.ao* str)
+		internal unsafe static CArchive* Archive_Store(CArchive* b, ATL.CStringT* str)
 		{
-			AfxWriteStringLength(b, (uint)usn((ATL.au*)str), (ushort)0);
-			uun(b, (void*)ust((ATL.au*)str), (uint)usn((ATL.au*)str));
+			AfxWriteStringLength(b, (uint)SimpleString_GetLength((ATL.CSimpleStringT*)str), (ushort)0);
+			Archive_Write(b, (void*)SimpleString_GetString((ATL.CSimpleStringT*)str), (uint)SimpleString_GetLength((ATL.CSimpleStringT*)str));
 			return b;
 		}
 		
@@ -116,14 +116,14 @@ using System;
 		/// and a larger one is allocated with malloc. The pointer is zeroed first so that it is
 		/// never left undefined if the size check throws.
 		/// </summary>
-		internal unsafe static ATL.el* koy(ATL.el* b, uint nElements)
+		internal unsafe static ATL.CTempBufferW* WideTempBuffer_Construct(ATL.CTempBufferW* b, uint nElements)
 		{
 			*(int*)b = 0;
 			// Two bytes per element. 70 elements is 140 bytes, which goes to the heap.
-			uint size = kqi(nElements, 2u);
+			uint size = AtlMultiplyThrow(nElements, 2u);
 			if (size > 128u)
 			{
-				kqf(b, size);
+				WideTempBuffer_AllocateHeap(b, size);
 			}
 			else
 			{
@@ -132,13 +132,13 @@ using System;
 			return b;
 		}
 		
-		internal unsafe static ATL.em* koz(ATL.em* b, uint nElements)
+		internal unsafe static ATL.CTempBufferA* TempBuffer_Construct(ATL.CTempBufferA* b, uint nElements)
 		{
 			*(int*)b = 0;
-			uint size = kqi(nElements, 1u);
+			uint size = AtlMultiplyThrow(nElements, 1u);
 			if (size > 128u)
 			{
-				kqb(b, size);
+				TempBuffer_AllocateHeap(b, size);
 			}
 			else
 			{
@@ -147,67 +147,67 @@ using System;
 			return b;
 		}
 		
-		internal unsafe static void kpa(CDocument* b)
+		internal unsafe static void Document_OnRichPreviewBackColorChanged(CDocument* b)
 		{
 		}
 		
-		internal unsafe static void kpb(CDocument* b)
+		internal unsafe static void Document_OnRichPreviewFontChanged(CDocument* b)
 		{
 		}
 		
-		internal unsafe static void kpc(CDocument* b)
+		internal unsafe static void Document_OnRichPreviewSiteChanged(CDocument* b)
 		{
 		}
 		
-		internal unsafe static void kpd(CDocument* b)
+		internal unsafe static void Document_OnRichPreviewTextColorChanged(CDocument* b)
 		{
 		}
 		
-		internal unsafe static void kpe(CDocument* b)
+		internal unsafe static void Document_OnUnloadHandler(CDocument* b)
 		{
 		}
 		
 		/// <summary>
-		/// The modified flag lives at offset 72, and kpg reads it back.
+		/// The modified flag lives at offset 72, and Document_IsModified reads it back.
 		/// </summary>
-		internal unsafe static void kpf(CDocument* b, int bModified)
+		internal unsafe static void Document_SetModifiedFlag(CDocument* b, int bModified)
 		{
 			*(int*)((sbyte*)b + 72) = bModified;
 		}
 		
-		internal unsafe static int kpg(CDocument* b)
+		internal unsafe static int Document_IsModified(CDocument* b)
 		{
 			return *(int*)((sbyte*)b + 72);
 		}
 		
-		internal unsafe static void kpo(CDocument* b)
+		internal unsafe static void Document_EmptyVirtual(CDocument* b)
 		{
 		}
 		
-		internal unsafe static void* kpx(CDocument.CDocumentAdapter* b)
+		internal unsafe static void* DocumentAdapter_GetDocument(CDocument.CDocumentAdapter* b)
 		{
 			int result = *(int*)((sbyte*)b + 8);
 			return (void*)((IntPtr)result);
 		}
 		
 		/// <summary>
-		/// On allocation failure kqv throws, so a null pointer is never stored.
+		/// On allocation failure AtlThrowImpl throws, so a null pointer is never stored.
 		/// </summary>
-		internal unsafe static void kqb(ATL.em* b, uint nBytes)
+		internal unsafe static void TempBuffer_AllocateHeap(ATL.CTempBufferA* b, uint nBytes)
 		{
 			sbyte* buffer = (sbyte*)malloc(nBytes);
 			if (buffer == null)
 			{
-				kqv(-2147024882);
+				AtlThrowImpl(-2147024882);
 			}
 			*(int*)b = (int)buffer;
 		}
 		
-		internal unsafe static sbyte* kqc(ATL.em* b, uint nBytes)
+		internal unsafe static sbyte* TempBuffer_AllocateBytes(ATL.CTempBufferA* b, uint nBytes)
 		{
 			if (nBytes > 128u)
 			{
-				kqb(b, nBytes);
+				TempBuffer_AllocateHeap(b, nBytes);
 			}
 			else
 			{
@@ -216,12 +216,12 @@ using System;
 			return (sbyte*)(*(int*)b);
 		}
 		
-		internal unsafe static sbyte* kqd(ATL.em* b, uint nElements)
+		internal unsafe static sbyte* TempBuffer_Allocate(ATL.CTempBufferA* b, uint nElements)
 		{
-			uint size = kqi(nElements, 1u);
+			uint size = AtlMultiplyThrow(nElements, 1u);
 			if (size > 128u)
 			{
-				kqb(b, size);
+				TempBuffer_AllocateHeap(b, size);
 			}
 			else
 			{
@@ -230,26 +230,26 @@ using System;
 			return (sbyte*)(*(int*)b);
 		}
 		
-		internal unsafe static void* kqe(uint nBytes)
+		internal unsafe static void* CRTAllocator_Allocate(uint nBytes)
 		{
 			return (void*)malloc(nBytes);
 		}
 		
-		internal unsafe static void kqf(ATL.el* b, uint nBytes)
+		internal unsafe static void WideTempBuffer_AllocateHeap(ATL.CTempBufferW* b, uint nBytes)
 		{
 			char* buffer = (char*)malloc(nBytes);
 			if (buffer == null)
 			{
-				kqv(-2147024882);
+				AtlThrowImpl(-2147024882);
 			}
 			*(int*)b = (int)buffer;
 		}
 		
-		internal unsafe static char* kqg(ATL.el* b, uint nBytes)
+		internal unsafe static char* WideTempBuffer_AllocateBytes(ATL.CTempBufferW* b, uint nBytes)
 		{
 			if (nBytes > 128u)
 			{
-				kqf(b, nBytes);
+				WideTempBuffer_AllocateHeap(b, nBytes);
 			}
 			else
 			{
@@ -280,7 +280,7 @@ using System;
 		/// The non-throwing form returns an error code instead. On overflow *piResult is left
 		/// untouched.
 		/// </summary>
-		internal unsafe static int kqh(uint* piResult, uint iLeft, uint iRight)
+		internal unsafe static int AtlMultiply(uint* piResult, uint iLeft, uint iRight)
 		{
 			ulong product = (ulong)iLeft * (ulong)iRight;
 			int result;
@@ -297,10 +297,10 @@ using System;
 		}
 		
 		/// <summary>
-		/// Multiplies in 64 bits. A product above 32 bits goes to kqv, which throws, so the 0
+		/// Multiplies in 64 bits. A product above 32 bits goes to AtlThrowImpl, which throws, so the 0
 		/// default is never used as a size.
 		/// </summary>
-		internal unsafe static uint kqi(uint tLeft, uint tRight)
+		internal unsafe static uint AtlMultiplyThrow(uint tLeft, uint tRight)
 		{
 			ulong product = (ulong)tLeft * (ulong)tRight;
 			uint result = 0u;
@@ -310,17 +310,17 @@ using System;
 			}
 			else
 			{
-				kqv(-2147024362);
+				AtlThrowImpl(-2147024362);
 			}
 			return result;
 		}
 		
-		internal unsafe static char* kqj(ATL.el* b, uint nElements)
+		internal unsafe static char* WideTempBuffer_Allocate(ATL.CTempBufferW* b, uint nElements)
 		{
-			uint size = kqi(nElements, 2u);
+			uint size = AtlMultiplyThrow(nElements, 2u);
 			if (size > 128u)
 			{
-				kqf(b, size);
+				WideTempBuffer_AllocateHeap(b, size);
 			}
 			else
 			{
@@ -329,12 +329,12 @@ using System;
 			return (char*)(*(int*)b);
 		}
 		
-		internal unsafe static char* kqk(ATL.el* b)
+		internal unsafe static char* WideTempBuffer_GetPointer(ATL.CTempBufferW* b)
 		{
 			return (char*)(*(int*)b);
 		}
 		
-		internal unsafe static void kql(ATL.el* b)
+		internal unsafe static void WideTempBuffer_FreeHeap(ATL.CTempBufferW* b)
 		{
 			free((void*)(*(int*)b));
 		}
@@ -343,52 +343,52 @@ using System;
 		/// Frees only when the pointer is not the inline buffer at b + 4. Inline storage must never
 		/// reach free.
 		/// </summary>
-		internal unsafe static void kqm(ATL.el* b)
+		internal unsafe static void WideTempBuffer_Destruct(ATL.CTempBufferW* b)
 		{
 			if (!(*(int*)b == (int)((sbyte*)b + 4)))
 			{
-				kql(b);
+				WideTempBuffer_FreeHeap(b);
 			}
 		}
 		
-		internal unsafe static sbyte* kqn(ATL.em* b)
+		internal unsafe static sbyte* TempBuffer_GetPointer(ATL.CTempBufferA* b)
 		{
 			return (sbyte*)(*(int*)b);
 		}
 		
-		internal unsafe static void kqo(void* p)
+		internal unsafe static void CRTAllocator_Free(void* p)
 		{
 			free(p);
 		}
 		
-		internal unsafe static void kqp(ATL.em* b)
+		internal unsafe static void TempBuffer_FreeHeap(ATL.CTempBufferA* b)
 		{
 			free((void*)(*(int*)b));
 		}
 		
-		internal unsafe static void kqq(ATL.em* b)
+		internal unsafe static void TempBuffer_Destruct(ATL.CTempBufferA* b)
 		{
 			if (!(*(int*)b == (int)((sbyte*)b + 4)))
 			{
-				kqp(b);
+				TempBuffer_FreeHeap(b);
 			}
 		}
 		
-		internal unsafe static int kqr(CArchive* b)
+		internal unsafe static int Archive_IsLoading(CArchive* b)
 		{
 			return *(int*)((sbyte*)b + 24) & 1;
 		}
 		
-		internal unsafe static int kqu(CArchive* b)
+		internal unsafe static int Archive_IsStoring(CArchive* b)
 		{
 			return ~*(int*)((sbyte*)b + 24) & 1;
 		}
 		
 		/// <summary>
-		/// The code raised by kqb and kqf on allocation failure becomes a memory exception. Every
+		/// The code raised by TempBuffer_AllocateHeap and WideTempBuffer_AllocateHeap on allocation failure becomes a memory exception. Every
 		/// other code becomes an OLE exception.
 		/// </summary>
-		internal static void kqv(int hr)
+		internal static void AtlThrowImpl(int hr)
 		{
 			if (hr == -2147024882)
 			{
@@ -397,45 +397,45 @@ using System;
 			AfxThrowOleException(hr);
 		}
 		
-		internal unsafe static void kqz(CCompanyInfoDlg* b, CDataExchange* pDX)
+		internal unsafe static void CompanyInfoDlg_DoDataExchange(CCompanyInfoDlg* b, CDataExchange* pDX)
 		{
-			DDX_Text(pDX, 1063, (ATL.ao*)((sbyte*)b + 168));
-			DDX_Text(pDX, 1065, (ATL.ao*)((sbyte*)b + 172));
-			DDX_Text(pDX, 1481, (ATL.ao*)((sbyte*)b + 176));
-			DDX_Text(pDX, 1444, (ATL.ao*)((sbyte*)b + 180));
-			DDX_Text(pDX, 1443, (ATL.ao*)((sbyte*)b + 184));
+			DDX_Text(pDX, 1063, (ATL.CStringT*)((sbyte*)b + 168));
+			DDX_Text(pDX, 1065, (ATL.CStringT*)((sbyte*)b + 172));
+			DDX_Text(pDX, 1481, (ATL.CStringT*)((sbyte*)b + 176));
+			DDX_Text(pDX, 1444, (ATL.CStringT*)((sbyte*)b + 180));
+			DDX_Text(pDX, 1443, (ATL.CStringT*)((sbyte*)b + 184));
 		}
 		
-		internal unsafe static AFX_MSGMAP* kra(CCompanyInfoDlg* b)
+		internal unsafe static AFX_MSGMAP* CompanyInfoDlg_GetMessageMap(CCompanyInfoDlg* b)
 		{
-			return krb();
+			return CompanyInfoDlg_GetThisMessageMap();
 		}
 		
-		internal unsafe static int krc(CCompanyInfoDlg* b)
+		internal unsafe static int CompanyInfoDlg_OnInitDialog(CCompanyInfoDlg* b)
 		{
-			usm((CDialog*)b);
+			Dialog_OnInitDialog((CDialog*)b);
 			return 1;
 		}
 		
-		internal unsafe static void krd(CCompanyInfoDlg* b)
+		internal unsafe static void CompanyInfoDlg_OnCancel(CCompanyInfoDlg* b)
 		{
-			uru((CDialog*)b);
+			Dialog_OnCancel((CDialog*)b);
 		}
 		
-		internal unsafe static void krh(CCreateDesignDlg* b, CDataExchange* pDX)
+		internal unsafe static void CreateDesignDlg_DoDataExchange(CCreateDesignDlg* b, CDataExchange* pDX)
 		{
-			DDX_CBString(pDX, 1006, (ATL.ao*)((sbyte*)b + 172));
+			DDX_CBString(pDX, 1006, (ATL.CStringT*)((sbyte*)b + 172));
 			DDX_Radio(pDX, 1255, (int*)((sbyte*)b + 176));
 		}
 		
-		internal unsafe static AFX_MSGMAP* kri(CCreateDesignDlg* b)
+		internal unsafe static AFX_MSGMAP* CreateDesignDlg_GetMessageMap(CCreateDesignDlg* b)
 		{
-			return krj();
+			return CreateDesignDlg_GetThisMessageMap();
 		}
 		
-		internal unsafe static void krl(CCreateDesignDlg* b)
+		internal unsafe static void CreateDesignDlg_OnCancel(CCreateDesignDlg* b)
 		{
-			uru((CDialog*)b);
+			Dialog_OnCancel((CDialog*)b);
 		}
 		
 		/// <summary>
@@ -444,7 +444,7 @@ using System;
 		/// 300 x 200. The inner height leaves out the value at offset 312, which fills the band
 		/// below the grid.
 		/// </summary>
-		internal unsafe static void krn(CCreateDesignDlg* b)
+		internal unsafe static void CreateDesignDlg_LayOutFirstPreview(CCreateDesignDlg* b)
 		{
 			int width = *(int*)((sbyte*)b + 328);
 			int height = *(int*)((sbyte*)b + 324);
@@ -545,7 +545,7 @@ using System;
 		/// Returns 1 as soon as any opening record has its first field equal to 1, and 0 when there
 		/// are none.
 		/// </summary>
-		internal unsafe static int krw(CCreateDesignDlg* b)
+		internal unsafe static int CreateDesignDlg_HasFlaggedOpening(CCreateDesignDlg* b)
 		{
 			int result = 0;
 			int index = 0;
@@ -574,7 +574,7 @@ using System;
 		/// offset 288. The right and bottom edges come from the first enabled segment found
 		/// scanning right along the row and down the same column, or from the frame edge.
 		/// </summary>
-		internal unsafe static void krx(CCreateDesignDlg* b)
+		internal unsafe static void CreateDesignDlg_BuildOpenings(CCreateDesignDlg* b)
 		{
 			int rightColumn = 0;
 			int bottomRow = 0;
@@ -686,7 +686,7 @@ using System;
 		/// Lays out the second preview from its own dimensions at offsets 372 and 368. It uses the
 		/// same row and column counts, so segment indices match the first layout.
 		/// </summary>
-		internal unsafe static void ksi(CCreateDesignDlg* b)
+		internal unsafe static void CreateDesignDlg_LayOutSecondPreview(CCreateDesignDlg* b)
 		{
 			int width = *(int*)((sbyte*)b + 372);
 			int height = *(int*)((sbyte*)b + 368);
@@ -772,22 +772,22 @@ using System;
 			}
 		}
 		
-		internal unsafe static CPalette* ksk(HPALETTE__* hPalette)
+		internal unsafe static CPalette* Palette_FromHandle(HPALETTE__* hPalette)
 		{
 			IntPtr handle = (IntPtr)hPalette;
-			return (CPalette*)uvb((void*)handle);
+			return (CPalette*)GdiObject_FromHandle((void*)handle);
 		}
 		
-		internal unsafe static CPalette* ksl(CDC* b)
+		internal unsafe static CPalette* DC_GetCurrentPalette(CDC* b)
 		{
 			void* palette = (void*)GetCurrentObject(*(int*)((sbyte*)b + 8), 5u);
-			return (CPalette*)uvb(palette);
+			return (CPalette*)GdiObject_FromHandle(palette);
 		}
 		
-		internal unsafe static int ksm(CBitmap* b, CDC* pDC, int nWidth, int nHeight)
+		internal unsafe static int Bitmap_CreateCompatibleBitmap(CBitmap* b, CDC* pDC, int nWidth, int nHeight)
 		{
 			IntPtr x = (IntPtr)CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight);
-			return usg((CGdiObject*)b, (void*)x);
+			return GdiObject_Attach((CGdiObject*)b, (void*)x);
 		}
 		
 		internal static int abs(int _X)
@@ -795,17 +795,17 @@ using System;
 			return Math.Abs(_X);
 		}
 		
-		internal unsafe static void ksn(CWnd* b, uint nFlags, CPoint point)
+		internal unsafe static void Wnd_OnMouseMessage1(CWnd* b, uint nFlags, CPoint point)
 		{
-			urx(b);
+			Wnd_Default(b);
 		}
 		
-		internal unsafe static int kso(CRect* b, tagPOINT point)
+		internal unsafe static int Rect_PtInRect(CRect* b, tagPOINT point)
 		{
 			return PtInRect((tagRECT*)b, point);
 		}
 		
-		internal unsafe static CRect* ksp(CRect* c, int l, int t, int r, int b)
+		internal unsafe static CRect* Rect_Construct(CRect* c, int l, int t, int r, int b)
 		{
 			*(int*)c = l;
 			*(int*)((sbyte*)c + 4) = t;
@@ -817,7 +817,7 @@ using System;
 		/// <summary>
 		/// A null brush or region is passed on as a null handle.
 		/// </summary>
-		internal unsafe static int ksq(CDC* b, CRgn* pRgn, CBrush* pBrush)
+		internal unsafe static int DC_FillRgn(CDC* b, CRgn* pRgn, CBrush* pBrush)
 		{
 			void* brush;
 			if (pBrush == null)
@@ -848,7 +848,7 @@ using System;
 		/// <summary>
 		/// A null region pointer becomes a null handle.
 		/// </summary>
-		internal unsafe static int ksr(CRgn* b, CRgn* pRgn1, CRgn* pRgn2, int nCombineMode)
+		internal unsafe static int Rgn_CombineRgn(CRgn* b, CRgn* pRgn1, CRgn* pRgn2, int nCombineMode)
 		{
 			void* second;
 			if (pRgn2 == null)
@@ -879,39 +879,39 @@ using System;
 		/// <summary>
 		/// Shrinks the rectangle on both sides. A 0,0,100,50 rectangle with 5,5 becomes 5,5,95,45.
 		/// </summary>
-		internal unsafe static void kss(CRect* b, int x, int y)
+		internal unsafe static void Rect_DeflateRect(CRect* b, int x, int y)
 		{
 			InflateRect((tagRECT*)b, -x, -y);
 		}
 		
-		internal unsafe static int kst(CRgn* b, int x1, int y1, int x2, int y2)
+		internal unsafe static int Rgn_CreateRectRgn(CRgn* b, int x1, int y1, int x2, int y2)
 		{
 			IntPtr x3 = (IntPtr)CreateRectRgn(x1, y1, x2, y2);
-			return usg((CGdiObject*)b, (void*)x3);
+			return GdiObject_Attach((CGdiObject*)b, (void*)x3);
 		}
 		
-		internal unsafe static int ksx(CDC* b, tagRECT* lpRect)
+		internal unsafe static int DC_Rectangle(CDC* b, tagRECT* lpRect)
 		{
 			int hdc = *(int*)((sbyte*)b + 4);
 			return Rectangle(hdc, *(int*)lpRect, *(int*)((sbyte*)lpRect + 4), *(int*)((sbyte*)lpRect + 8), *(int*)((sbyte*)lpRect + 12));
 		}
 		
-		internal unsafe static tagRECT* ksy(CRect* b)
+		internal unsafe static tagRECT* Rect_GetRectPointer(CRect* b)
 		{
 			return (tagRECT*)b;
 		}
 		
-		internal unsafe static void ksz(CWnd* b, tagRECT* lpRect)
+		internal unsafe static void Wnd_GetClientRect(CWnd* b, tagRECT* lpRect)
 		{
 			GetClientRect(*(int*)((sbyte*)b + 32), lpRect);
 		}
 		
-		internal unsafe static void kta(CRect* b, int x1, int y1, int x2, int y2)
+		internal unsafe static void Rect_SetRect(CRect* b, int x1, int y1, int x2, int y2)
 		{
 			SetRect((tagRECT*)b, x1, y1, x2, y2);
 		}
 		
-		internal unsafe static CRect* ksp(CRect* b)
+		internal unsafe static CRect* Rect_Construct(CRect* b)
 		{
 			*(int*)b = 0;
 			*(int*)((sbyte*)b + 4) = 0;
@@ -920,44 +920,44 @@ using System;
 			return b;
 		}
 		
-		internal unsafe static void kte(CCustDBDlg* b, CDataExchange* pDX)
+		internal unsafe static void CustDBDlg_DoDataExchange(CCustDBDlg* b, CDataExchange* pDX)
 		{
-			DDX_Text(pDX, 1442, (ATL.ao*)((sbyte*)b + 172));
-			DDX_Text(pDX, 1446, (ATL.ao*)((sbyte*)b + 176));
-			DDX_Text(pDX, 1069, (ATL.ao*)((sbyte*)b + 180));
-			DDX_Text(pDX, 1072, (ATL.ao*)((sbyte*)b + 184));
-			DDX_Text(pDX, 1445, (ATL.ao*)((sbyte*)b + 188));
+			DDX_Text(pDX, 1442, (ATL.CStringT*)((sbyte*)b + 172));
+			DDX_Text(pDX, 1446, (ATL.CStringT*)((sbyte*)b + 176));
+			DDX_Text(pDX, 1069, (ATL.CStringT*)((sbyte*)b + 180));
+			DDX_Text(pDX, 1072, (ATL.CStringT*)((sbyte*)b + 184));
+			DDX_Text(pDX, 1445, (ATL.CStringT*)((sbyte*)b + 188));
 		}
 		
-		internal unsafe static AFX_MSGMAP* ktf(CCustDBDlg* b)
+		internal unsafe static AFX_MSGMAP* CustDBDlg_GetMessageMap(CCustDBDlg* b)
 		{
-			return ktg();
+			return CustDBDlg_GetThisMessageMap();
 		}
 		
-		internal unsafe static int kth(CCustDBDlg* b)
+		internal unsafe static int CustDBDlg_OnInitDialog(CCustDBDlg* b)
 		{
-			usm((CDialog*)b);
+			Dialog_OnInitDialog((CDialog*)b);
 			if (*(int*)((sbyte*)b + 168) != 0)
 			{
-				utk(utl((CWnd*)b, 1446), 0);
-				utk(utl((CWnd*)b, 1442), 0);
-				utk(utl((CWnd*)b, 1445), 0);
-				utk(utl((CWnd*)b, 1069), 0);
+				Wnd_EnableWindow(Wnd_GetDlgItem((CWnd*)b, 1446), 0);
+				Wnd_EnableWindow(Wnd_GetDlgItem((CWnd*)b, 1442), 0);
+				Wnd_EnableWindow(Wnd_GetDlgItem((CWnd*)b, 1445), 0);
+				Wnd_EnableWindow(Wnd_GetDlgItem((CWnd*)b, 1069), 0);
 			}
 			return 1;
 		}
 		
-		internal unsafe static CRuntimeClass* ktj()
+		internal unsafe static CRuntimeClass* CustTypeReportParamDlg_GetBaseClass()
 		{
-			return utr();
+			return Dialog_GetThisClass();
 		}
 		
-		internal unsafe static void ktp(CCustTypeReportParamDlg* b, CDataExchange* pDX)
+		internal unsafe static void CustTypeReportParamDlg_DoDataExchange(CCustTypeReportParamDlg* b, CDataExchange* pDX)
 		{
 			CCustTypeReportParamDlg* field = (CCustTypeReportParamDlg*)((sbyte*)b + 168);
 			DDX_Control(pDX, 1398, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 296);
-			DDX_Text(pDX, 1497, (ATL.ao*)field);
+			DDX_Text(pDX, 1497, (ATL.CStringT*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 320);
 			DDX_Control(pDX, 1381, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 448);
@@ -969,33 +969,33 @@ using System;
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 832);
 			DDX_Control(pDX, 1568, (CWnd*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 300);
-			DDX_CBString(pDX, 1381, (ATL.ao*)field);
+			DDX_CBString(pDX, 1381, (ATL.CStringT*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 304);
-			DDX_CBString(pDX, 1399, (ATL.ao*)field);
+			DDX_CBString(pDX, 1399, (ATL.CStringT*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 308);
-			DDX_CBString(pDX, 1385, (ATL.ao*)field);
+			DDX_CBString(pDX, 1385, (ATL.CStringT*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 312);
-			DDX_CBString(pDX, 1567, (ATL.ao*)field);
+			DDX_CBString(pDX, 1567, (ATL.CStringT*)field);
 			field = (CCustTypeReportParamDlg*)((sbyte*)b + 316);
-			DDX_CBString(pDX, 1568, (ATL.ao*)field);
+			DDX_CBString(pDX, 1568, (ATL.CStringT*)field);
 		}
 		
-		internal unsafe static AFX_MSGMAP* ktq(CCustTypeReportParamDlg* b)
+		internal unsafe static AFX_MSGMAP* CustTypeReportParamDlg_GetMessageMap(CCustTypeReportParamDlg* b)
 		{
-			return ktr();
+			return CustTypeReportParamDlg_GetThisMessageMap();
 		}
 		
-		internal unsafe static CIXVETRADoc* kuc(CCuttingOrderView* b)
+		internal unsafe static CIXVETRADoc* CuttingOrderView_GetDocument(CCuttingOrderView* b)
 		{
 			int result = *(int*)((sbyte*)b + 128);
 			return (CIXVETRADoc*)((IntPtr)result);
 		}
 		
 		/// <summary>
-		/// Follows the same construct-or-free pattern as kom. The view is a single large
+		/// Follows the same construct-or-free pattern as CustomerObject_CreateObject. The view is a single large
 		/// allocation.
 		/// </summary>
-		internal unsafe static CObject* kud()
+		internal unsafe static CObject* CuttingOrderView_CreateObject()
 		{
 			CCuttingOrderView* view = (CCuttingOrderView*)@new(40351224u);
 			bool constructed = false;
@@ -1004,7 +1004,7 @@ using System;
 			{
 				if (view != null)
 				{
-					result = kuj(view);
+					result = CuttingOrderView_Construct(view);
 					constructed = true;
 				}
 				else
@@ -1017,25 +1017,25 @@ using System;
 			{
 				if (!constructed)
 				{
-					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&kgj), (void*)view);
+					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)view);
 				}
 			}
 			return (CObject*)result;
 		}
 		
-		internal unsafe static CRuntimeClass* kue()
+		internal unsafe static CRuntimeClass* CuttingOrderView_GetBaseClass()
 		{
-			return uwf();
+			return RichEditView_GetThisClass();
 		}
 		
-		internal unsafe static AFX_MSGMAP* kuh(CCuttingOrderView* b)
+		internal unsafe static AFX_MSGMAP* CuttingOrderView_GetMessageMap(CCuttingOrderView* b)
 		{
-			return kui();
+			return CuttingOrderView_GetThisMessageMap();
 		}
 		
-		internal unsafe static int kun(CCuttingOrderView* b, tagCREATESTRUCTA* cs)
+		internal unsafe static int CuttingOrderView_PreCreateWindow(CCuttingOrderView* b, tagCREATESTRUCTA* cs)
 		{
-			return uwb((CRichEditView*)b, cs);
+			return RichEditView_PreCreateWindow((CRichEditView*)b, cs);
 		}
 		
 		/// <summary>
@@ -1043,29 +1043,29 @@ using System;
 		/// the view, then replaces the view's bitmap with one loaded from the path held in the
 		/// object.
 		/// </summary>
-		internal unsafe static void kvg(CCuttingOrderView* b, CCuttingObject* pCOb)
+		internal unsafe static void CuttingOrderView_LoadFromCuttingObject(CCuttingOrderView* b, CCuttingObject* pCOb)
 		{
 			*(short*)((sbyte*)b + 4620) = *(short*)((sbyte*)pCOb + 200102);
 			*(short*)((sbyte*)b + 4622) = *(short*)((sbyte*)pCOb + 200100);
 			*(int*)((sbyte*)b + 4624) = *(int*)((sbyte*)pCOb + 200096);
-			usc((ATL.ao*)((sbyte*)b + 4628), (ATL.ao*)((sbyte*)pCOb + 200028));
+			String_Assign((ATL.CStringT*)((sbyte*)b + 4628), (ATL.CStringT*)((sbyte*)pCOb + 200028));
 			CCuttingOrderView* bitmap = (CCuttingOrderView*)((sbyte*)b + 4564);
 			// The type and flags load a bitmap from the path as a file, as a DIB section at its
 			// default size.
-			HBITMAP__* hBitmap = (HBITMAP__*)LoadImageA(IntPtr.Zero, (IntPtr)ust((ATL.au*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
-			ush((CGdiObject*)bitmap);
+			HBITMAP__* hBitmap = (HBITMAP__*)LoadImageA(IntPtr.Zero, (IntPtr)SimpleString_GetString((ATL.CSimpleStringT*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
+			GdiObject_DeleteObject((CGdiObject*)bitmap);
 			IntPtr x = (IntPtr)hBitmap;
-			usg((CGdiObject*)bitmap, (void*)x);
+			GdiObject_Attach((CGdiObject*)bitmap, (void*)x);
 		}
 		
 		/// <summary>
-		/// Charges the bar an offcut was cut from, in quarter bars. When the flag copied in kvg is
+		/// Charges the bar an offcut was cut from, in quarter bars. When the flag copied in CuttingOrderView_LoadFromCuttingObject is
 		/// 1, a whole bar is always charged. Otherwise the larger the offcut, the smaller the
 		/// charge. For a 6000 bar length: offcut 5000 adds 0.25, 3500 adds 0.5, 2000 adds 0.75 and
 		/// 1000 adds 1.0. The comparisons are strict, so an offcut of exactly 4500 is charged 0.5,
 		/// not 0.25.
 		/// </summary>
-		internal unsafe static double kvm(CCuttingOrderView* b, double lOffCut, double fnBars)
+		internal unsafe static double CuttingOrderView_ChargeBarForOffcut(CCuttingOrderView* b, double lOffCut, double fnBars)
 		{
 			double result;
 			if (*(short*)((sbyte*)b + 4620) == 1)
@@ -1074,7 +1074,7 @@ using System;
 			}
 			else
 			{
-				// This is the bar length copied from the cutting object in kvg, so kvg must run
+				// This is the bar length copied from the cutting object in CuttingOrderView_LoadFromCuttingObject, so CuttingOrderView_LoadFromCuttingObject must run
 				// before this method is used.
 				double barLength = (double)(*(int*)((sbyte*)b + 4624));
 				if (lOffCut > barLength * 0.75)
@@ -1098,13 +1098,13 @@ using System;
 			return result;
 		}
 		
-		internal unsafe static void kxk(CPoint* b, int X, int Y)
+		internal unsafe static void Point_Construct(CPoint* b, int X, int Y)
 		{
 			*(int*)b = X;
 			*(int*)((sbyte*)b + 4) = Y;
 		}
 		
-		internal unsafe static int kxl(CWnd* b)
+		internal unsafe static int Wnd_OpenClipboard(CWnd* b)
 		{
 			int hWndNewOwner = *(int*)((sbyte*)b + 32);
 			return OpenClipboard(hWndNewOwner);
@@ -1114,19 +1114,19 @@ using System;
 		/// Appends at the current size and returns the index of the new element, which is the size
 		/// before the append.
 		/// </summary>
-		internal unsafe static int kxm(CDWordArray* b, uint newElement)
+		internal unsafe static int DWordArray_Add(CDWordArray* b, uint newElement)
 		{
 			int index = *(int*)((sbyte*)b + 8);
-			uvm(b, index, newElement);
+			DWordArray_SetAtGrow(b, index, newElement);
 			return index;
 		}
 		
-		internal unsafe static int kxn(CRichEditCtrl* b)
+		internal unsafe static int RichEditCtrl_GetTextLength(CRichEditCtrl* b)
 		{
 			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
 		}
 		
-		internal unsafe static int kxo(CRichEditView* b)
+		internal unsafe static int RichEditView_GetTextLength(CRichEditView* b)
 		{
 			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
 		}
@@ -1136,29 +1136,29 @@ using System;
 			return GetTextMetricsA(hdc, lptm);
 		}
 		
-		internal unsafe static int kxq(CDC* b, tagTEXTMETRICA* lpMetrics)
+		internal unsafe static int DC_GetTextMetrics(CDC* b, tagTEXTMETRICA* lpMetrics)
 		{
 			return GetTextMetricsA(*(int*)((sbyte*)b + 8), lpMetrics);
 		}
 		
-		internal unsafe static int kxr(CDC* b, tagTEXTMETRICA* lpMetrics)
+		internal unsafe static int DC_GetOutputTextMetrics(CDC* b, tagTEXTMETRICA* lpMetrics)
 		{
 			return GetTextMetricsA(*(int*)((sbyte*)b + 8), lpMetrics);
 		}
 		
-		internal unsafe static ATL.CTime* kxt(ATL.CTime* b, long time)
+		internal unsafe static ATL.CTime* CTime_Construct(ATL.CTime* b, long time)
 		{
 			*(long*)b = time;
 			return b;
 		}
 		
-		internal unsafe static ATL.CTime* kxu(ATL.CTime* b)
+		internal unsafe static ATL.CTime* CTime_GetCurrentTime(ATL.CTime* b)
 		{
 			*(long*)b = @_time64(null);
 			return b;
 		}
 		
-		internal unsafe static CPoint* kxv(CRichEditCtrl* b, CPoint* c, int lChar)
+		internal unsafe static CPoint* RichEditCtrl_GetCharPos(CRichEditCtrl* b, CPoint* c, int lChar)
 		{
 			*(int*)c = 0;
 			*(int*)((sbyte*)c + 4) = 0;
@@ -1166,17 +1166,17 @@ using System;
 			return c;
 		}
 		
-		internal unsafe static int kxw(CDC* b, int nIndex)
+		internal unsafe static int DC_GetDeviceCaps(CDC* b, int nIndex)
 		{
 			return GetDeviceCaps(*(int*)((sbyte*)b + 8), nIndex);
 		}
 		
-		internal unsafe static int kxx(CRichEditCtrl* b)
+		internal unsafe static int RichEditCtrl_GetLineCount(CRichEditCtrl* b)
 		{
 			return SendMessageA(*(int*)((sbyte*)b + 32), 186u, (IntPtr)0, 0);
 		}
 		
-		internal unsafe static void kxy(CWnd* b, CFont* pFont, int bRedraw)
+		internal unsafe static void Wnd_SetFont(CWnd* b, CFont* pFont, int bRedraw)
 		{
 			void* font;
 			if (pFont == null)
