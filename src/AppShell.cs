@@ -66,7 +66,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* IXVETRAView_GetThisMessageMap() => Mfc.Map(nameof(IXVETRAView_GetThisMessageMap), &Mfc.ViewMap);
 
     /// <summary>Opens a CIXVETRAView on the program's document.</summary>
-    static void IXVETRAView_Open(CMainFrame* b, uint nID) => Mfc.OpenView(IXVETRAView_GetThisClass(), MainDocument);
+    static void MainFrame_OnIXVETRAView(CMainFrame* b, uint nID) => Mfc.OpenView(IXVETRAView_GetThisClass(), MainDocument);
 
     // ---- shop-front material dialog ----
     internal static CShopFrontMaterialDlg* ShopFrontMaterialDlg_Construct(CShopFrontMaterialDlg* b) =>

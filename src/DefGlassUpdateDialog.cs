@@ -6,7 +6,7 @@ internal unsafe partial class Module1
 
     internal static CDefGlassUpdateDlg* DefGlassUpdateDlg_Construct(CDefGlassUpdateDlg* b) =>
         (CDefGlassUpdateDlg*)Mfc.New(b, Mfc.Vtbl("CDefGlassUpdateDlg", Mfc.DialogVtbl, "c7376 c7504 s7632 c7640",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CDefGlassUpdateDlg", SizeofDefGlassUpdateDlg, 0xFFFF, null, &RuntimeClassCDefGlassUpdateDlg)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CDefGlassUpdateDlg", SizeofDefGlassUpdateDlg, 0xFFFF, null, &DefGlassUpdateDlg_GetBaseClass)),
             (Slot.DoDataExchange, Ovl<CDefGlassUpdateDlg>(&DoDataExchange)), (Slot.GetMessageMap, Ovl<CDefGlassUpdateDlg>(&GetMessageMap)),
             (Slot.OnInitDialog, Ovl<CDefGlassUpdateDlg>(&OnInitDialog))), IDD_DEF_GLASS_UPDATE);
 

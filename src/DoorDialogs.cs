@@ -6,14 +6,14 @@ internal unsafe partial class Module1
 
     internal static CDoorCategoryDlg* DoorCategoryDlg_Construct(CDoorCategoryDlg* b) =>
         (CDoorCategoryDlg*)Mfc.New(b, Mfc.Vtbl("CDoorCategoryDlg", Mfc.DialogVtbl, "c176",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CDoorCategoryDlg", 304, 0xFFFF, null, &RuntimeClassCDoorCategoryDlg)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CDoorCategoryDlg", 304, 0xFFFF, null, &DoorCategoryDlg_GetBaseClass)),
             (Slot.DoDataExchange, Ovl<CDoorCategoryDlg>(&DoDataExchange)), (Slot.GetMessageMap, Ovl<CDoorCategoryDlg>(&GetMessageMap))), IDD_DOOR_CATEGORY);
 
     internal static AFX_MSGMAP* DoorCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(DoorCategoryDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     internal static CDoorOrderParameterPage* DoorOrderParameterPage_Construct(CDoorOrderParameterPage* b) => (CDoorOrderParameterPage*)Mfc.New(b, Mfc.Vtbl("CDoorOrderParameterPage", Mfc.PageVtbl,
         "c216 c360 c488 c616 c744 c872 c1000 c1128 c1256 c1384 c1512 c1856 s1644 s1648 s1652 s1660 s1664 s1668 s1672 s1680 s1684",
-        (Slot.RuntimeClass, (nint)Mfc.Class("CDoorOrderParameterPage", 1984, 0xFFFF, &CreateDoorOrderParameterPageObject, &RuntimeClassCDoorOrderParameterPage)),
+        (Slot.RuntimeClass, (nint)Mfc.Class("CDoorOrderParameterPage", 1984, 0xFFFF, &CreateDoorOrderParameterPageObject, &DoorOrderParameterPage_GetBaseClass)),
         (Slot.DoDataExchange, nameof(DoorOrderParameterPage_DoDataExchange)), (Slot.GetMessageMap, nameof(DoorOrderParameterPage_GetMessageMap)),
         (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
         IDD_DOOR_ORDER_PARAMETER);
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
 
     /// <summary>The empty handler is taken as the click of 1464, the one check with no handler (guess).</summary>
     internal static AFX_MSGMAP* DoorOrderSpecialReqPage_GetThisMessageMap() => Mfc.Map(nameof(DoorOrderSpecialReqPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1441, nameof(DoorOrderSpecialReqPage_OnCheckOption1)),
-        Mfc.Command(1066, nameof(DoorOrderSpecialReqPage_OnCheckOption2)), Mfc.Command(1464, nameof(DoorOrderSpecialReqPage_OnUnusedNotification)));
+        Mfc.Command(1066, nameof(DoorOrderSpecialReqPage_OnCheckOption2)), Mfc.Command(1464, nameof(DoorOrderSpecialReqPage_OnClicked1464)));
 
     /// <summary>CDoorSelectDlg::CDoorSelectDlg: 16 CBitmaps (+192, 8 bytes each; no bitmap resources here, so
     /// their handles stay 0) and 16 buttons (+320, 128 bytes each).</summary>

@@ -23,7 +23,7 @@ internal unsafe partial class Module1
         IDD_DOOR_LENGTH_RULES = 2204, IDD_DOOR_MAT_ATTACH_RULES = 2205, IDD_DOOR_MAT_LOW_THRESHOLD = 2206, IDD_DOOR_MAT_QUESTION = 2207;
 
     internal static CDoorBarPage* DoorBarPage_Construct(CDoorBarPage* b) => (CDoorBarPage*)Mfc.New(b, DoorPageVtbl<CDoorBarPage>("CDoorBarPage", 768,
-        &CreateDoorBarPageObject, &RuntimeClassCDoorBarPage, "c192 c320 c448 c576 s704", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BAR);
+        &CreateDoorBarPageObject, &DoorBarPage_GetBaseClass, "c192 c320 c448 c576 s704", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BAR);
 
     internal static AFX_MSGMAP* DoorBarPage_GetThisMessageMap() => Mfc.Map(nameof(DoorBarPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorBarPage>(&OnTimer));
 
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
     internal static void DoorBarPage_SetUpStep3(CDoorBarPage* b) { }
 
     internal static CDoorBeadDripPage* DoorBeadDripPage_Construct(CDoorBeadDripPage* b) => (CDoorBeadDripPage*)Mfc.New(b, DoorPageVtbl<CDoorBeadDripPage>("CDoorBeadDripPage", 912,
-        &CreateDoorBeadDripPageObject, &RuntimeClassCDoorBeadDripPage, "c192 c320 c448 c576 c704 s832", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BEAD_DRIP);
+        &CreateDoorBeadDripPageObject, &DoorBeadDripPage_GetBaseClass, "c192 c320 c448 c576 c704 s832", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_BEAD_DRIP);
 
     internal static AFX_MSGMAP* DoorBeadDripPage_GetThisMessageMap() => Mfc.Map(nameof(DoorBeadDripPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorBeadDripPage>(&OnTimer));
 
@@ -44,12 +44,12 @@ internal unsafe partial class Module1
     internal static void DoorBeadDripPage_SetUpStep4(CDoorBeadDripPage* b) { }
 
     internal static CDoorGenQuestionPage* DoorGenQuestionPage_Construct(CDoorGenQuestionPage* b) => (CDoorGenQuestionPage*)Mfc.New(b, DoorPageVtbl<CDoorGenQuestionPage>("CDoorGenQuestionPage", 336,
-        &CreateDoorGenQuestionPageObject, &RuntimeClassCDoorGenQuestionPage, "c192 s320 s324", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_GEN_QUESTION);
+        &CreateDoorGenQuestionPageObject, &DoorGenQuestionPage_GetBaseClass, "c192 s320 s324", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_GEN_QUESTION);
 
     internal static AFX_MSGMAP* DoorGenQuestionPage_GetThisMessageMap() => Mfc.Map(nameof(DoorGenQuestionPage_GetThisMessageMap), &Mfc.PageMap);
 
     internal static CDoorGlassPage* DoorGlassPage_Construct(CDoorGlassPage* b) => (CDoorGlassPage*)Mfc.New(b, DoorPageVtbl<CDoorGlassPage>("CDoorGlassPage", 616,
-        &CreateDoorGlassPageObject, &RuntimeClassCDoorGlassPage, "c224 c352 c480 s612", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_GLASS);
+        &CreateDoorGlassPageObject, &DoorGlassPage_GetBaseClass, "c224 c352 c480 s612", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_GLASS);
 
     internal static AFX_MSGMAP* DoorGlassPage_GetThisMessageMap() => Mfc.Map(nameof(DoorGlassPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorGlassPage>(&OnTimer));
 
@@ -58,12 +58,12 @@ internal unsafe partial class Module1
     internal static void DoorGlassPage_SetUpStep2(CDoorGlassPage* b) { }
 
     internal static CDoorLengthRulesPage* DoorLengthRulesPage_Construct(CDoorLengthRulesPage* b) => (CDoorLengthRulesPage*)Mfc.New(b, DoorPageVtbl<CDoorLengthRulesPage>("CDoorLengthRulesPage", 600,
-        &CreateDoorLengthRulesPageObject, &RuntimeClassCDoorLengthRulesPage, "c200 c328 c456 s584 s588", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_LENGTH_RULES);
+        &CreateDoorLengthRulesPageObject, &DoorLengthRulesPage_GetBaseClass, "c200 c328 c456 s584 s588", &DoDataExchange, &GetMessageMap, false), IDD_DOOR_LENGTH_RULES);
 
     internal static AFX_MSGMAP* DoorLengthRulesPage_GetThisMessageMap() => Mfc.Map(nameof(DoorLengthRulesPage_GetThisMessageMap), &Mfc.PageMap);
 
     internal static CDoorMatAttachRulesPage* DoorMatAttachRulesPage_Construct(CDoorMatAttachRulesPage* b) => (CDoorMatAttachRulesPage*)Mfc.New(b, DoorPageVtbl<CDoorMatAttachRulesPage>("CDoorMatAttachRulesPage", 912,
-        &CreateDoorMatAttachRulesPageObject, &RuntimeClassCDoorMatAttachRulesPage, "c200 c328 c456 c584 c712 s840 s848", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_ATTACH_RULES);
+        &CreateDoorMatAttachRulesPageObject, &DoorMatAttachRulesPage_GetBaseClass, "c200 c328 c456 c584 c712 s840 s848", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_ATTACH_RULES);
 
     /// <summary>OnClickedButton11 is taken as the Delete Line button 1433 of the sibling rule pages (guess); the ids
     /// of OnClickedButton10 and OnClickedButtonRcm are unknown (1434 and 1435 chosen).</summary>
@@ -75,7 +75,7 @@ internal unsafe partial class Module1
     internal static void DoorMatAttachRulesPage_SetUpStep(CDoorMatAttachRulesPage* b) { }
 
     internal static CDoorMatLowTresholdPage* DoorMatLowTresholdPage_Construct(CDoorMatLowTresholdPage* b) => (CDoorMatLowTresholdPage*)Mfc.New(b,
-        DoorPageVtbl<CDoorMatLowTresholdPage>("CDoorMatLowTresholdPage", 640, null, &RuntimeClassCDoorMatLowTresholdPage, "c192 c320 c448 s576 s604",
+        DoorPageVtbl<CDoorMatLowTresholdPage>("CDoorMatLowTresholdPage", 640, null, &DoorMatLowTresholdPage_GetBaseClass, "c192 c320 c448 s576 s604",
             &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_LOW_THRESHOLD);
 
     internal static AFX_MSGMAP* DoorMatLowTresholdPage_GetThisMessageMap() => Mfc.Map(nameof(DoorMatLowTresholdPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorMatLowTresholdPage>(&OnTimer));
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
     internal static void DoorMatLowTresholdPage_SetUpStep2(CDoorMatLowTresholdPage* b) { }
 
     internal static CDoorMatQuestionPage* DoorMatQuestionPage_Construct(CDoorMatQuestionPage* b) => (CDoorMatQuestionPage*)Mfc.New(b, DoorPageVtbl<CDoorMatQuestionPage>("CDoorMatQuestionPage", 776,
-        &CreateDoorMatQuestionPageObject, &RuntimeClassCDoorMatQuestionPage, "c192 c320 c448 c576 s704 r708 s712 s716", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_QUESTION);
+        &CreateDoorMatQuestionPageObject, &DoorMatQuestionPage_GetBaseClass, "c192 c320 c448 c576 s704 r708 s712 s716", &DoDataExchange, &GetMessageMap, true), IDD_DOOR_MAT_QUESTION);
 
     /// <summary>R9 and R10 are taken to be the radio group's buttons 1283 and 1284 (guess).</summary>
     internal static AFX_MSGMAP* DoorMatQuestionPage_GetThisMessageMap() => Mfc.Map(nameof(DoorMatQuestionPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorMatQuestionPage>(&OnTimer),
@@ -132,8 +132,8 @@ internal unsafe partial class Module1
     internal static CDoorSystemPage* DoorSystemPage_Construct(CDoorSystemPage* b) => (CDoorSystemPage*)Mfc.New(b, Mfc.Vtbl("CDoorSystemPage", Mfc.PageVtbl,
         "s192 s196 s528 s532 s536 s800 c400 c544 c672 c808",
         (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemPage", 952, 0xFFFF, &DoorSystemPage_CreateObject, &DoorSystemPage_GetBaseClass)),
-        (Slot.DoDataExchange, nameof(CDoorSystemPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CDoorSystemPage_GetMessageMap)),
-        (Slot.OnOK, nameof(CDoorSystemPage_ForwardToPropertyPage))), IDD_DOOR_SYSTEM);
+        (Slot.DoDataExchange, nameof(DoorSystemPage_DoDataExchange)), (Slot.GetMessageMap, nameof(DoorSystemPage_GetMessageMap)),
+        (Slot.OnOK, nameof(DoorSystemPage_OnOK))), IDD_DOOR_SYSTEM);
 
     // ---- Module1.4 ----
     internal const int SizeofDoorSystemSheet = 172, DoorSystemSheetObject = 168;
@@ -146,8 +146,8 @@ internal unsafe partial class Module1
     internal static CDoorSystemSheet* DoorSystemSheet_Construct(CDoorSystemSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CDoorSystemSheet", Mfc.SheetVtbl, "",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemSheet", SizeofDoorSystemSheet, 0xFFFF, null, &CDoorSystemSheet_GetBaseClass)),
-            (Slot.GetMessageMap, nameof(CDoorSystemSheet_GetMessageMap))));
+            (Slot.RuntimeClass, (nint)Mfc.Class("CDoorSystemSheet", SizeofDoorSystemSheet, 0xFFFF, null, &DoorSystemSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(DoorSystemSheet_GetMessageMap))));
         Mfc.SheetOf(b).Caption = "Door System";
         foreach (var page in new[] { DoorSystemPage_CreateObject(), DoorRailPage_CreateObject(), DoorStilePage_CreateObject(), CreateDoorBarPageObject(),
             CreateDoorBeadDripPageObject(), CreateDoorGlassPageObject(), CreateDoorLengthRulesPageObject(), CreateDoorMatAttachRulesPageObject(),

@@ -6,8 +6,8 @@ internal unsafe partial class Module1
 
     internal static CExternalMaterialDlg* ExternalMaterialDlg_Construct(CExternalMaterialDlg* b) =>
         (CExternalMaterialDlg*)Mfc.New(b, Mfc.Vtbl("CExternalMaterialDlg", Mfc.DialogVtbl, "s168 s172 s176 s180 s184 c208 c336 c464",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CExternalMaterialDlg", SizeofExternalMaterialDlg, 0xFFFF, null, &CExternalMaterialDlg_GetBaseClass)),
-            (Slot.DoDataExchange, nameof(CExternalMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CExternalMaterialDlg_GetMessageMap))), IDD_EXTERNAL_MATERIAL);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CExternalMaterialDlg", SizeofExternalMaterialDlg, 0xFFFF, null, &ExternalMaterialDlg_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(ExternalMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ExternalMaterialDlg_GetMessageMap))), IDD_EXTERNAL_MATERIAL);
 
     internal static AFX_MSGMAP* ExternalMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(ExternalMaterialDlg_GetThisMessageMap), &Mfc.DialogMap);
 }

@@ -8,12 +8,12 @@ internal unsafe partial class Module1
 
     internal static CFoldingDoorLibraryDlg* FoldingDoorLibraryDlg_Construct(CFoldingDoorLibraryDlg* b) =>
         (CFoldingDoorLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CFoldingDoorLibraryDlg", Mfc.DialogVtbl, "c272 c400 c528 c656 c784 c912 c1040 s1168 s1172 s1176 s1180 s1184 s1188",
-            (Slot.DoDataExchange, nameof(CFoldingDoorLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorLibraryDlg_GetMessageMap)),
-            (Slot.OnInitDialog, nameof(CFoldingDoorLibraryDlg_OnInitDialog))), IDD_FD_LIBRARY);
+            (Slot.DoDataExchange, nameof(FoldingDoorLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(FoldingDoorLibraryDlg_GetMessageMap)),
+            (Slot.OnInitDialog, nameof(FoldingDoorLibraryDlg_OnInitDialog))), IDD_FD_LIBRARY);
 
     /// <summary>The tree notification is taken as NM_CLICK (-2) on tree 1261 (guess).</summary>
-    internal static AFX_MSGMAP* FoldingDoorLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorLibraryDlg_OnTimer)),
-        Mfc.Notify(unchecked((uint)-2), 1261, nameof(CFoldingDoorLibraryDlg_OnTreeNotify)));
+    internal static AFX_MSGMAP* FoldingDoorLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorLibraryDlg_OnTimer)),
+        Mfc.Notify(unchecked((uint)-2), 1261, nameof(FoldingDoorLibraryDlg_OnTreeNotify)));
 
     /// <summary>The deferred action after a tree click. The pieces hold no trace of its body.</summary>
     internal static void FoldingDoorLibraryDlg_RefreshStep(CFoldingDoorLibraryDlg* b) { }
@@ -25,13 +25,13 @@ internal unsafe partial class Module1
         (CFoldingDoorOrderParamPage*)Mfc.New(b, Mfc.Vtbl("CFoldingDoorOrderParamPage", Mfc.PageVtbl,
             "c224 c352 c480 c608 c736 c864 c992 c1120 c1248 c1376 c1504 c1632 c1760 c1888 c2016 c2280 " +
             "s2200 s2204 s2208 s2212 s2216 s2220 s2224 s2228 s2232 s2236 s2240 s2244 s2248",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderParamPage", SizeofFoldingDoorOrderParamPage, 0xFFFF, null, &CFoldingDoorOrderParamPage_GetBaseClass)),
-            (Slot.DoDataExchange, nameof(CFoldingDoorOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorOrderParamPage_GetMessageMap))), IDD_FD_ORDER_PARAM);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderParamPage", SizeofFoldingDoorOrderParamPage, 0xFFFF, null, &FoldingDoorOrderParamPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(FoldingDoorOrderParamPage_DoDataExchange)), (Slot.GetMessageMap, nameof(FoldingDoorOrderParamPage_GetMessageMap))), IDD_FD_ORDER_PARAM);
 
     /// <summary>The three change handlers are taken as selection changes of combos 1702, 1706 and 1709 (guess).</summary>
-    internal static AFX_MSGMAP* FoldingDoorOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1467, nameof(CFoldingDoorOrderParamPage_OnCheckChanged)),
-        Mfc.Control(1, 1702, nameof(CFoldingDoorOrderParamPage_OnControlChanged1)), Mfc.Control(1, 1706, nameof(CFoldingDoorOrderParamPage_OnControlChanged2)),
-        Mfc.Control(1, 1709, nameof(CFoldingDoorOrderParamPage_OnControlChanged3)));
+    internal static AFX_MSGMAP* FoldingDoorOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Command(1467, nameof(FoldingDoorOrderParamPage_OnCheckChanged)),
+        Mfc.Control(1, 1702, nameof(FoldingDoorOrderParamPage_OnSelChange1702)), Mfc.Control(1, 1706, nameof(FoldingDoorOrderParamPage_OnSelChange1706)),
+        Mfc.Control(1, 1709, nameof(FoldingDoorOrderParamPage_OnSelChange1709)));
 
     /// <summary>The shared reaction to the three folding-door choices. The pieces hold no trace of its body.</summary>
     internal static void FoldingDoorOrderParamPage_ControlChangedStep(CFoldingDoorOrderParamPage* b) { }
@@ -40,9 +40,9 @@ internal unsafe partial class Module1
     internal static CFoldingDoorOrderSheet* FoldingDoorOrderSheet_Construct(CFoldingDoorOrderSheet* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorOrderSheet", Mfc.SheetVtbl, "",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderSheet", SizeofFoldingDoorOrderSheet, 0xFFFF, null, &CFoldingDoorOrderSheet_GetBaseClass)),
-            (Slot.GetMessageMap, nameof(CFoldingDoorOrderSheet_GetMessageMap)), (Slot.OnInitDialog, nameof(CFoldingDoorOrderSheet_OnInitDialog)),
-            (Slot.OnCmdMsg, nameof(CFoldingDoorOrderSheet_OnCmdMsg))));
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorOrderSheet", SizeofFoldingDoorOrderSheet, 0xFFFF, null, &FoldingDoorOrderSheet_GetBaseClass)),
+            (Slot.GetMessageMap, nameof(FoldingDoorOrderSheet_GetMessageMap)), (Slot.OnInitDialog, nameof(FoldingDoorOrderSheet_OnInitDialog)),
+            (Slot.OnCmdMsg, nameof(FoldingDoorOrderSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Folding Door Order";
         Mfc.AddPage(b, FoldingDoorOrderParamPage_Construct((CFoldingDoorOrderParamPage*)@new(SizeofFoldingDoorOrderParamPage)));
         return b;
@@ -66,18 +66,18 @@ internal unsafe partial class Module1
     internal static CFoldingDoorSysAttchRulesPage* FoldingDoorSysAttchRulesPage_Construct(CFoldingDoorSysAttchRulesPage* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysAttchRulesPage", Mfc.PageVtbl, "c232 c360 c488 c616 c744 s872 s880",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysAttchRulesPage", 944, 0xFFFF, &CFoldingDoorSysAttchRulesPage_CreateObject, &CFoldingDoorSysAttchRulesPage_GetBaseClass)),
-            (Slot.DoDataExchange, nameof(CFoldingDoorSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(CFoldingDoorSysAttchRulesPage_GetMessageMap)),
-            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50)), (Slot.OnOK, nameof(CFoldingDoorSysAttchRulesPage_ForwardToPropertyPage))), IDD_FD_SYS_ATTACH_RULES);
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysAttchRulesPage", 944, 0xFFFF, &FoldingDoorSysAttchRulesPage_CreateObject, &FoldingDoorSysAttchRulesPage_GetBaseClass)),
+            (Slot.DoDataExchange, nameof(FoldingDoorSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(FoldingDoorSysAttchRulesPage_GetMessageMap)),
+            (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50)), (Slot.OnOK, nameof(FoldingDoorSysAttchRulesPage_OnOK))), IDD_FD_SYS_ATTACH_RULES);
         BitmapList_Construct((nint)b + 204);
         *(int*)((nint)b + 200) = Mfc.MainWnd;
         return b;
     }
 
     /// <summary>The empty handlers are taken as the clicks of 1429 and 1433 (guess, as in the door twin).</summary>
-    internal static AFX_MSGMAP* FoldingDoorSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CFoldingDoorSysAttchRulesPage_OnTimer)),
-        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(CFoldingDoorSysAttchRulesPage_OnDestroy)),
-        Mfc.Command(1429, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler1)), Mfc.Command(1433, nameof(CFoldingDoorSysAttchRulesPage_OnEmptyHandler2)));
+    internal static AFX_MSGMAP* FoldingDoorSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysAttchRulesPage_OnTimer)),
+        Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysAttchRulesPage_OnDestroy)),
+        Mfc.Command(1429, nameof(FoldingDoorSysAttchRulesPage_OnClicked1429)), Mfc.Command(1433, nameof(FoldingDoorSysAttchRulesPage_OnClicked1433)));
 
     /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
     internal static void FoldingDoorSysAttchRulesPage_SetUpStep(CFoldingDoorSysAttchRulesPage* b) { }
@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     internal static CFoldingDoorSysBeadPage* FoldingDoorSysBeadPage_Construct(CFoldingDoorSysBeadPage* b)
     {
         Mfc.New(b, Mfc.Vtbl("CFoldingDoorSysBeadPage", Mfc.PageVtbl, "c224 c352 c480 c608 c736 s864",
-            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &CFoldingDoorSysBeadPage_CreateObject, &CFoldingDoorSysBeadPage_GetBaseClass)),
+            (Slot.RuntimeClass, (nint)Mfc.Class("CFoldingDoorSysBeadPage", 976, 0xFFFF, &FoldingDoorSysBeadPage_CreateObject, &FoldingDoorSysBeadPage_GetBaseClass)),
             (Slot.DoDataExchange, nameof(FoldingDoorSysBeadPage_DoDataExchange)), (Slot.GetMessageMap, nameof(FoldingDoorSysBeadPage_GetMessageMap)), (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
             IDD_FD_SYS_BEAD);
         BitmapList_Construct((nint)b + 196);

@@ -9,15 +9,15 @@ internal unsafe partial class Module1
     /// <summary>CMainFrame::CMainFrame: the CMDIFrameWnd part, the vptr and the toolbar member.</summary>
     internal static CMainFrame* MainFrame_Construct(CMainFrame* b) =>
         (CMainFrame*)Mfc.New(b, Mfc.Vtbl("CMainFrame", Mfc.MDIFrameVtbl, "c" + MainFrameToolBar,
-            (Slot.Destructor, nameof(MdiFrame_CallFrameBase)),
+            (Slot.Destructor, nameof(MDIFrameWnd_Destruct)),
             (Slot.RuntimeClass, (nint)Mfc.Class("CMainFrame", SizeofMainFrame, 0xFFFF, null, &MainFrame_GetBaseClass)),
             (Slot.GetMessageMap, nameof(MainFrame_GetMessageMap)), (Slot.PreCreateWindow, nameof(MainFrame_PreCreateWindow)),
-            (Slot.DestroyWindow, nameof(MainFrame_CallWindowBase))));
+            (Slot.DestroyWindow, nameof(MainFrame_DestroyWindow))));
 
     internal static AFX_MSGMAP* MainFrame_GetThisMessageMap() => Mfc.Map(nameof(MainFrame_GetThisMessageMap), &Mfc.MDIFrameMap,
         Mfc.On(Win.WM_CREATE, Sig.Create, nameof(MainFrame_OnCreate)),
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(MainFrame_OnTimer)),
-        Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_CallFrameBase)),
+        Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_OnClose)),
         Mfc.CommandRange(ID_FIRST_COMMAND, ID_LAST_COMMAND, nameof(MainFrame_OnCommand)));
 
     /// <summary>CMainFrame::OnCreate: the frame, then its toolbar.</summary>
@@ -33,11 +33,8 @@ internal unsafe partial class Module1
         KillTimer(*(int*)((nint)b + 32), nIDEvent);
     }
 
-    /// <summary>MainFrame_DeleteBitmapList is CMainFrame::DeleteBitmapList, called with the frame kept as an int.</summary>
+    /// <summary>CMainFrame::DeleteBitmapList for callers that keep the frame as an int.</summary>
     internal static void MainFrame_DeleteBitmapList(int frame, CBitmapHandleList* list) => MainFrame_DeleteBitmapList((CMainFrame*)frame, list);
-
-    /// <summary>BitmapList_RemoveAll is CList&lt;HBITMAP&gt;::RemoveAll.</summary>
-    internal static void BitmapList_RemoveAll(CBitmapHandleList* list) => HandleList_RemoveAll(list);
 
     /// <summary>The system sheets: each made on first use and kept for the program's life, so that DoModal
     /// runs again on the same sheet and shows what was entered.</summary>

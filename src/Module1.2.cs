@@ -81,7 +81,7 @@ internal partial class Module1
 		return (CView*)*(int*)((nint)b + 88);
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDefGlassUpdateDlg()
+	internal static unsafe CRuntimeClass* DefGlassUpdateDlg_GetBaseClass()
 	{
 		return Dialog_GetThisClass();
 	}
@@ -177,7 +177,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDelvView()
+	internal static unsafe CRuntimeClass* DelvView_GetBaseClass()
 	{
 		return RichEditView_GetThisClass();
 	}
@@ -273,7 +273,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorBarPage()
+	internal static unsafe CRuntimeClass* DoorBarPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -349,7 +349,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorBeadDripPage()
+	internal static unsafe CRuntimeClass* DoorBeadDripPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -391,7 +391,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorCategoryDlg()
+	internal static unsafe CRuntimeClass* DoorCategoryDlg_GetBaseClass()
 	{
 		return Dialog_GetThisClass();
 	}
@@ -639,7 +639,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorGenQuestionPage()
+	internal static unsafe CRuntimeClass* DoorGenQuestionPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -684,7 +684,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorGlassPage()
+	internal static unsafe CRuntimeClass* DoorGlassPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -745,7 +745,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorLengthRulesPage()
+	internal static unsafe CRuntimeClass* DoorLengthRulesPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -792,7 +792,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatAttachRulesPage()
+	internal static unsafe CRuntimeClass* DoorMatAttachRulesPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -841,7 +841,7 @@ internal partial class Module1
 		PropertyPage_OnOK((CPropertyPage*)b);
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatLowTresholdPage()
+	internal static unsafe CRuntimeClass* DoorMatLowTresholdPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -914,7 +914,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorMatQuestionPage()
+	internal static unsafe CRuntimeClass* DoorMatQuestionPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}
@@ -1007,7 +1007,7 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal static unsafe CRuntimeClass* RuntimeClassCDoorOrderParameterPage()
+	internal static unsafe CRuntimeClass* DoorOrderParameterPage_GetBaseClass()
 	{
 		return PropertyPage_GetThisClass();
 	}

@@ -268,7 +268,7 @@ unsafe partial class Module1 {
 		Wnd_UpdateData((CWnd*)page, 0);
 	}
 
-	internal static void DoorOrderSpecialReqPage_OnUnusedNotification(CDoorOrderSpecialReqPage* page) {
+	internal static void DoorOrderSpecialReqPage_OnClicked1464(CDoorOrderSpecialReqPage* page) {
 	}
 
 	internal static CObject* DoorRailPage_CreateObject() {

@@ -8,7 +8,7 @@ internal unsafe partial class Module1
     /// Each call pairs a dialog control ID with the member at that byte offset in CDoorSystemPage.
     /// The offsets follow the member layout, so moving a member means changing its offset here.
     /// </summary>
-    internal static void CDoorSystemPage_DoDataExchange(CDoorSystemPage* b, CDataExchange* pDX)
+    internal static void DoorSystemPage_DoDataExchange(CDoorSystemPage* b, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1436, (CStringT*)((nint)b + 192));
         DDX_Check(pDX, 1449, (Int32*)((nint)b + 200));
@@ -53,49 +53,49 @@ internal unsafe partial class Module1
         DDX_Control(pDX, 1096, (CWnd*)((nint)b + 808));
     }
 
-    internal static AFX_MSGMAP* CDoorSystemPage_GetMessageMap(CDoorSystemPage* b)
+    internal static AFX_MSGMAP* DoorSystemPage_GetMessageMap(CDoorSystemPage* b)
     {
         return DoorSystemPage_GetThisMessageMap();
     }
 
-    internal static void CDoorSystemPage_ForwardToPropertyPage(CDoorSystemPage* b)
+    internal static void DoorSystemPage_OnOK(CDoorSystemPage* b)
     {
         PropertyPage_OnOK((CPropertyPage*)b);
     }
 
-    internal static CRuntimeClass* CDoorSystemSheet_GetBaseClass()
+    internal static CRuntimeClass* DoorSystemSheet_GetBaseClass()
     {
         return PropertySheet_GetThisClass();
     }
 
-    internal static AFX_MSGMAP* CDoorSystemSheet_GetMessageMap(CDoorSystemSheet* b)
+    internal static AFX_MSGMAP* DoorSystemSheet_GetMessageMap(CDoorSystemSheet* b)
     {
         return DoorSystemSheet_GetThisMessageMap();
     }
 
-    internal static CFont* CFont_FromHandle(HFONT__* hFont)
+    internal static CFont* Font_FromHandle(HFONT__* hFont)
     {
         return (CFont*)GdiObject_FromHandle((void*)hFont);
     }
 
-    internal static CFont* CWnd_GetFont(CWnd* b)
+    internal static CFont* Wnd_GetFont(CWnd* b)
     {
         // Message 49 is WM_GETFONT. +32 is the window handle; like every pointer in this module,
         // it is read as 32 bits, so the code assumes a 32-bit process.
         return (CFont*)GdiObject_FromHandle((void*)SendMessageA(*(Int32*)((nint)b + 32), 49u, 0u, 0));
     }
 
-    internal static void CWnd_GetWindowRect(CWnd* b, tagRECT* lpRect)
+    internal static void Wnd_GetWindowRect(CWnd* b, tagRECT* lpRect)
     {
         GetWindowRect(*(Int32*)((nint)b + 32), lpRect);
     }
 
-    internal static CRuntimeClass* CExternalMaterialDlg_GetBaseClass()
+    internal static CRuntimeClass* ExternalMaterialDlg_GetBaseClass()
     {
         return Dialog_GetThisClass();
     }
 
-    internal static void CExternalMaterialDlg_DoDataExchange(CExternalMaterialDlg* b, CDataExchange* pDX)
+    internal static void ExternalMaterialDlg_DoDataExchange(CExternalMaterialDlg* b, CDataExchange* pDX)
     {
         DDX_Text(pDX, 1115, (CStringT*)((nint)b + 168));
         DDX_Text(pDX, 1074, (CStringT*)((nint)b + 172));
@@ -109,12 +109,12 @@ internal unsafe partial class Module1
         DDX_CBString(pDX, 1142, (CStringT*)((nint)b + 184));
     }
 
-    internal static AFX_MSGMAP* CExternalMaterialDlg_GetMessageMap(CExternalMaterialDlg* b)
+    internal static AFX_MSGMAP* ExternalMaterialDlg_GetMessageMap(CExternalMaterialDlg* b)
     {
         return ExternalMaterialDlg_GetThisMessageMap();
     }
 
-    internal static CIXVETRADoc* CFDExcelView_GetDocument(CFDExcelView* b)
+    internal static CIXVETRADoc* FDExcelView_GetDocument(CFDExcelView* b)
     {
         return (CIXVETRADoc*)(*(Int32*)((nint)b + 128));
     }
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
         _atexit_m(&SecondExitHandler);
     }
 
-    internal static CObject* CFDExcelView_CreateObject()
+    internal static CObject* FDExcelView_CreateObject()
     {
         // A null allocation yields a null object. If FDExcelView_Construct throws, the finally block unwinds through
         // ___CxxCallUnwindDelDtor to free the 4592-byte block.
@@ -158,12 +158,12 @@ internal unsafe partial class Module1
         return (CObject*)result;
     }
 
-    internal static CRuntimeClass* CFDExcelView_GetBaseClass()
+    internal static CRuntimeClass* FDExcelView_GetBaseClass()
     {
         return RichEditView_GetThisClass();
     }
 
-    internal static AFX_MSGMAP* CFDExcelView_GetMessageMap(CFDExcelView* b)
+    internal static AFX_MSGMAP* FDExcelView_GetMessageMap(CFDExcelView* b)
     {
         return FDExcelView_GetThisMessageMap();
     }
@@ -681,7 +681,7 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static void CFoldingDoorLibraryDlg_DoDataExchange(CFoldingDoorLibraryDlg* b, CDataExchange* pDX)
+    internal static void FoldingDoorLibraryDlg_DoDataExchange(CFoldingDoorLibraryDlg* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1261, (CWnd*)((nint)b + 272));
         DDX_Control(pDX, 1150, (CWnd*)((nint)b + 400));
@@ -698,12 +698,12 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1162, (CStringT*)((nint)b + 1188));
     }
 
-    internal static AFX_MSGMAP* CFoldingDoorLibraryDlg_GetMessageMap(CFoldingDoorLibraryDlg* b)
+    internal static AFX_MSGMAP* FoldingDoorLibraryDlg_GetMessageMap(CFoldingDoorLibraryDlg* b)
     {
         return FoldingDoorLibraryDlg_GetThisMessageMap();
     }
 
-    internal static Int32 CFoldingDoorLibraryDlg_OnInitDialog(CFoldingDoorLibraryDlg* b)
+    internal static Int32 FoldingDoorLibraryDlg_OnInitDialog(CFoldingDoorLibraryDlg* b)
     {
         CWinApp* ptr = (CWinApp*)(*(Int32*)((nint)AfxGetModuleState() + 4));
         *(Int32*)((nint)b + 264) = *(Int32*)((nint)ptr + 32);
@@ -713,7 +713,7 @@ internal unsafe partial class Module1
         return 1;
     }
 
-    internal static void CFoldingDoorLibraryDlg_OnTimer(CFoldingDoorLibraryDlg* b, UInt32 nIDEvent)
+    internal static void FoldingDoorLibraryDlg_OnTimer(CFoldingDoorLibraryDlg* b, UInt32 nIDEvent)
     {
         // Timer 50 is one-shot: it is killed before FoldingDoorLibraryDlg_RefreshStep runs, so each SetTimer leads to a single
         // call.
@@ -728,7 +728,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void CFoldingDoorLibraryDlg_OnTreeNotify(CFoldingDoorLibraryDlg* b, tagNMHDR* pNMHDR, Int32* pResult)
+    internal static void FoldingDoorLibraryDlg_OnTreeNotify(CFoldingDoorLibraryDlg* b, tagNMHDR* pNMHDR, Int32* pResult)
     {
         // Timer 50 defers the work until after the tree notification has returned. Setting the
         // same ID again replaces the pending timer instead of adding a second one.
@@ -761,7 +761,7 @@ internal unsafe partial class Module1
         return (_TREEITEM*)SendMessageA(*(Int32*)((nint)b + 32), 4362u, 9u, 0);
     }
 
-    internal static CRuntimeClass* CFoldingDoorOrderParamPage_GetBaseClass()
+    internal static CRuntimeClass* FoldingDoorOrderParamPage_GetBaseClass()
     {
         return PropertyPage_GetThisClass();
     }
@@ -770,7 +770,7 @@ internal unsafe partial class Module1
     /// Offsets follow the member layout of CFoldingDoorOrderParamPage. Check box 1467's state lands
     /// at +2272, which OnCheckChanged reads.
     /// </summary>
-    internal static void CFoldingDoorOrderParamPage_DoDataExchange(CFoldingDoorOrderParamPage* b, CDataExchange* pDX)
+    internal static void FoldingDoorOrderParamPage_DoDataExchange(CFoldingDoorOrderParamPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1024, (CWnd*)((nint)b + 224));
         DDX_Control(pDX, 1467, (CWnd*)((nint)b + 352));
@@ -815,12 +815,12 @@ internal unsafe partial class Module1
         DDX_CBString(pDX, 1021, (CStringT*)((nint)b + 2232));
     }
 
-    internal static AFX_MSGMAP* CFoldingDoorOrderParamPage_GetMessageMap(CFoldingDoorOrderParamPage* b)
+    internal static AFX_MSGMAP* FoldingDoorOrderParamPage_GetMessageMap(CFoldingDoorOrderParamPage* b)
     {
         return FoldingDoorOrderParamPage_GetThisMessageMap();
     }
 
-    internal static void CFoldingDoorOrderParamPage_OnCheckChanged(CFoldingDoorOrderParamPage* b)
+    internal static void FoldingDoorOrderParamPage_OnCheckChanged(CFoldingDoorOrderParamPage* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
         // +2272 is the member DDX_Check binds to check box 1467, so it reflects the click only
@@ -844,17 +844,17 @@ internal unsafe partial class Module1
         Wnd_UpdateData((CWnd*)b, 0);
     }
 
-    internal static void CFoldingDoorOrderParamPage_OnControlChanged1(CFoldingDoorOrderParamPage* b)
+    internal static void FoldingDoorOrderParamPage_OnSelChange1702(CFoldingDoorOrderParamPage* b)
     {
         FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
 
-    internal static void CFoldingDoorOrderParamPage_OnControlChanged2(CFoldingDoorOrderParamPage* b)
+    internal static void FoldingDoorOrderParamPage_OnSelChange1706(CFoldingDoorOrderParamPage* b)
     {
         FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
 
-    internal static void CFoldingDoorOrderParamPage_OnControlChanged3(CFoldingDoorOrderParamPage* b)
+    internal static void FoldingDoorOrderParamPage_OnSelChange1709(CFoldingDoorOrderParamPage* b)
     {
         FoldingDoorOrderParamPage_ControlChangedStep(b);
     }
@@ -866,29 +866,29 @@ internal unsafe partial class Module1
         return (CEdit*)Wnd_FromHandle((HWND__*)SendMessageA(*(Int32*)((nint)b + 32), 4119u, (UInt32)nItem, 0));
     }
 
-    internal static CRuntimeClass* CFoldingDoorOrderSheet_GetBaseClass()
+    internal static CRuntimeClass* FoldingDoorOrderSheet_GetBaseClass()
     {
         return PropertySheet_GetThisClass();
     }
 
-    internal static AFX_MSGMAP* CFoldingDoorOrderSheet_GetMessageMap(CFoldingDoorOrderSheet* b)
+    internal static AFX_MSGMAP* FoldingDoorOrderSheet_GetMessageMap(CFoldingDoorOrderSheet* b)
     {
         return FoldingDoorOrderSheet_GetThisMessageMap();
     }
 
-    internal static Int32 CFoldingDoorOrderSheet_OnInitDialog(CFoldingDoorOrderSheet* b)
+    internal static Int32 FoldingDoorOrderSheet_OnInitDialog(CFoldingDoorOrderSheet* b)
     {
         return PropertySheet_OnInitDialog((CPropertySheet*)b);
     }
 
-    internal static Int32 CFoldingDoorOrderSheet_OnCmdMsg(CFoldingDoorOrderSheet* b, UInt32 nID, Int32 nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
+    internal static Int32 FoldingDoorOrderSheet_OnCmdMsg(CFoldingDoorOrderSheet* b, UInt32 nID, Int32 nCode, void* pExtra, AFX_CMDHANDLERINFO* pHandlerInfo)
     {
         return PropertySheet_OnCmdMsg((CPropertySheet*)b, nID, nCode, pExtra, pHandlerInfo);
     }
 
-    internal static CObject* CFoldingDoorSysAttchRulesPage_CreateObject()
+    internal static CObject* FoldingDoorSysAttchRulesPage_CreateObject()
     {
-        // Same pattern as CFDExcelView_CreateObject, with a 944-byte block and FoldingDoorSysAttchRulesPage_Construct as the
+        // Same pattern as FDExcelView_CreateObject, with a 944-byte block and FoldingDoorSysAttchRulesPage_Construct as the
         // constructor.
         CFoldingDoorSysAttchRulesPage* cFoldingDoorSysAttchRulesPage = (CFoldingDoorSysAttchRulesPage*)@new(944u);
         bool flag = false;
@@ -915,12 +915,12 @@ internal unsafe partial class Module1
         return (CObject*)result;
     }
 
-    internal static CRuntimeClass* CFoldingDoorSysAttchRulesPage_GetBaseClass()
+    internal static CRuntimeClass* FoldingDoorSysAttchRulesPage_GetBaseClass()
     {
         return PropertyPage_GetThisClass();
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_DoDataExchange(CFoldingDoorSysAttchRulesPage* b, CDataExchange* pDX)
+    internal static void FoldingDoorSysAttchRulesPage_DoDataExchange(CFoldingDoorSysAttchRulesPage* b, CDataExchange* pDX)
     {
         DDX_Control(pDX, 1429, (CWnd*)((nint)b + 232));
         DDX_Control(pDX, 1142, (CWnd*)((nint)b + 360));
@@ -933,20 +933,20 @@ internal unsafe partial class Module1
         DDX_Text(pDX, 1121, (Int32*)((nint)b + 940));
     }
 
-    internal static AFX_MSGMAP* CFoldingDoorSysAttchRulesPage_GetMessageMap(CFoldingDoorSysAttchRulesPage* b)
+    internal static AFX_MSGMAP* FoldingDoorSysAttchRulesPage_GetMessageMap(CFoldingDoorSysAttchRulesPage* b)
     {
         return FoldingDoorSysAttchRulesPage_GetThisMessageMap();
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_OnEmptyHandler1(CFoldingDoorSysAttchRulesPage* b)
+    internal static void FoldingDoorSysAttchRulesPage_OnClicked1429(CFoldingDoorSysAttchRulesPage* b)
     {
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_OnEmptyHandler2(CFoldingDoorSysAttchRulesPage* b)
+    internal static void FoldingDoorSysAttchRulesPage_OnClicked1433(CFoldingDoorSysAttchRulesPage* b)
     {
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_OnTimer(CFoldingDoorSysAttchRulesPage* b, UInt32 nIDEvent)
+    internal static void FoldingDoorSysAttchRulesPage_OnTimer(CFoldingDoorSysAttchRulesPage* b, UInt32 nIDEvent)
     {
         if (nIDEvent == 50u)
         {
@@ -960,12 +960,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_ForwardToPropertyPage(CFoldingDoorSysAttchRulesPage* b)
+    internal static void FoldingDoorSysAttchRulesPage_OnOK(CFoldingDoorSysAttchRulesPage* b)
     {
         PropertyPage_OnOK((CPropertyPage*)b);
     }
 
-    internal static void CFoldingDoorSysAttchRulesPage_OnDestroy(CFoldingDoorSysAttchRulesPage* b)
+    internal static void FoldingDoorSysAttchRulesPage_OnDestroy(CFoldingDoorSysAttchRulesPage* b)
     {
         ImageList_DeleteImageList((CImageList*)((nint)b + 892));
         // Message 4105 is LVM_DELETEALLITEMS. It goes to the window handle of the list control at
@@ -975,7 +975,7 @@ internal unsafe partial class Module1
         Wnd_OnDestroy((CWnd*)b);
     }
 
-    internal static void HandleList_RemoveAll(CBitmapHandleList* b)
+    internal static void BitmapList_RemoveAll(CBitmapHandleList* b)
     {
         CBitmapHandleList.CNode* ptr = (CBitmapHandleList.CNode*)(*(Int32*)((nint)b + 4));
         while (ptr != null)
@@ -1043,17 +1043,17 @@ internal unsafe partial class Module1
         return (void*)((nint)b + 8);
     }
 
-    internal static void CWnd_OnShowWindow(CWnd* b, Int32 bShow, UInt32 nStatus)
+    internal static void Wnd_OnShowWindow(CWnd* b, Int32 bShow, UInt32 nStatus)
     {
         Wnd_Default(b);
     }
 
-    internal static CBitmap* CBitmap_FromHandle(HBITMAP__* hBitmap)
+    internal static CBitmap* Bitmap_FromHandle(HBITMAP__* hBitmap)
     {
         return (CBitmap*)GdiObject_FromHandle((void*)hBitmap);
     }
 
-    internal static CObject* CFoldingDoorSysBeadPage_CreateObject()
+    internal static CObject* FoldingDoorSysBeadPage_CreateObject()
     {
         // Same pattern again, with a 976-byte block and FoldingDoorSysBeadPage_Construct as the constructor.
         CFoldingDoorSysBeadPage* cFoldingDoorSysBeadPage = (CFoldingDoorSysBeadPage*)@new(976u);
@@ -1081,7 +1081,7 @@ internal unsafe partial class Module1
         return (CObject*)result;
     }
 
-    internal static CRuntimeClass* CFoldingDoorSysBeadPage_GetBaseClass()
+    internal static CRuntimeClass* FoldingDoorSysBeadPage_GetBaseClass()
     {
         return PropertyPage_GetThisClass();
     }

@@ -157,7 +157,7 @@ internal partial class Module1
         return MainFrame_GetThisMessageMap();
     }
 
-    internal static unsafe void MdiFrame_CallFrameBase(CMDIFrameWnd* b)
+    internal static unsafe void MDIFrameWnd_Destruct(CMDIFrameWnd* b)
     {
         FrameWnd_Destruct((CFrameWnd*)b);
     }
@@ -167,7 +167,7 @@ internal partial class Module1
         return MDIFrameWnd_PreCreateWindow((CMDIFrameWnd*)b, cs) != 0 ? 1 : 0;
     }
 
-    internal static unsafe int MainFrame_CallWindowBase(CMainFrame* b)
+    internal static unsafe int MainFrame_DestroyWindow(CMainFrame* b)
     {
         return Wnd_DestroyWindow((CWnd*)b);
     }
@@ -592,20 +592,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MainFrame_CallFrameBase(CMainFrame* b)
+    internal static unsafe void MainFrame_OnClose(CMainFrame* b)
     {
         FrameWnd_OnClose((CFrameWnd*)b);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringGreaterThan(sbyte* psz1, ATL.CStringT* str2)
+    internal static unsafe bool String_GreaterThan(sbyte* psz1, ATL.CStringT* str2)
     {
         // The operands are swapped, so a negative result means psz1 sorts after str2.
         return String_Compare(str2, psz1) < 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringGreaterThan(ATL.CStringT* str1, ATL.CStringT* str2)
+    internal static unsafe bool String_GreaterThan(ATL.CStringT* str1, ATL.CStringT* str2)
     {
         return String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) > 0;
     }
@@ -674,19 +674,19 @@ internal partial class Module1
         return GetObjectA(*(int*)((nint)b + 4), nCount, lpObject);
     }
 
-    internal static unsafe ATL.CTime* CTime_Construct(ATL.CTime* b)
+    internal static unsafe ATL.CTime* Time_Construct(ATL.CTime* b)
     {
         *(long*)b = 0L;
         return b;
     }
 
-    internal static unsafe ATL.CTimeSpan* CTimeSpan_Construct(ATL.CTimeSpan* b, int lDays, int nHours, int nMins, int nSecs)
+    internal static unsafe ATL.CTimeSpan* TimeSpan_Construct(ATL.CTimeSpan* b, int lDays, int nHours, int nMins, int nSecs)
     {
         *(long*)b = ((lDays * 24L + nHours) * 60L + nMins) * 60L + nSecs;
         return b;
     }
 
-    internal static unsafe long CTimeSpan_GetTimeSpan(ATL.CTimeSpan* b)
+    internal static unsafe long TimeSpan_GetTimeSpan(ATL.CTimeSpan* b)
     {
         return *(long*)b;
     }

@@ -5,9 +5,9 @@ internal unsafe partial class Module1
     internal const int SizeofApp = 512;
 
     /// <summary>CIXVETRAApp::CIXVETRAApp: the CWinApp part and the vptr; the app is the module's.</summary>
-    internal static CIXVETRAApp* App_Construct(CIXVETRAApp* b)
+    internal static CIXVETRAApp* IXVETRAApp_Construct(CIXVETRAApp* b)
     {
-        Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(App_InitInstance)),
+        Mfc.New(b, Mfc.Vtbl("CIXVETRAApp", Mfc.AppVtbl, "", (Slot.InitInstance, nameof(IXVETRAApp_InitInstance)),
             (Slot.GetMessageMap, nameof(IXVETRAApp_GetMessageMap))));
         *(int*)((nint)b + 276) = 75; // the file version the loads test: a guess, the smallest at which each reads what its store writes
         Mfc.App = (int)(nint)b;
@@ -15,7 +15,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>CIXVETRAApp::InitInstance, shortest form: the main frame with its menu, shown, then the splash.</summary>
-    internal static int App_InitInstance(CIXVETRAApp* b)
+    internal static int IXVETRAApp_InitInstance(CIXVETRAApp* b)
     {
         var frame = MainFrame_Construct((CMainFrame*)@new(SizeofMainFrame));
         if (Mfc.LoadFrame(frame, IDR_MAINFRAME, "Fabrication") == 0) return 0;
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
         RegisterFirstExitHandler(); RegisterSecondExitHandler();
         IXVETRACntrItem_ClassInit();
         CustomerObject_ClassInit();
-        var app = App_Construct((CIXVETRAApp*)@new(SizeofApp));
+        var app = IXVETRAApp_Construct((CIXVETRAApp*)@new(SizeofApp));
         return ((delegate*<void*, int>)Mfc.Fn(app, Slot.InitInstance))(app) != 0;
     }
 

@@ -453,7 +453,7 @@ internal unsafe partial class Module1
         // Module1.2.cs: template ids 2200-2299, commands 33200-33299
         [ID_DEF_GLASS_UPDATE] = (SizeofDefGlassUpdateDlg, nameof(DefGlassUpdateDlg_Construct)),
         [ID_DOOR_CATEGORY] = (304, nameof(DoorCategoryDlg_Construct)),
-        [ID_DELV_VIEW] = (0, nameof(MainFrame_OpenDelvView)),
+        [ID_DELV_VIEW] = (0, nameof(MainFrame_OnDelvView)),
 
         // Module1.3.cs: template ids 2300-2399, commands 33300-33399
         [ID_DOOR_ORDER] = (0, nameof(MainFrame_OnDoorOrder)),
@@ -495,9 +495,9 @@ internal unsafe partial class Module1
 
         // Module1.8.cs: template ids 2800-2899, commands 33800-33899
         [ID_PATIO_SYSTEM] = (15028, nameof(PatioSysSheet_Construct)),
-        [ID_QUOTATION_VIEW] = (0, nameof(QuotationViews_Open)),
-        [ID_QUOT_MERGE_VIEW] = (0, nameof(QuotationViews_Open)),
-        [ID_SALES_VIEW] = (0, nameof(QuotationViews_Open)),
+        [ID_QUOTATION_VIEW] = (0, nameof(MainFrame_OnQuotationView)),
+        [ID_QUOT_MERGE_VIEW] = (0, nameof(MainFrame_OnQuotationView)),
+        [ID_SALES_VIEW] = (0, nameof(MainFrame_OnQuotationView)),
         [ID_REFERENCE] = (308, nameof(ReferenceDlg_Construct)),
         [ID_STYLE_LENGTH_CATEGORY] = (1064, nameof(StyleLengthRuleCategoryDlg_Construct)),
         [ID_VIEW_LENADJ_RULES] = (296, nameof(ViewLenAdjOnLengthRulesDlg_Construct)),
@@ -515,12 +515,12 @@ internal unsafe partial class Module1
         // Module1.10.cs: template ids 3000-3099, commands 34000-34099
         [ID_ABOUT] = (172, nameof(AboutDlg_Construct)),
         [ID_SHOPFRONT_MATERIAL] = (29504, nameof(ShopFrontMaterialDlg_Construct)),
-        [ID_IXVETRA_VIEW] = (0, nameof(IXVETRAView_Open)),
+        [ID_IXVETRA_VIEW] = (0, nameof(MainFrame_OnIXVETRAView)),
 
         // Module1.11.cs: template ids 3100-3199, commands 34100-34199
         [ID_SWITCH_ORDER_PATH] = (176, nameof(SwitchOrderPathDlg_Construct)),
-        [ID_SYSTEM_DOC_OPEN] = (0, nameof(SystemDoc_OnFile)),
-        [ID_SYSTEM_DOC_SAVE] = (0, nameof(SystemDoc_OnFile)),
+        [ID_SYSTEM_DOC_OPEN] = (0, nameof(MainFrame_OnSystemDocument)),
+        [ID_SYSTEM_DOC_SAVE] = (0, nameof(MainFrame_OnSystemDocument)),
 
         // Module1.12.cs: template ids 3200-3299, commands 34200-34299
         [ID_SYSTEM_NAME] = (184, nameof(SystemNameDlg_Construct)),
@@ -530,9 +530,9 @@ internal unsafe partial class Module1
         [ID_UPDATE_CP] = (324, nameof(UpdateCPDlg_Construct)),
         [ID_UPDATE_SYS_MATERIAL] = (460, nameof(UpdateSysMaterialDlg_Construct)),
         [ID_UVALUE] = (115952, nameof(UValueDlg_Construct)),
-        [ID_UVALUE_INDV_VIEW] = (0, nameof(UValueView_Open)),
-        [ID_UVALUE_PIC_VIEW] = (0, nameof(UValueView_Open)),
-        [ID_UVALUE_VIEW] = (0, nameof(UValueView_Open)),
+        [ID_UVALUE_INDV_VIEW] = (0, nameof(MainFrame_OnUValueView)),
+        [ID_UVALUE_PIC_VIEW] = (0, nameof(MainFrame_OnUValueView)),
+        [ID_UVALUE_VIEW] = (0, nameof(MainFrame_OnUValueView)),
 
         // Module1.13.cs: template ids 3300-3399, commands 34300-34399
         [ID_VERSLDR_SYS_SHEET] = (172, nameof(VerSldrSysSheet_Construct)),

@@ -4,7 +4,7 @@ internal unsafe partial class Module1
 {
     internal const uint ID_DELV_VIEW = 33202, ID_FD_EXCEL_VIEW = 33402;
 
-    internal static CRuntimeClass* DelvView_GetThisClass() => Mfc.Class("CDelvView", 52096, 0xFFFF, &CreateDelvViewObject, &RuntimeClassCDelvView);
+    internal static CRuntimeClass* DelvView_GetThisClass() => Mfc.Class("CDelvView", 52096, 0xFFFF, &CreateDelvViewObject, &DelvView_GetBaseClass);
 
     /// <summary>CDelvView::CDelvView: the CRichEditView part and the vptr.</summary>
     internal static CDelvView* DelvView_Construct(CDelvView* b) =>
@@ -14,14 +14,14 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DelvView_GetThisMessageMap() => Mfc.Map(nameof(DelvView_GetThisMessageMap), &RichEditViewMap);
 
-    static void MainFrame_OpenDelvView(CMainFrame* b, uint nID) => Mfc.OpenView(DelvView_GetThisClass(), MainDocument);
+    static void MainFrame_OnDelvView(CMainFrame* b, uint nID) => Mfc.OpenView(DelvView_GetThisClass(), MainDocument);
 
-    internal static CRuntimeClass* FDExcelView_GetThisClass() => Mfc.Class("CFDExcelView", 4592, 0xFFFF, &CFDExcelView_CreateObject, &CFDExcelView_GetBaseClass);
+    internal static CRuntimeClass* FDExcelView_GetThisClass() => Mfc.Class("CFDExcelView", 4592, 0xFFFF, &FDExcelView_CreateObject, &FDExcelView_GetBaseClass);
 
     /// <summary>CFDExcelView::CFDExcelView: the CRichEditView part and the vptr.</summary>
     internal static CFDExcelView* FDExcelView_Construct(CFDExcelView* b) =>
         (CFDExcelView*)Mfc.New(b, Mfc.Vtbl("CFDExcelView", RichEditViewVtbl, "", (Slot.RuntimeClass, (nint)FDExcelView_GetThisClass()),
-            (Slot.GetMessageMap, nameof(CFDExcelView_GetMessageMap))));
+            (Slot.GetMessageMap, nameof(FDExcelView_GetMessageMap))));
 
     internal static AFX_MSGMAP* FDExcelView_GetThisMessageMap() => Mfc.Map(nameof(FDExcelView_GetThisMessageMap), &RichEditViewMap);
 

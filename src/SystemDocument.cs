@@ -16,7 +16,7 @@ internal unsafe partial class Module1
 
     /// <summary>Open or save the system document on a file the user names: the document is made once
     /// by its runtime class (then OnNewDocument), the name goes to its path at +768.</summary>
-    static void SystemDoc_OnFile(CMainFrame* b, uint nID)
+    static void MainFrame_OnSystemDocument(CMainFrame* b, uint nID)
     {
         if (systemDoc == null)
         {

@@ -32,6 +32,6 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* UValueView_GetThisMessageMap() => Mfc.Map(nameof(UValueView_GetThisMessageMap), &RichEditViewMap);
 
     /// <summary>A U-value view of the command's class opened on the program's document.</summary>
-    static void UValueView_Open(CMainFrame* b, uint nID) =>
+    static void MainFrame_OnUValueView(CMainFrame* b, uint nID) =>
         Mfc.OpenView(nID == ID_UVALUE_INDV_VIEW ? UValueIndvView_GetThisClass() : nID == ID_UVALUE_PIC_VIEW ? UValuePicView_GetThisClass() : UValueView_GetThisClass(), MainDocument);
 }

@@ -22,8 +22,8 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* VerSldrOrderParamPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrOrderParamPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1467, nameof(VerSldrOrderParamPage_OnClicked1467)), Mfc.Control(0, 1584, nameof(VerSldrOrderParamPage_OnClicked1584)));
 
-    /// <summary>MainFrame_VerSldrMeetingRailCentre is CMainFrame::VerSldrMeetingRailCentre (a guess: edit 1035 is filled and locked from
-    /// the height while check 1584 is ticked), called with the frame and system object kept as ints.</summary>
+    /// <summary>CMainFrame::VerSldrMeetingRailCentre (a guess: edit 1035 is filled and locked from the height while
+    /// check 1584 is ticked) for callers that keep the frame and system object as ints.</summary>
     internal static double MainFrame_VerSldrMeetingRailCentre(int pMainFrame, double fTotalHeight, int pSys) =>
         MainFrame_VerSldrMeetingRailCentre((CMainFrame*)pMainFrame, fTotalHeight, (CVerSldrSystemObject*)pSys);
 

@@ -11,7 +11,7 @@ internal unsafe partial class Module1
         ID_VIEW_MATERIAL = 34306, ID_VIEW_ORDER = 34307;
 
     /// <summary>The main frame's deferred-work requests, called with the frame kept as an int: four of
-    /// its StartTimerNN (which one each is, is a guess from the order of the names).</summary>
+    /// its StartTimerNN (which one each caller starts is a guess).</summary>
     internal static void MainFrame_StartTimer61(int pFrame) => MainFrame_StartTimer61((CMainFrame*)pFrame);
     internal static void MainFrame_StartTimer67(int pFrame) => MainFrame_StartTimer67((CMainFrame*)pFrame);
     internal static void MainFrame_StartTimer59(int pFrame) => MainFrame_StartTimer59((CMainFrame*)pFrame);

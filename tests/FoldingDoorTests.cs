@@ -57,7 +57,7 @@ public unsafe class FoldingDoorTests
     [Fact]
     public void AttachRulesPageExchangesRunsItsSetUpAndLetsGoOfItsImages()
     {
-        var page = (byte*)Module1.CFoldingDoorSysAttchRulesPage_CreateObject();
+        var page = (byte*)Module1.FoldingDoorSysAttchRulesPage_CreateObject();
         Assert.Equal(Mfc.MainWnd, *(int*)(page + 200));
         var w = Mfc.Attach(page, "page", *(int*)(page + 128), 0);
         Win.Send(w.Handle, Win.WM_INITDIALOG, 0, 0);
@@ -77,7 +77,7 @@ public unsafe class FoldingDoorTests
     [Fact]
     public void BeadPageIsMadeByItsRuntimeClass()
     {
-        var page = (byte*)Module1.CFoldingDoorSysBeadPage_CreateObject();
+        var page = (byte*)Module1.FoldingDoorSysBeadPage_CreateObject();
         var c = (CRuntimeClass*)Mfc.Fn(page, Slot.RuntimeClass);
         Assert.Equal("CFoldingDoorSysBeadPage", new string((sbyte*)(nint)c->m_lpszClassName));
         Assert.Equal(Mfc.MainWnd, *(int*)(page + 888));

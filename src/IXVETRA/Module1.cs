@@ -1146,13 +1146,13 @@ using System;
 			return GetTextMetricsA(*(int*)((sbyte*)b + 8), lpMetrics);
 		}
 		
-		internal unsafe static ATL.CTime* CTime_Construct(ATL.CTime* b, long time)
+		internal unsafe static ATL.CTime* Time_Construct(ATL.CTime* b, long time)
 		{
 			*(long*)b = time;
 			return b;
 		}
 		
-		internal unsafe static ATL.CTime* CTime_GetCurrentTime(ATL.CTime* b)
+		internal unsafe static ATL.CTime* Time_GetCurrentTime(ATL.CTime* b)
 		{
 			*(long*)b = @_time64(null);
 			return b;
