@@ -18,7 +18,6 @@ internal unsafe partial class Module1
         (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))),
         IDD_DOOR_ORDER_PARAMETER);
 
-    // ---- Module1.3 ----
     internal const int IDD_DOOR_ORDER_SPECIAL_REQ = 2311, IDD_DOOR_SELECT = 2312, SizeofDoorSelectDlg = 2368, SizeofDoorOrderSheet = 172;
     internal const uint ID_DOOR_ORDER = 33300;
 

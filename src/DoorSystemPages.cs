@@ -18,7 +18,6 @@ internal unsafe partial class Module1
 
     static AFX_MSGMAP_ENTRY OnTimer50<T>(delegate*<T*, uint, void> f) where T : unmanaged => Mfc.On(Win.WM_TIMER, Sig.vw, (nint)f);
 
-    // ---- Module1.2 ----
     internal const int IDD_DOOR_BAR = 2200, IDD_DOOR_BEAD_DRIP = 2201, IDD_DOOR_GEN_QUESTION = 2202, IDD_DOOR_GLASS = 2203,
         IDD_DOOR_LENGTH_RULES = 2204, IDD_DOOR_MAT_ATTACH_RULES = 2205, IDD_DOOR_MAT_LOW_THRESHOLD = 2206, IDD_DOOR_MAT_QUESTION = 2207;
 
@@ -98,7 +97,6 @@ internal unsafe partial class Module1
     /// <summary>Applies the page's radio and check choices to its controls. The pieces hold no trace of its body.</summary>
     internal static void DoorMatQuestionPage_RefreshStep(CDoorMatQuestionPage* b) { }
 
-    // ---- Module1.3 ----
     internal const int IDD_DOOR_RAIL = 2300, IDD_DOOR_STILE = 2301, IDD_DOOR_REPORT = 2302, IDD_DOOR_SYSTEM = 2303;
 
     internal static CDoorRailPage* DoorRailPage_Construct(CDoorRailPage* b) => (CDoorRailPage*)Mfc.New(b, DoorPageVtbl<CDoorRailPage>("CDoorRailPage", 912,
@@ -135,13 +133,12 @@ internal unsafe partial class Module1
         (Slot.DoDataExchange, nameof(DoorSystemPage_DoDataExchange)), (Slot.GetMessageMap, nameof(DoorSystemPage_GetMessageMap)),
         (Slot.OnOK, nameof(DoorSystemPage_OnOK))), IDD_DOOR_SYSTEM);
 
-    // ---- Module1.4 ----
     internal const int SizeofDoorSystemSheet = 172, DoorSystemSheetObject = 168;
     internal const uint ID_DOOR_SYSTEM = 33400;
 
     internal static AFX_MSGMAP* DoorSystemPage_GetThisMessageMap() => Mfc.Map(nameof(DoorSystemPage_GetThisMessageMap), &Mfc.PageMap);
 
-    /// <summary>CDoorSystemSheet::CDoorSystemSheet: the door pages of Module1.2-1.4 (their order is a guess) on a door
+    /// <summary>CDoorSystemSheet::CDoorSystemSheet: the door pages (their order is a guess) on a door
     /// system object kept at +168 (a guess: no page reads it).</summary>
     internal static CDoorSystemSheet* DoorSystemSheet_Construct(CDoorSystemSheet* b)
     {

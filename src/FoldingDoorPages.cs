@@ -82,7 +82,7 @@ internal unsafe partial class Module1
     /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
     internal static void FoldingDoorSysAttchRulesPage_SetUpStep(CFoldingDoorSysAttchRulesPage* b) { }
 
-    /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange, map and timer-50 set-up are in Module1.5. The main frame
+    /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange and OnTimer are in FoldingDoorSystemPageMembers.cs, its map and timer-50 steps in FoldingDoorSysPages.cs. The main frame
     /// (+888) is taken from the app here, as for the attachment-rules page (guess).</summary>
     internal static CFoldingDoorSysBeadPage* FoldingDoorSysBeadPage_Construct(CFoldingDoorSysBeadPage* b)
     {

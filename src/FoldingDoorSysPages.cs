@@ -69,7 +69,7 @@ internal unsafe partial class Module1
     internal static void FoldingDoorSysSLLenPage_SetUpStep1(CFoldingDoorSysSLLenPage* b) { } internal static void FoldingDoorSysSLLenPage_SetUpStep2(CFoldingDoorSysSLLenPage* b) { } internal static void FoldingDoorSysSLLenPage_SetUpStep3(CFoldingDoorSysSLLenPage* b) { }
     internal static void FoldingDoorSysSSLenPage_SetUpStep1(CFoldingDoorSysSSLenPage* b) { } internal static void FoldingDoorSysSSLenPage_SetUpStep2(CFoldingDoorSysSSLenPage* b) { } internal static void FoldingDoorSysSSLenPage_SetUpStep3(CFoldingDoorSysSSLenPage* b) { }
 
-    // CFoldingDoorSysBeadPage (its constructor FoldingDoorSysBeadPage_Construct is Module1.4's): map and timer-50 steps.
+    // CFoldingDoorSysBeadPage (its constructor FoldingDoorSysBeadPage_Construct is in FoldingDoorPages.cs): map and timer-50 steps.
     internal static AFX_MSGMAP* FoldingDoorSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysBeadPage_OnDestroy)));
     // The bead page's four timer-50 steps in call order (FoldingDoorSysBeadPage_SetUpStep1, FoldingDoorSysBeadPage_SetUpStep2, FoldingDoorSysBeadPage_SetUpStep3, FoldingDoorSysBeadPage_SetUpStep4). The pieces hold no trace of their bodies.
     internal static void FoldingDoorSysBeadPage_SetUpStep1(CFoldingDoorSysBeadPage* b) { } internal static void FoldingDoorSysBeadPage_SetUpStep2(CFoldingDoorSysBeadPage* b) { }

@@ -3,7 +3,7 @@
 // OnInitDialog starts.
 internal unsafe partial class Module1
 {
-    // Template and command ids of IXVETRA/Module1.2.cs (its range in src/Resources.cs).
+    // Template and command ids of PatioOrderAndSystemPages.cs (its range in src/Resources.cs).
     internal const int IDD_PATIO_ORDER_PARAM = 3500, IDD_PATIO_ATTCH_RULES = 3501, IDD_PATIO_BEAD = 3502, IDD_PATIO_DPANEL = 3503,
         IDD_PATIO_I2LEN = 3504, IDD_PATIO_ILEN = 3505, IDD_PATIO_LLEN = 3506, IDD_PATIO_MLLEN = 3507, IDD_PATIO_MSLEN = 3508,
         IDD_PATIO_MAT_QUEST = 3509, IDD_PATIO_OUTER = 3510, IDD_PATIO_SYS = 3511, IDD_PATIO_RAIL = 3512;

@@ -1,9 +1,9 @@
-// The patio system sheet with all its pages (those of IXVETRA/Module1.2 and Module1.8) on the
-// program's patio system object, and the Module1.8 patio pages: constructors, vtables, runtime
+// The patio system sheet with all its pages (those of PatioOrderAndSystemPages.cs and PatioRulePagesAndQuotationViews.cs) on the
+// program's patio system object, and the patio pages of PatioRulePagesAndQuotationViews.cs: constructors, vtables, runtime
 // classes, message maps and steps.
 internal unsafe partial class Module1
 {
-    // Template and command ids of Module1.8.cs (its range in src/Resources.cs).
+    // Template and command ids of PatioRulePagesAndQuotationViews.cs (its range in src/Resources.cs).
     internal const int IDD_PATIO_REPORT = 2800, IDD_PATIO_RLEN = 2801, IDD_PATIO_STYLE_RULES = 2802, IDD_PATIO_VO_RULES = 2803,
         IDD_PATIO_WO_PIC = 2804, IDD_REFERENCE = 2805, IDD_STYLE_LENGTH_CATEGORY = 2806, IDD_VIEW_LENADJ_RULES = 2807,
         IDD_VIEW_STYLE_LENGTH_RULES = 2808, IDD_WINSF_MAT_QUESTION = 2809, IDD_WINSF_REPORT = 2810, IDD_REPORT_PARAMETER = 2811,

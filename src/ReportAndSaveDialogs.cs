@@ -1,4 +1,4 @@
-// The report-parameter, reference, save and save-library dialogs of Module1.8: constructors,
+// The report-parameter, reference, save and save-library dialogs: constructors,
 // vtables, runtime classes, message maps and steps.
 internal unsafe partial class Module1
 {
@@ -37,7 +37,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* SaveDlg_GetThisMessageMap() => Mfc.Map(nameof(SaveDlg_GetThisMessageMap), &Mfc.DialogMap);
 
-    /// <summary>CSaveLibraryDlg; its message map getter (SaveLibraryDlg_GetMessageMap) is in Module1.9.</summary>
+    /// <summary>CSaveLibraryDlg; its message map getter (SaveLibraryDlg_GetMessageMap) is in SecGlzLibraryOrderAndSystemPages.cs.</summary>
     internal static CSaveLibraryDlg* SaveLibraryDlg_Construct(CSaveLibraryDlg* b) =>
         (CSaveLibraryDlg*)Mfc.New(b, Mfc.Vtbl("CSaveLibraryDlg", Mfc.DialogVtbl, "c168 c296 c424 c552 s680 s684 s688 s692 s696 s700",
             (Slot.DoDataExchange, nameof(SaveLibraryDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(SaveLibraryDlg_GetMessageMap))), IDD_SAVE_LIBRARY);

@@ -1,7 +1,7 @@
 // The program's resources in their plainest form: dialog templates (caption and controls, each
 // kind:id[:text], a kind ending in + starting a radio group, in ! a read-only edit), the main frame's menu, and what each
 // of its commands opens. No code shows the template or command ids; they were chosen once here,
-// in a range for each piece.
+// in a range for each source file.
 using System.Collections.Generic;
 
 internal unsafe partial class Module1
@@ -23,7 +23,7 @@ internal unsafe partial class Module1
     {
         [IDD_FILE_NAME] = ("File Name", "edit:1152 button:1:OK button:2:Cancel"),
 
-        // Module1.cs: template ids 2000-2099, commands 33000-33099
+        // AddNotesParameterAndCasementDialogs.cs: template ids 2000-2099, commands 33000-33099
         [IDD_ADD_ADDITIONAL_MATERIAL] = ("Add Additional Material",
             "combo:1142 button:1433:Delete_Line combo:1052 button:1428:Done edit:1118 edit:1519 edit:1475 check:1666 button:1:OK button:2:Cancel"),
         [IDD_ADD_FROM_LIBRARY] = ("Add From Library",
@@ -44,14 +44,14 @@ internal unsafe partial class Module1
         [IDD_CASHMENT_GRID] = ("Casement Grid", "edit:1026 edit:1409 button:1:OK button:2:Cancel"),
         [IDD_COLOUR_SURCHARGE] = ("Colour Surcharge", "edit:1483 button:1:OK button:2:Cancel"),
 
-        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        // CompanyCustomerAndDesignDialogs.cs: template ids 2100-2199, commands 33100-33199
         [IDD_COMPANY_INFO] = ("Company Information", "edit:1063 edit:1065 edit:1481 edit:1444 edit:1443 button:1:OK button:2:Cancel"),
         [IDD_CREATE_DESIGN] = ("Create Design", "combo:1006 radio+:1255 radio:1256 button:1:OK button:2:Cancel"),
         [IDD_CUST_DB] = ("Customer", "edit:1442 edit:1446 edit:1069 edit:1072 edit:1445 button:1:OK button:2:Cancel"),
         [IDD_CUST_TYPE_REPORT_PARAM] = ("Customer Type Report",
             "static:1398 edit:1497 combo:1381 combo:1399 combo:1385 combo:1567 combo:1568 button:1:OK button:2:Cancel"),
 
-        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        // DoorSystemPagesAndDelvView.cs: template ids 2200-2299, commands 33200-33299
         [IDD_DOOR_BAR] = ("Bars", "static:1344 static:1348 combo:1142 listview:1428 edit:1347 edit:1351"),
         [IDD_DOOR_BEAD_DRIP] = ("Bead/Drip", "static:1315 static:1352 static:1545 combo:1142 listview:1428 edit:1515 edit:1355 edit:1359"),
         [IDD_DOOR_GEN_QUESTION] = ("General Questions", "static:1227 edit:1133 edit:1182"),
@@ -66,7 +66,7 @@ internal unsafe partial class Module1
         [IDD_DOOR_CATEGORY] = ("Door Category", "static:1580 button:1:OK button:2:Cancel"),
         [IDD_DEF_GLASS_UPDATE] = ("Update Default Glass", "tree:1587 combo:1241 static:1589 check:1314 button:1:OK button:2:Cancel"),
 
-        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        // DoorOrderSheetAndDoorSelect.cs: template ids 2300-2399, commands 33300-33399
         [IDD_DOOR_RAIL] = ("Rails", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325"),
         [IDD_DOOR_STILE] = ("Stiles", "static:1332 static:1336 static:1340 combo:1142 listview:1428 edit:1335 edit:1339 edit:1343"),
         [IDD_DOOR_REPORT] = ("Report", "static:1227 check:1369 check:1549 check:1575"),
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
             "button:1145 button:1146 button:1147 button:1148 button:1149 button:1150 button:1151 button:1152 button:1153 button:1154 " +
             "button:1155 button:1156 button:1403 button:1404 button:1406 button:1407 button:1:OK button:2:Cancel"),
 
-        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        // FoldingDoorOrderLibraryAndExcelView.cs: template ids 2400-2499, commands 33400-33499
         [IDD_FD_LIBRARY] = ("Folding Door Library",
             "tree:1261 static:1150 static:1149 static:1148 static:1147 static:1146 static:1145 edit:1157 edit:1158 edit:1159 edit:1160 edit:1161 edit:1162 " +
             "button:1:OK button:2:Cancel"),
@@ -98,7 +98,7 @@ internal unsafe partial class Module1
         [IDD_EXTERNAL_MATERIAL] = ("External Material",
             "edit:1115 edit:1074 edit:1129 edit:1137 edit:1118 edit:1498 static:1394 static:1396 combo:1142 button:1:OK button:2:Cancel"),
 
-        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+        // FoldingDoorSystemPageMembers.cs: template ids 2500-2599, commands 33500-33599
         [IDD_FD_DLLEN] = ("DL Length", FDLenControls),
         [IDD_FD_DSLEN] = ("DS Length", FDLenControls),
         [IDD_FD_ELEN] = ("E Length", FDLenControls),
@@ -117,7 +117,7 @@ internal unsafe partial class Module1
         [IDD_FD_RAIL] = ("Rail", "static:1320 static:1322 static:1323 combo:1142 listview:1428 edit:1321 edit:1324 edit:1325 edit:1425 edit:1427"),
         [IDD_FD_REPORT] = ("Report", "static:1227 check:1369 check:1549 check:1575"),
 
-        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        // FoldingDoorRulePagesAndGlassViews.cs: template ids 2600-2699, commands 33600-33699
         [IDD_FD_RLEN] = ("R Length", FDLenControlsNo1485),
         [IDD_FD_SLLEN] = ("SL Length", FDLenControls),
         [IDD_FD_SSLEN] = ("SS Length", FDLenControls),
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
             "edit:1742 edit:1743 edit:1744 static:1723 static:1724 static:1725 static:1726 static:1727 static:1728 static:1729 static:1730 " +
             "static:1731 static:1732 static:1733 button:1:OK button:2:Cancel"),
 
-        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
+        // MainFrameAndMaterialDocuments.cs: template ids 2700-2799, commands 33700-33799
         [IDD_LENGTHADJ_CATEGORY] = ("Length Adjustment on Length Rule Category",
             "listview:1429 combo:1534 combo:1142 button:1433:Delete_Line button:1428:Done edit:1262 edit:1121 edit:1479 button:1:OK button:2:Cancel"),
         [IDD_LENGTH_CATEGORY] = ("Length Rule Category",
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
             "check:1499 check:1553 edit:1127 edit:1118 radio+:1209 radio:1210 edit:1130 edit:1122 edit:1043 edit:1140 edit:1141 " +
             "edit:1134 edit:1518 edit:1192 edit:1186 edit:1180 edit:1619 edit:1194 button:1:OK button:2:Cancel"),
 
-        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        // PatioRulePagesAndQuotationViews.cs: template ids 2800-2899, commands 33800-33899
         [IDD_PATIO_REPORT] = ("Report", ReportPage),
         [IDD_PATIO_RLEN] = ("R Lengths", PatioLengthPage),
         [IDD_PATIO_STYLE_RULES] = ("Style Rules", "button:1429 combo:1142 combo:1052 button:1433 listview:1428 edit:1118 edit:1121 combo:1689"),
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
         [IDD_SAVE] = ("Save", "edit:1009 button:1:OK button:2:Cancel"),
         [IDD_SAVE_LIBRARY] = ("Save to Library", "combo:1258 combo:1231 combo:1230 list:1229 edit:1232 edit:1098 button:1:OK button:2:Cancel"),
 
-        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        // SecGlzLibraryOrderAndSystemPages.cs: template ids 2900-2999, commands 33900-33999
         [IDD_SG_SYS] = ("System", "edit:1408 edit:1436 edit:1100 edit:1081 edit:1461 edit:1632 edit:1692 edit:1718 edit:1719 edit:1695 " +
             "combo:1696 edit:1697 edit:1698 edit:1699 edit:1703 edit:1704 combo:1277 static:1096 combo:1701 button:1705 button:1707"),
         [IDD_SG_ATTCHRULES] = ("Attachment Rules", "button:1429 combo:1142 button:1052 button:1433 listview:1428 edit:1118 edit:1262 edit:1121"),
@@ -188,7 +188,7 @@ internal unsafe partial class Module1
         [IDD_SG_ORDER_PARAM] = ("Order Parameters", "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit!:1457 " +
             "edit!:1459 edit:1466 combo:1241 edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
 
-        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        // AppShellAndSecGlzRulePages.cs: template ids 3000-3099, commands 34000-34099
         [IDD_ABOUTBOX] = ("About", "edit:1719 button:1:OK button:2:Cancel"),
         [IDD_SHOPFRONT_MATERIAL] = ("Shop Front Material",
             "button:1271:Refresh combo:1142 listview:1433 button:1428:Clear edit:1041 button:1:OK button:2:Cancel"),
@@ -201,10 +201,10 @@ internal unsafe partial class Module1
             "combo:1310 button:1298 button:1293 button:1292 radio+:1290 radio:1291 edit:1294 edit:1299"),
         [IDD_SECGLZ_SYS_WO_PIC] = ("Window Opening Picture", "combo:1689 combo:1731 button:1096:Assign"),
 
-        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        // SystemDocumentAndDataObjects.cs: template ids 3100-3199, commands 34100-34199
         [IDD_SWITCH_ORDER_PATH] = ("Switch Order Path", "edit:1623 button:1:OK button:2:Cancel"),
 
-        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        // RuleObjectsT9AndUValueViews.cs: template ids 3200-3299, commands 34200-34299
         [IDD_SYSTEM_NAME] = ("System Name", "edit:1506 edit:1717 button:1:OK button:2:Cancel"),
         [IDD_T9] = ("T9", "listview:1024 edit:1174 check:1366 check:1548 check:1368 check:1555 check:1664 button:1:OK button:2:Cancel"),
         [IDD_T9_QA] = ("T9 Questions",
@@ -221,7 +221,7 @@ internal unsafe partial class Module1
             "listview:1429 combo:1142 combo:1052 button:1433:Delete_Line listview:1428 edit:1118 edit:1262 edit:1121"),
         [IDD_VERSLDR_BEAD] = ("Bead", "button:1438 combo:1434 combo:1274 combo:1142 listview:1428 edit:1512 edit:1476 edit:1520 edit:1045 edit:1049"),
 
-        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        // VerSldrSystemPagesAndViewDialogs.cs: template ids 3300-3399, commands 34300-34399
         [IDD_VERSLDR_BV] = ("BV", VerSldrSysOuterControls),
         [IDD_VERSLDR_OUTER] = ("Outer", VerSldrSysOuterControls),
         [IDD_VERSLDR_TV] = ("TV", VerSldrSysOuterControls),
@@ -243,7 +243,7 @@ internal unsafe partial class Module1
         [IDD_VIEW_ORDER] = ("Orders",
             "tab:1412 check:1097 static:1101 static:1099 static:1104 static:1108 static:1110 button:1:OK button:2:Cancel"),
 
-        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        // ViewSystemAndWinSFPages.cs: template ids 3400-3499, commands 34400-34499
         [IDD_WSF_BEAD] = ("Bead", WSFBeadControls + " edit:1045 edit:1049"),
         [IDD_WSF_CILL] = ("Cill", WSFCillControls),
         [IDD_WSF_DOOR] = ("Door", "combo:1315 combo:1311 combo:1312 button:1317 combo:1142 listview:1428 edit:1512 edit:1520 edit:1515 edit:1489 " +
@@ -272,7 +272,7 @@ internal unsafe partial class Module1
         [IDD_VS_SG] = ("Secondary Glazing", "listview:1717"),
         [IDD_VS_VS] = ("Vertical Slider", "listview:1720"),
 
-        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        // PatioOrderAndSystemPages.cs: template ids 3500-3599, commands 34500-34599
         [IDD_PATIO_ORDER_PARAM] = ("Patio Order Parameters",
             "static:1024 check:1467 static:1439 combo:1030 edit:1032 edit:1036 edit:1455 edit!:1457 edit!:1459 edit:1466 combo:1241 " +
             "edit:1042 check:1664 edit:1157 combo:1275 edit:1688 edit:1477 combo:1019 static:1096 combo:1020 combo:1021"),
@@ -297,7 +297,7 @@ internal unsafe partial class Module1
     {
         (ID_APP_EXIT, "File: Exit"),
 
-        // Module1.cs: template ids 2000-2099, commands 33000-33099
+        // AddNotesParameterAndCasementDialogs.cs: template ids 2000-2099, commands 33000-33099
         (ID_ADD_ADDITIONAL_MATERIAL, "Material: Add additional material..."),
         (ID_ADD_FROM_LIBRARY, "Material: Add from library..."),
         (ID_ADD_NOTES, "Order: Add notes..."),
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
         (ID_COLOUR_SURCHARGE, "Settings: Colour surcharge..."),
         (ID_CHILD_FRAME, "Window: New child frame"),
 
-        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        // CompanyCustomerAndDesignDialogs.cs: template ids 2100-2199, commands 33100-33199
         (ID_COMPANY_INFO, "Company: Information..."),
         (ID_CREATE_DESIGN, "Design: Create design..."),
         (ID_CUST_DB, "Customer: Customer record..."),
@@ -319,24 +319,24 @@ internal unsafe partial class Module1
         (ID_COMPANY_DOC_CLOSE, "File: Close company file"),
         (ID_CUTTING_ORDER_VIEW, "View: Cutting order"),
 
-        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        // DoorSystemPagesAndDelvView.cs: template ids 2200-2299, commands 33200-33299
         (ID_DEF_GLASS_UPDATE, "Glass: Update default glass..."),
         (ID_DOOR_CATEGORY, "Door: Category..."),
         (ID_DELV_VIEW, "View: Delivery"),
 
-        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        // DoorOrderSheetAndDoorSelect.cs: template ids 2300-2399, commands 33300-33399
         (ID_DOOR_ORDER, "Door: Order..."),
 
-        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        // FoldingDoorOrderLibraryAndExcelView.cs: template ids 2400-2499, commands 33400-33499
         (ID_DOOR_SYSTEM, "Door: System..."),
         (ID_EXTERNAL_MATERIAL, "Material: External material..."),
         (ID_FD_EXCEL_VIEW, "View: Folding door Excel"),
         (ID_FD_LIBRARY, "Folding door: Library..."),
         (ID_FD_ORDER, "Folding door: Order..."),
 
-        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+        // FoldingDoorSystemPageMembers.cs: template ids 2500-2599, commands 33500-33599
 
-        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        // FoldingDoorRulePagesAndGlassViews.cs: template ids 2600-2699, commands 33600-33699
         (ID_FD_SYS_SHEET, "Systems: Folding door system..."),
         (ID_GEN_PARAM, "Settings: General parameters..."),
         (ID_GEN_QUESTION, "Settings: General question..."),
@@ -349,7 +349,7 @@ internal unsafe partial class Module1
         (ID_IND_DET_QUOT_VIEW, "View: Individual detailed quotation"),
         (ID_IND_GLASS_VIEW, "View: Individual glass"),
 
-        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
+        // MainFrameAndMaterialDocuments.cs: template ids 2700-2799, commands 33700-33799
         (ID_MATERIAL_DB, "Material: Material record..."),
         (ID_MAT_COLOUR, "Material: Colour..."),
         (ID_LENGTH_CATEGORY, "Rules: Length rule category..."),
@@ -362,7 +362,7 @@ internal unsafe partial class Module1
         (ID_MATERIAL_CUST_DOC_OPEN, "File: Open material customer file..."),
         (ID_MATERIAL_CUST_DOC_SAVE, "File: Save material customer file as..."),
 
-        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        // PatioRulePagesAndQuotationViews.cs: template ids 2800-2899, commands 33800-33899
         (ID_PATIO_SYSTEM, "Patio: System..."),
         (ID_QUOTATION_VIEW, "View: Quotation"),
         (ID_QUOT_MERGE_VIEW, "View: Quotation merge"),
@@ -376,22 +376,22 @@ internal unsafe partial class Module1
         (ID_SAVE, "File: Save..."),
         (ID_SAVE_LIBRARY, "File: Save to library..."),
 
-        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        // SecGlzLibraryOrderAndSystemPages.cs: template ids 2900-2999, commands 33900-33999
         (ID_SG_SYS_SHEET, "Systems: Secondary glazing system..."),
         (ID_SG_ORDER_SHEET, "Order: Secondary glazing order..."),
         (ID_SG_LIBRARY, "Library: Secondary glazing library..."),
 
-        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        // AppShellAndSecGlzRulePages.cs: template ids 3000-3099, commands 34000-34099
         (ID_ABOUT, "Help: About..."),
         (ID_SHOPFRONT_MATERIAL, "Material: Shop front material..."),
         (ID_IXVETRA_VIEW, "Window: New view"),
 
-        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        // SystemDocumentAndDataObjects.cs: template ids 3100-3199, commands 34100-34199
         (ID_SWITCH_ORDER_PATH, "Order: Switch order path..."),
         (ID_SYSTEM_DOC_OPEN, "File: Open system file..."),
         (ID_SYSTEM_DOC_SAVE, "File: Save system file as..."),
 
-        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        // RuleObjectsT9AndUValueViews.cs: template ids 3200-3299, commands 34200-34299
         (ID_SYSTEM_NAME, "System: System name..."),
         (ID_T9, "System: T9..."),
         (ID_T9_QA, "System: T9 questions..."),
@@ -403,7 +403,7 @@ internal unsafe partial class Module1
         (ID_UVALUE_PIC_VIEW, "U-Value: U-value picture view"),
         (ID_UVALUE_VIEW, "U-Value: U-value view"),
 
-        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        // VerSldrSystemPagesAndViewDialogs.cs: template ids 3300-3399, commands 34300-34399
         (ID_VERSLDR_SYS_SHEET, "System: Vertical slider system..."),
         (ID_VERSLDR_ORDER_SHEET, "Order: Vertical slider order..."),
         (ID_VIEW_CUSTOMER, "View: Customers..."),
@@ -413,14 +413,14 @@ internal unsafe partial class Module1
         (ID_VIEW_MATERIAL, "View: Materials..."),
         (ID_VIEW_ORDER, "View: Orders..."),
 
-        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        // ViewSystemAndWinSFPages.cs: template ids 3400-3499, commands 34400-34499
         (ID_WSF_SYS_SHEET, "Systems: Window and shop front system..."),
         (ID_VIEW_SYSTEM_SHEET, "View: System sheet..."),
         (ID_VIEW_SYSTEM, "View: System..."),
         (ID_VIEW_RULES_LIST, "View: Rules list..."),
         (ID_WASTAGE_FACTOR, "Settings: Wastage factor..."),
 
-        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        // PatioOrderAndSystemPages.cs: template ids 3500-3599, commands 34500-34599
         (ID_PATIO_ORDER, "Patio: Order sheet..."),
     };
 
@@ -428,7 +428,7 @@ internal unsafe partial class Module1
     /// or, for size 0, the main frame's handler of that name.</summary>
     static readonly Dictionary<uint, (uint size, string fn)> Commands = new()
     {
-        // Module1.cs: template ids 2000-2099, commands 33000-33099
+        // AddNotesParameterAndCasementDialogs.cs: template ids 2000-2099, commands 33000-33099
         [ID_ADD_ADDITIONAL_MATERIAL] = (908, nameof(AddAdditionalMaterialDlg_Construct)),
         [ID_ADD_FROM_LIBRARY] = (2136, nameof(AddFromLibraryDlg2_Construct)),
         [ID_ADD_NOTES] = (304, nameof(AddNotesDlg_Construct)),
@@ -440,7 +440,7 @@ internal unsafe partial class Module1
         [ID_COLOUR_SURCHARGE] = (184, nameof(ColourSurchargeDlg_Construct)),
         [ID_CHILD_FRAME] = (0, nameof(MainFrame_OnChildFrame)),
 
-        // IXVETRA/Module1.cs: template ids 2100-2199, commands 33100-33199
+        // CompanyCustomerAndDesignDialogs.cs: template ids 2100-2199, commands 33100-33199
         [ID_COMPANY_INFO] = (188, nameof(CompanyInfoDlg_Construct)),
         [ID_CREATE_DESIGN] = (SizeofCreateDesignDlg, nameof(CreateDesignDlg_Construct)),
         [ID_CUST_DB] = (192, nameof(CustDBDlg_Construct)),
@@ -450,24 +450,24 @@ internal unsafe partial class Module1
         [ID_COMPANY_DOC_CLOSE] = (0, nameof(MainFrame_OnCompanyDocument)),
         [ID_CUTTING_ORDER_VIEW] = (0, nameof(MainFrame_OnCuttingOrderView)),
 
-        // Module1.2.cs: template ids 2200-2299, commands 33200-33299
+        // DoorSystemPagesAndDelvView.cs: template ids 2200-2299, commands 33200-33299
         [ID_DEF_GLASS_UPDATE] = (SizeofDefGlassUpdateDlg, nameof(DefGlassUpdateDlg_Construct)),
         [ID_DOOR_CATEGORY] = (304, nameof(DoorCategoryDlg_Construct)),
         [ID_DELV_VIEW] = (0, nameof(MainFrame_OnDelvView)),
 
-        // Module1.3.cs: template ids 2300-2399, commands 33300-33399
+        // DoorOrderSheetAndDoorSelect.cs: template ids 2300-2399, commands 33300-33399
         [ID_DOOR_ORDER] = (0, nameof(MainFrame_OnDoorOrder)),
 
-        // Module1.4.cs: template ids 2400-2499, commands 33400-33499
+        // FoldingDoorOrderLibraryAndExcelView.cs: template ids 2400-2499, commands 33400-33499
         [ID_DOOR_SYSTEM] = (SizeofDoorSystemSheet, nameof(DoorSystemSheet_Construct)),
         [ID_EXTERNAL_MATERIAL] = (SizeofExternalMaterialDlg, nameof(ExternalMaterialDlg_Construct)),
         [ID_FD_EXCEL_VIEW] = (0, nameof(MainFrame_OpenFDExcelView)),
         [ID_FD_LIBRARY] = (SizeofFoldingDoorLibraryDlg, nameof(FoldingDoorLibraryDlg_Construct)),
         [ID_FD_ORDER] = (0, nameof(MainFrame_OnFoldingDoorOrder)),
 
-        // Module1.5.cs: template ids 2500-2599, commands 33500-33599
+        // FoldingDoorSystemPageMembers.cs: template ids 2500-2599, commands 33500-33599
 
-        // Module1.6.cs: template ids 2600-2699, commands 33600-33699
+        // FoldingDoorRulePagesAndGlassViews.cs: template ids 2600-2699, commands 33600-33699
         [ID_FD_SYS_SHEET] = (SizeofFoldingDoorSysSheet, nameof(FoldingDoorSysSheet_Construct)),
         [ID_GEN_PARAM] = (192, nameof(GenParamDlg_Construct)),
         [ID_GEN_QUESTION] = (0, nameof(MainFrame_OpenGenQuestion)),
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
         [ID_IND_DET_QUOT_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
         [ID_IND_GLASS_VIEW] = (0, nameof(MainFrame_OpenGlassView)),
 
-        // Module1.7.cs: template ids 2700-2799, commands 33700-33799
+        // MainFrameAndMaterialDocuments.cs: template ids 2700-2799, commands 33700-33799
         [ID_LENGTHADJ_CATEGORY] = (840, nameof(LengthAdjOnLenRuleCategoryDlg_Construct)),
         [ID_LENGTH_CATEGORY] = (840, nameof(LengthRuleCategoryDlg_Construct)),
         [ID_LOAD] = (300, nameof(LoadDlg_Construct)),
@@ -493,7 +493,7 @@ internal unsafe partial class Module1
         [ID_MATERIAL_CUST_DOC_OPEN] = (0, nameof(MainFrame_OnDocument)),
         [ID_MATERIAL_CUST_DOC_SAVE] = (0, nameof(MainFrame_OnDocument)),
 
-        // Module1.8.cs: template ids 2800-2899, commands 33800-33899
+        // PatioRulePagesAndQuotationViews.cs: template ids 2800-2899, commands 33800-33899
         [ID_PATIO_SYSTEM] = (15028, nameof(PatioSysSheet_Construct)),
         [ID_QUOTATION_VIEW] = (0, nameof(MainFrame_OnQuotationView)),
         [ID_QUOT_MERGE_VIEW] = (0, nameof(MainFrame_OnQuotationView)),
@@ -507,22 +507,22 @@ internal unsafe partial class Module1
         [ID_SAVE] = (176, nameof(SaveDlg_Construct)),
         [ID_SAVE_LIBRARY] = (704, nameof(SaveLibraryDlg_Construct)),
 
-        // Module1.9.cs: template ids 2900-2999, commands 33900-33999
+        // SecGlzLibraryOrderAndSystemPages.cs: template ids 2900-2999, commands 33900-33999
         [ID_SG_SYS_SHEET] = (SizeofSecGlzSysSheet, nameof(SecGlzSysSheet_Construct)),
         [ID_SG_ORDER_SHEET] = (SizeofSecGlzOrderSheet, nameof(SecGlzOrderSheet_Construct)),
         [ID_SG_LIBRARY] = (1176, nameof(SecGlzLibraryDlg_Construct)),
 
-        // Module1.10.cs: template ids 3000-3099, commands 34000-34099
+        // AppShellAndSecGlzRulePages.cs: template ids 3000-3099, commands 34000-34099
         [ID_ABOUT] = (172, nameof(AboutDlg_Construct)),
         [ID_SHOPFRONT_MATERIAL] = (29504, nameof(ShopFrontMaterialDlg_Construct)),
         [ID_IXVETRA_VIEW] = (0, nameof(MainFrame_OnIXVETRAView)),
 
-        // Module1.11.cs: template ids 3100-3199, commands 34100-34199
+        // SystemDocumentAndDataObjects.cs: template ids 3100-3199, commands 34100-34199
         [ID_SWITCH_ORDER_PATH] = (176, nameof(SwitchOrderPathDlg_Construct)),
         [ID_SYSTEM_DOC_OPEN] = (0, nameof(MainFrame_OnSystemDocument)),
         [ID_SYSTEM_DOC_SAVE] = (0, nameof(MainFrame_OnSystemDocument)),
 
-        // Module1.12.cs: template ids 3200-3299, commands 34200-34299
+        // RuleObjectsT9AndUValueViews.cs: template ids 3200-3299, commands 34200-34299
         [ID_SYSTEM_NAME] = (184, nameof(SystemNameDlg_Construct)),
         [ID_T9] = (87244, nameof(T9Dlg_Construct)),
         [ID_T9_QA] = (468, nameof(T9QADlg_Construct)),
@@ -534,7 +534,7 @@ internal unsafe partial class Module1
         [ID_UVALUE_PIC_VIEW] = (0, nameof(MainFrame_OnUValueView)),
         [ID_UVALUE_VIEW] = (0, nameof(MainFrame_OnUValueView)),
 
-        // Module1.13.cs: template ids 3300-3399, commands 34300-34399
+        // VerSldrSystemPagesAndViewDialogs.cs: template ids 3300-3399, commands 34300-34399
         [ID_VERSLDR_SYS_SHEET] = (172, nameof(VerSldrSysSheet_Construct)),
         [ID_VERSLDR_ORDER_SHEET] = (172, nameof(VerSldrOrderSheet_Construct)),
         [ID_VIEW_CUSTOMER] = (296, nameof(ViewCustomerDlg_Construct)),
@@ -544,14 +544,14 @@ internal unsafe partial class Module1
         [ID_VIEW_MATERIAL] = (4676, nameof(ViewMaterialDlg_Construct)),
         [ID_VIEW_ORDER] = (1064, nameof(ViewOrderDlg_Construct)),
 
-        // Module1.14.cs: template ids 3400-3499, commands 34400-34499
+        // ViewSystemAndWinSFPages.cs: template ids 3400-3499, commands 34400-34499
         [ID_WSF_SYS_SHEET] = (SizeofWinSFSystemSheet, nameof(WinSFSystemSheet_Construct)),
         [ID_VIEW_SYSTEM_SHEET] = (SizeofViewSystemSheet, nameof(ViewSystemSheet_Construct)),
         [ID_VIEW_SYSTEM] = (564, nameof(ViewSystemDlg_Construct)),
         [ID_VIEW_RULES_LIST] = (296, nameof(ViewRulesListDlg_Construct)),
         [ID_WASTAGE_FACTOR] = (308, nameof(WastageFactorDlg_Construct)),
 
-        // IXVETRA/Module1.2.cs: template ids 3500-3599, commands 34500-34599
+        // PatioOrderAndSystemPages.cs: template ids 3500-3599, commands 34500-34599
         [ID_PATIO_ORDER] = (1912, nameof(PatioOrderSheet_Construct)),
     };
 }

@@ -1,5 +1,5 @@
-// The style-length rule category and rule category dialogs and the two rule-list viewers of
-// Module1.8: constructors, vtables, runtime classes, message maps and steps.
+// The style-length rule category and rule category dialogs and the two rule-list viewers:
+// constructors, vtables, runtime classes, message maps and steps.
 internal unsafe partial class Module1
 {
     internal static CStyleLengthRuleCategoryDlg* StyleLengthRuleCategoryDlg_Construct(CStyleLengthRuleCategoryDlg* b) =>

@@ -1,4 +1,4 @@
-// The serializable rule-category and parameter objects of Module1.12: runtime classes (schema 1, a
+// The serializable rule-category and parameter objects: runtime classes (schema 1, a
 // guess: the pieces do not show it) and constructors. CWOParamObject and CCOParamObject store their
 // bytes through their own Serialize; the pieces hold no Serialize of the four category objects,
 // so those keep CObject's.

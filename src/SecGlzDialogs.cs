@@ -1,6 +1,6 @@
 // The secondary-glazing library dialog and order sheet with its parameter page: constructors,
 // vtables, runtime classes, message maps and the library dialog's steps; and the message map of
-// CSaveLibraryDlg, whose exchange is Module1.8's.
+// CSaveLibraryDlg, whose exchange is in PatioRulePagesAndQuotationViews.cs.
 internal unsafe partial class Module1
 {
     internal const int IDD_SG_LIBRARY = 2911, IDD_SG_ORDER_PARAM = 2912;

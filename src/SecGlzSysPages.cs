@@ -1,4 +1,4 @@
-// The secondary-glazing system pages of Module1.9 and their sheet: constructors, vtables, runtime
+// The secondary-glazing system pages and their sheet: constructors, vtables, runtime
 // classes, message maps and the pages' timer-50 steps. The sheet embeds its pages and holds the
 // system object at +14080.
 internal unsafe partial class Module1

@@ -3,7 +3,7 @@
 // Right-length and picture pages have no constructor name in the pieces; these are their constructors.
 internal unsafe partial class Module1
 {
-    /// <summary>CSecGlzSysRailPage::CSecGlzSysRailPage (its CreateObject SecGlzSysRailPage_CreateObject is Module1.9's).</summary>
+    /// <summary>CSecGlzSysRailPage::CSecGlzSysRailPage (its CreateObject SecGlzSysRailPage_CreateObject is in SecGlzLibraryOrderAndSystemPages.cs).</summary>
     internal static CSecGlzSysRailPage* SecGlzSysRailPage_Construct(CSecGlzSysRailPage* b) =>
         (CSecGlzSysRailPage*)Mfc.New(b, Mfc.Vtbl("CSecGlzSysRailPage", Mfc.PageVtbl, "c192 c320 c448 c576 c704 s832",
             (Slot.RuntimeClass, (nint)Mfc.Class("CSecGlzSysRailPage", 960, 0xFFFF, &SecGlzSysRailPage_CreateObject, &SecGlzSysRailPage_GetBaseClass)),

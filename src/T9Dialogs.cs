@@ -1,4 +1,4 @@
-// The system-name, T9, T9 question, TM input and update dialogs of Module1.12: constructors,
+// The system-name, T9, T9 question, TM input and update dialogs: constructors,
 // vtables and message maps, and the T9 dialog's steps and timer that no piece holds.
 internal unsafe partial class Module1
 {

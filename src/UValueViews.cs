@@ -1,4 +1,4 @@
-// The U-value dialog and the three U-value views of Module1.12 (rich edit views on the program's
+// The U-value dialog and the three U-value views (rich edit views on the program's
 // document): constructors, vtables, runtime classes, message maps and the menu handler opening them.
 internal unsafe partial class Module1
 {

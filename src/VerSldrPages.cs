@@ -1,8 +1,8 @@
-// The vertical-slider order sheet and system sheet with their pages (Module1.12 and Module1.13):
+// The vertical-slider order sheet and system sheet with their pages:
 // constructors, vtables, runtime classes, message maps, and the timer-50 steps no piece holds.
 // Pages keep the main frame in an int member, as AfxGetApp()->m_pMainWnd (a guess, as the library
-// dialogs do); their set-up runs on timer 50, which their OnInitDialog starts. The types Module1.13
-// reaches by member name are declared here at the offsets the pieces and their twins show.
+// dialogs do); their set-up runs on timer 50, which their OnInitDialog starts. The types the pages
+// reach by member name are declared here at the offsets the code and their twins show.
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
@@ -203,7 +203,7 @@ internal unsafe partial class Module1
     }
 }
 
-/// <summary>The bead page's members that Module1.13 names (its other members are reached by offset).</summary>
+/// <summary>The bead page's members that the code names (its other members are reached by offset).</summary>
 [StructLayout(LayoutKind.Explicit, Size = 976)]
 internal unsafe struct CVerSldrSysBeadPage
 {
@@ -402,7 +402,7 @@ internal unsafe struct CVerSldrSysSheet
 }
 
 /// <summary>The members the system page's OnOK writes: a free layout (a guess) clear of the doubles
-/// Module1.7 reads at 16..79, 200..215, 368..383 and 536..551.</summary>
+/// MainFrameAndMaterialDocuments.cs reads at 16..79, 200..215, 368..383 and 536..551.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 1040)]
 internal unsafe struct CVerSldrSystemObject
 {

@@ -1,4 +1,4 @@
-// The six view dialogs of Module1.13 (customers, glass and length rules, library, materials,
+// The six view dialogs (customers, glass and length rules, library, materials,
 // orders): constructors, vtables, message maps, the steps no piece holds, the main-frame requests
 // they send (MainFrame_StartTimer61, MainFrame_StartTimer67, MainFrame_StartTimer59, MainFrame_StartTimer63), and their types at free layouts (a guess; no twin fixes them).
 using System.Runtime.InteropServices;

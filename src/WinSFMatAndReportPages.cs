@@ -1,4 +1,4 @@
-// The WinSF material-question and report pages of Module1.8 (their sheet is in Module1.14):
+// The WinSF material-question and report pages (their sheet is in WinSFSysPages.cs):
 // constructors, vtables, runtime classes, message maps and steps.
 internal unsafe partial class Module1
 {

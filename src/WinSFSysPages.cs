@@ -1,4 +1,4 @@
-// The window/shop-front (WinSF) system pages of Module1.14 and their sheet: constructors, vtables,
+// The window/shop-front (WinSF) system pages and their sheet: constructors, vtables,
 // runtime classes, message maps and the pages' timer-50 steps. The sheet embeds its pages.
 internal struct CWinSFUValuePage { }
 

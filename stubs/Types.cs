@@ -171,8 +171,8 @@ namespace ATL
     internal struct _ATL_WIN_MODULE70 { }
     internal struct _ATL_SAFE_ALLOCA_IMPL { internal struct CAtlSafeAllocBufferManager { internal struct CAtlSafeAllocBufferNode { } } }
     internal struct ATLImplementationDetails { internal struct CAtlStringMgrStaticInitializer { } internal struct CImageStaticInitializer { } }
-    internal struct CTempBufferW { }
-    internal struct CTempBufferA { }
+    internal struct CWideTempBuffer { }
+    internal struct CTempBuffer { }
     internal struct CSimpleArray { }
     internal struct CTraceCategory1 { } internal struct CTraceCategory2 { } internal struct CTraceCategory3 { } internal struct CTraceCategory4 { }
     internal struct CTraceCategory5 { } internal struct CTraceCategory6 { } internal struct CTraceCategory7 { } internal struct CTraceCategory8 { }

@@ -116,7 +116,7 @@ using System;
 		/// and a larger one is allocated with malloc. The pointer is zeroed first so that it is
 		/// never left undefined if the size check throws.
 		/// </summary>
-		internal unsafe static ATL.CTempBufferW* WideTempBuffer_Construct(ATL.CTempBufferW* b, uint nElements)
+		internal unsafe static ATL.CWideTempBuffer* WideTempBuffer_Construct(ATL.CWideTempBuffer* b, uint nElements)
 		{
 			*(int*)b = 0;
 			// Two bytes per element. 70 elements is 140 bytes, which goes to the heap.
@@ -132,7 +132,7 @@ using System;
 			return b;
 		}
 		
-		internal unsafe static ATL.CTempBufferA* TempBuffer_Construct(ATL.CTempBufferA* b, uint nElements)
+		internal unsafe static ATL.CTempBuffer* TempBuffer_Construct(ATL.CTempBuffer* b, uint nElements)
 		{
 			*(int*)b = 0;
 			uint size = AtlMultiplyThrow(nElements, 1u);
@@ -193,7 +193,7 @@ using System;
 		/// <summary>
 		/// On allocation failure AtlThrowImpl throws, so a null pointer is never stored.
 		/// </summary>
-		internal unsafe static void TempBuffer_AllocateHeap(ATL.CTempBufferA* b, uint nBytes)
+		internal unsafe static void TempBuffer_AllocateHeap(ATL.CTempBuffer* b, uint nBytes)
 		{
 			sbyte* buffer = (sbyte*)malloc(nBytes);
 			if (buffer == null)
@@ -203,7 +203,7 @@ using System;
 			*(int*)b = (int)buffer;
 		}
 		
-		internal unsafe static sbyte* TempBuffer_AllocateBytes(ATL.CTempBufferA* b, uint nBytes)
+		internal unsafe static sbyte* TempBuffer_AllocateBytes(ATL.CTempBuffer* b, uint nBytes)
 		{
 			if (nBytes > 128u)
 			{
@@ -216,7 +216,7 @@ using System;
 			return (sbyte*)(*(int*)b);
 		}
 		
-		internal unsafe static sbyte* TempBuffer_Allocate(ATL.CTempBufferA* b, uint nElements)
+		internal unsafe static sbyte* TempBuffer_Allocate(ATL.CTempBuffer* b, uint nElements)
 		{
 			uint size = AtlMultiplyThrow(nElements, 1u);
 			if (size > 128u)
@@ -235,7 +235,7 @@ using System;
 			return (void*)malloc(nBytes);
 		}
 		
-		internal unsafe static void WideTempBuffer_AllocateHeap(ATL.CTempBufferW* b, uint nBytes)
+		internal unsafe static void WideTempBuffer_AllocateHeap(ATL.CWideTempBuffer* b, uint nBytes)
 		{
 			char* buffer = (char*)malloc(nBytes);
 			if (buffer == null)
@@ -245,7 +245,7 @@ using System;
 			*(int*)b = (int)buffer;
 		}
 		
-		internal unsafe static char* WideTempBuffer_AllocateBytes(ATL.CTempBufferW* b, uint nBytes)
+		internal unsafe static char* WideTempBuffer_AllocateBytes(ATL.CWideTempBuffer* b, uint nBytes)
 		{
 			if (nBytes > 128u)
 			{
@@ -315,7 +315,7 @@ using System;
 			return result;
 		}
 		
-		internal unsafe static char* WideTempBuffer_Allocate(ATL.CTempBufferW* b, uint nElements)
+		internal unsafe static char* WideTempBuffer_Allocate(ATL.CWideTempBuffer* b, uint nElements)
 		{
 			uint size = AtlMultiplyThrow(nElements, 2u);
 			if (size > 128u)
@@ -329,12 +329,12 @@ using System;
 			return (char*)(*(int*)b);
 		}
 		
-		internal unsafe static char* WideTempBuffer_GetPointer(ATL.CTempBufferW* b)
+		internal unsafe static char* WideTempBuffer_GetPointer(ATL.CWideTempBuffer* b)
 		{
 			return (char*)(*(int*)b);
 		}
 		
-		internal unsafe static void WideTempBuffer_FreeHeap(ATL.CTempBufferW* b)
+		internal unsafe static void WideTempBuffer_FreeHeap(ATL.CWideTempBuffer* b)
 		{
 			free((void*)(*(int*)b));
 		}
@@ -343,7 +343,7 @@ using System;
 		/// Frees only when the pointer is not the inline buffer at b + 4. Inline storage must never
 		/// reach free.
 		/// </summary>
-		internal unsafe static void WideTempBuffer_Destruct(ATL.CTempBufferW* b)
+		internal unsafe static void WideTempBuffer_Destruct(ATL.CWideTempBuffer* b)
 		{
 			if (!(*(int*)b == (int)((sbyte*)b + 4)))
 			{
@@ -351,7 +351,7 @@ using System;
 			}
 		}
 		
-		internal unsafe static sbyte* TempBuffer_GetPointer(ATL.CTempBufferA* b)
+		internal unsafe static sbyte* TempBuffer_GetPointer(ATL.CTempBuffer* b)
 		{
 			return (sbyte*)(*(int*)b);
 		}
@@ -361,12 +361,12 @@ using System;
 			free(p);
 		}
 		
-		internal unsafe static void TempBuffer_FreeHeap(ATL.CTempBufferA* b)
+		internal unsafe static void TempBuffer_FreeHeap(ATL.CTempBuffer* b)
 		{
 			free((void*)(*(int*)b));
 		}
 		
-		internal unsafe static void TempBuffer_Destruct(ATL.CTempBufferA* b)
+		internal unsafe static void TempBuffer_Destruct(ATL.CTempBuffer* b)
 		{
 			if (!(*(int*)b == (int)((sbyte*)b + 4)))
 			{
