@@ -1,5 +1,5 @@
 // The program's own classes. Their members are reached by byte offset, so each stays an opaque
-// struct until a piece reaches one of its members by name.
+// struct until the code reaches one of its members by name.
 internal struct CAboutDlg { }
 internal struct CAddAdditionalMaterialDlg { }
 internal struct CAddFromLibraryDlg2 { }

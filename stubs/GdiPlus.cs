@@ -1,4 +1,4 @@
-// Stand-in for the GDI+ flat API the pieces call: string formats are handles; nothing starts GDI+.
+// Stand-in for the GDI+ flat API the program calls: string formats are handles; nothing starts GDI+.
 internal unsafe partial class Module1
 {
     static int nextStringFormat = 0x6000;

@@ -1,4 +1,4 @@
-// Stand-in for the kernel32 file calls and the CRT string and number helpers the pieces use.
+// Stand-in for the kernel32 file calls and the CRT string and number helpers the program uses.
 using System.IO;
 
 internal unsafe partial class Module1

@@ -1,4 +1,4 @@
-// Stand-in for the MFC library members the pieces call by their three-letter names: CWnd, CDialog,
+// Stand-in for the MFC library members the program calls (named Class_Member): CWnd, CDialog,
 // frame, document, DC and toolbar members. See stubs/Mfc.cs for the object model they work on.
 using System;
 using System.IO;

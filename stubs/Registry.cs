@@ -1,4 +1,4 @@
-// Stand-in for the registry calls of advapi32 the pieces make. Nothing opens a key, so only the
+// Stand-in for the registry calls of advapi32 the program makes. Nothing opens a key, so only the
 // predefined root keys (HKEY_CLASSES_ROOT 0x80000000 and on) are handles that can be closed.
 internal unsafe partial class Module1
 {

@@ -1,4 +1,4 @@
-// Stand-in declarations of the Windows, MFC, ATL, CRT, GDI+ and Excel types the pieces name.
+// Stand-in declarations of the Windows, MFC, ATL, CRT, GDI+ and Excel types the program names.
 // Objects are raw memory in the arena; a type gets fields only where the code reads it by member
 // name or passes it by value, and then with its 32-bit layout.
 using System.Runtime.InteropServices;
