@@ -4,16 +4,16 @@ internal unsafe partial class Module1
 {
     internal static void AddAdditionalMaterialDlg_DoDataExchange(CAddAdditionalMaterialDlg* b, CDataExchange* pDX)
     {
-        DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 192)));
-        DDX_Control(pDX, 1433, (CWnd*)(checked(unchecked((nint)b) + 320)));
-        DDX_Control(pDX, 1052, (CWnd*)(checked(unchecked((nint)b) + 448)));
-        DDX_Control(pDX, 1428, (CWnd*)(checked(unchecked((nint)b) + 576)));
-        DDX_Text(pDX, 1118, (int*)(checked(unchecked((nint)b) + 704)));
-        DDX_Text(pDX, 1519, (int*)(checked(unchecked((nint)b) + 708)));
-        DDX_CBString(pDX, 1142, (ATL.CStringT*)(checked(unchecked((nint)b) + 712)));
-        DDX_Text(pDX, 1475, (int*)(checked(unchecked((nint)b) + 716)));
-        DDX_Control(pDX, 1666, (CWnd*)(checked(unchecked((nint)b) + 776)));
-        DDX_Check(pDX, 1666, (int*)(checked(unchecked((nint)b) + 904)));
+        DDX_Control(pDX, 1142, (CWnd*)((nint)b + 192));
+        DDX_Control(pDX, 1433, (CWnd*)((nint)b + 320));
+        DDX_Control(pDX, 1052, (CWnd*)((nint)b + 448));
+        DDX_Control(pDX, 1428, (CWnd*)((nint)b + 576));
+        DDX_Text(pDX, 1118, (int*)((nint)b + 704));
+        DDX_Text(pDX, 1519, (int*)((nint)b + 708));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 712));
+        DDX_Text(pDX, 1475, (int*)((nint)b + 716));
+        DDX_Control(pDX, 1666, (CWnd*)((nint)b + 776));
+        DDX_Check(pDX, 1666, (int*)((nint)b + 904));
     }
 
     internal static AFX_MSGMAP* AddAdditionalMaterialDlg_GetMessageMap(CAddAdditionalMaterialDlg* b) { return AddAdditionalMaterialDlg_GetThisMessageMap(); }
@@ -22,10 +22,10 @@ internal unsafe partial class Module1
     {
         // The timer is killed only after AddAdditionalMaterialDlg_SetUpStep returns, so event 50 runs once per start. Other IDs
         // go to Wnd_Default, not ID 50.
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             AddAdditionalMaterialDlg_SetUpStep(b);
-            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+            KillTimer((HWND__*)*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
             Wnd_Default((CWnd*)b);
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
     {
         Wnd_UpdateData((CWnd*)b, 1);
         // The byte at offset 168 chooses between AddAdditionalMaterialDlg_OkStepModeClear and AddAdditionalMaterialDlg_OkStepModeSet. Either way, Dialog_OnCancel runs afterwards.
-        if (*(byte*)(checked(unchecked((nint)b) + 168)) == 0)
+        if (*(byte*)((nint)b + 168) == 0)
             AddAdditionalMaterialDlg_OkStepModeClear(b);
         else
             AddAdditionalMaterialDlg_OkStepModeSet(b);
@@ -45,25 +45,15 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool String_NotEquals(ATL.CStringT* str1, sbyte* psz2)
     {
-        int num;
         // String_NotEquals is true when String_Compare returns non-zero, while String_Equals is true when it returns zero, so the
         // two give opposite answers for the same arguments.
-        if (String_Compare(str1, psz2) == 0)
-           num = 0;
-        else
-            num = 1;
-        return num != 0;
+        return String_Compare(str1, psz2) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool String_NotEquals(ATL.CStringT* str1, ATL.CStringT* str2)
     {
-        int num;
-        if (String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) == 0)
-            num = 0;
-        else
-            num = 1;
-        return num != 0;
+        return String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) != 0;
     }
 
     internal static int Dialog_Create(CDialog* b, uint nIDTemplate, CWnd* pParentWnd)
@@ -77,7 +67,7 @@ internal unsafe partial class Module1
     {
         // Every CWnd-based helper here reads the window handle as a 32-bit int at offset 32. The
         // helpers depend on that layout.
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4109, (uint)nStart, (int)pFindInfo);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4109, (uint)nStart, (int)pFindInfo);
     }
 
     internal static void MapStringToOb_SetAt(CMapStringToOb* b, sbyte* key, CObject* newValue)
@@ -87,31 +77,31 @@ internal unsafe partial class Module1
 
     internal static void* Object_New(uint nSize) { return @new(nSize); }
 
-    internal static int ListCtrl_GetItemCount(CListCtrl* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4100, 0, 0); }
+    internal static int ListCtrl_GetItemCount(CListCtrl* b) { return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4100, 0, 0); }
 
     internal static void Wnd_OnTimer(CWnd* b, uint nIDEvent) { Wnd_Default(b); }
 
     internal static int Wnd_KillTimer(CWnd* b, uint nIDEvent)
     {
-        return KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), nIDEvent);
+        return KillTimer((HWND__*)*(int*)((nint)b + 32), nIDEvent);
     }
 
     internal static int ListCtrl_DeleteItem(CListCtrl* b, int nItem)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4104, (uint)nItem, 0);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4104, (uint)nItem, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool String_Equals(ATL.CStringT* str1, ATL.CStringT* str2)
     {
         // Exactly the inverse of String_NotEquals for the same pair of strings.
-        return (byte)(String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) == 0 ? 1 : 0) != 0;
+        return String_Compare(str1, SimpleString_GetString((ATL.CSimpleStringT*)str2)) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool String_Equals(ATL.CStringT* str1, sbyte* psz2)
     {
-        return (byte)(String_Compare(str1, psz2) == 0 ? 1 : 0) != 0;
+        return String_Compare(str1, psz2) == 0;
     }
 
     internal static int ListCtrl_GetNextSelectedItem(CListCtrl* b, __POSITION** pos)
@@ -119,7 +109,7 @@ internal unsafe partial class Module1
         // pos holds an item index plus one, so pos 4 returns item 3 and the search continues after
         // it. A result of -1 stores 0, giving a null position that ends the walk.
         var num1 = (uint)(*(int*)pos - 1);
-        var hwnd = (HWND__*)*(int*)(checked(unchecked((nint)b) + 32));
+        var hwnd = (HWND__*)*(int*)((nint)b + 32);
         var num2 = SendMessageA(hwnd, 4108, num1, 2) + 1;
         *(int*)pos = num2;
         return (int)num1;
@@ -127,43 +117,43 @@ internal unsafe partial class Module1
 
     internal static int ListCtrl_GetNextItem(CListCtrl* b, int nItem, int nFlags)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, (uint)nItem, (ushort)nFlags);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4108, (uint)nItem, (ushort)nFlags);
     }
 
     internal static __POSITION* ListCtrl_GetFirstSelectedItemPosition(CListCtrl* b)
     {
         // Uses the same index-plus-one encoding as ListCtrl_GetNextSelectedItem. Starting from all ones and finding nothing
         // yields a null position.
-        return (__POSITION*)(SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4108, uint.MaxValue, 2) + 1);
+        return (__POSITION*)(SendMessageA((HWND__*)*(int*)((nint)b + 32), 4108, uint.MaxValue, 2) + 1);
     }
 
     internal static int ComboBox_FindStringExact(CComboBox* b, int nIndexStart, sbyte* lpszFind)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 344, (uint)nIndexStart, (int)lpszFind);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 344, (uint)nIndexStart, (int)lpszFind);
     }
 
     internal static _IMAGELIST* ImageList_GetSafeHandle(CImageList* b)
     {
         // GDI and image-list wrappers keep their handle as a 32-bit int at offset 4. A null
         // wrapper gives a null handle rather than a read.
-        return b == null ? null : (_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4));
+        return b == null ? null : (_IMAGELIST*)*(int*)((nint)b + 4);
     }
 
     internal static CImageList* ListCtrl_SetImageList(CListCtrl* b, CImageList* pImageList, int nImageList)
     {
-        _IMAGELIST* hwnd;
+        _IMAGELIST* himl;
         // A null image list sends a null handle. The result is built from the handle the control
         // returns.
         if (pImageList == null)
-            hwnd = null;
+            himl = null;
         else
-            hwnd = (_IMAGELIST*)*(int*)(checked(unchecked((nint)pImageList) + 4));
-        return ImageList_FromHandle((_IMAGELIST*)(void*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4099, (uint)nImageList, (int)hwnd));
+            himl = (_IMAGELIST*)*(int*)((nint)pImageList + 4);
+        return ImageList_FromHandle((_IMAGELIST*)SendMessageA((HWND__*)*(int*)((nint)b + 32), 4099, (uint)nImageList, (int)himl));
     }
 
     internal static void* GdiObject_GetSafeHandle(CGdiObject* b)
     {
-        return b == null ? null : (void*)*(int*)(checked(unchecked((nint)b) + 4));
+        return b == null ? null : (void*)*(int*)((nint)b + 4);
     }
 
     internal static int ImageList_Add(CImageList* b, CBitmap* pbmImage, uint crMask)
@@ -173,8 +163,8 @@ internal unsafe partial class Module1
         if (pbmImage == null)
             hbitmap = null;
         else
-            hbitmap = (void*)*(int*)(checked(unchecked((nint)pbmImage) + 4));
-        return ImageList_AddMasked((_IMAGELIST*)*(int*)(checked(unchecked((nint)b) + 4)), (HBITMAP__*)hbitmap, crMask);
+            hbitmap = (void*)*(int*)((nint)pbmImage + 4);
+        return ImageList_AddMasked((_IMAGELIST*)*(int*)((nint)b + 4), (HBITMAP__*)hbitmap, crMask);
     }
 
     internal static __POSITION* MapStringToOb_GetStartPosition(CMapStringToOb* b)
@@ -182,38 +172,38 @@ internal unsafe partial class Module1
         var num = 0;
         // An empty map (count at offset 12 is zero) gives a null position. Any other count gives
         // the all-ones marker, never a real element.
-        if (*(int*)(checked(unchecked((nint)b) + 12)) != 0)
+        if (*(int*)((nint)b + 12) != 0)
             num = ~num;
         return (__POSITION*)num;
     }
 
     internal static int ListCtrl_DeleteAllItems(CListCtrl* b)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4105, 0, 0);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4105, 0, 0);
     }
 
     internal static int ComboBox_AddString(CComboBox* b, sbyte* lpszString)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 323, 0, (int)lpszString);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 323, 0, (int)lpszString);
     }
 
-    internal static void ComboBox_ResetContent(CComboBox* b) { SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 331, 0, 0); }
+    internal static void ComboBox_ResetContent(CComboBox* b) { SendMessageA((HWND__*)*(int*)((nint)b + 32), 331, 0, 0); }
 
-    internal static int MapStringToOb_GetCount(CMapStringToOb* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+    internal static int MapStringToOb_GetCount(CMapStringToOb* b) { return *(int*)((nint)b + 12); }
 
     internal static int ListCtrl_SetItem(CListCtrl* b, tagLVITEMA* pItem)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4102, 0, (int)pItem);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4102, 0, (int)pItem);
     }
 
     internal static int ListCtrl_InsertItem(CListCtrl* b, tagLVITEMA* pItem)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4103, 0, (int)pItem);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4103, 0, (int)pItem);
     }
 
     internal static int ListCtrl_InsertColumn(CListCtrl* b, int nCol, tagLVCOLUMNA* pColumn)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4123, (uint)nCol, (int)pColumn);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 4123, (uint)nCol, (int)pColumn);
     }
 
     internal static int SendMessage(HWND__* hWnd, uint Msg, uint wParam, int lParam)
@@ -223,12 +213,12 @@ internal unsafe partial class Module1
 
     internal static uint ListCtrl_SetExtendedStyle(CListCtrl* b, uint dwNewStyle)
     {
-        return (uint)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 4150, 0, (int)dwNewStyle);
+        return (uint)SendMessageA((HWND__*)*(int*)((nint)b + 32), 4150, 0, (int)dwNewStyle);
     }
 
     internal static CWinApp* AfxGetApp()
     {
-        return (CWinApp*)*(int*)(checked(unchecked((nint)AfxGetModuleState()) + 4));
+        return (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
     }
 
     internal static CObject* Object_Construct(CObject* b)
@@ -260,44 +250,44 @@ internal unsafe partial class Module1
 
     internal static void Wnd_BeginModalState(CWnd* b)
     {
-        EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 0);
+        EnableWindow((HWND__*)*(int*)((nint)b + 32), 0);
     }
 
     internal static void Wnd_EndModalState(CWnd* b)
     {
-        EnableWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 1);
+        EnableWindow((HWND__*)*(int*)((nint)b + 32), 1);
     }
 
     internal static void AddFromLibraryDlg2_DoDataExchange(CAddFromLibraryDlg2* b, CDataExchange* pDX)
     {
-        DDX_Control(pDX, 1260, (CWnd*)(checked(unchecked((nint)b) + 288)));
-        DDX_Control(pDX, 1169, (CWnd*)(checked(unchecked((nint)b) + 416)));
-        DDX_Control(pDX, 1156, (CWnd*)(checked(unchecked((nint)b) + 544)));
-        DDX_Control(pDX, 1155, (CWnd*)(checked(unchecked((nint)b) + 672)));
-        DDX_Control(pDX, 1154, (CWnd*)(checked(unchecked((nint)b) + 800)));
-        DDX_Control(pDX, 1153, (CWnd*)(checked(unchecked((nint)b) + 928)));
-        DDX_Control(pDX, 1152, (CWnd*)(checked(unchecked((nint)b) + 1056)));
-        DDX_Control(pDX, 1151, (CWnd*)(checked(unchecked((nint)b) + 1184)));
-        DDX_Control(pDX, 1150, (CWnd*)(checked(unchecked((nint)b) + 1312)));
-        DDX_Control(pDX, 1149, (CWnd*)(checked(unchecked((nint)b) + 1440)));
-        DDX_Control(pDX, 1148, (CWnd*)(checked(unchecked((nint)b) + 1568)));
-        DDX_Control(pDX, 1147, (CWnd*)(checked(unchecked((nint)b) + 1696)));
-        DDX_Control(pDX, 1146, (CWnd*)(checked(unchecked((nint)b) + 1824)));
-        DDX_Control(pDX, 1145, (CWnd*)(checked(unchecked((nint)b) + 1952)));
-        DDX_Text(pDX, 1157, (ATL.CStringT*)(checked(unchecked((nint)b) + 2080)));
-        DDX_Text(pDX, 1158, (ATL.CStringT*)(checked(unchecked((nint)b) + 2084)));
-        DDX_Text(pDX, 1159, (ATL.CStringT*)(checked(unchecked((nint)b) + 2088)));
-        DDX_Text(pDX, 1160, (ATL.CStringT*)(checked(unchecked((nint)b) + 2092)));
-        DDX_Text(pDX, 1161, (ATL.CStringT*)(checked(unchecked((nint)b) + 2096)));
-        DDX_Text(pDX, 1162, (ATL.CStringT*)(checked(unchecked((nint)b) + 2100)));
-        DDX_Text(pDX, 1163, (ATL.CStringT*)(checked(unchecked((nint)b) + 2104)));
-        DDX_Text(pDX, 1164, (ATL.CStringT*)(checked(unchecked((nint)b) + 2108)));
-        DDX_Text(pDX, 1165, (ATL.CStringT*)(checked(unchecked((nint)b) + 2112)));
-        DDX_Text(pDX, 1166, (ATL.CStringT*)(checked(unchecked((nint)b) + 2116)));
-        DDX_Text(pDX, 1167, (ATL.CStringT*)(checked(unchecked((nint)b) + 2120)));
-        DDX_Text(pDX, 1168, (ATL.CStringT*)(checked(unchecked((nint)b) + 2124)));
-        DDX_CBString(pDX, 1169, (ATL.CStringT*)(checked(unchecked((nint)b) + 2128)));
-        DDX_CBString(pDX, 1260, (ATL.CStringT*)(checked(unchecked((nint)b) + 2132)));
+        DDX_Control(pDX, 1260, (CWnd*)((nint)b + 288));
+        DDX_Control(pDX, 1169, (CWnd*)((nint)b + 416));
+        DDX_Control(pDX, 1156, (CWnd*)((nint)b + 544));
+        DDX_Control(pDX, 1155, (CWnd*)((nint)b + 672));
+        DDX_Control(pDX, 1154, (CWnd*)((nint)b + 800));
+        DDX_Control(pDX, 1153, (CWnd*)((nint)b + 928));
+        DDX_Control(pDX, 1152, (CWnd*)((nint)b + 1056));
+        DDX_Control(pDX, 1151, (CWnd*)((nint)b + 1184));
+        DDX_Control(pDX, 1150, (CWnd*)((nint)b + 1312));
+        DDX_Control(pDX, 1149, (CWnd*)((nint)b + 1440));
+        DDX_Control(pDX, 1148, (CWnd*)((nint)b + 1568));
+        DDX_Control(pDX, 1147, (CWnd*)((nint)b + 1696));
+        DDX_Control(pDX, 1146, (CWnd*)((nint)b + 1824));
+        DDX_Control(pDX, 1145, (CWnd*)((nint)b + 1952));
+        DDX_Text(pDX, 1157, (ATL.CStringT*)((nint)b + 2080));
+        DDX_Text(pDX, 1158, (ATL.CStringT*)((nint)b + 2084));
+        DDX_Text(pDX, 1159, (ATL.CStringT*)((nint)b + 2088));
+        DDX_Text(pDX, 1160, (ATL.CStringT*)((nint)b + 2092));
+        DDX_Text(pDX, 1161, (ATL.CStringT*)((nint)b + 2096));
+        DDX_Text(pDX, 1162, (ATL.CStringT*)((nint)b + 2100));
+        DDX_Text(pDX, 1163, (ATL.CStringT*)((nint)b + 2104));
+        DDX_Text(pDX, 1164, (ATL.CStringT*)((nint)b + 2108));
+        DDX_Text(pDX, 1165, (ATL.CStringT*)((nint)b + 2112));
+        DDX_Text(pDX, 1166, (ATL.CStringT*)((nint)b + 2116));
+        DDX_Text(pDX, 1167, (ATL.CStringT*)((nint)b + 2120));
+        DDX_Text(pDX, 1168, (ATL.CStringT*)((nint)b + 2124));
+        DDX_CBString(pDX, 1169, (ATL.CStringT*)((nint)b + 2128));
+        DDX_CBString(pDX, 1260, (ATL.CStringT*)((nint)b + 2132));
     }
 
     internal static AFX_MSGMAP* AddFromLibraryDlg2_GetMessageMap(CAddFromLibraryDlg2* b) { return AddFromLibraryDlg2_GetThisMessageMap(); }
@@ -305,7 +295,7 @@ internal unsafe partial class Module1
     internal static void AddFromLibraryDlg2_OnSelChangePage(CAddFromLibraryDlg2* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 180)) = atoi(SimpleString_GetString((ATL.CSimpleStringT*)(checked(unchecked((nint)b) + 2128))));
+        *(int*)((nint)b + 180) = atoi(SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 2128)));
         AddFromLibraryDlg2_ShowPage(b);
         Wnd_UpdateData((CWnd*)b, 0);
     }
@@ -313,10 +303,10 @@ internal unsafe partial class Module1
     internal static void AddFromLibraryDlg2_OnTimer(CAddFromLibraryDlg2* b, uint nIDEvent)
     {
         // Same pattern as AddAdditionalMaterialDlg_OnTimer: AddFromLibraryDlg2_ShowPage runs first, then timer 50 is killed. Any other ID goes to Wnd_Default.
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             AddFromLibraryDlg2_ShowPage(b);
-            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+            KillTimer((HWND__*)*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
             Wnd_Default((CWnd*)b);
@@ -324,7 +314,7 @@ internal unsafe partial class Module1
 
     internal static HBITMAP__* Bitmap_ToHandle(CBitmap* b)
     {
-        return b == null ? null : (HBITMAP__*)*(int*)(checked(unchecked((nint)b) + 4));
+        return b == null ? null : (HBITMAP__*)*(int*)((nint)b + 4);
     }
 
     internal static int DC_StretchBlt(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc,
@@ -335,8 +325,8 @@ internal unsafe partial class Module1
         if (pSrcDC == null)
             hdc = null;
         else
-            hdc = (HDC__*)*(int*)(checked(unchecked((nint)pSrcDC) + 4));
-        return StretchBlt((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), x, y, nWidth, nHeight, hdc, xSrc, ySrc,
+            hdc = (HDC__*)*(int*)((nint)pSrcDC + 4);
+        return StretchBlt((HDC__*)*(int*)((nint)b + 4), x, y, nWidth, nHeight, hdc, xSrc, ySrc,
             nSrcWidth, nSrcHeight, dwRop);
     }
 
@@ -347,8 +337,8 @@ internal unsafe partial class Module1
         if (pBitmap == null)
             hgdiobj = null;
         else
-            hgdiobj = (void*)*(int*)(checked(unchecked((nint)pBitmap) + 4));
-        return (CBitmap*)DC_SelectGdiObject((HDC__*)*(int*)(checked(unchecked((nint)b) + 4)), hgdiobj);
+            hgdiobj = (void*)*(int*)((nint)pBitmap + 4);
+        return (CBitmap*)DC_SelectGdiObject((HDC__*)*(int*)((nint)b + 4), hgdiobj);
     }
 
     internal static int GetObject(void* h, int c, void* pv) { return GetObjectA(h, c, pv); }
@@ -357,10 +347,10 @@ internal unsafe partial class Module1
     {
         // The 24 passed as the byte count must not exceed the buffer pBitMap points to, or
         // GetObjectA writes past it.
-        return GetObjectA((void*)*(int*)(checked(unchecked((nint)b) + 4)), 24, (void*)pBitMap);
+        return GetObjectA((void*)*(int*)((nint)b + 4), 24, (void*)pBitMap);
     }
 
-    internal static HDC__* DC_GetSafeHdc(CDC* b) { return b == null ? null : (HDC__*)*(int*)(checked(unchecked((nint)b) + 4)); }
+    internal static HDC__* DC_GetSafeHdc(CDC* b) { return b == null ? null : (HDC__*)*(int*)((nint)b + 4); }
 
     internal static int DC_CreateCompatibleDC(CDC* b, CDC* pDC)
     {
@@ -369,21 +359,21 @@ internal unsafe partial class Module1
         if (pDC == null)
             hdc = null;
         else
-            hdc = (HDC__*)*(int*)(checked(unchecked((nint)pDC) + 4));
+            hdc = (HDC__*)*(int*)((nint)pDC + 4);
         return DC_Attach(b, CreateCompatibleDC(hdc));
     }
 
     internal static HBITMAP__* Button_SetBitmap(CButton* b, HBITMAP__* hBitmap)
     {
-        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 247, 0, (int)hBitmap);
+        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)((nint)b + 32), BM_SETIMAGE, 0, (int)hBitmap);
     }
 
     internal static CRuntimeClass* AddNotesDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
     internal static void AddNotesDlg_DoDataExchange(CAddNotesDlg* b, CDataExchange* pDX)
     {
-        DDX_Text(pDX, 1574, (ATL.CStringT*)(checked(unchecked((nint)b) + 172)));
-        DDX_Control(pDX, 1648, (CWnd*)(checked(unchecked((nint)b) + 176)));
+        DDX_Text(pDX, 1574, (ATL.CStringT*)((nint)b + 172));
+        DDX_Control(pDX, 1648, (CWnd*)((nint)b + 176));
     }
 
     internal static AFX_MSGMAP* AddNotesDlg_GetMessageMap(CAddNotesDlg* b) { return AddNotesDlg_GetThisMessageMap(); }
@@ -400,102 +390,102 @@ internal unsafe partial class Module1
         var num = 0;
         // Same rule as MapStringToOb_GetStartPosition: a zero count at offset 12 yields null, anything else the all-ones
         // marker.
-        if (*(int*)(checked(unchecked((nint)b) + 12)) != 0)
+        if (*(int*)((nint)b + 12) != 0)
             num = ~num;
         return (__POSITION*)num;
     }
 
-    internal static int MapStringToString_GetCount(CMapStringToString* b) { return *(int*)(checked(unchecked((nint)b) + 12)); }
+    internal static int MapStringToString_GetCount(CMapStringToString* b) { return *(int*)((nint)b + 12); }
 
     internal static CRuntimeClass* BalanceRuleDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
     internal static void BalanceRuleDlg_DoDataExchange(CBalanceRuleDlg* b, CDataExchange* pDX)
     {
-        DDX_Control(pDX, 1735, (CWnd*)(checked(unchecked((nint)b) + 168)));
-        DDX_Control(pDX, 1730, (CWnd*)(checked(unchecked((nint)b) + 304)));
-        DDX_CBString(pDX, 1730, (ATL.CStringT*)(checked(unchecked((nint)b) + 564)));
-        DDX_Text(pDX, 1625, (double*)(checked(unchecked((nint)b) + 568)));
-        DDX_Text(pDX, 1628, (double*)(checked(unchecked((nint)b) + 576)));
-        DDX_Text(pDX, 1630, (double*)(checked(unchecked((nint)b) + 584)));
-        DDX_Text(pDX, 1131, (double*)(checked(unchecked((nint)b) + 592)));
-        DDX_Control(pDX, 1732, (CWnd*)(checked(unchecked((nint)b) + 432)));
-        DDX_CBString(pDX, 1732, (ATL.CStringT*)(checked(unchecked((nint)b) + 560)));
+        DDX_Control(pDX, 1735, (CWnd*)((nint)b + 168));
+        DDX_Control(pDX, 1730, (CWnd*)((nint)b + 304));
+        DDX_CBString(pDX, 1730, (ATL.CStringT*)((nint)b + 564));
+        DDX_Text(pDX, 1625, (double*)((nint)b + 568));
+        DDX_Text(pDX, 1628, (double*)((nint)b + 576));
+        DDX_Text(pDX, 1630, (double*)((nint)b + 584));
+        DDX_Text(pDX, 1131, (double*)((nint)b + 592));
+        DDX_Control(pDX, 1732, (CWnd*)((nint)b + 432));
+        DDX_CBString(pDX, 1732, (ATL.CStringT*)((nint)b + 560));
     }
 
     internal static AFX_MSGMAP* BalanceRuleDlg_GetMessageMap(CBalanceRuleDlg* b) { return BalanceRuleDlg_GetThisMessageMap(); }
 
     internal static int ComboBox_SetCurSel(CComboBox* b, int nSelect)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 334, (uint)nSelect, 0);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), 334, (uint)nSelect, 0);
     }
 
     internal static void BasicParamDlg_DoDataExchange(CBasicParamDlg* b, CDataExchange* pDX)
     {
-        DDX_Control(pDX, 1365, (CWnd*)(checked(unchecked((nint)b) + 168)));
-        DDX_Control(pDX, 1362, (CWnd*)(checked(unchecked((nint)b) + 328)));
-        DDX_Control(pDX, 1364, (CWnd*)(checked(unchecked((nint)b) + 488)));
-        DDX_Control(pDX, 1361, (CWnd*)(checked(unchecked((nint)b) + 648)));
-        DDX_Control(pDX, 1363, (CWnd*)(checked(unchecked((nint)b) + 808)));
-        DDX_Control(pDX, 1360, (CWnd*)(checked(unchecked((nint)b) + 968)));
-        DDX_Control(pDX, 1532, (CWnd*)(checked(unchecked((nint)b) + 1128)));
-        DDX_Control(pDX, 1276, (CWnd*)(checked(unchecked((nint)b) + 1256)));
-        DDX_Control(pDX, 1275, (CWnd*)(checked(unchecked((nint)b) + 1384)));
-        DDX_CBString(pDX, 1275, (ATL.CStringT*)(checked(unchecked((nint)b) + 2400)));
-        DDX_Text(pDX, 1004, (int*)(checked(unchecked((nint)b) + 2280)));
-        DDX_Text(pDX, 1477, (double*)(checked(unchecked((nint)b) + 2368)));
-        DDX_Text(pDX, 1012, (int*)(checked(unchecked((nint)b) + 2284)));
-        DDX_Text(pDX, 1010, (int*)(checked(unchecked((nint)b) + 2288)));
-        DDX_Check(pDX, 1221, (int*)(checked(unchecked((nint)b) + 2324)));
-        DDX_Check(pDX, 1223, (int*)(checked(unchecked((nint)b) + 2328)));
-        DDX_Check(pDX, 1222, (int*)(checked(unchecked((nint)b) + 2332)));
-        DDX_Text(pDX, 1524, (double*)(checked(unchecked((nint)b) + 2376)));
-        DDX_CBString(pDX, 1276, (ATL.CStringT*)(checked(unchecked((nint)b) + 2404)));
-        DDX_CBString(pDX, 1532, (ATL.CStringT*)(checked(unchecked((nint)b) + 2408)));
-        DDX_Check(pDX, 1556, (int*)(checked(unchecked((nint)b) + 2336)));
-        DDX_Text(pDX, 1504, (int*)(checked(unchecked((nint)b) + 2296)));
-        DDX_Text(pDX, 1507, (int*)(checked(unchecked((nint)b) + 2300)));
-        DDX_Text(pDX, 1508, (int*)(checked(unchecked((nint)b) + 2304)));
-        DDX_Text(pDX, 1509, (int*)(checked(unchecked((nint)b) + 2308)));
-        DDX_Text(pDX, 1181, (int*)(checked(unchecked((nint)b) + 2312)));
-        DDX_Text(pDX, 1402, (int*)(checked(unchecked((nint)b) + 2316)));
-        DDX_Text(pDX, 1183, (ATL.CStringT*)(checked(unchecked((nint)b) + 2416)));
-        // Despite its type, limitedValue points at the int field at offset 2320. It is exchanged
+        DDX_Control(pDX, 1365, (CWnd*)((nint)b + 168));
+        DDX_Control(pDX, 1362, (CWnd*)((nint)b + 328));
+        DDX_Control(pDX, 1364, (CWnd*)((nint)b + 488));
+        DDX_Control(pDX, 1361, (CWnd*)((nint)b + 648));
+        DDX_Control(pDX, 1363, (CWnd*)((nint)b + 808));
+        DDX_Control(pDX, 1360, (CWnd*)((nint)b + 968));
+        DDX_Control(pDX, 1532, (CWnd*)((nint)b + 1128));
+        DDX_Control(pDX, 1276, (CWnd*)((nint)b + 1256));
+        DDX_Control(pDX, 1275, (CWnd*)((nint)b + 1384));
+        DDX_CBString(pDX, 1275, (ATL.CStringT*)((nint)b + 2400));
+        DDX_Text(pDX, 1004, (int*)((nint)b + 2280));
+        DDX_Text(pDX, 1477, (double*)((nint)b + 2368));
+        DDX_Text(pDX, 1012, (int*)((nint)b + 2284));
+        DDX_Text(pDX, 1010, (int*)((nint)b + 2288));
+        DDX_Check(pDX, 1221, (int*)((nint)b + 2324));
+        DDX_Check(pDX, 1223, (int*)((nint)b + 2328));
+        DDX_Check(pDX, 1222, (int*)((nint)b + 2332));
+        DDX_Text(pDX, 1524, (double*)((nint)b + 2376));
+        DDX_CBString(pDX, 1276, (ATL.CStringT*)((nint)b + 2404));
+        DDX_CBString(pDX, 1532, (ATL.CStringT*)((nint)b + 2408));
+        DDX_Check(pDX, 1556, (int*)((nint)b + 2336));
+        DDX_Text(pDX, 1504, (int*)((nint)b + 2296));
+        DDX_Text(pDX, 1507, (int*)((nint)b + 2300));
+        DDX_Text(pDX, 1508, (int*)((nint)b + 2304));
+        DDX_Text(pDX, 1509, (int*)((nint)b + 2308));
+        DDX_Text(pDX, 1181, (int*)((nint)b + 2312));
+        DDX_Text(pDX, 1402, (int*)((nint)b + 2316));
+        DDX_Text(pDX, 1183, (ATL.CStringT*)((nint)b + 2416));
+        // limitedValue points at the int field at offset 2320. It is exchanged
         // with control 1118 and range-checked to 1..100 right after it.
-        CBasicParamDlg* limitedValue = (CBasicParamDlg*)(checked(unchecked((nint)b) + 2320));
-        DDX_Text(pDX, 1118, (int*)limitedValue);
+        int* limitedValue = (int*)((nint)b + 2320);
+        DDX_Text(pDX, 1118, limitedValue);
         // Reads the field at offset 2320 after exchange, so the bound applies to the value just
         // taken from control 1118.
-        DDV_MinMaxLong(pDX, *(int*)limitedValue, 1, 100);
-        DDX_Control(pDX, 1142, (CWnd*)(checked(unchecked((nint)b) + 1512)));
-        DDX_CBString(pDX, 1142, (ATL.CStringT*)(checked(unchecked((nint)b) + 2420)));
-        DDX_CBString(pDX, 1019, (ATL.CStringT*)(checked(unchecked((nint)b) + 2424)));
-        DDX_Text(pDX, 1620, (ATL.CStringT*)(checked(unchecked((nint)b) + 2428)));
-        DDX_Control(pDX, 1096, (CWnd*)(checked(unchecked((nint)b) + 2528)));
-        DDX_Control(pDX, 1650, (CWnd*)(checked(unchecked((nint)b) + 1640)));
-        DDX_CBString(pDX, 1650, (ATL.CStringT*)(checked(unchecked((nint)b) + 2432)));
-        DDX_Control(pDX, 1651, (CWnd*)(checked(unchecked((nint)b) + 1768)));
-        DDX_CBString(pDX, 1651, (ATL.CStringT*)(checked(unchecked((nint)b) + 2436)));
-        DDX_Control(pDX, 1654, (CWnd*)(checked(unchecked((nint)b) + 1896)));
-        DDX_CBString(pDX, 1654, (ATL.CStringT*)(checked(unchecked((nint)b) + 2440)));
-        DDX_Control(pDX, 1655, (CWnd*)(checked(unchecked((nint)b) + 2024)));
-        DDX_CBString(pDX, 1655, (ATL.CStringT*)(checked(unchecked((nint)b) + 2444)));
-        DDX_Control(pDX, 1662, (CWnd*)(checked(unchecked((nint)b) + 2656)));
-        DDX_Control(pDX, 1663, (CWnd*)(checked(unchecked((nint)b) + 2784)));
-        DDX_Control(pDX, 1642, (CWnd*)(checked(unchecked((nint)b) + 2912)));
-        DDX_Control(pDX, 1641, (CWnd*)(checked(unchecked((nint)b) + 3040)));
-        DDX_Text(pDX, 1631, (ATL.CStringT*)(checked(unchecked((nint)b) + 2448)));
-        DDX_Control(pDX, 1019, (CWnd*)(checked(unchecked((nint)b) + 2152)));
-        DDX_Control(pDX, 1665, (CWnd*)(checked(unchecked((nint)b) + 3168)));
-        DDX_Control(pDX, 1667, (CWnd*)(checked(unchecked((nint)b) + 3296)));
-        DDX_Check(pDX, 1668, (int*)(checked(unchecked((nint)b) + 2340)));
-        DDX_Check(pDX, 1670, (int*)(checked(unchecked((nint)b) + 2344)));
-        DDX_Check(pDX, 1671, (int*)(checked(unchecked((nint)b) + 2360)));
-        DDX_Check(pDX, 1672, (int*)(checked(unchecked((nint)b) + 2364)));
-        DDX_Check(pDX, 1582, (int*)(checked(unchecked((nint)b) + 2356)));
-        DDX_CBString(pDX, 1020, (ATL.CStringT*)(checked(unchecked((nint)b) + 3424)));
-        DDX_CBString(pDX, 1021, (ATL.CStringT*)(checked(unchecked((nint)b) + 3428)));
-        DDX_Control(pDX, 1020, (CWnd*)(checked(unchecked((nint)b) + 3432)));
-        DDX_Control(pDX, 1021, (CWnd*)(checked(unchecked((nint)b) + 3560)));
+        DDV_MinMaxLong(pDX, *limitedValue, 1, 100);
+        DDX_Control(pDX, 1142, (CWnd*)((nint)b + 1512));
+        DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)b + 2420));
+        DDX_CBString(pDX, 1019, (ATL.CStringT*)((nint)b + 2424));
+        DDX_Text(pDX, 1620, (ATL.CStringT*)((nint)b + 2428));
+        DDX_Control(pDX, 1096, (CWnd*)((nint)b + 2528));
+        DDX_Control(pDX, 1650, (CWnd*)((nint)b + 1640));
+        DDX_CBString(pDX, 1650, (ATL.CStringT*)((nint)b + 2432));
+        DDX_Control(pDX, 1651, (CWnd*)((nint)b + 1768));
+        DDX_CBString(pDX, 1651, (ATL.CStringT*)((nint)b + 2436));
+        DDX_Control(pDX, 1654, (CWnd*)((nint)b + 1896));
+        DDX_CBString(pDX, 1654, (ATL.CStringT*)((nint)b + 2440));
+        DDX_Control(pDX, 1655, (CWnd*)((nint)b + 2024));
+        DDX_CBString(pDX, 1655, (ATL.CStringT*)((nint)b + 2444));
+        DDX_Control(pDX, 1662, (CWnd*)((nint)b + 2656));
+        DDX_Control(pDX, 1663, (CWnd*)((nint)b + 2784));
+        DDX_Control(pDX, 1642, (CWnd*)((nint)b + 2912));
+        DDX_Control(pDX, 1641, (CWnd*)((nint)b + 3040));
+        DDX_Text(pDX, 1631, (ATL.CStringT*)((nint)b + 2448));
+        DDX_Control(pDX, 1019, (CWnd*)((nint)b + 2152));
+        DDX_Control(pDX, 1665, (CWnd*)((nint)b + 3168));
+        DDX_Control(pDX, 1667, (CWnd*)((nint)b + 3296));
+        DDX_Check(pDX, 1668, (int*)((nint)b + 2340));
+        DDX_Check(pDX, 1670, (int*)((nint)b + 2344));
+        DDX_Check(pDX, 1671, (int*)((nint)b + 2360));
+        DDX_Check(pDX, 1672, (int*)((nint)b + 2364));
+        DDX_Check(pDX, 1582, (int*)((nint)b + 2356));
+        DDX_CBString(pDX, 1020, (ATL.CStringT*)((nint)b + 3424));
+        DDX_CBString(pDX, 1021, (ATL.CStringT*)((nint)b + 3428));
+        DDX_Control(pDX, 1020, (CWnd*)((nint)b + 3432));
+        DDX_Control(pDX, 1021, (CWnd*)((nint)b + 3560));
     }
 
     internal static AFX_MSGMAP* BasicParamDlg_GetMessageMap(CBasicParamDlg* b) { return BasicParamDlg_GetThisMessageMap(); }
@@ -504,10 +494,10 @@ internal unsafe partial class Module1
     {
         Wnd_UpdateData((CWnd*)b, 1);
         CEdit* cedit;
-        // Offset 2336 is the check BasicParamDlg_DoDataExchange binds to 1556. The same style bit is removed from these
-        // five controls when it is set and added when it is clear. Edit 1402 receives the opposite
-        // flag.
-        if (*(int*)(checked(unchecked((nint)b) + 2336)) != 0)
+        // Offset 2336 is the check BasicParamDlg_DoDataExchange binds to 1556. When it is set, these five controls
+        // are shown and edit 1402 is made writable; when it is clear, they are hidden, 1402 is
+        // made read-only and its value at 2316 is zeroed.
+        if (*(int*)((nint)b + 2336) != 0)
         {
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1504), 0, 268435456, 0);
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1507), 0, 268435456, 0);
@@ -515,7 +505,7 @@ internal unsafe partial class Module1
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1509), 0, 268435456, 0);
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1181), 0, 268435456, 0);
             cedit = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1402);
-            SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 0, 0);
+            SendMessageA((HWND__*)*(int*)((nint)cedit + 32), EM_SETREADONLY, 0, 0);
         }
         else
         {
@@ -525,12 +515,12 @@ internal unsafe partial class Module1
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1509), 268435456, 0, 0);
             Wnd_ModifyStyle(Wnd_GetDlgItem((CWnd*)b, 1181), 268435456, 0, 0);
             cedit = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1402);
-            SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)cedit) + 32)), 207, 1, 0);
-            *(int*)(checked(unchecked((nint)b) + 2316)) = 0;
+            SendMessageA((HWND__*)*(int*)((nint)cedit + 32), EM_SETREADONLY, 1, 0);
+            *(int*)((nint)b + 2316) = 0;
         }
 
         Wnd_UpdateData((CWnd*)b, 0);
-        RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), null, null, 261);
+        RedrawWindow((HWND__*)*(int*)((nint)b + 32), null, null, 261);
     }
 
     internal static void BasicParamDlg_OnClicked1668(CBasicParamDlg* b)
@@ -539,42 +529,42 @@ internal unsafe partial class Module1
         // 2344, 2360 and 2364, bound to checks 1668, 1670, 1671 and 1672. This leaves at most one
         // of them set. Check 1582 at 2356 is not part of the group.
         Wnd_UpdateData((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        *(int*)((nint)b + 2344) = 0;
+        *(int*)((nint)b + 2360) = 0;
+        *(int*)((nint)b + 2364) = 0;
         Wnd_UpdateData((CWnd*)b, 0);
     }
 
     internal static void BasicParamDlg_OnClicked1670(CBasicParamDlg* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        *(int*)((nint)b + 2340) = 0;
+        *(int*)((nint)b + 2360) = 0;
+        *(int*)((nint)b + 2364) = 0;
         Wnd_UpdateData((CWnd*)b, 0);
     }
 
     internal static void BasicParamDlg_OnClicked1671(CBasicParamDlg* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2364)) = 0;
+        *(int*)((nint)b + 2340) = 0;
+        *(int*)((nint)b + 2344) = 0;
+        *(int*)((nint)b + 2364) = 0;
         Wnd_UpdateData((CWnd*)b, 0);
     }
 
     internal static void BasicParamDlg_OnClicked1672(CBasicParamDlg* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
-        *(int*)(checked(unchecked((nint)b) + 2340)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2344)) = 0;
-        *(int*)(checked(unchecked((nint)b) + 2360)) = 0;
+        *(int*)((nint)b + 2340) = 0;
+        *(int*)((nint)b + 2344) = 0;
+        *(int*)((nint)b + 2360) = 0;
         Wnd_UpdateData((CWnd*)b, 0);
     }
 
     internal static HBITMAP__* Static_SetBitmap(CStatic* b, HBITMAP__* hBitmap)
     {
-        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 370, 0, (int)hBitmap);
+        return (HBITMAP__*)SendMessageA((HWND__*)*(int*)((nint)b + 32), 370, 0, (int)hBitmap);
     }
 
     internal static int Bitmap_LoadBitmap(CBitmap* b, uint nIDResource)
@@ -589,13 +579,13 @@ internal unsafe partial class Module1
 
     internal static int Wnd_RedrawWindow(CWnd* b, tagRECT* lpRectUpdate, CRgn* prgnUpdate, uint flags)
     {
-        void* hwnd;
+        void* hrgn;
         // A null region passes a null HRGN to RedrawWindow.
         if (prgnUpdate == null)
-            hwnd = null;
+            hrgn = null;
         else
-            hwnd = (void*)*(int*)(checked(unchecked((nint)prgnUpdate) + 4));
-        return RedrawWindow((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), lpRectUpdate, (HRGN__*)hwnd, flags);
+            hrgn = (void*)*(int*)((nint)prgnUpdate + 4);
+        return RedrawWindow((HWND__*)*(int*)((nint)b + 32), lpRectUpdate, (HRGN__*)hrgn, flags);
     }
 
     internal static int BitmapButton_LoadBitmaps(CBitmapButton* b, uint nIDBitmapResource, uint nIDBitmapResourceSel,
@@ -608,23 +598,23 @@ internal unsafe partial class Module1
 
     internal static int Edit_SetReadOnly(CEdit* b, int bReadOnly)
     {
-        return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 207, (uint)bReadOnly, 0);
+        return SendMessageA((HWND__*)*(int*)((nint)b + 32), EM_SETREADONLY, (uint)bReadOnly, 0);
     }
 
-    internal static int ComboBox_GetCount(CComboBox* b) { return SendMessageA((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 326, 0, 0); }
+    internal static int ComboBox_GetCount(CComboBox* b) { return SendMessageA((HWND__*)*(int*)((nint)b + 32), 326, 0, 0); }
 
     internal static CRuntimeClass* BrickWorkWidthDlg_GetBaseClass() { return Dialog_GetThisClass(); }
 
     internal static void BrickWorkWidthDlg_DoDataExchange(CBrickWorkWidthDlg* b, CDataExchange* pDX)
     {
-        DDX_Text(pDX, 1622, (int*)(checked(unchecked((nint)b) + 168)));
+        DDX_Text(pDX, 1622, (int*)((nint)b + 168));
     }
 
     internal static AFX_MSGMAP* BrickWorkWidthDlg_GetMessageMap(CBrickWorkWidthDlg* b) { return BrickWorkWidthDlg_GetThisMessageMap(); }
 
     internal static void CashmentCheckDlg_DoDataExchange(CCashmentCheckDlg* b, CDataExchange* pDX)
     {
-        DDX_Radio(pDX, 1203, (int*)(checked(unchecked((nint)b) + 244)));
+        DDX_Radio(pDX, 1203, (int*)((nint)b + 244));
     }
 
     internal static AFX_MSGMAP* CashmentCheckDlg_GetMessageMap(CCashmentCheckDlg* b) { return CashmentCheckDlg_GetThisMessageMap(); }
@@ -641,15 +631,15 @@ internal unsafe partial class Module1
     {
         // Unlike AddAdditionalMaterialDlg_OnTimer and AddFromLibraryDlg2_OnTimer, every timer ID falls through to Wnd_Default, including 50 and 90. Here the
         // timer is killed before CashmentCheckDlg_SetUpStep runs, not after.
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 50);
+            KillTimer((HWND__*)*(int*)((nint)b + 32), DeferredUpdateTimerId);
             CashmentCheckDlg_SetUpStep(b);
         }
         else if (nIDEvent == 90)
         {
-            KillTimer((HWND__*)*(int*)(checked(unchecked((nint)b) + 32)), 90);
-            *(int*)(checked(unchecked((nint)b) + 244)) = 3;
+            KillTimer((HWND__*)*(int*)((nint)b + 32), 90);
+            *(int*)((nint)b + 244) = 3;
             Wnd_UpdateData((CWnd*)b, 0);
             CashmentCheckDlg_FourthOptionStep(b);
         }
@@ -668,15 +658,14 @@ internal unsafe partial class Module1
 
     internal static void CashmentGrid_DoDataExchange(CCashmentGrid* b, CDataExchange* pDX)
     {
-        CCashmentGrid* cashmentGrid;
-        var cashmentGrid1 = (CCashmentGrid*)(checked(unchecked((nint)b) + 172));
-        DDX_Text(pDX, 1026, (int*)cashmentGrid1);
+        var value1026 = (int*)((nint)b + 172);
+        DDX_Text(pDX, 1026, value1026);
         // Both values share the same range: 0 up to whatever the int at offset 220 holds when
         // validation runs.
-        DDV_MinMaxLong(pDX, *(int*)cashmentGrid1, 0, *(int*)(checked(unchecked((nint)b) + 220)));
-        cashmentGrid = (CCashmentGrid*)(checked(unchecked((nint)b) + 176));
-        DDX_Text(pDX, 1409, (int*)cashmentGrid);
-        DDV_MinMaxLong(pDX, *(int*)cashmentGrid, 0, *(int*)(checked(unchecked((nint)b) + 220)));
+        DDV_MinMaxLong(pDX, *value1026, 0, *(int*)((nint)b + 220));
+        var value1409 = (int*)((nint)b + 176);
+        DDX_Text(pDX, 1409, value1409);
+        DDV_MinMaxLong(pDX, *value1409, 0, *(int*)((nint)b + 220));
     }
 
     internal static AFX_MSGMAP* CashmentGrid_GetMessageMap(CCashmentGrid* b) { return CashmentGrid_GetThisMessageMap(); }
@@ -793,11 +782,11 @@ internal unsafe partial class Module1
 
     internal static void ColourSurchargeDlg_DoDataExchange(CColourSurchargeDlg* b, CDataExchange* pDX)
     {
-        var surcharge = (CColourSurchargeDlg*)(checked(unchecked((nint)b) + 168));
-        DDX_Text(pDX, 1483, (int*)surcharge);
+        var surcharge = (int*)((nint)b + 168);
+        DDX_Text(pDX, 1483, surcharge);
         // -1 is accepted as the lowest value. The upper bound is read from offset 180 at
         // validation time.
-        DDV_MinMaxLong(pDX, *(int*)surcharge, -1, *(int*)(checked(unchecked((nint)b) + 180)));
+        DDV_MinMaxLong(pDX, *surcharge, -1, *(int*)((nint)b + 180));
     }
 
     internal static AFX_MSGMAP* ColourSurchargeDlg_GetMessageMap(CColourSurchargeDlg* b) { return ColourSurchargeDlg_GetThisMessageMap(); }

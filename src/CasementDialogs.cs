@@ -14,10 +14,10 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* CashmentCheckDlg_GetThisMessageMap() => Mfc.Map(nameof(CashmentCheckDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(CashmentCheckDlg_OnTimer)),
         Mfc.Command(1203, nameof(CashmentCheckDlg_OnClicked1203)), Mfc.Command(1204, nameof(CashmentCheckDlg_OnClicked1204)), Mfc.Command(1205, nameof(CashmentCheckDlg_OnClicked1205)), Mfc.Command(1206, nameof(CashmentCheckDlg_OnClicked1206)));
 
-    /// <summary>Step after the fourth option is chosen on timer 90. The pieces hold no trace of its body.</summary>
+    /// <summary>Step after the fourth option is chosen on timer 90. Its body is unknown, so it does nothing.</summary>
     internal static void CashmentCheckDlg_FourthOptionStep(CCashmentCheckDlg* b) { }
 
-    /// <summary>Set-up on the first tick of timer 50. The pieces hold no trace of its body.</summary>
+    /// <summary>Set-up on the first tick of timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void CashmentCheckDlg_SetUpStep(CCashmentCheckDlg* b) { }
 
     /// <summary>The upper bound at +220 is left 0: the caller sets it.</summary>

@@ -12,13 +12,13 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* AddAdditionalMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(AddAdditionalMaterialDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(AddAdditionalMaterialDlg_OnTimer)));
 
-    /// <summary>Set-up on the first tick of timer 50. The pieces hold no trace of its body.</summary>
+    /// <summary>Set-up on the first tick of timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void AddAdditionalMaterialDlg_SetUpStep(CAddAdditionalMaterialDlg* b) { }
 
-    /// <summary>OK's commit step when the mode byte at +168 is 0. The pieces hold no trace of its body.</summary>
+    /// <summary>OK's commit step when the mode byte at +168 is 0. Its body is unknown, so it does nothing.</summary>
     internal static void AddAdditionalMaterialDlg_OkStepModeClear(CAddAdditionalMaterialDlg* b) { }
 
-    /// <summary>OK's commit step when the mode byte at +168 is set. The pieces hold no trace of its body.</summary>
+    /// <summary>OK's commit step when the mode byte at +168 is set. Its body is unknown, so it does nothing.</summary>
     internal static void AddAdditionalMaterialDlg_OkStepModeSet(CAddAdditionalMaterialDlg* b) { }
 
     internal static CAddFromLibraryDlg2* AddFromLibraryDlg2_Construct(CAddFromLibraryDlg2* b) =>
@@ -32,7 +32,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* AddFromLibraryDlg2_GetThisMessageMap() => Mfc.Map(nameof(AddFromLibraryDlg2_GetThisMessageMap), &Mfc.DialogMap,
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(AddFromLibraryDlg2_OnTimer)), Mfc.Control(1, 1169, nameof(AddFromLibraryDlg2_OnSelChangePage)));
 
-    /// <summary>Shows library page +180 on the 12 pictures and captions. The pieces hold no trace of its body.</summary>
+    /// <summary>Meant to show library page +180 on the 12 pictures and captions. Its body is unknown, so it does nothing.</summary>
     internal static void AddFromLibraryDlg2_ShowPage(CAddFromLibraryDlg2* b) { }
 
     internal static CAddNotesDlg* AddNotesDlg_Construct(CAddNotesDlg* b) =>

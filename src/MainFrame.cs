@@ -1,5 +1,6 @@
 // CMainFrame: its constructor, vtable, runtime class and message map, the handlers the map needs
-// that no piece holds, and the menu commands that open the dialogs and documents no piece opens.
+// that the decompiled code lacks, and the menu commands that open the dialogs and documents nothing
+// else opens.
 using System.Collections.Generic;
 
 internal unsafe partial class Module1
@@ -20,14 +21,14 @@ internal unsafe partial class Module1
         Mfc.On(Win.WM_CLOSE, Sig.vv, nameof(MainFrame_OnClose)),
         Mfc.CommandRange(ID_FIRST_COMMAND, ID_LAST_COMMAND, nameof(MainFrame_OnCommand)));
 
-    /// <summary>CMainFrame::OnCreate: the frame, then its toolbar.</summary>
+    /// <summary>CMainFrame::OnCreate: loads the toolbar, and fails (-1) if it does not load.</summary>
     static int MainFrame_OnCreate(CMainFrame* b, tagCREATESTRUCTA* cs)
     {
         return ToolBar_LoadToolBar((CToolBar*)((nint)b + MainFrameToolBar), IDR_MAINFRAME) != 0 ? 0 : -1;
     }
 
-    /// <summary>The deferred-work timers 57, 59, 61, 63 and 67 end here. The pieces hold no trace of
-    /// the work each one does, so each is only stopped, as one-shot timers are.</summary>
+    /// <summary>The deferred-work timers 57, 59, 61, 63 and 67 end here. The work each one does is
+    /// unknown, so each is only stopped, as one-shot timers are.</summary>
     static void MainFrame_OnTimer(CMainFrame* b, uint nIDEvent)
     {
         KillTimer(*(int*)((nint)b + 32), nIDEvent);
@@ -41,8 +42,8 @@ internal unsafe partial class Module1
     static readonly Dictionary<uint, nint> SystemSheets = new() { [ID_DOOR_SYSTEM] = 0, [ID_FD_SYS_SHEET] = 0,
         [ID_PATIO_SYSTEM] = 0, [ID_SG_SYS_SHEET] = 0, [ID_VERSLDR_SYS_SHEET] = 0, [ID_WSF_SYS_SHEET] = 0 };
 
-    /// <summary>The dialogs whose caller gives the upper bound of their value check, at this offset. No piece
-    /// shows the callers' value: the menu command gives the widest, int.MaxValue (a guess).</summary>
+    /// <summary>The dialogs whose caller gives the upper bound of their value check, at this offset. The
+    /// callers' value is unknown: the menu command gives the widest, int.MaxValue (a guess).</summary>
     static readonly Dictionary<uint, int> CallerUpperBounds = new() { [ID_CASHMENT_GRID] = 220, [ID_COLOUR_SURCHARGE] = 180 };
 
     /// <summary>A menu command: its dialog or sheet opened as MFC does (construct, DoModal, destroy; a system

@@ -28,11 +28,11 @@ internal partial class Module1
     {
         // Timer 50 is one-shot. Its work runs once and then the timer is killed, so it does not
         // fire again. Other timer ids go to Wnd_Default.
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             LengthAdjOnLenRuleCategoryDlg_SetUpStep1(b);
             LengthAdjOnLenRuleCategoryDlg_SetUpStep2(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -66,12 +66,12 @@ internal partial class Module1
 
     internal static unsafe void LengthRuleCategoryDlg_OnTimer(CLengthRuleCategoryDlg* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             LengthRuleCategoryDlg_SetUpStep1(b);
             LengthRuleCategoryDlg_SetUpStep2(b);
             LengthRuleCategoryDlg_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {

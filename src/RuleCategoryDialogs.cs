@@ -10,10 +10,10 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* LengthAdjOnLenRuleCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(LengthAdjOnLenRuleCategoryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthAdjOnLenRuleCategoryDlg_OnTimer)));
 
-    /// <summary>Second timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>Second timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void LengthAdjOnLenRuleCategoryDlg_SetUpStep2(CLengthAdjOnLenRuleCategoryDlg* b) { }
 
-    /// <summary>First timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>First timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void LengthAdjOnLenRuleCategoryDlg_SetUpStep1(CLengthAdjOnLenRuleCategoryDlg* b) { }
 
     internal static CLengthRuleCategoryDlg* LengthRuleCategoryDlg_Construct(CLengthRuleCategoryDlg* b) =>
@@ -24,17 +24,17 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* LengthRuleCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(LengthRuleCategoryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(LengthRuleCategoryDlg_OnTimer)));
 
-    /// <summary>Last timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>Last timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void LengthRuleCategoryDlg_SetUpStep3(CLengthRuleCategoryDlg* b) { }
 
-    /// <summary>First timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>First timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void LengthRuleCategoryDlg_SetUpStep1(CLengthRuleCategoryDlg* b) { }
 
     /// <summary>OnInitDialog of a dialog or page whose set-up runs on timer 50: CDialog's, then the timer.</summary>
     internal static int Dialog_OnInitDialogStartTimer50(CDialog* b)
     {
         Dialog_OnInitDialog(b);
-        SetTimer(*(int*)((nint)b + 32), 50u, 1u, 0);
+        SetTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId, 1u, 0);
         return 1;
     }
 }

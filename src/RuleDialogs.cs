@@ -12,7 +12,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* StyleLengthRuleCategoryDlg_GetThisMessageMap() => Mfc.Map(nameof(StyleLengthRuleCategoryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.Control(0, 1433, nameof(StyleLengthRuleCategoryDlg_OnClicked1433)),
         Mfc.Control(0, 1429, nameof(StyleLengthRuleCategoryDlg_OnClicked1429)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(StyleLengthRuleCategoryDlg_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(StyleLengthRuleCategoryDlg_OnDestroy)));
 
-    /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>The only timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void StyleLengthRuleCategoryDlg_SetUpStep(CStyleLengthRuleCategoryDlg* b) { }
 
     internal static CRuleCategoryDlg* RuleCategoryDlg_Construct(CRuleCategoryDlg* b) =>
