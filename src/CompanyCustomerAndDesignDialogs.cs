@@ -7,16 +7,7 @@ using System;
 		internal static unsafe int CompanyDoc_OnOpenDocument(CCompanyDoc* b, sbyte* lpszPathName)
 		{
 			sbyte* pathName = SimpleString_GetString((ATL.CSimpleStringT*)((sbyte*)b + 280));
-			int result;
-			if (Document_OnOpenDocument((CDocument*)b, pathName) != 0)
-			{
-				result = 1;
-			}
-			else
-			{
-				result = 0;
-			}
-			return result;
+			return Document_OnOpenDocument((CDocument*)b, pathName) != 0 ? 1 : 0;
 		}
 		
 		internal unsafe static int CompanyDoc_OnSaveDocument(CCompanyDoc* b, sbyte* lpszPathName)
@@ -186,8 +177,7 @@ using System;
 		
 		internal unsafe static void* DocumentAdapter_GetDocument(CDocument.CDocumentAdapter* b)
 		{
-			int result = *(int*)((sbyte*)b + 8);
-			return (void*)((IntPtr)result);
+			return (void*)*(int*)((sbyte*)b + 8);
 		}
 		
 		/// <summary>
@@ -774,8 +764,7 @@ using System;
 		
 		internal unsafe static CPalette* Palette_FromHandle(HPALETTE__* hPalette)
 		{
-			IntPtr handle = (IntPtr)hPalette;
-			return (CPalette*)GdiObject_FromHandle((void*)handle);
+			return (CPalette*)GdiObject_FromHandle(hPalette);
 		}
 		
 		internal unsafe static CPalette* DC_GetCurrentPalette(CDC* b)
@@ -786,8 +775,7 @@ using System;
 		
 		internal unsafe static int Bitmap_CreateCompatibleBitmap(CBitmap* b, CDC* pDC, int nWidth, int nHeight)
 		{
-			IntPtr x = (IntPtr)CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight);
-			return GdiObject_Attach((CGdiObject*)b, (void*)x);
+			return GdiObject_Attach((CGdiObject*)b, (void*)CreateCompatibleBitmap(*(int*)((sbyte*)pDC + 4), nWidth, nHeight));
 		}
 		
 		internal static int abs(int _X)
@@ -805,12 +793,12 @@ using System;
 			return PtInRect((tagRECT*)b, point);
 		}
 		
-		internal unsafe static CRect* Rect_Construct(CRect* c, int l, int t, int r, int b)
+		internal unsafe static CRect* Rect_Construct(CRect* c, int l, int t, int r, int bottom)
 		{
 			*(int*)c = l;
 			*(int*)((sbyte*)c + 4) = t;
 			*(int*)((sbyte*)c + 8) = r;
-			*(int*)((sbyte*)c + 12) = b;
+			*(int*)((sbyte*)c + 12) = bottom;
 			return c;
 		}
 		
@@ -886,8 +874,7 @@ using System;
 		
 		internal unsafe static int Rgn_CreateRectRgn(CRgn* b, int x1, int y1, int x2, int y2)
 		{
-			IntPtr x3 = (IntPtr)CreateRectRgn(x1, y1, x2, y2);
-			return GdiObject_Attach((CGdiObject*)b, (void*)x3);
+			return GdiObject_Attach((CGdiObject*)b, (void*)CreateRectRgn(x1, y1, x2, y2));
 		}
 		
 		internal unsafe static int DC_Rectangle(CDC* b, tagRECT* lpRect)
@@ -987,8 +974,7 @@ using System;
 		
 		internal unsafe static CIXVETRADoc* CuttingOrderView_GetDocument(CCuttingOrderView* b)
 		{
-			int result = *(int*)((sbyte*)b + 128);
-			return (CIXVETRADoc*)((IntPtr)result);
+			return (CIXVETRADoc*)*(int*)((sbyte*)b + 128);
 		}
 		
 		/// <summary>
@@ -1039,7 +1025,7 @@ using System;
 		}
 		
 		/// <summary>
-		/// Copies the rounding flag, a second short and the bar length from the cutting object into
+		/// Copies the whole-bar flag, a second short and the bar length from the cutting object into
 		/// the view, then replaces the view's bitmap with one loaded from the path held in the
 		/// object.
 		/// </summary>
@@ -1049,13 +1035,12 @@ using System;
 			*(short*)((sbyte*)b + 4622) = *(short*)((sbyte*)pCOb + 200100);
 			*(int*)((sbyte*)b + 4624) = *(int*)((sbyte*)pCOb + 200096);
 			String_Assign((ATL.CStringT*)((sbyte*)b + 4628), (ATL.CStringT*)((sbyte*)pCOb + 200028));
-			CCuttingOrderView* bitmap = (CCuttingOrderView*)((sbyte*)b + 4564);
+			CBitmap* bitmap = (CBitmap*)((sbyte*)b + 4564);
 			// The type and flags load a bitmap from the path as a file, as a DIB section at its
 			// default size.
-			HBITMAP__* hBitmap = (HBITMAP__*)LoadImageA(IntPtr.Zero, (IntPtr)SimpleString_GetString((ATL.CSimpleStringT*)((CCuttingObject*)((sbyte*)pCOb + 200040))), 0u, 0, 0, 8272u);
+			HBITMAP__* hBitmap = (HBITMAP__*)LoadImageA(IntPtr.Zero, (IntPtr)SimpleString_GetString((ATL.CSimpleStringT*)((sbyte*)pCOb + 200040)), IMAGE_BITMAP, 0, 0, 8272u);
 			GdiObject_DeleteObject((CGdiObject*)bitmap);
-			IntPtr x = (IntPtr)hBitmap;
-			GdiObject_Attach((CGdiObject*)bitmap, (void*)x);
+			GdiObject_Attach((CGdiObject*)bitmap, hBitmap);
 		}
 		
 		/// <summary>
@@ -1123,12 +1108,12 @@ using System;
 		
 		internal unsafe static int RichEditCtrl_GetTextLength(CRichEditCtrl* b)
 		{
-			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
+			return SendMessageA(*(int*)((sbyte*)b + 32), Win.WM_GETTEXTLENGTH, (IntPtr)0, 0);
 		}
 		
 		internal unsafe static int RichEditView_GetTextLength(CRichEditView* b)
 		{
-			return SendMessageA(*(int*)((sbyte*)b + 32), 14u, (IntPtr)0, 0);
+			return SendMessageA(*(int*)((sbyte*)b + 32), Win.WM_GETTEXTLENGTH, (IntPtr)0, 0);
 		}
 		
 		internal unsafe static int GetTextMetrics(HDC__* hdc, tagTEXTMETRICA* lptm)
@@ -1188,6 +1173,6 @@ using System;
 				int handle = *(int*)((sbyte*)pFont + 4);
 				font = (void*)((IntPtr)handle);
 			}
-			SendMessageA(*(int*)((sbyte*)b + 32), 48u, (IntPtr)font, bRedraw);
+			SendMessageA(*(int*)((sbyte*)b + 32), Win.WM_SETFONT, (IntPtr)font, bRedraw);
 		}
 	}

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
         (CCreateDesignDlg*)Mfc.New(b, Mfc.Vtbl("CCreateDesignDlg", Mfc.DialogVtbl, "s172 r176",
             (Slot.DoDataExchange, nameof(CreateDesignDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(CreateDesignDlg_GetMessageMap)), (Slot.OnCancel, nameof(CreateDesignDlg_OnCancel))), IDD_CREATE_DESIGN);
 
-    /// <summary>The painting and mouse handlers are not in the pieces, so the map has no entries.</summary>
+    /// <summary>The painting and mouse handlers are unknown, so the map has no entries.</summary>
     internal static AFX_MSGMAP* CreateDesignDlg_GetThisMessageMap() => Mfc.Map(nameof(CreateDesignDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     static CRuntimeClass* CuttingOrderView_GetThisClass() => Mfc.Class("CCuttingOrderView", 40351224, 0xFFFF, &CuttingOrderView_CreateObject, &CuttingOrderView_GetBaseClass);

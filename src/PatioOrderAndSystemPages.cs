@@ -54,19 +54,19 @@
 			// Wnd_UpdateData is called with 1 before the field at 1344 is tested and with 0 after both boxes
 			// change. The test therefore sees the field as that first call leaves it.
 			Module1.Wnd_UpdateData((CWnd*)page, 1);
-			// 207 is EM_SETREADONLY, where wParam 0 makes a box editable and 1 makes it read-only.
+			// EM_SETREADONLY with wParam 0 makes a box editable, and with 1 read-only.
 			// A nonzero check value unlocks both boxes, and zero locks them.
 			if (*(int*)((byte*)page + 1344) != 0)
 			{
 				// The handle sent to is read 32 bytes into the window that Wnd_GetDlgItem returns. KillTimer
 				// uses the same offset for the page's own handle.
-				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1459) + 32), 207u, 0u, 0);
-				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1457) + 32), 207u, 0u, 0);
+				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1459) + 32), EM_SETREADONLY, 0u, 0);
+				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1457) + 32), EM_SETREADONLY, 0u, 0);
 			}
 			else
 			{
-				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1459) + 32), 207u, 1u, 0);
-				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1457) + 32), 207u, 1u, 0);
+				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1459) + 32), EM_SETREADONLY, 1u, 0);
+				Module1.SendMessageA(*(int*)((byte*)Module1.Wnd_GetDlgItem((CWnd*)page, 1457) + 32), EM_SETREADONLY, 1u, 0);
 			}
 			Module1.Wnd_UpdateData((CWnd*)page, 0);
 		}
@@ -102,7 +102,7 @@
 			try
 			{
 				// When @new returns null, no constructor runs and the method returns null.
-				page = ((memory != null) ? ((CPatioSysAttchRulesPage*)Module1.PatioSysAttchRulesPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysAttchRulesPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -153,11 +153,11 @@
 		/// </summary>
 		internal static unsafe void PatioSysAttchRulesPage_OnTimer(CPatioSysAttchRulesPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysAttchRulesPage_SetUpStep(page);
 				// The page's window handle sits at offset 32.
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -191,7 +191,7 @@
 			CPatioSysBeadPage* page;
 			try
 			{
-				page = ((memory != null) ? ((CPatioSysBeadPage*)Module1.PatioSysBeadPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysBeadPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -230,18 +230,18 @@
 		}
 
 		/// <summary>
-		/// This follows the same one-shot pattern as PatioSysAttchRulesPage_OnTimer. The four refresh calls run in the order
+		/// This follows the same one-shot pattern as PatioSysAttchRulesPage_OnTimer. The four set-up steps run in the order
 		/// shown before timer 50 is killed.
 		/// </summary>
 		internal static unsafe void PatioSysBeadPage_OnTimer(CPatioSysBeadPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysBeadPage_SetUpStep1(page);
 				Module1.PatioSysBeadPage_SetUpStep2(page);
 				Module1.PatioSysBeadPage_SetUpStep3(page);
 				Module1.PatioSysBeadPage_SetUpStep4(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -280,12 +280,12 @@
 
 		internal static unsafe void PatioSysDPanelPage_OnTimer(CPatioSysDPanelPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysDPanelPage_SetUpStep1(page);
 				Module1.PatioSysDPanelPage_SetUpStep2(page);
 				Module1.PatioSysDPanelPage_SetUpStep3(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -326,12 +326,12 @@
 
 		internal static unsafe void PatioSysI2LenPage_OnTimer(CPatioSysI2LenPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysI2LenPage_SetUpStep1(page);
 				Module1.PatioSysI2LenPage_SetUpStep2(page);
 				Module1.PatioSysI2LenPage_SetUpStep3(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -373,11 +373,11 @@
 
 		internal static unsafe void PatioSysILenPage_OnTimer(CPatioSysILenPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
-				// Unlike the other pages, timer 50 is killed before the refresh calls. It is
+				// Unlike the other pages, timer 50 is killed before the set-up steps. It is
 				// therefore already stopped while PatioSysILenPage_SetUpStep1, PatioSysILenPage_SetUpStep2 and PatioSysILenPage_SetUpStep3 run.
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				Module1.PatioSysILenPage_SetUpStep1(page);
 				Module1.PatioSysILenPage_SetUpStep2(page);
 				Module1.PatioSysILenPage_SetUpStep3(page);
@@ -432,12 +432,12 @@
 
 		internal static unsafe void PatioSysLLenPage_OnTimer(CPatioSysLLenPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysLLenPage_SetUpStep1(page);
 				Module1.PatioSysLLenPage_SetUpStep2(page);
 				Module1.PatioSysLLenPage_SetUpStep3(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -461,7 +461,7 @@
 			CPatioSysMatQuestPage* page;
 			try
 			{
-				page = ((memory != null) ? ((CPatioSysMatQuestPage*)Module1.PatioSysMatQuestPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysMatQuestPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -509,12 +509,12 @@
 
 		internal static unsafe void PatioSysMatQuestPage_OnTimer(CPatioSysMatQuestPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysMatQuestPage_SetUpStep1(page);
 				Module1.PatioSysMatQuestPage_SetUpStep2(page);
 				Module1.PatioSysMatQuestPage_RefreshStep(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -567,12 +567,12 @@
 
 		internal static unsafe void PatioSysMLLenPage_OnTimer(CPatioSysMLLenPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysMLLenPage_SetUpStep1(page);
 				Module1.PatioSysMLLenPage_SetUpStep2(page);
 				Module1.PatioSysMLLenPage_SetUpStep3(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -616,12 +616,12 @@
 
 		internal static unsafe void PatioSysMSLenPage_OnTimer(CPatioSysMSLenPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysMSLenPage_SetUpStep1(page);
 				Module1.PatioSysMSLenPage_SetUpStep2(page);
 				Module1.PatioSysMSLenPage_SetUpStep3(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -645,7 +645,7 @@
 			CPatioSysOuterPage* page;
 			try
 			{
-				page = ((memory != null) ? ((CPatioSysOuterPage*)Module1.PatioSysOuterPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysOuterPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -690,14 +690,14 @@
 
 		internal static unsafe void PatioSysOuterPage_OnTimer(CPatioSysOuterPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysOuterPage_SetUpStep1(page);
 				Module1.PatioSysOuterPage_SetUpStep2(page);
 				Module1.PatioSysOuterPage_SetUpStep3(page);
 				Module1.PatioSysOuterPage_SetUpStep4(page);
 				Module1.PatioSysOuterPage_SetUpStep5(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);
@@ -720,7 +720,7 @@
 			CPatioSysPage* page;
 			try
 			{
-				page = ((memory != null) ? ((CPatioSysPage*)Module1.PatioSysPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -831,7 +831,7 @@
 			CPatioSysRailPage* page;
 			try
 			{
-				page = ((memory != null) ? ((CPatioSysRailPage*)Module1.PatioSysRailPage_Construct(memory)) : null);
+				page = ((memory != null) ? Module1.PatioSysRailPage_Construct(memory) : null);
 				created = true;
 			}
 			finally
@@ -871,13 +871,13 @@
 
 		internal static unsafe void PatioSysRailPage_OnTimer(CPatioSysRailPage* page, uint nIDEvent)
 		{
-			if (nIDEvent == 50u)
+			if (nIDEvent == DeferredUpdateTimerId)
 			{
 				Module1.PatioSysRailPage_SetUpStep1(page);
 				Module1.PatioSysRailPage_SetUpStep2(page);
 				Module1.PatioSysRailPage_SetUpStep3(page);
 				Module1.PatioSysRailPage_SetUpStep4(page);
-				Module1.KillTimer(*(int*)((byte*)page + 32), 50u);
+				Module1.KillTimer(*(int*)((byte*)page + 32), DeferredUpdateTimerId);
 				return;
 			}
 			Module1.Wnd_Default((CWnd*)page);

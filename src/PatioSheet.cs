@@ -71,7 +71,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* PatioSysStyleRulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysStyleRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(PatioSysStyleRulesPage_OnClicked1433)),
         Mfc.Control(0, 1429, nameof(PatioSysStyleRulesPage_OnClicked1429)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysStyleRulesPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysStyleRulesPage_OnDestroy)));
 
-    /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>The only timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void PatioSysStyleRulesPage_SetUpStep(CPatioSysStyleRulesPage* b) { }
 
     internal static CPatioSysVORulesPage* PatioSysVORulesPage_Construct(CPatioSysVORulesPage* b) =>
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
     /// <summary>PatioSysVORulesPage_OnClicked1290 and PatioSysVORulesPage_OnClicked1291: ids unknown, given to the radio buttons 1290 and 1291 of group 1290.</summary>
     internal static AFX_MSGMAP* PatioSysVORulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysVORulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(PatioSysVORulesPage_OnClicked1290)), Mfc.Control(0, 1291, nameof(PatioSysVORulesPage_OnClicked1291)));
 
-    /// <summary>Run between reading and writing the controls by both handlers. The pieces hold no trace of its body.</summary>
+    /// <summary>Run by both click handlers between reading and writing the controls. Its body is unknown, so it does nothing.</summary>
     internal static void PatioSysVORulesPage_RefreshStep(CPatioSysVORulesPage* b) { }
 
     internal static CPatioSysWOPicPage* PatioSysWOPicPage_Construct(CPatioSysWOPicPage* b) =>
