@@ -10,7 +10,6 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* AboutDlg_GetThisMessageMap() => Mfc.Map(nameof(AboutDlg_GetThisMessageMap), &Mfc.DialogMap);
 
-    // ---- splash window ----
     /// <summary>CSplashWnd::c_pSplashWnd and c_bShowSplashWnd.</summary>
     internal static CSplashWnd* SplashWnd_Instance;
     internal static int SplashWnd_Enabled;
@@ -42,7 +41,6 @@ internal unsafe partial class Module1
         SplashWnd_SetVisible(0);
     }
 
-    // ---- document, view, client item ----
     static CRuntimeClass* IXVETRADoc_GetThisClass() => Mfc.Class("CIXVETRADoc", 416, 0xFFFF, &IXVETRADoc_CreateObject, &IXVETRADoc_GetBaseClass);
 
     /// <summary>CIXVETRADoc::CIXVETRADoc: the CRichEditDoc part and the vptr; no own members.</summary>
@@ -68,7 +66,6 @@ internal unsafe partial class Module1
     /// <summary>Opens a CIXVETRAView on the program's document.</summary>
     static void MainFrame_OnIXVETRAView(CMainFrame* b, uint nID) => Mfc.OpenView(IXVETRAView_GetThisClass(), MainDocument);
 
-    // ---- shop-front material dialog ----
     internal static CShopFrontMaterialDlg* ShopFrontMaterialDlg_Construct(CShopFrontMaterialDlg* b) =>
         (CShopFrontMaterialDlg*)Mfc.New(b, Mfc.Vtbl("CShopFrontMaterialDlg", Mfc.DialogVtbl, "c28984 c29112 c29240 c29368 s29496",
             (Slot.DoDataExchange, nameof(ShopFrontMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ShopFrontMaterialDlg_GetMessageMap))), IDD_SHOPFRONT_MATERIAL);
@@ -77,6 +74,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* ShopFrontMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(ShopFrontMaterialDlg_GetThisMessageMap), &Mfc.DialogMap,
         Mfc.Control(0, 1271, nameof(ShopFrontMaterialDlg_OnRefresh)), Mfc.Command(Mfc.IDCANCEL, nameof(ShopFrontMaterialDlg_OnCancel)), Mfc.Control(0, 1428, nameof(ShopFrontMaterialDlg_OnClearList)));
 
-    /// <summary>Refill of list 1433 for the choice in 1142. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs after ShopFrontMaterialDlg_OnRefresh has emptied list 1433 and zeroed the value of 1041.
+    /// Its body is unknown, so it does nothing.</summary>
     internal static void ShopFrontMaterialDlg_RefreshStep(CShopFrontMaterialDlg* b) { }
 }

@@ -29,13 +29,13 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void SecGlzSysRailPage_OnTimer(CSecGlzSysRailPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			SecGlzSysRailPage_SetUpStep1(b);
 			SecGlzSysRailPage_SetUpStep2(b);
 			SecGlzSysRailPage_SetUpStep3(b);
 			SecGlzSysRailPage_SetUpStep4(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -126,12 +126,12 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void SecGlzSysRLenPage_OnTimer(CSecGlzSysRLenPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			SecGlzSysRLenPage_SetUpStep1(b);
 			SecGlzSysRLenPage_SetUpStep2(b);
 			SecGlzSysRLenPage_SetUpStep3(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -228,10 +228,10 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void SecGlzSysStyleRulesPage_OnTimer(CSecGlzSysStyleRulesPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			SecGlzSysStyleRulesPage_SetUpStep1(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -329,9 +329,9 @@ internal unsafe partial class Module1
 	internal unsafe static void SecGlzSysWOPicPage_OnAssignPicture(CSecGlzSysWOPicPage* b)
 	{
 		Wnd_UpdateData((CWnd*)b, 1);
-		sbyte* text = (sbyte*)SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 344));
-		sbyte* text2 = (sbyte*)SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 336));
-		String_Assign(MapStringToString_ValueAt(*(int*)((nint)b + 192) + 1480, text2), text);
+		sbyte* picture = SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 344));
+		sbyte* key = SimpleString_GetString((ATL.CSimpleStringT*)((nint)b + 336));
+		String_Assign(MapStringToString_ValueAt(*(int*)((nint)b + 192) + 1480, key), picture);
 		Wnd_UpdateData((CWnd*)b, 0);
 	}
 
@@ -406,15 +406,8 @@ internal unsafe partial class Module1
 		{
 			return 1;
 		}
-		// By this point iSec2 > iSec1 has been ruled out. So iSec2 >= iSec1 means the seconds are
-		// equal, and ~(-1) turns the result into 0. Otherwise the result stays -1. Example:
-		// 10:00:05 against 10:00:05 gives 0, and against 10:00:04 gives -1.
-		int result = -1;
-		if (iSec2 >= iSec1)
-		{
-			result = ~result;
-		}
-		return (short)result;
+		// iSec2 > iSec1 is ruled out above, so equal seconds give 0 and earlier ones -1.
+		return (short)(iSec2 == iSec1 ? 0 : -1);
 	}
 
 	/// <summary>
@@ -597,16 +590,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static int IXVETRADoc_OnNewDocument(CIXVETRADoc* b)
 	{
-		int result;
-		if (OleLinkingDoc_OnNewDocument((COleLinkingDoc*)b) != 0)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result;
+		return OleLinkingDoc_OnNewDocument((COleLinkingDoc*)b) != 0 ? 1 : 0;
 	}
 
 	internal unsafe static CRichEditCntrItem* IXVETRADoc_CreateClientItem(CIXVETRADoc* b, _reobject* preo)
@@ -809,16 +793,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static HWND__* Wnd_GetSafeHwnd(CWnd* b)
 	{
-		int result;
-		if (b == null)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = *(int*)((nint)b + 32);
-		}
-		return (HWND__*)result;
+		return b == null ? null : (HWND__*)*(int*)((nint)b + 32);
 	}
 
 	/// <summary>
@@ -913,9 +888,7 @@ internal unsafe partial class Module1
 	{
 		char* ptr = ComBSTR_Copy(src);
 		*(int*)b = (int)ptr;
-		int sourceSet = ((*(int*)src != 0) ? 1 : 0);
-		int copyFailed = ((ptr == null) ? 1 : 0);
-		if (sourceSet != 0 && copyFailed != 0)
+		if (*(int*)src != 0 && ptr == null)
 		{
 			AtlThrowImpl(-2147024882);
 		}
@@ -1115,13 +1088,12 @@ internal unsafe partial class Module1
 		{
 			return -2147024809;
 		}
-		sbyte* ptr = (sbyte*)pWinModule;
-		if (*(int*)ptr != 44)
+		if (*(int*)pWinModule != 44)
 		{
 			return -2147024809;
 		}
-		*(int*)((nint)ptr + 28) = 0;
-		return ComCriticalSection_Init((ATL.CComCriticalSection*)((nint)ptr + 4));
+		*(int*)((nint)pWinModule + 28) = 0;
+		return ComCriticalSection_Init((ATL.CComCriticalSection*)((nint)pWinModule + 4));
 	}
 
 	internal unsafe static ATL.IAtlStringMgr* AtlStringMgr_Clone(ATL.CAtlStringMgr* b)

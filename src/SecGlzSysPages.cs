@@ -34,7 +34,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzSysMLLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysMLLenPage_OnDestroy)));
     internal static AFX_MSGMAP* SecGlzSysMSLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMSLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMSLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysMSLenPage_OnDestroy)));
 
-    // Timer-50 steps of the length pages, each page's three in call order. The pieces hold no trace of their bodies.
+    // Timer-50 steps of the length pages, each page's three in call order. Their bodies are unknown, so they do nothing.
     internal static void SecGlzSysI2LenPage_SetUpStep1(CSecGlzSysI2LenPage* b) { } internal static void SecGlzSysI2LenPage_SetUpStep2(CSecGlzSysI2LenPage* b) { } internal static void SecGlzSysI2LenPage_SetUpStep3(CSecGlzSysI2LenPage* b) { }
     internal static void SecGlzSysILenPage_SetUpStep1(CSecGlzSysILenPage* b) { } internal static void SecGlzSysILenPage_SetUpStep2(CSecGlzSysILenPage* b) { } internal static void SecGlzSysILenPage_SetUpStep3(CSecGlzSysILenPage* b) { }
     internal static void SecGlzSysLLenPage_SetUpStep1(CSecGlzSysLLenPage* b) { } internal static void SecGlzSysLLenPage_SetUpStep2(CSecGlzSysLLenPage* b) { } internal static void SecGlzSysLLenPage_SetUpStep3(CSecGlzSysLLenPage* b) { }
@@ -48,11 +48,12 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, nameof(SecGlzSysAttchRulesPage_DoDataExchange)), (Slot.GetMessageMap, nameof(SecGlzSysAttchRulesPage_GetMessageMap)), (Slot.OnOK, nameof(SecGlzSysAttchRulesPage_OnOK)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_SG_ATTCHRULES);
 
-    // SecGlzSysAttchRulesPage_OnClicked1429 and SecGlzSysAttchRulesPage_OnClicked1052: ids unknown; buttons 1429 and 1052 were picked, as in the folding-door twins.
+    // SecGlzSysAttchRulesPage_OnClicked1429 and SecGlzSysAttchRulesPage_OnClicked1052: ids unknown; buttons 1429 and 1052 were picked, as on the
+    // folding-door style-rules pages (the folding-door attach-rules twin takes 1429 and 1433).
     internal static AFX_MSGMAP* SecGlzSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysAttchRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysAttchRulesPage_OnDestroy)), Mfc.Command(1429, nameof(SecGlzSysAttchRulesPage_OnClicked1429)), Mfc.Command(1052, nameof(SecGlzSysAttchRulesPage_OnClicked1052)));
 
-    /// <summary>AttchRules' one timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>AttchRules' one timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysAttchRulesPage_SetUpStep1(CSecGlzSysAttchRulesPage* b) { }
 
     internal static CSecGlzSysBeadPage* SecGlzSysBeadPage_Construct(CSecGlzSysBeadPage* b) =>
@@ -62,7 +63,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* SecGlzSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysBeadPage_OnDestroy)));
 
-    // The bead page's four timer-50 steps in call order (SecGlzSysBeadPage_SetUpStep1, SecGlzSysBeadPage_SetUpStep2, SecGlzSysBeadPage_SetUpStep3, SecGlzSysBeadPage_SetUpStep4). The pieces hold no trace of their bodies.
+    // The bead page's four timer-50 steps in call order (SecGlzSysBeadPage_SetUpStep1, SecGlzSysBeadPage_SetUpStep2, SecGlzSysBeadPage_SetUpStep3, SecGlzSysBeadPage_SetUpStep4). Their bodies are unknown, so they do nothing.
     internal static void SecGlzSysBeadPage_SetUpStep1(CSecGlzSysBeadPage* b) { } internal static void SecGlzSysBeadPage_SetUpStep2(CSecGlzSysBeadPage* b) { }
     internal static void SecGlzSysBeadPage_SetUpStep3(CSecGlzSysBeadPage* b) { } internal static void SecGlzSysBeadPage_SetUpStep4(CSecGlzSysBeadPage* b) { }
 
@@ -76,8 +77,8 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysMatQuestPage_OnTimer)),
         Mfc.Command(1283, nameof(SecGlzSysMatQuestPage_OnClicked1283)), Mfc.Command(1284, nameof(SecGlzSysMatQuestPage_OnClicked1284)));
 
-    // MatQuest's timer-50 steps (SecGlzSysMatQuestPage_SetUpStep1, SecGlzSysMatQuestPage_SetUpStep2) and its apply-state step SecGlzSysMatQuestPage_RefreshStep, run between UpdateData(TRUE) and
-    // UpdateData(FALSE) by SecGlzSysMatQuestPage_OnClicked1283 and SecGlzSysMatQuestPage_OnClicked1284. The pieces hold no trace of their bodies.
+    // MatQuest's timer-50 steps in call order (SecGlzSysMatQuestPage_SetUpStep1, SecGlzSysMatQuestPage_SetUpStep2, SecGlzSysMatQuestPage_RefreshStep). The last also runs
+    // between UpdateData(TRUE) and UpdateData(FALSE) in SecGlzSysMatQuestPage_OnClicked1283 and SecGlzSysMatQuestPage_OnClicked1284. Their bodies are unknown, so they do nothing.
     internal static void SecGlzSysMatQuestPage_SetUpStep1(CSecGlzSysMatQuestPage* b) { } internal static void SecGlzSysMatQuestPage_SetUpStep2(CSecGlzSysMatQuestPage* b) { }
     internal static void SecGlzSysMatQuestPage_RefreshStep(CSecGlzSysMatQuestPage* b) { }
 
@@ -88,7 +89,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* SecGlzSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysOuterPage_OnDestroy)));
 
-    // Outer's five timer-50 steps in call order (SecGlzSysOuterPage_SetUpStep1, SecGlzSysOuterPage_SetUpStep2, SecGlzSysOuterPage_SetUpStep3, SecGlzSysOuterPage_SetUpStep4, SecGlzSysOuterPage_SetUpStep5). The pieces hold no trace of their bodies.
+    // Outer's five timer-50 steps in call order (SecGlzSysOuterPage_SetUpStep1, SecGlzSysOuterPage_SetUpStep2, SecGlzSysOuterPage_SetUpStep3, SecGlzSysOuterPage_SetUpStep4, SecGlzSysOuterPage_SetUpStep5). Their bodies are unknown, so they do nothing.
     internal static void SecGlzSysOuterPage_SetUpStep1(CSecGlzSysOuterPage* b) { } internal static void SecGlzSysOuterPage_SetUpStep2(CSecGlzSysOuterPage* b) { }
     internal static void SecGlzSysOuterPage_SetUpStep3(CSecGlzSysOuterPage* b) { } internal static void SecGlzSysOuterPage_SetUpStep4(CSecGlzSysOuterPage* b) { }
     internal static void SecGlzSysOuterPage_SetUpStep5(CSecGlzSysOuterPage* b) { }

@@ -1,6 +1,5 @@
-// The SecGlz system sheet's rail, report, right-length, style-rules, vertical-opening-rules and
-// window-opening-picture pages: constructors, vtables and message maps; the sheet's vtable and map.
-// Right-length and picture pages have no constructor name in the pieces; these are their constructors.
+// The SecGlz system sheet's rail, report, RLen, style-rules, VORules and WOPic pages: constructors,
+// vtables and message maps; the sheet's vtable and map.
 internal unsafe partial class Module1
 {
     /// <summary>CSecGlzSysRailPage::CSecGlzSysRailPage (its CreateObject SecGlzSysRailPage_CreateObject is in SecGlzLibraryOrderAndSystemPages.cs).</summary>
@@ -13,13 +12,13 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzSysRailPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysRailPage_GetThisMessageMap), &Mfc.PageMap,
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysRailPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysRailPage_OnDestroy)));
 
-    /// <summary>Rail timer-50 step 1. The pieces hold no trace of its body.</summary>
+    /// <summary>Rail timer-50 step 1. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRailPage_SetUpStep1(CSecGlzSysRailPage* b) { }
-    /// <summary>Rail timer-50 step 2. The pieces hold no trace of its body.</summary>
+    /// <summary>Rail timer-50 step 2. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRailPage_SetUpStep2(CSecGlzSysRailPage* b) { }
-    /// <summary>Rail timer-50 step 3. The pieces hold no trace of its body.</summary>
+    /// <summary>Rail timer-50 step 3. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRailPage_SetUpStep3(CSecGlzSysRailPage* b) { }
-    /// <summary>Rail timer-50 step 4. The pieces hold no trace of its body.</summary>
+    /// <summary>Rail timer-50 step 4. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRailPage_SetUpStep4(CSecGlzSysRailPage* b) { }
 
     /// <summary>CSecGlzSysReportPage::CSecGlzSysReportPage: control 1227 at +264, checks +392, +396, +400 clear.</summary>
@@ -39,11 +38,11 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzSysRLenPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysRLenPage_GetThisMessageMap), &Mfc.PageMap,
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysRLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysRLenPage_OnDestroy)));
 
-    /// <summary>Right-length timer-50 step 1. The pieces hold no trace of its body.</summary>
+    /// <summary>RLen timer-50 step 1. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRLenPage_SetUpStep1(CSecGlzSysRLenPage* b) { }
-    /// <summary>Right-length timer-50 step 2. The pieces hold no trace of its body.</summary>
+    /// <summary>RLen timer-50 step 2. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRLenPage_SetUpStep2(CSecGlzSysRLenPage* b) { }
-    /// <summary>Right-length timer-50 step 3. The pieces hold no trace of its body.</summary>
+    /// <summary>RLen timer-50 step 3. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysRLenPage_SetUpStep3(CSecGlzSysRLenPage* b) { }
 
     /// <summary>The sheet's vtable: its embedded pages' destructor, its map and its OnCmdMsg (command 392).</summary>
@@ -65,7 +64,7 @@ internal unsafe partial class Module1
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzSysStyleRulesPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(SecGlzSysStyleRulesPage_OnDestroy)),
         Mfc.Control(0, 1429, nameof(SecGlzSysStyleRulesPage_OnClicked1429)), Mfc.Control(0, 1433, nameof(SecGlzSysStyleRulesPage_OnClicked1433)));
 
-    /// <summary>Style-rules timer-50 set-up. The pieces hold no trace of its body.</summary>
+    /// <summary>Style-rules timer-50 set-up. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysStyleRulesPage_SetUpStep1(CSecGlzSysStyleRulesPage* b) { }
 
     /// <summary>CSecGlzSysVORulesPage::CSecGlzSysVORulesPage: controls, radio -1, three CStrings.</summary>
@@ -78,7 +77,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzSysVORulesPage_GetThisMessageMap() => Mfc.Map(nameof(SecGlzSysVORulesPage_GetThisMessageMap), &Mfc.PageMap,
         Mfc.Control(0, 1290, nameof(SecGlzSysVORulesPage_OnClicked1290)), Mfc.Control(0, 1291, nameof(SecGlzSysVORulesPage_OnClicked1291)));
 
-    /// <summary>Applies the radio choice at +720 between the two exchanges. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs between UpdateData(TRUE) and UpdateData(FALSE) in the handlers of radios 1290 and 1291. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzSysVORulesPage_RefreshStep(CSecGlzSysVORulesPage* b) { }
 
     internal static CSecGlzSysWOPicPage* SecGlzSysWOPicPage_Construct(CSecGlzSysWOPicPage* b) =>
