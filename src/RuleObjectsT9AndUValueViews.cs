@@ -271,7 +271,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A nonzero flag at 87092 makes this return 0 after calling Wnd_ShowWindow. T9Dlg_OnClose then skips Wnd_Default.
+    /// A nonzero flag at 87092 hides the dialog and returns 0, so T9Dlg_OnClose skips Wnd_Default.
     /// </summary>
     internal unsafe static int T9Dlg_CanExit(CT9Dlg* b)
     {
@@ -335,7 +335,7 @@ internal partial class Module1
             case 40:
                 // Timer id 50 with a 1 ms interval defers the work out of the key notification.
                 // Other keys start no timer.
-                SetTimer(*(int*)((byte*)b + 32), 50U, 1U, 0);
+                SetTimer(*(int*)((byte*)b + 32), DeferredUpdateTimerId, 1U, 0);
                 break;
         }
         *pResult = 0;
@@ -495,8 +495,8 @@ internal partial class Module1
     internal unsafe static AFX_MSGMAP* UpdateCPDlg_GetMessageMap(CUpdateCPDlg* b) => UpdateCPDlg_GetThisMessageMap();
 
     /// <summary>
-    /// Dialog_OnInitDialog must run first, since it creates the combo box. Message 334 is CB_SETCURSEL, and index 0
-    /// selects the first entry of combo 1171, whose window handle sits at 200, that is 168 plus 32.
+    /// Dialog_OnInitDialog must run first: its data exchange attaches combo 1171 to the member at 168, whose
+    /// window handle sits at 200, that is 168 plus 32. Message 334 is CB_SETCURSEL, and index 0 selects the first entry.
     /// </summary>
     internal unsafe static int UpdateCPDlg_OnInitDialog(CUpdateCPDlg* b)
     {
@@ -518,16 +518,16 @@ internal partial class Module1
     internal unsafe static AFX_MSGMAP* UpdateSysMaterialDlg_GetMessageMap(CUpdateSysMaterialDlg* b) => UpdateSysMaterialDlg_GetThisMessageMap();
 
     /// <summary>
-    /// Timer 50 is one-shot. It is killed right after its handler runs, so a single trigger yields
-    /// a single refresh. Any other id goes to Wnd_Default.
+    /// Timer 50 is one-shot. It is killed right after UpdateSysMaterialDlg_SetUpStep runs, so that step
+    /// runs once. Any other id goes to Wnd_Default.
     /// </summary>
     internal unsafe static void UpdateSysMaterialDlg_OnTimer(CUpdateSysMaterialDlg* b, uint nIDEvent)
     {
         switch (nIDEvent)
         {
-            case 50:
+            case DeferredUpdateTimerId:
                 UpdateSysMaterialDlg_SetUpStep(b);
-                KillTimer(*(int*)((byte*)b + 32), 50U);
+                KillTimer(*(int*)((byte*)b + 32), DeferredUpdateTimerId);
                 break;
             default:
                 Wnd_Default((CWnd*)b);
@@ -673,7 +673,7 @@ internal partial class Module1
     internal unsafe static AFX_MSGMAP* VerSldrOrderParamPage_GetMessageMap(CVerSldrOrderParamPage* b) => VerSldrOrderParamPage_GetThisMessageMap();
 
     /// <summary>
-    /// Check 1467, at 1480, controls edit 1622 through EM_SETREADONLY, message 207. When checked,
+    /// Check 1467, at 1480, controls edit 1622 through EM_SETREADONLY. When checked,
     /// the edit is writable. When unchecked, it is read-only.
     /// </summary>
     internal unsafe static void VerSldrOrderParamPage_OnClicked1467(CVerSldrOrderParamPage* b)
@@ -682,12 +682,12 @@ internal partial class Module1
         if (*(int*)((byte*)b + 1480) != 0)
         {
             CEdit* ctrl1 = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1622);
-            SendMessageA(*(int*)((byte*)ctrl1 + 32), 207U, 0U, 0);
+            SendMessageA(*(int*)((byte*)ctrl1 + 32), EM_SETREADONLY, 0U, 0);
         }
         else
         {
             CEdit* ctrl2 = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1622);
-            SendMessageA(*(int*)((byte*)ctrl2 + 32), 207U, 1U, 0);
+            SendMessageA(*(int*)((byte*)ctrl2 + 32), EM_SETREADONLY, 1U, 0);
         }
         Wnd_UpdateData((CWnd*)b, 0);
     }
@@ -705,12 +705,12 @@ internal partial class Module1
         {
             *(int*)(page + 1396) = (int)MainFrame_VerSldrMeetingRailCentre(*(int*)(page + 192), *(int*)(page + 1392), *(int*)(page + 212));
             CEdit* ctrl = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1035);
-            SendMessageA(*(int*)((byte*)ctrl + 32), 207U, 1U, 0);
+            SendMessageA(*(int*)((byte*)ctrl + 32), EM_SETREADONLY, 1U, 0);
         }
         else
         {
             CEdit* ctrl = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1035);
-            SendMessageA(*(int*)((byte*)ctrl + 32), 207U, 0U, 0);
+            SendMessageA(*(int*)((byte*)ctrl + 32), EM_SETREADONLY, 0U, 0);
         }
         Wnd_UpdateData((CWnd*)b, 0);
     }
@@ -773,9 +773,9 @@ internal partial class Module1
     {
         switch (nIDEvent)
         {
-            case 50:
+            case DeferredUpdateTimerId:
                 VerSldrSysAttchRulesPage_SetUpStep(b);
-                KillTimer(*(int*)((byte*)b + 32), 50U);
+                KillTimer(*(int*)((byte*)b + 32), DeferredUpdateTimerId);
                 break;
             default:
                 Wnd_Default((CWnd*)b);

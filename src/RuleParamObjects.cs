@@ -1,6 +1,6 @@
 // The serializable rule-category and parameter objects: runtime classes (schema 1, a
-// guess: the pieces do not show it) and constructors. CWOParamObject and CCOParamObject store their
-// bytes through their own Serialize; the pieces hold no Serialize of the four category objects,
+// guess: the code does not show it) and constructors. CWOParamObject and CCOParamObject store their
+// bytes through their own Serialize; no Serialize of the four category objects is known,
 // so those keep CObject's.
 internal unsafe partial class Module1
 {

@@ -1,6 +1,6 @@
 // The serializable system and rule data objects (IMPLEMENT_SERIAL, base CObject): runtime classes
-// and constructors. No piece shows their schema: SystemDataSchema is chosen once here. Members no
-// piece names stay zero; classes whose Serialize no piece holds keep CObject's, which stores nothing.
+// and constructors. Their schema is not shown: SystemDataSchema is chosen once here. Members the
+// constructors are not known to set stay zero; classes with no known Serialize keep CObject's, which stores nothing.
 internal unsafe partial class Module1
 {
     internal const uint SystemDataSchema = 1;

@@ -1,4 +1,4 @@
-// The system document (its path at +768) with its menu commands, and the switch-order-path dialog.
+// The system document (its path at +768), the main frame's command that opens or saves it, and the switch-order-path dialog.
 internal unsafe partial class Module1
 {
     static CRuntimeClass* SystemDoc_GetThisClass() => Mfc.Class("CSystemDoc", 796, 0xFFFF, &CreateSystemDoc, &SystemDocBaseClass);

@@ -1,5 +1,5 @@
 // The system-name, T9, T9 question, TM input and update dialogs: constructors,
-// vtables and message maps, and the T9 dialog's steps and timer that no piece holds.
+// vtables and message maps, the T9 dialog's timer handler (a guess), and steps whose bodies are unknown.
 internal unsafe partial class Module1
 {
     internal const int IDD_SYSTEM_NAME = 3200, IDD_T9 = 3201, IDD_T9_QA = 3202, IDD_TM_INPUT = 3203, IDD_UPDATE_CP = 3204,
@@ -26,24 +26,24 @@ internal unsafe partial class Module1
         Mfc.Control(0, 1368, nameof(T9Dlg_OnClicked1368)), Mfc.Notify(unchecked((uint)-155), 1024, nameof(T9Dlg_OnKeyDownList)),
         Mfc.On(Win.WM_TIMER, Sig.vw, nameof(T9Dlg_OnTimer)));
 
-    /// <summary>The timer 50 that T9Dlg_OnKeyDownList starts, one-shot; the refresh it defers is the drawing area's (T9Dlg_LayOutDrawingArea, a guess).</summary>
+    /// <summary>The one-shot timer that T9Dlg_OnKeyDownList starts: it is killed, then the drawing area is laid out again (T9Dlg_LayOutDrawingArea, a guess).</summary>
     static void T9Dlg_OnTimer(CT9Dlg* b, uint nIDEvent)
     {
-        if (nIDEvent != 50) { Wnd_Default((CWnd*)b); return; }
-        KillTimer(*(int*)((nint)b + 32), 50u);
+        if (nIDEvent != DeferredUpdateTimerId) { Wnd_Default((CWnd*)b); return; }
+        KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         T9Dlg_LayOutDrawingArea(b);
     }
 
-    /// <summary>Step run before the drawing area is laid out. The pieces hold no trace of its body.</summary>
+    /// <summary>Step run before the drawing area is laid out. Its body is unknown, so it does nothing.</summary>
     internal static void T9Dlg_BeforeLayOutStep(CT9Dlg* b) { }
 
-    /// <summary>Step run after the drawing area is repainted. The pieces hold no trace of its body.</summary>
+    /// <summary>Step run after the drawing area is repainted. Its body is unknown, so it does nothing.</summary>
     internal static void T9Dlg_AfterRepaintStep(CT9Dlg* b) { }
 
-    /// <summary>The test of the point action. The pieces hold no trace of its body.</summary>
+    /// <summary>The test of the point action. Its body is unknown, so it returns 0.</summary>
     internal static int T9Dlg_PointActionTest(CT9Dlg* b) => 0;
 
-    /// <summary>The point action's step when T9Dlg_PointActionTest fails. The pieces hold no trace of its body.</summary>
+    /// <summary>The point action's step when T9Dlg_PointActionTest returns 0. Its body is unknown, so it does nothing.</summary>
     internal static void T9Dlg_PointActionStep(CT9Dlg* b) { }
 
     internal static CT9QADlg* T9QADlg_Construct(CT9QADlg* b) =>
@@ -71,6 +71,6 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* UpdateSysMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(UpdateSysMaterialDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(UpdateSysMaterialDlg_OnTimer)));
 
-    /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
+    /// <summary>The step the one-shot timer 50 runs (UpdateSysMaterialDlg_OnTimer). Its body is unknown, so it does nothing.</summary>
     internal static void UpdateSysMaterialDlg_SetUpStep(CUpdateSysMaterialDlg* b) { }
 }
