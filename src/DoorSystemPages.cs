@@ -26,7 +26,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorBarPage_GetThisMessageMap() => Mfc.Map(nameof(DoorBarPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorBarPage>(&OnTimer));
 
-    /// <summary>Timer-50 steps of the bar page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the bar page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorBarPage_SetUpStep1(CDoorBarPage* b) { }
     internal static void DoorBarPage_SetUpStep2(CDoorBarPage* b) { }
     internal static void DoorBarPage_SetUpStep3(CDoorBarPage* b) { }
@@ -36,7 +36,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorBeadDripPage_GetThisMessageMap() => Mfc.Map(nameof(DoorBeadDripPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorBeadDripPage>(&OnTimer));
 
-    /// <summary>Timer-50 steps of the bead/drip page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the bead/drip page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorBeadDripPage_SetUpStep1(CDoorBeadDripPage* b) { }
     internal static void DoorBeadDripPage_SetUpStep2(CDoorBeadDripPage* b) { }
     internal static void DoorBeadDripPage_SetUpStep3(CDoorBeadDripPage* b) { }
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorGlassPage_GetThisMessageMap() => Mfc.Map(nameof(DoorGlassPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorGlassPage>(&OnTimer));
 
-    /// <summary>Timer-50 steps of the glass page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the glass page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorGlassPage_SetUpStep1(CDoorGlassPage* b) { }
     internal static void DoorGlassPage_SetUpStep2(CDoorGlassPage* b) { }
 
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
         Mfc.Command(1433, Ovl<CDoorMatAttachRulesPage>(&OnClickedButton11)), Mfc.Command(1434, Ovl<CDoorMatAttachRulesPage>(&OnClickedButton10)),
         Mfc.Command(1435, Ovl<CDoorMatAttachRulesPage>(&OnClickedButtonRcm)));
 
-    /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
+    /// <summary>Timer-50 set-up step of the attachment-rules page. Its body is unknown, so it does nothing.</summary>
     internal static void DoorMatAttachRulesPage_SetUpStep(CDoorMatAttachRulesPage* b) { }
 
     internal static CDoorMatLowTresholdPage* DoorMatLowTresholdPage_Construct(CDoorMatLowTresholdPage* b) => (CDoorMatLowTresholdPage*)Mfc.New(b,
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorMatLowTresholdPage_GetThisMessageMap() => Mfc.Map(nameof(DoorMatLowTresholdPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorMatLowTresholdPage>(&OnTimer));
 
-    /// <summary>Timer-50 steps of the low-threshold page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the low-threshold page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorMatLowTresholdPage_SetUpStep1(CDoorMatLowTresholdPage* b) { }
     internal static void DoorMatLowTresholdPage_SetUpStep2(CDoorMatLowTresholdPage* b) { }
 
@@ -90,11 +90,11 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* DoorMatQuestionPage_GetThisMessageMap() => Mfc.Map(nameof(DoorMatQuestionPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorMatQuestionPage>(&OnTimer),
         Mfc.Command(1283, Ovl<CDoorMatQuestionPage>(&OnClickedR9)), Mfc.Command(1284, Ovl<CDoorMatQuestionPage>(&OnClickedR10)));
 
-    /// <summary>Timer-50 steps of the material-question page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the material-question page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorMatQuestionPage_SetUpStep1(CDoorMatQuestionPage* b) { }
     internal static void DoorMatQuestionPage_SetUpStep2(CDoorMatQuestionPage* b) { }
 
-    /// <summary>Applies the page's radio and check choices to its controls. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs between the page's two exchanges on a radio click, and last in the timer-50 set-up. Its body is unknown, so it does nothing.</summary>
     internal static void DoorMatQuestionPage_RefreshStep(CDoorMatQuestionPage* b) { }
 
     internal const int IDD_DOOR_RAIL = 2300, IDD_DOOR_STILE = 2301, IDD_DOOR_REPORT = 2302, IDD_DOOR_SYSTEM = 2303;
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorRailPage_GetThisMessageMap() => Mfc.Map(nameof(DoorRailPage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorRailPage>(&DoorRailPage_OnTimer));
 
-    /// <summary>Timer-50 steps of the rail page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the rail page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorRailPage_SetUpStep1(CDoorRailPage* b) { }
     internal static void DoorRailPage_SetUpStep2(CDoorRailPage* b) { }
     internal static void DoorRailPage_SetUpStep3(CDoorRailPage* b) { }
@@ -115,7 +115,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DoorStilePage_GetThisMessageMap() => Mfc.Map(nameof(DoorStilePage_GetThisMessageMap), &Mfc.PageMap, OnTimer50<CDoorStilePage>(&DoorStilePage_OnTimer));
 
-    /// <summary>Timer-50 steps of the stile page. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the stile page. Their bodies are unknown, so they do nothing.</summary>
     internal static void DoorStilePage_SetUpStep1(CDoorStilePage* b) { }
     internal static void DoorStilePage_SetUpStep2(CDoorStilePage* b) { }
     internal static void DoorStilePage_SetUpStep3(CDoorStilePage* b) { }

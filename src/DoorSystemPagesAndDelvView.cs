@@ -19,7 +19,7 @@ internal partial class Module1
 
 	internal static unsafe int SetReadOnly(CRichEditCtrl* b, int bReadOnly)
 	{
-		return SendMessageA(*(int*)((nint)b + 32), 207u, (uint)bReadOnly, 0);
+		return SendMessageA(*(int*)((nint)b + 32), EM_SETREADONLY, (uint)bReadOnly, 0);
 	}
 
 	internal static unsafe uint EnableItem(CMenu* b, uint nIDEnableItem, uint nEnable)
@@ -104,7 +104,7 @@ internal partial class Module1
 
 	internal static unsafe int OnInitDialog(CDefGlassUpdateDlg* b)
 	{
-		// The int at offset 32 of the application object is copied into the dialog before Dialog_OnInitDialog and
+		// The application's main window (m_pMainWnd, at offset 32) is copied into the dialog before Dialog_OnInitDialog and
 		// DefGlassUpdateDlg_InitDialogStep run, so both see it.
 		CWinApp* pApp = (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
 		*(int*)((nint)b + 7772) = *(int*)((nint)pApp + 32);
@@ -218,17 +218,9 @@ internal partial class Module1
 
 	internal static unsafe int BitBltDC(CDC* b, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc, int ySrc, uint dwRop)
 	{
-		HDC__* hdcSrc;
 		// A null source DC becomes a null HDC, which BitBlt accepts only for raster operations
 		// that ignore the source.
-		if (pSrcDC == null)
-		{
-			hdcSrc = null;
-		}
-		else
-		{
-			hdcSrc = (HDC__*)*(int*)((nint)pSrcDC + 4);
-		}
+		HDC__* hdcSrc = (pSrcDC == null) ? null : (HDC__*)*(int*)((nint)pSrcDC + 4);
 		return BitBlt(*(int*)((nint)b + 4), x, y, nWidth, nHeight, hdcSrc, xSrc, ySrc, dwRop);
 	}
 
@@ -295,17 +287,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Timer 50 fires once. The refresh steps run first, and then KillTimer stops it from firing
+	/// Timer 50 fires once. The set-up steps run first, and then KillTimer stops it from firing
 	/// again. Any other id goes to Wnd_Default.
 	/// </summary>
 	internal static unsafe void OnTimer(CDoorBarPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorBarPage_SetUpStep1(b);
 			DoorBarPage_SetUpStep2(b);
 			DoorBarPage_SetUpStep3(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -377,13 +369,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnTimer(CDoorBeadDripPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorBeadDripPage_SetUpStep1(b);
 			DoorBeadDripPage_SetUpStep2(b);
 			DoorBeadDripPage_SetUpStep3(b);
 			DoorBeadDripPage_SetUpStep4(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -577,8 +569,7 @@ internal partial class Module1
 		}
 		else
 		{
-			uint nNewSize = Archive_ReadCount(ar);
-			IntArray_SetSize(b, (int)nNewSize, -1);
+			IntArray_SetSize(b, (int)Archive_ReadCount(ar), -1);
 		}
 		SerializeElements(ar, (int*)*(int*)((nint)b + 4), *(int*)((nint)b + 8));
 	}
@@ -705,11 +696,11 @@ internal partial class Module1
 
 	internal static unsafe void OnTimer(CDoorGlassPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorGlassPage_SetUpStep1(b);
 			DoorGlassPage_SetUpStep2(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -825,10 +816,10 @@ internal partial class Module1
 
 	internal static unsafe void OnTimer(CDoorMatAttachRulesPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorMatAttachRulesPage_SetUpStep(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -868,11 +859,11 @@ internal partial class Module1
 
 	internal static unsafe void OnTimer(CDoorMatLowTresholdPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorMatLowTresholdPage_SetUpStep1(b);
 			DoorMatLowTresholdPage_SetUpStep2(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -948,12 +939,12 @@ internal partial class Module1
 
 	internal static unsafe void OnTimer(CDoorMatQuestionPage* b, uint nIDEvent)
 	{
-		if (nIDEvent == 50u)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			DoorMatQuestionPage_SetUpStep1(b);
 			DoorMatQuestionPage_SetUpStep2(b);
 			DoorMatQuestionPage_RefreshStep(b);
-			KillTimer(*(int*)((nint)b + 32), 50u);
+			KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
 		}
 		else
 		{

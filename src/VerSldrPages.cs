@@ -1,5 +1,5 @@
 // The vertical-slider order sheet and system sheet with their pages:
-// constructors, vtables, runtime classes, message maps, and the timer-50 steps no piece holds.
+// constructors, vtables, runtime classes, message maps, and the timer-50 steps whose bodies are unknown.
 // Pages keep the main frame in an int member, as AfxGetApp()->m_pMainWnd (a guess, as the library
 // dialogs do); their set-up runs on timer 50, which their OnInitDialog starts. The types the pages
 // reach by member name are declared here at the offsets the code and their twins show.
@@ -39,7 +39,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* VerSldrSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysAttchRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysAttchRulesPage_OnDestroy)), Mfc.Control(0, 1433, nameof(VerSldrSysAttchRulesPage_OnClicked1433)), Mfc.Control(1, 1142, nameof(VerSldrSysAttchRulesPage_OnSelChange1142)));
 
-    /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
+    /// <summary>Timer-50 set-up step. Its body is unknown, so it does nothing.</summary>
     internal static void VerSldrSysAttchRulesPage_SetUpStep(CVerSldrSysAttchRulesPage* b) { }
 
     internal static CVerSldrSysBeadPage* VerSldrSysBeadPage_Construct(CVerSldrSysBeadPage* b) =>
@@ -50,7 +50,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* VerSldrSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysBeadPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the bead page, in the order VerSldrSysBeadPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the bead page, in the order VerSldrSysBeadPage_OnTimer runs them. Their bodies are unknown, so they do nothing.</summary>
     internal static void VerSldrSysBeadPage_SetUpStep1(CVerSldrSysBeadPage* b) { }
     internal static void VerSldrSysBeadPage_SetUpStep2(CVerSldrSysBeadPage* b) { }
     internal static void VerSldrSysBeadPage_SetUpStep3(CVerSldrSysBeadPage* b) { }
@@ -71,7 +71,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* VerSldrSysBVPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysBVPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysBVPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysBVPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the BV page, in the order VerSldrSysBVPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the BV page, in the order VerSldrSysBVPage_OnTimer runs them. Their bodies are unknown, so they do nothing.</summary>
     internal static void VerSldrSysBVPage_SetUpStep1(CVerSldrSysBVPage* b) { }
     internal static void VerSldrSysBVPage_SetUpStep2(CVerSldrSysBVPage* b) { }
     internal static void VerSldrSysBVPage_SetUpStep3(CVerSldrSysBVPage* b) { }
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* VerSldrSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysOuterPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the outer page, in the order VerSldrSysOuterPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the outer page, in the order VerSldrSysOuterPage_OnTimer runs them. Their bodies are unknown, so they do nothing.</summary>
     internal static void VerSldrSysOuterPage_SetUpStep1(CVerSldrSysOuterPage* b) { }
     internal static void VerSldrSysOuterPage_SetUpStep2(CVerSldrSysOuterPage* b) { }
     internal static void VerSldrSysOuterPage_SetUpStep3(CVerSldrSysOuterPage* b) { }
@@ -101,7 +101,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* VerSldrSysTVPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysTVPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysTVPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysTVPage_OnDestroy)));
 
-    /// <summary>Timer-50 set-up steps of the TV page, in the order VerSldrSysTVPage_OnTimer runs them. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the TV page, in the order VerSldrSysTVPage_OnTimer runs them. Their bodies are unknown, so they do nothing.</summary>
     internal static void VerSldrSysTVPage_SetUpStep1(CVerSldrSysTVPage* b) { }
     internal static void VerSldrSysTVPage_SetUpStep2(CVerSldrSysTVPage* b) { }
     internal static void VerSldrSysTVPage_SetUpStep3(CVerSldrSysTVPage* b) { }
@@ -118,11 +118,11 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* VerSldrSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysMatQuestPage_OnTimer)),
         Mfc.Control(0, 1283, nameof(VerSldrSysMatQuestPage_OnClicked1283)), Mfc.Control(0, 1284, nameof(VerSldrSysMatQuestPage_OnClicked1284)));
 
-    /// <summary>Timer-50 set-up steps of the material question page, run before VerSldrSysMatQuestPage_RefreshStep. The pieces hold no trace of their bodies.</summary>
+    /// <summary>Timer-50 set-up steps of the material question page, run before VerSldrSysMatQuestPage_RefreshStep. Their bodies are unknown, so they do nothing.</summary>
     internal static void VerSldrSysMatQuestPage_SetUpStep1(CVerSldrSysMatQuestPage* b) { }
     internal static void VerSldrSysMatQuestPage_SetUpStep2(CVerSldrSysMatQuestPage* b) { }
 
-    /// <summary>Applies the page's state between its two exchanges. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs between the page's two exchanges on a radio click, and last in the timer-50 set-up. Its body is unknown, so it does nothing.</summary>
     internal static void VerSldrSysMatQuestPage_RefreshStep(CVerSldrSysMatQuestPage* b) { }
 
     internal static CVerSldrSysPage* VerSldrSysPage_Construct(CVerSldrSysPage* b) =>
@@ -150,7 +150,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* VerSldrSysStyleRulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysStyleRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(VerSldrSysStyleRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(VerSldrSysStyleRulesPage_OnDestroy)), Mfc.Control(0, 1433, nameof(VerSldrSysStyleRulesPage_OnClicked1433)), Mfc.Control(1, 1142, nameof(VerSldrSysStyleRulesPage_OnSelChange1142)));
 
-    /// <summary>Timer-50 set-up step. The pieces hold no trace of its body.</summary>
+    /// <summary>Timer-50 set-up step. Its body is unknown, so it does nothing.</summary>
     internal static void VerSldrSysStyleRulesPage_SetUpStep(CVerSldrSysStyleRulesPage* b) { }
 
     internal static CVerSldrSysVORulesPage* VerSldrSysVORulesPage_Construct(CVerSldrSysVORulesPage* b) =>
@@ -161,10 +161,10 @@ internal unsafe partial class Module1
     /// <summary>The ids of VerSldrSysVORulesPage_OnClicked1290 and VerSldrSysVORulesPage_OnClicked1291 are a guess: the two radios of the VO option group.</summary>
     internal static AFX_MSGMAP* VerSldrSysVORulesPage_GetThisMessageMap() => Mfc.Map(nameof(VerSldrSysVORulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1290, nameof(VerSldrSysVORulesPage_OnClicked1290)), Mfc.Control(0, 1291, nameof(VerSldrSysVORulesPage_OnClicked1291)));
 
-    /// <summary>Applies the VO option between the two exchanges. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs between the page's two exchanges when a VO option radio is clicked. Its body is unknown, so it does nothing.</summary>
     internal static void VerSldrSysVORulesPage_RefreshStep(CVerSldrSysVORulesPage* b) { }
 
-    /// <summary>CVerSldrSysWOPicPage::CVerSldrSysWOPicPage (no piece holds its CreateObject; 480 bytes, a guess).</summary>
+    /// <summary>CVerSldrSysWOPicPage::CVerSldrSysWOPicPage (its CreateObject is unknown; 480 bytes, a guess).</summary>
     internal static CVerSldrSysWOPicPage* VerSldrSysWOPicPage_Construct(CVerSldrSysWOPicPage* b) =>
         (CVerSldrSysWOPicPage*)Mfc.New(b, Mfc.Vtbl("CVerSldrSysWOPicPage", Mfc.PageVtbl, "c208 s336 c352",
             (Slot.RuntimeClass, (nint)Mfc.Class("CVerSldrSysWOPicPage", 480, 0xFFFF, null, &VerSldrSysWOPicPage_GetBaseClass)),
@@ -179,10 +179,10 @@ internal unsafe partial class Module1
             (Slot.GetMessageMap, nameof(VerSldrSysSheet_GetMessageMap)), (Slot.OnCmdMsg, nameof(VerSldrSysSheet_OnCmdMsg))));
         Mfc.SheetOf(b).Caption = "Vertical Slider System";
         b->m_pVerSldrSys = SystemObjectOf(VerSldrSystemObject_GetThisClass());
-        foreach (nint create in new[] { (nint)(delegate*<CObject*>)&VerSldrSysPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysBeadPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysBVPage_CreateObject,
-            (nint)(delegate*<CObject*>)&VerSldrSysOuterPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysTVPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysMatQuestPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysStyleRulesPage_CreateObject,
-            (nint)(delegate*<CObject*>)&VerSldrSysAttchRulesPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysVORulesPage_CreateObject, (nint)(delegate*<CObject*>)&VerSldrSysReportPage_CreateObject })
-            Mfc.AddPage(b, ((delegate*<CObject*>)create)());
+        foreach (delegate*<CObject*> create in new delegate*<CObject*>[] { &VerSldrSysPage_CreateObject, &VerSldrSysBeadPage_CreateObject, &VerSldrSysBVPage_CreateObject,
+            &VerSldrSysOuterPage_CreateObject, &VerSldrSysTVPage_CreateObject, &VerSldrSysMatQuestPage_CreateObject, &VerSldrSysStyleRulesPage_CreateObject,
+            &VerSldrSysAttchRulesPage_CreateObject, &VerSldrSysVORulesPage_CreateObject, &VerSldrSysReportPage_CreateObject })
+            Mfc.AddPage(b, create());
         Mfc.AddPage(b, VerSldrSysWOPicPage_Construct((CVerSldrSysWOPicPage*)@new(480)));
         return b;
     }

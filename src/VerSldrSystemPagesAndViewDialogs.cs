@@ -6,14 +6,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysBeadPage_OnTimer(CVerSldrSysBeadPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysBeadPage_SetUpStep1(b);
             VerSldrSysBeadPage_SetUpStep2(b);
             VerSldrSysBeadPage_SetUpStep3(b);
             VerSldrSysBeadPage_SetUpStep4(b);
             // The timer is killed only after all four calls return.
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -24,8 +24,8 @@ internal partial class Module1
 
     internal static unsafe void VerSldrSysBeadPage_OnDestroy(CVerSldrSysBeadPage* b)
     {
-        // This runs in order: ImageList_DeleteImageList on the image list, the message to the m_hSLOT2 window, MainFrame_DeleteBitmapList with
-        // the slider position and image rect, and finally Wnd_OnDestroy.
+        // This runs in order: ImageList_DeleteImageList on the image list, LVM_DELETEALLITEMS (4105) to list 1428 (m_hSLOT2), MainFrame_DeleteBitmapList with
+        // the main frame (kept in m_nSldrPos) and the bitmap list, and finally Wnd_OnDestroy.
         ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
         MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
@@ -63,7 +63,7 @@ internal partial class Module1
 
     internal static unsafe void VerSldrSysBVPage_DoDataExchange(CVerSldrSysBVPage* b, CDataExchange* pDX)
     {
-        // Control IDs 1142 and 1428 are bound here and also in the other pages' maps. This map
+        // Control IDs 1142 and 1428 are bound here and also in the other pages' exchanges. This exchange
         // matches VerSldrSysOuterPage_DoDataExchange and VerSldrSysTVPage_DoDataExchange in both IDs and members.
         DDX_Control(pDX, 1438, (CWnd*)&b->m_CmdStepBtn);
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
@@ -93,14 +93,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysBVPage_OnTimer(CVerSldrSysBVPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysBVPage_SetUpStep1(b);
             VerSldrSysBVPage_SetUpStep2(b);
             VerSldrSysBVPage_SetUpStep3(b);
             VerSldrSysBVPage_SetUpStep4(b);
             VerSldrSysBVPage_SetUpStep5(b);
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -179,12 +179,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysMatQuestPage_OnTimer(CVerSldrSysMatQuestPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysMatQuestPage_SetUpStep1(b);
             VerSldrSysMatQuestPage_SetUpStep2(b);
             VerSldrSysMatQuestPage_RefreshStep(b);
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -267,14 +267,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysOuterPage_OnTimer(CVerSldrSysOuterPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysOuterPage_SetUpStep1(b);
             VerSldrSysOuterPage_SetUpStep2(b);
             VerSldrSysOuterPage_SetUpStep3(b);
             VerSldrSysOuterPage_SetUpStep4(b);
             VerSldrSysOuterPage_SetUpStep5(b);
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -357,8 +357,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies every page field into the system object reached through the parent sheet's
-    /// m_SolvePropSheet. PropertyPage_OnOK runs only after the copy.
+    /// Copies every page field into the system object the parent sheet keeps in
+    /// m_pVerSldrSys. PropertyPage_OnOK runs only after the copy.
     /// </summary>
     internal static unsafe void VerSldrSysPage_OnOK(CVerSldrSysPage* b)
     {
@@ -534,10 +534,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysStyleRulesPage_OnTimer(CVerSldrSysStyleRulesPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysStyleRulesPage_SetUpStep(b);
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -616,14 +616,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void VerSldrSysTVPage_OnTimer(CVerSldrSysTVPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             VerSldrSysTVPage_SetUpStep1(b);
             VerSldrSysTVPage_SetUpStep2(b);
             VerSldrSysTVPage_SetUpStep3(b);
             VerSldrSysTVPage_SetUpStep4(b);
             VerSldrSysTVPage_SetUpStep5(b);
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
         }
         else
         {
@@ -744,7 +744,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// m_deleteFont is passed to MainFrame_StartTimer59 before the base handler Dialog_OnCancel runs.
+    /// The main frame, kept in m_deleteFont, is passed to MainFrame_StartTimer59 before the base handler Dialog_OnCancel runs.
     /// </summary>
     internal static unsafe void ViewGlassRulesListDlg_OnCancel(CViewGlassRulesListDlg* b)
     {
@@ -808,9 +808,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ViewLibraryDlg_OnTimer(CViewLibraryDlg* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
             ViewLibraryDlg_RefreshStep(b);
         }
         else
@@ -825,7 +825,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ViewLibraryDlg_OnTreeNotify(CViewLibraryDlg* b, tagNMHDR* pNMHDR, int* pResult)
     {
-        SetTimer(b->m_hWnd, 50u, 1u, null);
+        SetTimer(b->m_hWnd, DeferredUpdateTimerId, 1u, null);
         *pResult = 0;
     }
 
@@ -846,7 +846,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases m_hMatHandle through three calls, frees each nonzero item, and then calls the base
+    /// Passes the main frame (m_hMatHandle) to three MainFrame_StartTimer calls, frees each nonzero item, and then calls the base
     /// Dialog_OnOK. A zero entry is skipped. A count of zero or less frees nothing.
     /// </summary>
     internal static unsafe void ViewMaterialDlg_OnOK(CViewMaterialDlg* b)
@@ -889,9 +889,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ViewMaterialDlg_OnTimer(CViewMaterialDlg* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            KillTimer(b->m_hWnd, 50u);
+            KillTimer(b->m_hWnd, DeferredUpdateTimerId);
             ViewMaterialDlg_SetUpStep(b);
         }
         else
@@ -901,7 +901,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same release sequence as ViewMaterialDlg_OnOK, but it ends in Dialog_OnCancel instead of Dialog_OnOK. Like ViewMaterialDlg_OnOK, it leaves
+    /// Same sequence as ViewMaterialDlg_OnOK, but it ends in Dialog_OnCancel instead of Dialog_OnOK. Like ViewMaterialDlg_OnOK, it leaves
     /// m_nMatCount unchanged.
     /// </summary>
     internal static unsafe void ViewMaterialDlg_OnCancel(CViewMaterialDlg* b)
@@ -923,8 +923,7 @@ internal partial class Module1
     internal static unsafe void ViewMaterialDlg_OnColumnClick(CViewMaterialDlg* b, tagNMHDR* pNMHDR, int* pResult)
     {
         // Flips ViewMaterialDlg_SortDirection between 0 and 1. Any nonzero value becomes 0.
-        var num = ((ViewMaterialDlg_SortDirection == 0) ? 1 : 0);
-        ViewMaterialDlg_SortDirection = num;
+        ViewMaterialDlg_SortDirection = (ViewMaterialDlg_SortDirection == 0) ? 1 : 0;
         // Reads the int at byte offset 12 of the notification. On 32-bit builds this is the first
         // field past the three 4-byte NMHDR fields.
         SendMessageA(b->m_SliderPtr, 4144u, (uint)(*(int*)((byte*)pNMHDR + 12)), ViewMaterialDlg_CompareItems);

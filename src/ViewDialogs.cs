@@ -1,5 +1,5 @@
 // The six view dialogs (customers, glass and length rules, library, materials,
-// orders): constructors, vtables, message maps, the steps no piece holds, the main-frame requests
+// orders): constructors, vtables, message maps, the steps whose bodies are unknown, the main-frame requests
 // they send (MainFrame_StartTimer61, MainFrame_StartTimer67, MainFrame_StartTimer59, MainFrame_StartTimer63), and their types at free layouts (a guess; no twin fixes them).
 using System.Runtime.InteropServices;
 
@@ -20,7 +20,7 @@ internal unsafe partial class Module1
     /// <summary>The material list's sort direction, flipped on each column click.</summary>
     internal static int ViewMaterialDlg_SortDirection;
 
-    /// <summary>The material list's compare callback as LVM_SORTITEMS takes it. The pieces hold no trace of it, so it is 0.</summary>
+    /// <summary>The material list's compare callback as LVM_SORTITEMS takes it. It is unknown, so it is 0.</summary>
     internal static int ViewMaterialDlg_CompareItems;
 
     internal static CViewCustomerDlg* ViewCustomerDlg_Construct(CViewCustomerDlg* b) =>
@@ -50,10 +50,10 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* ViewLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewLibraryDlg_OnTimer)),
         Mfc.Notify(unchecked((uint)-402), 1261, nameof(ViewLibraryDlg_OnTreeNotify)));
 
-    /// <summary>The library's initial fill. The pieces hold no trace of its body.</summary>
+    /// <summary>The library's step after CDialog::OnInitDialog. Its body is unknown, so it does nothing.</summary>
     internal static void ViewLibraryDlg_InitDialogStep(CViewLibraryDlg* b) { }
 
-    /// <summary>The library's refresh after a tree selection. The pieces hold no trace of its body.</summary>
+    /// <summary>The library's refresh after a tree selection, run on timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void ViewLibraryDlg_RefreshStep(CViewLibraryDlg* b) { }
 
     internal static CViewMaterialDlg* ViewMaterialDlg_Construct(CViewMaterialDlg* b) =>
@@ -61,11 +61,11 @@ internal unsafe partial class Module1
             (Slot.DoDataExchange, nameof(ViewMaterialDlg_DoDataExchange)), (Slot.GetMessageMap, nameof(ViewMaterialDlg_GetMessageMap)), (Slot.OnOK, nameof(ViewMaterialDlg_OnOK)), (Slot.OnCancel, nameof(ViewMaterialDlg_OnCancel)),
             (Slot.OnInitDialog, nameof(Dialog_OnInitDialogStartTimer50))), IDD_VIEW_MATERIAL), 568);
 
-    /// <summary>The list of ViewMaterialDlg_OnColumnClick's column click has no id in the pieces; list 1429 is chosen.</summary>
+    /// <summary>The id of the list whose column click ViewMaterialDlg_OnColumnClick hears is unknown; list 1429 is chosen.</summary>
     internal static AFX_MSGMAP* ViewMaterialDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewMaterialDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewMaterialDlg_OnTimer)),
         Mfc.Notify(unchecked((uint)-108), 1429, nameof(ViewMaterialDlg_OnColumnClick)));
 
-    /// <summary>The material list's deferred fill. The pieces hold no trace of its body.</summary>
+    /// <summary>The material dialog's timer-50 set-up step. Its body is unknown, so it does nothing.</summary>
     internal static void ViewMaterialDlg_SetUpStep(CViewMaterialDlg* b) { }
 
     internal static CViewOrderDlg* ViewOrderDlg_Construct(CViewOrderDlg* b) =>
@@ -75,7 +75,7 @@ internal unsafe partial class Module1
     /// <summary>ViewOrderDlg_OnClicked1097's id is unknown; the horizontal slider option is chosen.</summary>
     internal static AFX_MSGMAP* ViewOrderDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewOrderDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ViewOrderDlg_OnTimer)), Mfc.Control(0, 1097, nameof(ViewOrderDlg_OnClicked1097)));
 
-    /// <summary>No piece starts ViewOrderDlg_OnTimer's timer 60; as timer 50 for set-up, OnInitDialog starts it (a guess).</summary>
+    /// <summary>What starts ViewOrderDlg_OnTimer's timer 60 is unknown; OnInitDialog starts it, as others start their set-up timer 50 (a guess).</summary>
     static int ViewOrderDlg_OnInitDialog(CViewOrderDlg* b)
     {
         Dialog_OnInitDialog((CDialog*)b);
@@ -83,10 +83,10 @@ internal unsafe partial class Module1
         return 1;
     }
 
-    /// <summary>The order view's deferred work on timer 60. The pieces hold no trace of its body.</summary>
+    /// <summary>The order view's deferred work on timer 60. Its body is unknown, so it does nothing.</summary>
     internal static void ViewOrderDlg_TimerStep(CViewOrderDlg* b) { }
 
-    /// <summary>The step of ViewOrderDlg_OnClicked1097. The pieces hold no trace of its body.</summary>
+    /// <summary>The step of ViewOrderDlg_OnClicked1097. Its body is unknown, so it does nothing.</summary>
     internal static void ViewOrderDlg_ClickStep(CViewOrderDlg* b) { }
 }
 
@@ -96,6 +96,7 @@ internal unsafe struct CViewCustomerDlg
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(168)] public CListCtrl List;
 }
+/// <summary>m_deleteFont keeps the main frame.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 300)]
 internal unsafe struct CViewGlassRulesListDlg
 {
