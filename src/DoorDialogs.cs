@@ -76,9 +76,9 @@ internal unsafe partial class Module1
         Mfc.Delete(select);
         if (door == 0) return;
         var sheet = DoorOrderSheet_Construct((CDoorOrderSheet*)@new(SizeofDoorOrderSheet));
-        *(int*)(nint)(Mfc.SheetOf(sheet).Pages[1] + 580) = door;
+        *(int*)(Mfc.SheetOf(sheet).Pages[1] + 580) = door;
         Mfc.DoModal(sheet);
-        foreach (int page in Mfc.SheetOf(sheet).Pages) Mfc.Delete((void*)(nint)page);
+        foreach (int page in Mfc.SheetOf(sheet).Pages) Mfc.Delete((void*)page);
         Mfc.Delete(sheet);
     }
 }

@@ -5,8 +5,8 @@ unsafe partial class Module1 {
 	const uint BM_SETIMAGE = 0xF7;
 	const uint IMAGE_BITMAP = 0;
 	/// <summary>
-	/// The order parameter, rail and stile pages all use this id. SetTimer and KillTimer must pass
-	/// the same value.
+	/// The id of the one-shot timer that pages and dialogs start to run their deferred set-up. SetTimer and
+	/// KillTimer must pass the same value.
 	/// </summary>
 	const uint DeferredUpdateTimerId = 50;
 	const int WindowHandleOffset = 32;
@@ -308,7 +308,7 @@ unsafe partial class Module1 {
 	}
 
 	/// <summary>
-	/// Unlike the order parameter page, this page kills timer 50 only after the four page calls,
+	/// Unlike the order parameter page, this page kills timer 50 only after its four set-up steps,
 	/// and it hands only other timer ids to Wnd_Default.
 	/// </summary>
 	internal static void DoorRailPage_OnTimer(CDoorRailPage* page, uint nIDEvent) {

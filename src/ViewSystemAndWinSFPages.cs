@@ -204,8 +204,8 @@ internal partial class Module1
 	internal static unsafe void WastageFactorDlg_OnClickedEnableCombo(CWastageFactorDlg* pThis)
 	{
 		Wnd_UpdateData((CWnd*)pThis, 1);
-		// The check field at 168 is tested between the two Wnd_UpdateData calls. The combo at 176 gets 0 from
-		// Wnd_EnableWindow when the box is set and 1 when it is clear.
+		// The check field at 168 is tested between the two Wnd_UpdateData calls. Ticking the box
+		// disables the combo at 176; clearing it enables it.
 		if (*(int*)((nint)pThis + 168) != 0)
 		{
 			Wnd_EnableWindow((CWnd*)((nint)pThis + 176), 0);
@@ -282,15 +282,15 @@ internal partial class Module1
 
 	internal static unsafe void WinSFBeadPage_OnTimer(CWinSFBeadPage* pThis, uint nIDEvent)
 	{
-		// Only timer 50 is handled here: the fills run once in this order, then the timer is
+		// Only timer 50 is handled here: the set-up steps run once in this order, then the timer is
 		// killed. Any other id is left to Wnd_Default.
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFBeadPage_SetUpStep1(pThis);
 			WinSFBeadPage_SetUpStep2(pThis);
 			WinSFBeadPage_SetUpStep3(pThis);
 			WinSFBeadPage_SetUpStep4(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -349,12 +349,12 @@ internal partial class Module1
 
 	internal static unsafe void WinSFCillPage_OnTimer(CWinSFCillPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFCillPage_SetUpStep1(pThis);
 			WinSFCillPage_SetUpStep2(pThis);
 			WinSFCillPage_SetUpStep3(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -423,14 +423,14 @@ internal partial class Module1
 
 	internal static unsafe void WinSFDoorPage_OnTimer(CWinSFDoorPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFDoorPage_SetUpStep1(pThis);
 			WinSFDoorPage_SetUpStep2(pThis);
 			WinSFDoorPage_SetUpStep3(pThis);
 			WinSFDoorPage_SetUpStep4(pThis);
 			WinSFDoorPage_SetUpStep5(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -493,13 +493,13 @@ internal partial class Module1
 
 	internal static unsafe void WinSFFGBeadPage_OnTimer(CWinSFFGBeadPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFFGBeadPage_SetUpStep1(pThis);
 			WinSFFGBeadPage_SetUpStep2(pThis);
 			WinSFFGBeadPage_SetUpStep3(pThis);
 			WinSFFGBeadPage_SetUpStep4(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -564,12 +564,12 @@ internal partial class Module1
 
 	internal static unsafe void WinSFMullionPage_OnTimer(CWinSFMullionPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFMullionPage_SetUpStep1(pThis);
 			WinSFMullionPage_SetUpStep2(pThis);
 			WinSFMullionPage_SetUpStep3(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -631,13 +631,13 @@ internal partial class Module1
 
 	internal static unsafe void WinSFOuterPage_OnTimer(CWinSFOuterPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFOuterPage_SetUpStep1(pThis);
 			WinSFOuterPage_SetUpStep2(pThis);
 			WinSFOuterPage_SetUpStep3(pThis);
 			WinSFOuterPage_SetUpStep4(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -701,13 +701,13 @@ internal partial class Module1
 
 	internal static unsafe void WinSFPTPage_OnTimer(CWinSFPTPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFPTPage_SetUpStep1(pThis);
 			WinSFPTPage_SetUpStep2(pThis);
 			WinSFPTPage_SetUpStep3(pThis);
 			WinSFPTPage_SetUpStep4(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -771,13 +771,13 @@ internal partial class Module1
 
 	internal static unsafe void WinSFRCPage_OnTimer(CWinSFRCPage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFRCPage_SetUpStep1(pThis);
 			WinSFRCPage_SetUpStep2(pThis);
 			WinSFRCPage_SetUpStep3(pThis);
 			WinSFRCPage_SetUpStep4(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -842,12 +842,12 @@ internal partial class Module1
 
 	internal static unsafe void WinSFSpTransomePage_OnTimer(CWinSFSpTransomePage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFSpTransomePage_SetUpStep1(pThis);
 			WinSFSpTransomePage_SetUpStep2(pThis);
 			WinSFSpTransomePage_SetUpStep3(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -1035,9 +1035,9 @@ internal partial class Module1
 	internal static unsafe int WinSFSystemTablePage_OnInitDialog(CWinSFSystemTablePage* pThis)
 	{
 		Dialog_OnInitDialog((CDialog*)pThis);
-		// Timer 50 with a 1 ms period hands the refresh to WinSFSystemTablePage_OnTimer. WM_TIMER is only delivered once no
-		// other messages are waiting, so the page finishes opening before WinSFSystemTablePage_SetUpStep fills it.
-		SetTimer(*(int*)((nint)pThis + 32), 50u, 1u, null);
+		// Timer 50 with a 1 ms period hands the set-up to WinSFSystemTablePage_OnTimer. WM_TIMER is only delivered once no
+		// other messages are waiting, so the page finishes opening before WinSFSystemTablePage_SetUpStep runs.
+		SetTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId, 1u, null);
 		return 1;
 	}
 
@@ -1048,12 +1048,12 @@ internal partial class Module1
 
 	internal static unsafe void WinSFSystemTablePage_OnTimer(CWinSFSystemTablePage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			// WinSFSystemTablePage_SetUpStep runs on the first tick. The timer is killed right after, so it does not repeat
 			// every millisecond.
 			WinSFSystemTablePage_SetUpStep(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{
@@ -1115,12 +1115,12 @@ internal partial class Module1
 
 	internal static unsafe void WinSFTransomePage_OnTimer(CWinSFTransomePage* pThis, uint nIDEvent)
 	{
-		if (nIDEvent == 50)
+		if (nIDEvent == DeferredUpdateTimerId)
 		{
 			WinSFTransomePage_SetUpStep1(pThis);
 			WinSFTransomePage_SetUpStep2(pThis);
 			WinSFTransomePage_SetUpStep3(pThis);
-			KillTimer(*(int*)((nint)pThis + 32), 50u);
+			KillTimer(*(int*)((nint)pThis + 32), DeferredUpdateTimerId);
 		}
 		else
 		{

@@ -13,7 +13,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* ViewRulesListDlg_GetThisMessageMap() => Mfc.Map(nameof(ViewRulesListDlg_GetThisMessageMap), &Mfc.DialogMap);
 
     /// <summary>CViewSystemDlg::CViewSystemDlg: three lists, radio 1684 at -1, and at +556 the main frame that
-    /// OnCancel (ViewSystemDlg_OnCancel) hands to MainFrame_StartTimer59; no piece shows where +556 is set, so the app's main window is taken here.</summary>
+    /// OnCancel (ViewSystemDlg_OnCancel) hands to MainFrame_StartTimer59; where +556 is set is unknown, so the app's main window is taken here.</summary>
     internal static CViewSystemDlg* ViewSystemDlg_Construct(CViewSystemDlg* b)
     {
         Mfc.New(b, Mfc.Vtbl("CViewSystemDlg", Mfc.DialogVtbl, "c168 c296 c424 r560",

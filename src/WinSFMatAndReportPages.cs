@@ -12,8 +12,8 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* WinSFMatQuestionPage_GetThisMessageMap() => Mfc.Map(nameof(WinSFMatQuestionPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFMatQuestionPage_OnTimer)),
         Mfc.Control(0, 1283, nameof(WinSFMatQuestionPage_OnClicked1283)), Mfc.Control(0, 1284, nameof(WinSFMatQuestionPage_OnClicked1284)));
 
-    // Timer-50 steps WinSFMatQuestionPage_SetUpStep1, WinSFMatQuestionPage_SetUpStep2, and WinSFMatQuestionPage_RefreshStep, which the click handlers also run between reading and writing
-    // the controls. The pieces hold no trace of their bodies.
+    // Timer-50 steps, in call order; the click handlers also run WinSFMatQuestionPage_RefreshStep between reading and
+    // writing the controls. Their bodies are unknown, so they do nothing.
     internal static void WinSFMatQuestionPage_SetUpStep1(CWinSFMatQuestionPage* b) { }
     internal static void WinSFMatQuestionPage_SetUpStep2(CWinSFMatQuestionPage* b) { }
     internal static void WinSFMatQuestionPage_RefreshStep(CWinSFMatQuestionPage* b) { }

@@ -55,7 +55,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* WinSFSpTransomePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFSpTransomePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFSpTransomePage_OnTimer)));
     internal static AFX_MSGMAP* WinSFTransomePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFTransomePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFTransomePage_OnTimer)));
 
-    // Timer-50 steps, each page's in call order. The pieces hold no trace of their bodies.
+    // Timer-50 steps, each page's in call order. Their bodies are unknown, so they do nothing.
     internal static void WinSFBeadPage_SetUpStep1(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep2(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep3(CWinSFBeadPage* b) { } internal static void WinSFBeadPage_SetUpStep4(CWinSFBeadPage* b) { }
     internal static void WinSFCillPage_SetUpStep1(CWinSFCillPage* b) { } internal static void WinSFCillPage_SetUpStep2(CWinSFCillPage* b) { } internal static void WinSFCillPage_SetUpStep3(CWinSFCillPage* b) { }
     internal static void WinSFDoorPage_SetUpStep1(CWinSFDoorPage* b) { } internal static void WinSFDoorPage_SetUpStep2(CWinSFDoorPage* b) { } internal static void WinSFDoorPage_SetUpStep3(CWinSFDoorPage* b) { }
@@ -87,10 +87,10 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* WinSFSystemTablePage_GetThisMessageMap() => Mfc.Map(nameof(WinSFSystemTablePage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(WinSFSystemTablePage_OnTimer)));
 
-    /// <summary>The table page's deferred fill, run once from timer 50. The pieces hold no trace of its body.</summary>
+    /// <summary>The table page's set-up step, run once from timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void WinSFSystemTablePage_SetUpStep(CWinSFSystemTablePage* b) { }
 
-    /// <summary>CWinSFUValuePage::CWinSFUValuePage: no member, exchange or map of it is in the pieces.</summary>
+    /// <summary>CWinSFUValuePage::CWinSFUValuePage: none of its members, exchange or map is known.</summary>
     internal static CWinSFUValuePage* WinSFUValuePage_Construct(CWinSFUValuePage* b) =>
         (CWinSFUValuePage*)Mfc.New(b, Mfc.Vtbl("CWinSFUValuePage", Mfc.PageVtbl, "",
             (Slot.RuntimeClass, (nint)Mfc.Class("CWinSFUValuePage", 488, 0xFFFF, &WinSFUValuePage_CreateObject, &WinSFUValuePage_GetBaseClass))), IDD_WSF_UVALUE);
