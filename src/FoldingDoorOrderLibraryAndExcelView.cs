@@ -80,9 +80,9 @@ internal unsafe partial class Module1
 
     internal static CFont* Wnd_GetFont(CWnd* b)
     {
-        // Message 49 is WM_GETFONT. +32 is the window handle; like every pointer in this module,
+        // +32 is the window handle; like every pointer in this module,
         // it is read as 32 bits, so the code assumes a 32-bit process.
-        return (CFont*)GdiObject_FromHandle((void*)SendMessageA(*(Int32*)((nint)b + 32), 49u, 0u, 0));
+        return (CFont*)GdiObject_FromHandle((void*)SendMessageA(*(Int32*)((nint)b + 32), Win.WM_GETFONT, 0u, 0));
     }
 
     internal static void Wnd_GetWindowRect(CWnd* b, tagRECT* lpRect)
@@ -717,9 +717,9 @@ internal unsafe partial class Module1
     {
         // Timer 50 is one-shot: it is killed before FoldingDoorLibraryDlg_RefreshStep runs, so each SetTimer leads to a single
         // call.
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            KillTimer(*(Int32*)((nint)b + 32), 50u);
+            KillTimer(*(Int32*)((nint)b + 32), DeferredUpdateTimerId);
             FoldingDoorLibraryDlg_RefreshStep(b);
         }
         else
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
     {
         // Timer 50 defers the work until after the tree notification has returned. Setting the
         // same ID again replaces the pending timer instead of adding a second one.
-        SetTimer(*(Int32*)((nint)b + 32), 50u, 1u, 0);
+        SetTimer(*(Int32*)((nint)b + 32), DeferredUpdateTimerId, 1u, 0);
         *pResult = 0;
     }
 
@@ -827,19 +827,17 @@ internal unsafe partial class Module1
         // after the Wnd_UpdateData(b, 1) call above.
         if (*(Int32*)((nint)b + 2272) != 0)
         {
-            // Message 207 is EM_SETREADONLY. With the box checked, wParam 0 makes edits 1459, 1460
+            // With the box checked, wParam 0 makes edits 1459, 1460
             // and 1457 editable; unchecked, wParam 1 makes them read-only.
-            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 0u, 0);
-            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), 207u, 0u, 0);
-            CEdit* ptr = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
-            SendMessageA(*(Int32*)((nint)ptr + 32), 207u, 0u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), EM_SETREADONLY, 0u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), EM_SETREADONLY, 0u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1457) + 32), EM_SETREADONLY, 0u, 0);
         }
         else
         {
-            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 1u, 0);
-            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), 207u, 1u, 0);
-            CEdit* ptr = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
-            SendMessageA(*(Int32*)((nint)ptr + 32), 207u, 1u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), EM_SETREADONLY, 1u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1460) + 32), EM_SETREADONLY, 1u, 0);
+            SendMessageA(*(Int32*)((nint)Wnd_GetDlgItem((CWnd*)b, 1457) + 32), EM_SETREADONLY, 1u, 0);
         }
         Wnd_UpdateData((CWnd*)b, 0);
     }
@@ -948,11 +946,11 @@ internal unsafe partial class Module1
 
     internal static void FoldingDoorSysAttchRulesPage_OnTimer(CFoldingDoorSysAttchRulesPage* b, UInt32 nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysAttchRulesPage_SetUpStep(b);
             // The timer is killed only after FoldingDoorSysAttchRulesPage_SetUpStep has run.
-            KillTimer(*(Int32*)((nint)b + 32), 50u);
+            KillTimer(*(Int32*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {

@@ -15,10 +15,10 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* FoldingDoorLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorLibraryDlg_OnTimer)),
         Mfc.Notify(unchecked((uint)-2), 1261, nameof(FoldingDoorLibraryDlg_OnTreeNotify)));
 
-    /// <summary>The deferred action after a tree click. The pieces hold no trace of its body.</summary>
+    /// <summary>The deferred action after a tree click, run on timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void FoldingDoorLibraryDlg_RefreshStep(CFoldingDoorLibraryDlg* b) { }
 
-    /// <summary>The library's first fill. The pieces hold no trace of its body.</summary>
+    /// <summary>The library's set-up step, run by its OnInitDialog. Its body is unknown, so it does nothing.</summary>
     internal static void FoldingDoorLibraryDlg_InitDialogStep(CFoldingDoorLibraryDlg* b) { }
 
     internal static CFoldingDoorOrderParamPage* FoldingDoorOrderParamPage_Construct(CFoldingDoorOrderParamPage* b) =>
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
         Mfc.Control(1, 1702, nameof(FoldingDoorOrderParamPage_OnSelChange1702)), Mfc.Control(1, 1706, nameof(FoldingDoorOrderParamPage_OnSelChange1706)),
         Mfc.Control(1, 1709, nameof(FoldingDoorOrderParamPage_OnSelChange1709)));
 
-    /// <summary>The shared reaction to the three folding-door choices. The pieces hold no trace of its body.</summary>
+    /// <summary>The step all three selection-change handlers run. Its body is unknown, so it does nothing.</summary>
     internal static void FoldingDoorOrderParamPage_ControlChangedStep(CFoldingDoorOrderParamPage* b) { }
 
     /// <summary>CFoldingDoorOrderSheet::CFoldingDoorOrderSheet: its order parameter page.</summary>
@@ -74,12 +74,12 @@ internal unsafe partial class Module1
         return b;
     }
 
-    /// <summary>The empty handlers are taken as the clicks of 1429 and 1433 (guess, as in the door twin).</summary>
+    /// <summary>The empty handlers are taken as the clicks of 1429 and 1433 (guess, as in the patio twin).</summary>
     internal static AFX_MSGMAP* FoldingDoorSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysAttchRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysAttchRulesPage_OnDestroy)),
         Mfc.Command(1429, nameof(FoldingDoorSysAttchRulesPage_OnClicked1429)), Mfc.Command(1433, nameof(FoldingDoorSysAttchRulesPage_OnClicked1433)));
 
-    /// <summary>Timer-50 fill of the attachment-rules page. The pieces hold no trace of its body.</summary>
+    /// <summary>The attachment-rules page's timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void FoldingDoorSysAttchRulesPage_SetUpStep(CFoldingDoorSysAttchRulesPage* b) { }
 
     /// <summary>CFoldingDoorSysBeadPage::CFoldingDoorSysBeadPage; its exchange and OnTimer are in FoldingDoorSystemPageMembers.cs, its map and timer-50 steps in FoldingDoorSysPages.cs. The main frame

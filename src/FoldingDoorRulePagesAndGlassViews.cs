@@ -5,8 +5,8 @@ internal partial class Module1
 
     internal static unsafe void FoldingDoorSysRLenPage_DoDataExchange(CFoldingDoorSysRLenPage* self, CDataExchange* pDX)
     {
-        // Ids 1142 and 1428 share their member offsets with the SLLen and SSLen pages. Only the
-        // doubles and ints differ in layout.
+        // 1428, 1142 and its text sit where they do on the SLLen and SSLen pages. With no 1485
+        // field, everything after them sits 8 bytes earlier.
         DDX_Control(pDX, 1428, (CWnd*)((nint)self + 192));
         DDX_Control(pDX, 1142, (CWnd*)((nint)self + 328));
         DDX_CBString(pDX, 1142, (ATL.CStringT*)((nint)self + 456));
@@ -29,13 +29,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FoldingDoorSysRLenPage_OnTimer(CFoldingDoorSysRLenPage* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysRLenPage_SetUpStep1(self);
             FoldingDoorSysRLenPage_SetUpStep2(self);
             FoldingDoorSysRLenPage_SetUpStep3(self);
             // The int at offset 32 is used as this window's handle here.
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -93,12 +93,12 @@ internal partial class Module1
 
     internal static unsafe void FoldingDoorSysSLLenPage_OnTimer(CFoldingDoorSysSLLenPage* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysSLLenPage_SetUpStep1(self);
             FoldingDoorSysSLLenPage_SetUpStep2(self);
             FoldingDoorSysSLLenPage_SetUpStep3(self);
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -136,12 +136,12 @@ internal partial class Module1
 
     internal static unsafe void FoldingDoorSysSSLenPage_OnTimer(CFoldingDoorSysSSLenPage* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysSSLenPage_SetUpStep1(self);
             FoldingDoorSysSSLenPage_SetUpStep2(self);
             FoldingDoorSysSSLenPage_SetUpStep3(self);
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -189,10 +189,10 @@ internal partial class Module1
 
     internal static unsafe void FoldingDoorSysStyleLenRulesPage_OnTimer(CFoldingDoorSysStyleLenRulesPage* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysStyleLenRulesPage_SetUpStep(self);
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -231,10 +231,10 @@ internal partial class Module1
 
     internal static unsafe void FoldingDoorSysStyleRulesPage_OnTimer(CFoldingDoorSysStyleRulesPage* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysStyleRulesPage_SetUpStep(self);
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -376,10 +376,10 @@ internal partial class Module1
 
     internal static unsafe void GlassAttachmentRuleDlg_OnTimer(CGlassAttachmentRuleDlg* self, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             GlassAttachmentRuleDlg_SetUpStep(self);
-            KillTimer(*(int*)((nint)self + 32), 50u);
+            KillTimer(*(int*)((nint)self + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -390,7 +390,7 @@ internal partial class Module1
 
     internal static unsafe void GlassAttachmentRuleDlg_OnDestroy(CGlassAttachmentRuleDlg* self)
     {
-        // The offsets here differ from the rule pages: this dialog keeps its list at 1132 and 168.
+        // The offsets here differ from the rule pages: the main frame is at 1132 and the bitmap list at 168.
         ImageList_DeleteImageList((CImageList*)((nint)self + 1148));
         SendMessageA(*(int*)((nint)self + 1000), 4105u, 0u, 0);
         MainFrame_DeleteBitmapList(*(int*)((nint)self + 1132), (CBitmapHandleList*)((nint)self + 168));
@@ -533,27 +533,25 @@ internal partial class Module1
         double bars = 0;
         barLength = *(int*)((nint)self + 252300);
         remainder = barLength;
-        CCuttingObject* entry;
+        int* entry;
         int pieceLength;
         uint left;
-        int limit;
         int count = *(int*)((nint)pCOb + 4);
         if (0 < count)
         {
-            entry = (CCuttingObject*)((nint)pCOb + 12);
+            entry = (int*)((nint)pCOb + 12);
             left = (uint)count;
             do
             {
                 // The piece is read from the slot just before entry. The test below reads the slot
                 // at entry, which is the value that follows it in the list.
-                pieceLength = *(int*)((nint)entry - 4);
+                pieceLength = *(entry - 1);
                 // A piece longer than one bar uses whole bars first. The offcut is then taken from
                 // the bar holding its tail, and whatever was left on the current bar is dropped.
                 if (pieceLength > barLength)
                 {
                     remainder = pieceLength;
-                    limit = barLength;
-                    if (remainder > limit)
+                    if (remainder > barLength)
                     {
                         // Each pass uses up one whole bar. With bar 6000 and piece 14000,
                         // remainder goes 8000 then 2000, and bars goes up by 2.
@@ -562,7 +560,7 @@ internal partial class Module1
                             remainder = remainder - barLength;
                             bars = bars + 1;
                         }
-                        while (remainder > limit);
+                        while (remainder > barLength);
                     }
                     // The tail of 2000 leaves 6000 - 2000 = 4000 on the bar that holds it.
                     remainder = barLength - remainder;
@@ -574,12 +572,12 @@ internal partial class Module1
                 // If what is left can't hold the next value in the list, a fresh bar is counted
                 // and the remainder resets to a full bar. With bar 6000 and pieces 2500, 2500,
                 // 2500, the remainder after the second piece is 1000 < 2500, so bars becomes 1.
-                if (remainder < *(int*)entry)
+                if (remainder < *entry)
                 {
                     remainder = barLength;
                     bars = bars + 1;
                 }
-                entry = (CCuttingObject*)((nint)entry + 4);
+                entry++;
                 left = left - 1u;
             }
             while (left > 0u);
@@ -662,7 +660,7 @@ internal partial class Module1
         {
             return -2147024362;
         }
-        *(int*)ptResult = (int)(tLeft + tRight);
+        *ptResult = tLeft + tRight;
         return 0;
     }
 

@@ -56,7 +56,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* FoldingDoorSysSLLenPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysSLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysSLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysSLLenPage_OnDestroy)));
     internal static AFX_MSGMAP* FoldingDoorSysSSLenPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysSSLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysSSLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysSSLenPage_OnDestroy)));
 
-    // Timer-50 steps of the length pages, each page's three in call order. The pieces hold no trace of their bodies.
+    // Timer-50 steps of the length pages, each page's three in call order. Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysDLLenPage_SetUpStep1(CFoldingDoorSysDLLenPage* b) { } internal static void FoldingDoorSysDLLenPage_SetUpStep2(CFoldingDoorSysDLLenPage* b) { } internal static void FoldingDoorSysDLLenPage_SetUpStep3(CFoldingDoorSysDLLenPage* b) { }
     internal static void FoldingDoorSysDSLenPage_SetUpStep1(CFoldingDoorSysDSLenPage* b) { } internal static void FoldingDoorSysDSLenPage_SetUpStep2(CFoldingDoorSysDSLenPage* b) { } internal static void FoldingDoorSysDSLenPage_SetUpStep3(CFoldingDoorSysDSLenPage* b) { }
     internal static void FoldingDoorSysELenPage_SetUpStep1(CFoldingDoorSysELenPage* b) { } internal static void FoldingDoorSysELenPage_SetUpStep2(CFoldingDoorSysELenPage* b) { } internal static void FoldingDoorSysELenPage_SetUpStep3(CFoldingDoorSysELenPage* b) { }
@@ -71,7 +71,7 @@ internal unsafe partial class Module1
 
     // CFoldingDoorSysBeadPage (its constructor FoldingDoorSysBeadPage_Construct is in FoldingDoorPages.cs): map and timer-50 steps.
     internal static AFX_MSGMAP* FoldingDoorSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysBeadPage_OnDestroy)));
-    // The bead page's four timer-50 steps in call order (FoldingDoorSysBeadPage_SetUpStep1, FoldingDoorSysBeadPage_SetUpStep2, FoldingDoorSysBeadPage_SetUpStep3, FoldingDoorSysBeadPage_SetUpStep4). The pieces hold no trace of their bodies.
+    // The bead page's four timer-50 steps, in call order. Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysBeadPage_SetUpStep1(CFoldingDoorSysBeadPage* b) { } internal static void FoldingDoorSysBeadPage_SetUpStep2(CFoldingDoorSysBeadPage* b) { }
     internal static void FoldingDoorSysBeadPage_SetUpStep3(CFoldingDoorSysBeadPage* b) { } internal static void FoldingDoorSysBeadPage_SetUpStep4(CFoldingDoorSysBeadPage* b) { }
 
@@ -85,8 +85,8 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* FoldingDoorSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysMatQuestPage_OnTimer)),
         Mfc.Command(1283, nameof(FoldingDoorSysMatQuestPage_OnClicked1283)), Mfc.Command(1284, nameof(FoldingDoorSysMatQuestPage_OnClicked1284)));
 
-    // MatQuest's timer-50 steps (FoldingDoorSysMatQuestPage_SetUpStep1, FoldingDoorSysMatQuestPage_SetUpStep2) and its apply-state step FoldingDoorSysMatQuestPage_RefreshStep, run between UpdateData(TRUE) and
-    // UpdateData(FALSE) by FoldingDoorSysMatQuestPage_OnClicked1283 and FoldingDoorSysMatQuestPage_OnClicked1284. The pieces hold no trace of their bodies.
+    // MatQuest's timer-50 steps: SetUpStep1, SetUpStep2, then RefreshStep, which the two radio clicks also run between
+    // UpdateData(TRUE) and UpdateData(FALSE). Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysMatQuestPage_SetUpStep1(CFoldingDoorSysMatQuestPage* b) { } internal static void FoldingDoorSysMatQuestPage_SetUpStep2(CFoldingDoorSysMatQuestPage* b) { }
     internal static void FoldingDoorSysMatQuestPage_RefreshStep(CFoldingDoorSysMatQuestPage* b) { }
 
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* FoldingDoorSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysOuterPage_OnDestroy)));
 
-    // Outer's five timer-50 steps in call order (FoldingDoorSysOuterPage_SetUpStep1, FoldingDoorSysOuterPage_SetUpStep2, FoldingDoorSysOuterPage_SetUpStep3, FoldingDoorSysOuterPage_SetUpStep4, FoldingDoorSysOuterPage_SetUpStep5). The pieces hold no trace of their bodies.
+    // Outer's five timer-50 steps, in call order. Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysOuterPage_SetUpStep1(CFoldingDoorSysOuterPage* b) { } internal static void FoldingDoorSysOuterPage_SetUpStep2(CFoldingDoorSysOuterPage* b) { }
     internal static void FoldingDoorSysOuterPage_SetUpStep3(CFoldingDoorSysOuterPage* b) { } internal static void FoldingDoorSysOuterPage_SetUpStep4(CFoldingDoorSysOuterPage* b) { }
     internal static void FoldingDoorSysOuterPage_SetUpStep5(CFoldingDoorSysOuterPage* b) { }
@@ -119,7 +119,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* FoldingDoorSysRailPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysRailPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysRailPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysRailPage_OnDestroy)));
 
-    // Rail's four timer-50 steps in call order (FoldingDoorSysRailPage_SetUpStep1, FoldingDoorSysRailPage_SetUpStep2, FoldingDoorSysRailPage_SetUpStep3, FoldingDoorSysRailPage_SetUpStep4). The pieces hold no trace of their bodies.
+    // Rail's four timer-50 steps, in call order. Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysRailPage_SetUpStep1(CFoldingDoorSysRailPage* b) { } internal static void FoldingDoorSysRailPage_SetUpStep2(CFoldingDoorSysRailPage* b) { }
     internal static void FoldingDoorSysRailPage_SetUpStep3(CFoldingDoorSysRailPage* b) { } internal static void FoldingDoorSysRailPage_SetUpStep4(CFoldingDoorSysRailPage* b) { }
 
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* FoldingDoorSysStyleRulesPage_GetThisMessageMap() => Mfc.Map(nameof(FoldingDoorSysStyleRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(FoldingDoorSysStyleRulesPage_OnTimer)),
         Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(FoldingDoorSysStyleRulesPage_OnDestroy)), Mfc.Command(1429, nameof(FoldingDoorSysStyleRulesPage_OnClicked1429)), Mfc.Command(1052, nameof(FoldingDoorSysStyleRulesPage_OnClicked1052)));
 
-    // The rules pages' one timer-50 step each (FoldingDoorSysStyleLenRulesPage_SetUpStep, FoldingDoorSysStyleRulesPage_SetUpStep). The pieces hold no trace of their bodies.
+    // The two rules pages' one timer-50 step each. Their bodies are unknown, so they do nothing.
     internal static void FoldingDoorSysStyleLenRulesPage_SetUpStep(CFoldingDoorSysStyleLenRulesPage* b) { } internal static void FoldingDoorSysStyleRulesPage_SetUpStep(CFoldingDoorSysStyleRulesPage* b) { }
 
     internal static CFoldingDoorSysWOPicPage* FoldingDoorSysWOPicPage_Construct(CFoldingDoorSysWOPicPage* b) =>

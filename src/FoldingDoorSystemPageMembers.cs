@@ -31,15 +31,15 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void FoldingDoorSysBeadPage_OnTimer(CFoldingDoorSysBeadPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysBeadPage_SetUpStep1(b);
             FoldingDoorSysBeadPage_SetUpStep2(b);
             FoldingDoorSysBeadPage_SetUpStep3(b);
             FoldingDoorSysBeadPage_SetUpStep4(b);
-            // Timer 50 is stopped on its first tick, so each start of it gives exactly one
-            // refresh, run after the four calls above.
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            // Timer 50 is stopped on its first tick, after the four steps above, so each start
+            // of it runs them once.
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -89,12 +89,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysDLLenPage_OnTimer(CFoldingDoorSysDLLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysDLLenPage_SetUpStep1(b);
             FoldingDoorSysDLLenPage_SetUpStep2(b);
             FoldingDoorSysDLLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -140,12 +140,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysDSLenPage_OnTimer(CFoldingDoorSysDSLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysDSLenPage_SetUpStep1(b);
             FoldingDoorSysDSLenPage_SetUpStep2(b);
             FoldingDoorSysDSLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -192,12 +192,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysELenPage_OnTimer(CFoldingDoorSysELenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysELenPage_SetUpStep1(b);
             FoldingDoorSysELenPage_SetUpStep2(b);
             FoldingDoorSysELenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -243,12 +243,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysFLenPage_OnTimer(CFoldingDoorSysFLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysFLenPage_SetUpStep1(b);
             FoldingDoorSysFLenPage_SetUpStep2(b);
             FoldingDoorSysFLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -295,11 +295,11 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysHLenPage_OnTimer(CFoldingDoorSysHLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             // Unlike the other pages, timer 50 is stopped before the refresh. If the calls below
             // dispatch messages, this timer cannot reach the page again while they run.
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
             FoldingDoorSysHLenPage_SetUpStep1(b);
             FoldingDoorSysHLenPage_SetUpStep2(b);
             FoldingDoorSysHLenPage_SetUpStep3(b);
@@ -353,12 +353,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysLLenPage_OnTimer(CFoldingDoorSysLLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysLLenPage_SetUpStep1(b);
             FoldingDoorSysLLenPage_SetUpStep2(b);
             FoldingDoorSysLLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -401,7 +401,7 @@ internal partial class Module1
         {
             if (num == 0)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, ptr);
             }
         }
 
@@ -444,12 +444,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysMatQuestPage_OnTimer(CFoldingDoorSysMatQuestPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysMatQuestPage_SetUpStep1(b);
             FoldingDoorSysMatQuestPage_SetUpStep2(b);
             FoldingDoorSysMatQuestPage_RefreshStep(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -501,12 +501,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysMLLenPage_OnTimer(CFoldingDoorSysMLLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysMLLenPage_SetUpStep1(b);
             FoldingDoorSysMLLenPage_SetUpStep2(b);
             FoldingDoorSysMLLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -551,12 +551,12 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysMSLenPage_OnTimer(CFoldingDoorSysMSLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysMSLenPage_SetUpStep1(b);
             FoldingDoorSysMSLenPage_SetUpStep2(b);
             FoldingDoorSysMSLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -596,7 +596,7 @@ internal partial class Module1
         {
             if (num == 0)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, ptr);
             }
         }
 
@@ -635,14 +635,14 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysOuterPage_OnTimer(CFoldingDoorSysOuterPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysOuterPage_SetUpStep1(b);
             FoldingDoorSysOuterPage_SetUpStep2(b);
             FoldingDoorSysOuterPage_SetUpStep3(b);
             FoldingDoorSysOuterPage_SetUpStep4(b);
             FoldingDoorSysOuterPage_SetUpStep5(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -683,7 +683,7 @@ internal partial class Module1
         {
             if (num == 0)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, ptr);
             }
         }
 
@@ -737,7 +737,7 @@ internal partial class Module1
         // The object pointer is read as a 32-bit int at offset 19064 of what Wnd_FromHandle returns for the
         // parent window. Window handles are likewise read as ints at offset 32, so these offsets
         // assume a 32-bit build.
-        CFoldingDoorSystemObject* ptr = (CFoldingDoorSystemObject*)(*(int*)((nint)Wnd_FromHandle(GetParent(*(int*)((nint)b + 32))) + 19064));
+        CFoldingDoorSystemObject* ptr = (CFoldingDoorSystemObject*)(*(int*)((nint)Wnd_FromHandle(GetParent(*(int*)((nint)b + 32))) + FoldingDoorSysSheetObject));
         // Members are written into the object only after Wnd_UpdateData has run with 1 for this page. Every
         // copy below reads page members, not the controls.
         Wnd_UpdateData((CWnd*)b, 1);
@@ -808,7 +808,7 @@ internal partial class Module1
         {
             if (num == 0)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, ptr);
             }
         }
 
@@ -842,13 +842,13 @@ internal partial class Module1
 
     internal unsafe static void FoldingDoorSysRailPage_OnTimer(CFoldingDoorSysRailPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             FoldingDoorSysRailPage_SetUpStep1(b);
             FoldingDoorSysRailPage_SetUpStep2(b);
             FoldingDoorSysRailPage_SetUpStep3(b);
             FoldingDoorSysRailPage_SetUpStep4(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -888,7 +888,7 @@ internal partial class Module1
         {
             if (num == 0)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&Object_OperatorDelete), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&Object_OperatorDelete, ptr);
             }
         }
 

@@ -21,7 +21,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GenQuestionPage_GetThisMessageMap() => Mfc.Map(nameof(GenQuestionPage_GetThisMessageMap), &Mfc.PageMap);
 
-    /// <summary>No piece opens the general-question page: it is shown in a property sheet of its own.</summary>
+    /// <summary>How the program opens the general-question page is unknown; here it is shown in a property sheet of its own.</summary>
     static void MainFrame_OpenGenQuestion(CMainFrame* b, uint nID)
     {
         void* sheet = Mfc.New(@new(168), Mfc.SheetVtbl);
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GlassAttachmentRuleDlg_GetThisMessageMap() => Mfc.Map(nameof(GlassAttachmentRuleDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(GlassAttachmentRuleDlg_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(GlassAttachmentRuleDlg_OnDestroy)));
 
-    /// <summary>The glass-attachment-rule dialog's timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>The glass-attachment-rule dialog's timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void GlassAttachmentRuleDlg_SetUpStep(CGlassAttachmentRuleDlg* b) { }
 
     internal static CLabourPxUpdateExtDlg* LabourPxUpdateExtDlg_Construct(CLabourPxUpdateExtDlg* b) =>

@@ -30,7 +30,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* IndDetQuotView_GetThisMessageMap() => Mfc.Map(nameof(IndDetQuotView_GetThisMessageMap), &RichEditViewMap);
     internal static AFX_MSGMAP* IndGlassView_GetThisMessageMap() => Mfc.Map(nameof(IndGlassView_GetThisMessageMap), &RichEditViewMap);
 
-    /// <summary>No piece opens these views: each command opens its view on the program's document.</summary>
+    /// <summary>How the program opens these views is unknown; here each command opens its view on the program's document.</summary>
     static void MainFrame_OpenGlassView(CMainFrame* b, uint nID) => Mfc.OpenView(nID switch
     {
         ID_GGIAN_GLASS_VIEW => GgianGlassView_GetThisClass(), ID_GLASS_D_VIEW => GlassDView_GetThisClass(), ID_GLASS_LABEL_VIEW => GlassLabelView_GetThisClass(),
