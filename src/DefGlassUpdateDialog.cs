@@ -12,6 +12,6 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* DefGlassUpdateDlg_GetThisMessageMap() => Mfc.Map(nameof(DefGlassUpdateDlg_GetThisMessageMap), &Mfc.DialogMap);
 
-    /// <summary>The dialog's first fill after OnInitDialog. The pieces hold no trace of its body.</summary>
+    /// <summary>The last step of OnInitDialog, after CDialog's. Its body is unknown, so it does nothing.</summary>
     internal static void DefGlassUpdateDlg_InitDialogStep(CDefGlassUpdateDlg* b) { }
 }

@@ -1,5 +1,5 @@
 // The patio order sheet and the patio system pages: constructors, vtables, runtime classes, message
-// maps and the pages' timer-50 steps. Each page's set-up runs once on timer 50, which its
+// maps and the pages' timer-50 steps. Most pages run their set-up once on timer 50, which their
 // OnInitDialog starts.
 internal unsafe partial class Module1
 {
@@ -41,7 +41,7 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* PatioSysAttchRulesPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysAttchRulesPage_GetThisMessageMap), &Mfc.PageMap, Mfc.Control(0, 1433, nameof(PatioSysAttchRulesPage_OnClicked1433)),
         Mfc.Control(0, 1429, nameof(PatioSysAttchRulesPage_OnClicked1429)), Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysAttchRulesPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysAttchRulesPage_OnDestroy)));
 
-    /// <summary>The only timer-50 step. The pieces hold no trace of its body.</summary>
+    /// <summary>The only timer-50 step. Its body is unknown, so it does nothing.</summary>
     internal static void PatioSysAttchRulesPage_SetUpStep(CPatioSysAttchRulesPage* b) { }
 
     internal static CPatioSysBeadPage* PatioSysBeadPage_Construct(CPatioSysBeadPage* b) =>
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysBeadPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysBeadPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysBeadPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysBeadPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysBeadPage_SetUpStep1, PatioSysBeadPage_SetUpStep2, PatioSysBeadPage_SetUpStep3, PatioSysBeadPage_SetUpStep4. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysBeadPage_SetUpStep1(CPatioSysBeadPage* b) { }
     internal static void PatioSysBeadPage_SetUpStep2(CPatioSysBeadPage* b) { }
     internal static void PatioSysBeadPage_SetUpStep3(CPatioSysBeadPage* b) { }
@@ -66,7 +66,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysDPanelPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysDPanelPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysDPanelPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysDPanelPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysDPanelPage_SetUpStep1, PatioSysDPanelPage_SetUpStep2, PatioSysDPanelPage_SetUpStep3. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysDPanelPage_SetUpStep1(CPatioSysDPanelPage* b) { }
     internal static void PatioSysDPanelPage_SetUpStep2(CPatioSysDPanelPage* b) { }
     internal static void PatioSysDPanelPage_SetUpStep3(CPatioSysDPanelPage* b) { }
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysI2LenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysI2LenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysI2LenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysI2LenPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysI2LenPage_SetUpStep1, PatioSysI2LenPage_SetUpStep2, PatioSysI2LenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysI2LenPage_SetUpStep1(CPatioSysI2LenPage* b) { }
     internal static void PatioSysI2LenPage_SetUpStep2(CPatioSysI2LenPage* b) { }
     internal static void PatioSysI2LenPage_SetUpStep3(CPatioSysI2LenPage* b) { }
@@ -92,7 +92,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysILenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysILenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysILenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysILenPage_OnDestroy)));
 
-    // Steps PatioSysILenPage_SetUpStep1, PatioSysILenPage_SetUpStep2, PatioSysILenPage_SetUpStep3, run after timer 50 is killed. The pieces hold no trace of their bodies.
+    // The set-up steps, run after timer 50 is killed. Their bodies are unknown, so they do nothing.
     internal static void PatioSysILenPage_SetUpStep1(CPatioSysILenPage* b) { }
     internal static void PatioSysILenPage_SetUpStep2(CPatioSysILenPage* b) { }
     internal static void PatioSysILenPage_SetUpStep3(CPatioSysILenPage* b) { }
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysLLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysLLenPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysLLenPage_SetUpStep1, PatioSysLLenPage_SetUpStep2, PatioSysLLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysLLenPage_SetUpStep1(CPatioSysLLenPage* b) { }
     internal static void PatioSysLLenPage_SetUpStep2(CPatioSysLLenPage* b) { }
     internal static void PatioSysLLenPage_SetUpStep3(CPatioSysLLenPage* b) { }
@@ -120,8 +120,8 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* PatioSysMatQuestPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMatQuestPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMatQuestPage_OnTimer)),
         Mfc.Control(0, 1283, nameof(PatioSysMatQuestPage_OnClicked1283)), Mfc.Control(0, 1284, nameof(PatioSysMatQuestPage_OnClicked1284)));
 
-    // Timer-50 steps PatioSysMatQuestPage_SetUpStep1, PatioSysMatQuestPage_SetUpStep2, and PatioSysMatQuestPage_RefreshStep, which the click handlers also run between reading and writing
-    // the controls. The pieces hold no trace of their bodies.
+    // The timer-50 steps; the click handlers also run PatioSysMatQuestPage_RefreshStep between reading and writing
+    // the controls. Their bodies are unknown, so they do nothing.
     internal static void PatioSysMatQuestPage_SetUpStep1(CPatioSysMatQuestPage* b) { }
     internal static void PatioSysMatQuestPage_SetUpStep2(CPatioSysMatQuestPage* b) { }
     internal static void PatioSysMatQuestPage_RefreshStep(CPatioSysMatQuestPage* b) { }
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysMLLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMLLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMLLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysMLLenPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysMLLenPage_SetUpStep1, PatioSysMLLenPage_SetUpStep2, PatioSysMLLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysMLLenPage_SetUpStep1(CPatioSysMLLenPage* b) { }
     internal static void PatioSysMLLenPage_SetUpStep2(CPatioSysMLLenPage* b) { }
     internal static void PatioSysMLLenPage_SetUpStep3(CPatioSysMLLenPage* b) { }
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysMSLenPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysMSLenPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysMSLenPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysMSLenPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysMSLenPage_SetUpStep1, PatioSysMSLenPage_SetUpStep2, PatioSysMSLenPage_SetUpStep3. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysMSLenPage_SetUpStep1(CPatioSysMSLenPage* b) { }
     internal static void PatioSysMSLenPage_SetUpStep2(CPatioSysMSLenPage* b) { }
     internal static void PatioSysMSLenPage_SetUpStep3(CPatioSysMSLenPage* b) { }
@@ -160,7 +160,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysOuterPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysOuterPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysOuterPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysOuterPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysOuterPage_SetUpStep1, PatioSysOuterPage_SetUpStep2, PatioSysOuterPage_SetUpStep3, PatioSysOuterPage_SetUpStep4, PatioSysOuterPage_SetUpStep5. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysOuterPage_SetUpStep1(CPatioSysOuterPage* b) { }
     internal static void PatioSysOuterPage_SetUpStep2(CPatioSysOuterPage* b) { }
     internal static void PatioSysOuterPage_SetUpStep3(CPatioSysOuterPage* b) { }
@@ -184,7 +184,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* PatioSysRailPage_GetThisMessageMap() => Mfc.Map(nameof(PatioSysRailPage_GetThisMessageMap), &Mfc.PageMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(PatioSysRailPage_OnTimer)), Mfc.On(Win.WM_DESTROY, Sig.vv, nameof(PatioSysRailPage_OnDestroy)));
 
-    // Timer-50 steps PatioSysRailPage_SetUpStep1, PatioSysRailPage_SetUpStep2, PatioSysRailPage_SetUpStep3, PatioSysRailPage_SetUpStep4. The pieces hold no trace of their bodies.
+    // The timer-50 set-up steps. Their bodies are unknown, so they do nothing.
     internal static void PatioSysRailPage_SetUpStep1(CPatioSysRailPage* b) { }
     internal static void PatioSysRailPage_SetUpStep2(CPatioSysRailPage* b) { }
     internal static void PatioSysRailPage_SetUpStep3(CPatioSysRailPage* b) { }

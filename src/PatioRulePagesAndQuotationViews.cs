@@ -72,12 +72,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void PatioSysRLenPage_OnTimer(CPatioSysRLenPage* page, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             PatioSysRLenPage_SetUpStep1(page);
             PatioSysRLenPage_SetUpStep2(page);
             PatioSysRLenPage_SetUpStep3(page);
-            KillTimer(*(int*)((nint)page + 32), 50u);
+            KillTimer(*(int*)((nint)page + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -169,10 +169,10 @@ internal unsafe partial class Module1
 
     internal static void PatioSysStyleRulesPage_OnTimer(CPatioSysStyleRulesPage* page, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             PatioSysStyleRulesPage_SetUpStep(page);
-            KillTimer(*(int*)((nint)page + 32), 50u);
+            KillTimer(*(int*)((nint)page + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -512,10 +512,10 @@ internal unsafe partial class Module1
 
     internal static void StyleLengthRuleCategoryDlg_OnTimer(CStyleLengthRuleCategoryDlg* dlg, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             StyleLengthRuleCategoryDlg_SetUpStep(dlg);
-            KillTimer(*(int*)((nint)dlg + 32), 50u);
+            KillTimer(*(int*)((nint)dlg + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -604,12 +604,12 @@ internal unsafe partial class Module1
 
     internal static void WinSFMatQuestionPage_OnTimer(CWinSFMatQuestionPage* page, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             WinSFMatQuestionPage_SetUpStep1(page);
             WinSFMatQuestionPage_SetUpStep2(page);
             WinSFMatQuestionPage_RefreshStep(page);
-            KillTimer(*(int*)((nint)page + 32), 50u);
+            KillTimer(*(int*)((nint)page + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -728,7 +728,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReportParameterDlg_OnTimer(CReportParameterDlg* dlg, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             String_Assign((ATL.CStringT*)((nint)dlg + 188), *(int*)((nint)dlg + 168) + 308);
             String_Assign((ATL.CStringT*)((nint)dlg + 196), *(int*)((nint)dlg + 168) + 316);
@@ -764,7 +764,7 @@ internal unsafe partial class Module1
             {
                 SendMessageA(*(int*)((nint)dlg + 1064), 334u, (uint)index4, 0);
             }
-            KillTimer(*(int*)((nint)dlg + 32), 50u);
+            KillTimer(*(int*)((nint)dlg + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -808,12 +808,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void RuleCategoryDlg_OnTimer(CRuleCategoryDlg* dlg, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             RuleCategoryDlg_SetUpStep1(dlg);
             RuleCategoryDlg_SetUpStep2(dlg);
             RuleCategoryDlg_SetUpStep3(dlg);
-            KillTimer(*(int*)((nint)dlg + 32), 50u);
+            KillTimer(*(int*)((nint)dlg + 32), DeferredUpdateTimerId);
         }
         else
         {

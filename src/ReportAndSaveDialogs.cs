@@ -18,10 +18,10 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* ReportParameterDlg_GetThisMessageMap() => Mfc.Map(nameof(ReportParameterDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(ReportParameterDlg_OnTimer)));
 
     /// <summary>The rest of OK after the controls are read: ReportParameterDlg_OnOK, its only caller, never calls CDialog::OnOK, so
-    /// this does. The pieces hold no trace of what else it does or of its flag.</summary>
+    /// this does. What else it does, and what its flag means, is unknown.</summary>
     internal static void ReportParameterDlg_OkStep(CReportParameterDlg* b, int flag) => Dialog_OnOK((CDialog*)b);
 
-    /// <summary>Runs before CDialog::OnCancel. The pieces hold no trace of its body.</summary>
+    /// <summary>Runs before CDialog::OnCancel. Its body is unknown, so it does nothing.</summary>
     internal static void ReportParameterDlg_CancelStep(CReportParameterDlg* b) { }
 
     internal static CReferenceDlg* ReferenceDlg_Construct(CReferenceDlg* b) =>

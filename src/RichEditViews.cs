@@ -25,7 +25,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* FDExcelView_GetThisMessageMap() => Mfc.Map(nameof(FDExcelView_GetThisMessageMap), &RichEditViewMap);
 
-    /// <summary>Exit-time destructors of the view file's two globals, which nothing constructs or uses: nothing to undo.</summary>
+    /// <summary>Exit-time destructors of two globals that nothing constructs or uses: nothing to undo.</summary>
     internal static void FirstExitHandler() { }
     internal static void SecondExitHandler() { }
 

@@ -19,10 +19,10 @@ internal unsafe partial class Module1
     internal static AFX_MSGMAP* SecGlzLibraryDlg_GetThisMessageMap() => Mfc.Map(nameof(SecGlzLibraryDlg_GetThisMessageMap), &Mfc.DialogMap, Mfc.On(Win.WM_TIMER, Sig.vw, nameof(SecGlzLibraryDlg_OnTimer)),
         Mfc.Notify(unchecked((uint)-402), 1261, nameof(SecGlzLibraryDlg_OnTreeNotify)));
 
-    /// <summary>The refresh after a tree notification, run once per burst from timer 50. The pieces hold no trace of its body.</summary>
+    /// <summary>The refresh after a tree notification, run once per burst from timer 50. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzLibraryDlg_RefreshStep(CSecGlzLibraryDlg* b) { }
 
-    /// <summary>The initial fill, last step of OnInitDialog. The pieces hold no trace of its body.</summary>
+    /// <summary>The last step of OnInitDialog. Its body is unknown, so it does nothing.</summary>
     internal static void SecGlzLibraryDlg_InitDialogStep(CSecGlzLibraryDlg* b) { }
 
     internal const int SizeofSecGlzOrderSheet = 168 + 1744;

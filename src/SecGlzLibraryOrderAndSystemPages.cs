@@ -37,10 +37,9 @@ internal partial class Module1
 
     internal static unsafe int SecGlzLibraryDlg_OnInitDialog(CSecGlzLibraryDlg* b)
     {
-        // The CWinApp pointer is taken from the module state. The int at offset 32 of it is stored
-        // in b+252 before Dialog_OnInitDialog and SecGlzLibraryDlg_InitDialogStep run, so both can use it.
-        CWinApp* c = (CWinApp*)*(int*)((nint)AfxGetModuleState() + 4);
-        *(int*)((nint)b + 252) = *(int*)((nint)c + 32);
+        // The app's main window (m_pMainWnd, +32 of the CWinApp) is stored in b+252 before Dialog_OnInitDialog and
+        // SecGlzLibraryDlg_InitDialogStep run, so both can use it.
+        *(int*)((nint)b + 252) = *(int*)((nint)AfxGetApp() + 32);
         Dialog_OnInitDialog((CDialog*)b);
         SecGlzLibraryDlg_InitDialogStep(b);
         return 1;
@@ -48,11 +47,11 @@ internal partial class Module1
 
     internal static unsafe void SecGlzLibraryDlg_OnTimer(CSecGlzLibraryDlg* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             // The timer is stopped before SecGlzLibraryDlg_RefreshStep runs, which keeps this a one-shot tick even if SecGlzLibraryDlg_RefreshStep
             // takes time.
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
             SecGlzLibraryDlg_RefreshStep(b);
         }
         else
@@ -67,7 +66,7 @@ internal partial class Module1
         // Starts timer 50 at 1 ms with no callback, so the work arrives as WM_TIMER in SecGlzLibraryDlg_OnTimer after
         // this notification has returned. Calling SetTimer again with the same id before the tick
         // replaces the pending timer, so a burst of notifications yields one refresh.
-        SetTimer(*(int*)((nint)b + 32), 50u, 1u, 0);
+        SetTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId, 1u, 0);
         *pResult = 0;
     }
 
@@ -124,23 +123,20 @@ internal partial class Module1
     internal static unsafe void SecGlzOrderParamPage_OnClickedUnlockEdits(CSecGlzOrderParamPage* b)
     {
         Wnd_UpdateData((CWnd*)b, 1);
-        CEdit* c;
         // The member at 1344 is read only after Wnd_UpdateData(b, 1), and Wnd_UpdateData(b, 0) follows the two state
         // changes.
         if (*(int*)((nint)b + 1344) != 0)
         {
-            // 207 is EM_SETREADONLY, and a wParam of 0 makes the edit editable. With box 1467
+            // A wParam of 0 makes the edit editable. With box 1467
             // checked (member at 1344 nonzero), edits 1459 and 1457 accept input; otherwise the
             // else branch locks both with wParam 1.
-            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 0u, 0);
-            c = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
-            SendMessageA(*(int*)((nint)c + 32), 207u, 0u, 0);
+            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), EM_SETREADONLY, 0u, 0);
+            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1457) + 32), EM_SETREADONLY, 0u, 0);
         }
         else
         {
-            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), 207u, 1u, 0);
-            c = (CEdit*)Wnd_GetDlgItem((CWnd*)b, 1457);
-            SendMessageA(*(int*)((nint)c + 32), 207u, 1u, 0);
+            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1459) + 32), EM_SETREADONLY, 1u, 0);
+            SendMessageA(*(int*)((nint)Wnd_GetDlgItem((CWnd*)b, 1457) + 32), EM_SETREADONLY, 1u, 0);
         }
         Wnd_UpdateData((CWnd*)b, 0);
     }
@@ -231,12 +227,12 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysAttchRulesPage_OnTimer(CSecGlzSysAttchRulesPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             SecGlzSysAttchRulesPage_SetUpStep1(b);
-            // Timers from SetTimer repeat until killed. Here the stop comes after the refresh, and
-            // it is what makes the refresh one-shot.
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            // Timers from SetTimer repeat until killed. Here the stop comes after the set-up step,
+            // and it is what makes the step one-shot.
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -317,14 +313,14 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysBeadPage_OnTimer(CSecGlzSysBeadPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            // The four refresh steps run in this order before the timer is stopped.
+            // The four set-up steps run in this order before the timer is stopped.
             SecGlzSysBeadPage_SetUpStep1(b);
             SecGlzSysBeadPage_SetUpStep2(b);
             SecGlzSysBeadPage_SetUpStep3(b);
             SecGlzSysBeadPage_SetUpStep4(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -370,12 +366,12 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysI2LenPage_OnTimer(CSecGlzSysI2LenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             SecGlzSysI2LenPage_SetUpStep1(b);
             SecGlzSysI2LenPage_SetUpStep2(b);
             SecGlzSysI2LenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -423,11 +419,11 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysILenPage_OnTimer(CSecGlzSysILenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            // This page stops the timer first and then refreshes. The sibling length pages refresh
-            // first and stop it afterwards.
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            // This page stops the timer first and then runs its set-up steps. The sibling length
+            // pages run theirs first and stop it afterwards.
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
             SecGlzSysILenPage_SetUpStep1(b);
             SecGlzSysILenPage_SetUpStep2(b);
             SecGlzSysILenPage_SetUpStep3(b);
@@ -483,12 +479,12 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysLLenPage_OnTimer(CSecGlzSysLLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             SecGlzSysLLenPage_SetUpStep1(b);
             SecGlzSysLLenPage_SetUpStep2(b);
             SecGlzSysLLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -569,13 +565,13 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysMatQuestPage_OnTimer(CSecGlzSysMatQuestPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             // All three steps run before the timer stops. SecGlzSysMatQuestPage_RefreshStep also runs from SecGlzSysMatQuestPage_OnClicked1283 and SecGlzSysMatQuestPage_OnClicked1284.
             SecGlzSysMatQuestPage_SetUpStep1(b);
             SecGlzSysMatQuestPage_SetUpStep2(b);
             SecGlzSysMatQuestPage_RefreshStep(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -585,7 +581,7 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysMatQuestPage_OnClicked1283(CSecGlzSysMatQuestPage* b)
     {
-        // This is the same bracket as SecGlzSysMatQuestPage_OnClicked1284 and SecGlzOrderParamPage_OnClickedUnlockEdits: Wnd_UpdateData with 1, then SecGlzSysMatQuestPage_RefreshStep, then Wnd_UpdateData with 0.
+        // The same bracket as SecGlzSysMatQuestPage_OnClicked1284: Wnd_UpdateData with 1, then SecGlzSysMatQuestPage_RefreshStep, then Wnd_UpdateData with 0.
         Wnd_UpdateData((CWnd*)b, 1);
         SecGlzSysMatQuestPage_RefreshStep(b);
         Wnd_UpdateData((CWnd*)b, 0);
@@ -627,12 +623,12 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysMLLenPage_OnTimer(CSecGlzSysMLLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             SecGlzSysMLLenPage_SetUpStep1(b);
             SecGlzSysMLLenPage_SetUpStep2(b);
             SecGlzSysMLLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -677,12 +673,12 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysMSLenPage_OnTimer(CSecGlzSysMSLenPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
             SecGlzSysMSLenPage_SetUpStep1(b);
             SecGlzSysMSLenPage_SetUpStep2(b);
             SecGlzSysMSLenPage_SetUpStep3(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -760,15 +756,15 @@ internal partial class Module1
 
     internal static unsafe void SecGlzSysOuterPage_OnTimer(CSecGlzSysOuterPage* b, uint nIDEvent)
     {
-        if (nIDEvent == 50u)
+        if (nIDEvent == DeferredUpdateTimerId)
         {
-            // The five refresh steps run in this order before the timer is stopped.
+            // The five set-up steps run in this order before the timer is stopped.
             SecGlzSysOuterPage_SetUpStep1(b);
             SecGlzSysOuterPage_SetUpStep2(b);
             SecGlzSysOuterPage_SetUpStep3(b);
             SecGlzSysOuterPage_SetUpStep4(b);
             SecGlzSysOuterPage_SetUpStep5(b);
-            KillTimer(*(int*)((nint)b + 32), 50u);
+            KillTimer(*(int*)((nint)b + 32), DeferredUpdateTimerId);
         }
         else
         {
@@ -855,7 +851,7 @@ internal partial class Module1
         // The system record comes from the parent window's object: the pointer stored at offset
         // 14080 of it. The record is written directly, so edits take effect on the shared record,
         // not a copy.
-        CSecGlzSystemObject* c = (CSecGlzSystemObject*)*(int*)((nint)Wnd_FromHandle(GetParent(*(int*)((nint)b + 32))) + 14080);
+        CSecGlzSystemObject* c = (CSecGlzSystemObject*)*(int*)((nint)Wnd_FromHandle(GetParent(*(int*)((nint)b + 32))) + SecGlzSysSheetObject);
         Wnd_UpdateData((CWnd*)b, 1);
         // The copy order does not follow the field order. Field 1436 (b+192) goes to c+8 and field
         // 1408 (b+196) goes to c+12. The doubles below cross in the same way: 1100 (b+224) goes to
