@@ -1,5 +1,3 @@
-using MfcClrHelper;
-
 unsafe partial class Module1 {
 	const uint EM_SETREADONLY = 0xCF;
 	const uint BM_SETIMAGE = 0xF7;

@@ -210,7 +210,7 @@ internal unsafe struct CVerSldrSysBeadPage
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(196)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(768)] public int m_hSLOT2;
-    [FieldOffset(888)] public int m_nSldrPos;
+    [FieldOffset(888)] public int m_pMainFrame;
     [FieldOffset(900)] public CImageList m_bactimages;
 }
 
@@ -223,7 +223,7 @@ internal unsafe struct CVerSldrSysBVPage
     [FieldOffset(328)] public CButton m_CmdStepBtn;
     [FieldOffset(456)] public CComboBox m_ComboGlass;
     [FieldOffset(584)] public CComboBox m_ComboBVLnc;
-    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(712)] public CListCtrl m_List1428;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
     [FieldOffset(968)] public ATL.CStringT m_sComboBead;
@@ -231,7 +231,7 @@ internal unsafe struct CVerSldrSysBVPage
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
-    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1000)] public int m_pMainFrame;
     [FieldOffset(1012)] public CImageList m_bactimages;
     [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
@@ -246,7 +246,7 @@ internal unsafe struct CVerSldrSysOuterPage
     [FieldOffset(328)] public CButton m_CmdStepBtn;
     [FieldOffset(456)] public CComboBox m_ComboGlass;
     [FieldOffset(584)] public CComboBox m_ComboBVLnc;
-    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(712)] public CListCtrl m_List1428;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
     [FieldOffset(968)] public ATL.CStringT m_sComboBead;
@@ -254,7 +254,7 @@ internal unsafe struct CVerSldrSysOuterPage
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
-    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1000)] public int m_pMainFrame;
     [FieldOffset(1012)] public CImageList m_bactimages;
     [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
@@ -269,7 +269,7 @@ internal unsafe struct CVerSldrSysTVPage
     [FieldOffset(328)] public CButton m_CmdStepBtn;
     [FieldOffset(456)] public CComboBox m_ComboGlass;
     [FieldOffset(584)] public CComboBox m_ComboBVLnc;
-    [FieldOffset(712)] public CListCtrl m_CmdDone;
+    [FieldOffset(712)] public CListCtrl m_List1428;
     [FieldOffset(744)] public int m_hSLOT2;
     [FieldOffset(840)] public CComboBox m_ComboRH;
     [FieldOffset(968)] public ATL.CStringT m_sComboBead;
@@ -277,7 +277,7 @@ internal unsafe struct CVerSldrSysTVPage
     [FieldOffset(976)] public double m_dblLnc0;
     [FieldOffset(984)] public double m_wtspace7;
     [FieldOffset(992)] public double m_wtspace8;
-    [FieldOffset(1000)] public int m_nSldrPos;
+    [FieldOffset(1000)] public int m_pMainFrame;
     [FieldOffset(1012)] public CImageList m_bactimages;
     [FieldOffset(1020)] public CBitmapHandleList m_SldrBVImgRct;
     [FieldOffset(1128)] public int m_nMirrLEdge;
@@ -329,7 +329,7 @@ internal unsafe struct CVerSldrSysPage
     [FieldOffset(304)] public double m_SldrSpace00;
     [FieldOffset(312)] public double m_CompScoreAvg;
     [FieldOffset(320)] public double m_wtspace3;
-    [FieldOffset(328)] public CComboBox m_CmdDone;
+    [FieldOffset(328)] public CComboBox m_Combo1732;
     [FieldOffset(456)] public CComboBox m_ComboSashOpenV;
     [FieldOffset(584)] public CComboBox m_ComboReplaceMe;
     [FieldOffset(712)] public CComboBox m_ComboSashSys;
@@ -358,13 +358,13 @@ internal unsafe struct CVerSldrSysReportPage
 internal unsafe struct CVerSldrSysStyleRulesPage
 {
     [FieldOffset(32)] public int m_hWnd;
-    [FieldOffset(200)] public int m_nSldrPos;
+    [FieldOffset(200)] public int m_pMainFrame;
     [FieldOffset(204)] public CBitmapHandleList m_pSldrSchedImgRctv;
     [FieldOffset(232)] public CListCtrl m_List;
     [FieldOffset(360)] public CComboBox m_ComboStyle;
     [FieldOffset(488)] public CComboBox m_ComboOperType;
     [FieldOffset(616)] public CButton m_CmdDeleteLine;
-    [FieldOffset(744)] public CListCtrl m_CmdDone;
+    [FieldOffset(744)] public CListCtrl m_List1428;
     [FieldOffset(776)] public int m_hSLOT1;
     [FieldOffset(872)] public ATL.CStringT m_fsComboStyle;
     [FieldOffset(876)] public int m_VarSupCols;
@@ -377,7 +377,7 @@ internal unsafe struct CVerSldrSysStyleRulesPage
 internal unsafe struct CVerSldrSysVORulesPage
 {
     [FieldOffset(32)] public int m_hWnd;
-    [FieldOffset(208)] public CComboBox m_ChkAllowUO;
+    [FieldOffset(208)] public CComboBox m_Combo1310;
     [FieldOffset(336)] public CButton m_CmdVOOK;
     [FieldOffset(464)] public CComboBox m_ComboSpecVO;
     [FieldOffset(592)] public CComboBox m_ComboManVOOPDir;

@@ -25,10 +25,10 @@ internal partial class Module1
     internal static unsafe void VerSldrSysBeadPage_OnDestroy(CVerSldrSysBeadPage* b)
     {
         // This runs in order: ImageList_DeleteImageList on the image list, LVM_DELETEALLITEMS (4105) to list 1428 (m_hSLOT2), MainFrame_DeleteBitmapList with
-        // the main frame (kept in m_nSldrPos) and the bitmap list, and finally Wnd_OnDestroy.
+        // the main frame and the bitmap list, and finally Wnd_OnDestroy.
         ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        MainFrame_DeleteBitmapList(b->m_pMainFrame, &b->m_SldrBVImgRct);
         Wnd_OnDestroy((CWnd*)b);
     }
 
@@ -69,7 +69,7 @@ internal partial class Module1
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
         DDX_Control(pDX, 1274, (CWnd*)&b->m_ComboBVLnc);
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboBead);
-        DDX_Control(pDX, 1428, (CWnd*)&b->m_CmdDone);
+        DDX_Control(pDX, 1428, (CWnd*)&b->m_List1428);
         // DDX_CBString on 1142 comes after DDX_Control binds m_ComboBead to the same ID.
         DDX_CBString(pDX, 1142, &b->m_sComboBead);
         DDX_Text(pDX, 1512, &b->m_dblLnc0);
@@ -115,7 +115,7 @@ internal partial class Module1
     {
         ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        MainFrame_DeleteBitmapList(b->m_pMainFrame, &b->m_SldrBVImgRct);
         Wnd_OnDestroy((CWnd*)b);
     }
 
@@ -245,7 +245,7 @@ internal partial class Module1
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
         DDX_Control(pDX, 1274, (CWnd*)&b->m_ComboBVLnc);
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboBead);
-        DDX_Control(pDX, 1428, (CWnd*)&b->m_CmdDone);
+        DDX_Control(pDX, 1428, (CWnd*)&b->m_List1428);
         DDX_CBString(pDX, 1142, &b->m_sComboBead);
         DDX_Text(pDX, 1512, &b->m_dblLnc0);
         DDX_Text(pDX, 1476, &b->m_nComboLnc0);
@@ -286,7 +286,7 @@ internal partial class Module1
     {
         ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        MainFrame_DeleteBitmapList(b->m_pMainFrame, &b->m_SldrBVImgRct);
         Wnd_OnDestroy((CWnd*)b);
     }
 
@@ -347,7 +347,7 @@ internal partial class Module1
         DDX_Text(pDX, 1088, &b->m_SldrSpace08);
         DDX_Text(pDX, 1090, &b->m_SldrSpace02);
         DDX_Text(pDX, 1092, &b->m_SldrSpace10);
-        DDX_Control(pDX, 1732, (CWnd*)&b->m_CmdDone);
+        DDX_Control(pDX, 1732, (CWnd*)&b->m_Combo1732);
         DDX_CBString(pDX, 1732, &b->m_sComboSldrClass);
     }
 
@@ -508,7 +508,7 @@ internal partial class Module1
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboStyle);
         DDX_Control(pDX, 1052, (CWnd*)&b->m_ComboOperType);
         DDX_Control(pDX, 1433, (CWnd*)&b->m_CmdDeleteLine);
-        DDX_Control(pDX, 1428, (CWnd*)&b->m_CmdDone);
+        DDX_Control(pDX, 1428, (CWnd*)&b->m_List1428);
         DDX_CBString(pDX, 1142, &b->m_fsComboStyle);
         DDX_Text(pDX, 1118, &b->m_VarSupCols);
         DDX_Text(pDX, 1121, &b->m_nNotUsedTransom);
@@ -557,7 +557,7 @@ internal partial class Module1
     {
         ImageList_DeleteImageList(&b->m_aptMenu);
         SendMessageA(b->m_hSLOT1, 4105u, 0u, 0);
-        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_pSldrSchedImgRctv);
+        MainFrame_DeleteBitmapList(b->m_pMainFrame, &b->m_pSldrSchedImgRctv);
         Wnd_OnDestroy((CWnd*)b);
     }
 
@@ -594,7 +594,7 @@ internal partial class Module1
         DDX_Control(pDX, 1434, (CWnd*)&b->m_ComboGlass);
         DDX_Control(pDX, 1274, (CWnd*)&b->m_ComboBVLnc);
         DDX_Control(pDX, 1142, (CWnd*)&b->m_ComboBead);
-        DDX_Control(pDX, 1428, (CWnd*)&b->m_CmdDone);
+        DDX_Control(pDX, 1428, (CWnd*)&b->m_List1428);
         DDX_CBString(pDX, 1142, &b->m_sComboBead);
         DDX_Text(pDX, 1512, &b->m_dblLnc0);
         DDX_Text(pDX, 1476, &b->m_nComboLnc0);
@@ -635,7 +635,7 @@ internal partial class Module1
     {
         ImageList_DeleteImageList(&b->m_bactimages);
         SendMessageA(b->m_hSLOT2, 4105u, 0u, 0);
-        MainFrame_DeleteBitmapList(b->m_nSldrPos, &b->m_SldrBVImgRct);
+        MainFrame_DeleteBitmapList(b->m_pMainFrame, &b->m_SldrBVImgRct);
         Wnd_OnDestroy((CWnd*)b);
     }
 
@@ -667,14 +667,14 @@ internal partial class Module1
 
     internal static unsafe void VerSldrSysVORulesPage_DoDataExchange(CVerSldrSysVORulesPage* b, CDataExchange* pDX)
     {
-        DDX_Control(pDX, 1310, (CWnd*)&b->m_ChkAllowUO);
+        DDX_Control(pDX, 1310, (CWnd*)&b->m_Combo1310);
         DDX_Control(pDX, 1298, (CWnd*)&b->m_CmdVOOK);
         DDX_Control(pDX, 1293, (CWnd*)&b->m_ComboSpecVO);
         DDX_Control(pDX, 1292, (CWnd*)&b->m_ComboManVOOPDir);
         DDX_Radio(pDX, 1290, &b->m_nVOOption);
         DDX_Text(pDX, 1294, &b->m_wtspace5);
         DDX_Text(pDX, 1299, &b->m_wtspace6);
-        // This string is exchanged with ID 1310, the ID that m_ChkAllowUO is bound to, not with
+        // This string is exchanged with combo 1310, not with
         // 1292, where m_ComboManVOOPDir is bound.
         DDX_CBString(pDX, 1310, &b->m_sManVOOPDir);
     }
@@ -744,11 +744,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The main frame, kept in m_deleteFont, is passed to MainFrame_StartTimer59 before the base handler Dialog_OnCancel runs.
+    /// The main frame is passed to MainFrame_StartTimer59 before the base handler Dialog_OnCancel runs.
     /// </summary>
     internal static unsafe void ViewGlassRulesListDlg_OnCancel(CViewGlassRulesListDlg* b)
     {
-        MainFrame_StartTimer59(b->m_deleteFont);
+        MainFrame_StartTimer59(b->m_pMainFrame);
         Dialog_OnCancel((CDialog*)b);
     }
 
@@ -846,14 +846,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the main frame (m_hMatHandle) to three MainFrame_StartTimer calls, frees each nonzero item, and then calls the base
+    /// Passes the main frame to three MainFrame_StartTimer calls, frees each nonzero item, and then calls the base
     /// Dialog_OnOK. A zero entry is skipped. A count of zero or less frees nothing.
     /// </summary>
     internal static unsafe void ViewMaterialDlg_OnOK(CViewMaterialDlg* b)
     {
-        MainFrame_StartTimer63(b->m_hMatHandle);
-        MainFrame_StartTimer61(b->m_hMatHandle);
-        MainFrame_StartTimer67(b->m_hMatHandle);
+        MainFrame_StartTimer63(b->m_pMainFrame);
+        MainFrame_StartTimer61(b->m_pMainFrame);
+        MainFrame_StartTimer67(b->m_pMainFrame);
         for (int i = 0; i < b->m_nMatCount; i++)
         {
             uint item = b->m_aMatItems[i];
@@ -906,9 +906,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ViewMaterialDlg_OnCancel(CViewMaterialDlg* b)
     {
-        MainFrame_StartTimer63(b->m_hMatHandle);
-        MainFrame_StartTimer61(b->m_hMatHandle);
-        MainFrame_StartTimer67(b->m_hMatHandle);
+        MainFrame_StartTimer63(b->m_pMainFrame);
+        MainFrame_StartTimer61(b->m_pMainFrame);
+        MainFrame_StartTimer67(b->m_pMainFrame);
         for (int i = 0; i < b->m_nMatCount; i++)
         {
             uint item = b->m_aMatItems[i];
@@ -926,7 +926,7 @@ internal partial class Module1
         ViewMaterialDlg_SortDirection = (ViewMaterialDlg_SortDirection == 0) ? 1 : 0;
         // Reads the int at byte offset 12 of the notification. On 32-bit builds this is the first
         // field past the three 4-byte NMHDR fields.
-        SendMessageA(b->m_SliderPtr, 4144u, (uint)(*(int*)((byte*)pNMHDR + 12)), ViewMaterialDlg_CompareItems);
+        SendMessageA(b->m_hMatList, 4144u, (uint)(*(int*)((byte*)pNMHDR + 12)), ViewMaterialDlg_CompareItems);
         *pResult = 0;
     }
 

@@ -96,13 +96,12 @@ internal unsafe struct CViewCustomerDlg
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(168)] public CListCtrl List;
 }
-/// <summary>m_deleteFont keeps the main frame.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 300)]
 internal unsafe struct CViewGlassRulesListDlg
 {
     [FieldOffset(32)] public int m_hWnd;
     [FieldOffset(168)] public CListCtrl List;
-    [FieldOffset(296)] public int m_deleteFont;
+    [FieldOffset(296)] public int m_pMainFrame;
 }
 [StructLayout(LayoutKind.Explicit, Size = 296)]
 internal unsafe struct CViewLengthRulesDlg
@@ -135,7 +134,7 @@ internal unsafe struct CViewLibraryDlg
     [FieldOffset(1568)] public ATL.CStringT m_sMsg9;
 }
 
-/// <summary>m_hMatHandle keeps the main frame; m_aMatItems the addresses of the 20-byte items (1024, a guess).</summary>
+/// <summary>m_aMatItems holds the addresses of the 20-byte items (1024, a guess).</summary>
 [StructLayout(LayoutKind.Explicit, Size = 4676)]
 internal unsafe struct CViewMaterialDlg
 {
@@ -147,9 +146,9 @@ internal unsafe struct CViewMaterialDlg
     [FieldOffset(556)] public ATL.CStringT m_sMatCategory;
     [FieldOffset(560)] public int m_bAllowMatMatch;
     [FieldOffset(564)] public int m_bUseMinSpacer;
-    [FieldOffset(568)] public int m_hMatHandle;
+    [FieldOffset(568)] public int m_pMainFrame;
     [FieldOffset(572)] public int m_nMatCount;
-    [FieldOffset(576)] public int m_SliderPtr;
+    [FieldOffset(576)] public int m_hMatList;
     [FieldOffset(580)] public fixed uint m_aMatItems[1024];
 }
 [StructLayout(LayoutKind.Explicit, Size = 1064)]

@@ -204,5 +204,3 @@ namespace Excel
     internal struct _Worksheet { }
     internal struct Range { }
 }
-
-namespace MfcClrHelper { }
